@@ -1,0 +1,16 @@
+using System.Xml.Schema;
+using System.Xml.XPath;
+using Dalnezo.Types;
+using Dalnezo.Mapforce;
+using AF = Dalnezo.Functions;
+
+namespace Mapping
+{
+	#region Input, Output and Parameter classes
+
+	#endregion
+
+	#region Mapping
+
+	#endregion
+}

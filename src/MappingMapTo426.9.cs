@@ -1,0 +1,443 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Web;
+using Dalnezo.Types;
+using Dalnezo.Xml;
+using Dalnezo;
+
+using Dalnezo.Mapforce;
+using core = Dalnezo.Functions.Core;
+
+
+namespace Mapping
+{
+	public partial class MappingMapTo426 : Dalnezo.TraceProvider
+	{
+		private partial class seq26_join : IEnumerable
+		{
+			private partial class Enumerator : IMFEnumerator
+			{
+				/// <summary>
+				/// Every field here is read from the first N5 child of the current node, so only
+				/// that first N5 segment is mapped. The fields run in this order: F567, F233, F203,
+				/// F301, F216, F65, F643, F644, F40.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 4;
+								// If a field is absent, control falls through to the next case
+								// inside the same call, so the caller only ever sees elements that
+								// exist and never sees a gap in the sequence.
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F567", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 4;									
+								// Numeric fields are normalized through decimal parse and format.
+								// Fields copied as plain text, such as F301, F216, F644 and F40,
+								// keep their source text unchanged.
+								current = core.CreateElement((QName)core.CreateQName((string)"F567", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F567", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))))));
+								pos++;
+								return true;			
+							case 4:
+								state = 7;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F233", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 7;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F233", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F233", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))))));
+								pos++;
+								return true;			
+							case 7:
+								state = 10;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F203", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 10;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F203", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F203", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))))));
+								pos++;
+								return true;			
+							case 10:
+								state = 13;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F301", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 13;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F301", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F301", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;			
+							case 13:
+								state = 16;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F216", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 16;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F216", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F216", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;			
+							case 16:
+								state = 19;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F65", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 19;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F65", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F65", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))))));
+								pos++;
+								return true;			
+							case 19:
+								state = 22;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F643", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 22;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F643", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F643", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))))));
+								pos++;
+								return true;			
+							case 22:
+								state = 25;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F644", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									goto case 25;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F644", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F644", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;			
+							case 25:
+								// This is the last field, so a missing F40 ends the sequence with
+								// false here instead of jumping on to another case.
+								state = 0;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F40", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))
+									return false;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F40", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F40", (IMFNode)core.First((IEnumerable)core.FilterElements((string)"N5", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;			
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose() { }
+			}
+		}
+		/// <summary>
+		/// The first argument is the source segment node read on each pass. The two names are used
+		/// for the F206 and F207 target elements. All three are stored as given and only read
+		/// later, so each new enumerator walks the same source again from the start.
+		/// </summary>
+		private class seq27_join : IEnumerable
+		{
+			private IMFNode var1_current;
+			private QName var2_create_qname;
+			private QName var3_create_qname;
+			
+			public seq27_join(IMFNode var1_current, QName var2_create_qname, QName var3_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+				this.var3_create_qname = var3_create_qname;
+			}
+			
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private class Enumerator : IMFEnumerator
+			{
+				private seq27_join closure;
+				private int state = 1;
+				private object current;
+				private int pos;
+				
+				public Enumerator(seq27_join closure)
+				{
+					this.closure = closure;
+				}
+				
+				/// <summary>
+				/// Reset sets state to 0, which ends the sequence instead of restarting it; a new
+				/// pass needs a fresh enumerator from GetEnumerator.
+				/// </summary>
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				/// <summary>
+				/// Position counts the elements emitted so far, not the state number, so it rises
+				/// by one for each true result from MoveNext.
+				/// </summary>
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
+
+				/// <summary>
+				/// Each call emits at most one element in a fixed order; the state holds the next
+				/// case to try, and 0 means the sequence is finished. F186_1 and F373_1 are always
+				/// emitted with no existence check, so the source segment must carry them for the
+				/// parse to succeed.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1: 
+								state = 2;
+								// The value is parsed as a decimal and written back in standard
+								// form, so the output differs in text from the source; for example
+								// "007.50" would come out in normalized form. Text that does not
+								// parse as a decimal makes the conversion fail instead of being
+								// copied through.
+								current = core.CreateElement((QName)core.CreateQName((string)"F186_1", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F186_1", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 2: 
+								state = 3;
+								// The date is parsed and rewritten in standard date form rather
+								// than copied as text, so source text that is not a valid date
+								// makes the conversion fail.
+								current = core.CreateElement((QName)core.CreateQName((string)"F373_1", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F373_1", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 3: 
+								state = 6;
+								// Optional fields follow this pattern: the next state is set
+								// before the check, so a missing field jumps straight to the
+								// following case and is left out of the output, not written as an
+								// empty element.
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F231", (IMFNode)closure.var1_current)))
+									goto case 6;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F231", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F231", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 6: 
+								state = 9;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F206", (IMFNode)closure.var1_current)))
+									goto case 9;									
+								// F206 and F207 are written under the names passed into the
+								// constructor rather than under a name built here, so their target
+								// names are decided by the caller.
+								current = core.CreateElement((QName)closure.var2_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F206", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 9: 
+								state = 12;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F207", (IMFNode)closure.var1_current)))
+									goto case 12;									
+								current = core.CreateElement((QName)closure.var3_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F207", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 12: 
+								state = 15;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F186_2", (IMFNode)closure.var1_current)))
+									goto case 15;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F186_2", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F186_2", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 15: 
+								state = 18;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F373_2", (IMFNode)closure.var1_current)))
+									goto case 18;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F373_2", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F373_2", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 18: 
+								state = 21;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F19", (IMFNode)closure.var1_current)))
+									goto case 21;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F19", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F19", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 21: 
+								state = 24;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F156", (IMFNode)closure.var1_current)))
+									goto case 24;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F156", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F156", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 24: 
+								state = 27;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F140", (IMFNode)closure.var1_current)))
+									goto case 27;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F140", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F140", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 27: 
+								// Setting state to 0 before the last check means a later MoveNext
+								// returns false at once, whether or not F573 was present.
+								state = 0;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F573", (IMFNode)closure.var1_current)))
+									return false;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F573", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F573", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose() { }
+			}
+		}
+		private class seq28_join : IEnumerable
+		{
+			private IMFNode var1_current;
+			private QName var2_create_qname;
+			private QName var3_create_qname;
+			
+			public seq28_join(IMFNode var1_current, QName var2_create_qname, QName var3_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+				this.var3_create_qname = var3_create_qname;
+			}
+			
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private class Enumerator : IMFEnumerator
+			{
+				private seq28_join closure;
+				private int state = 1;
+				private object current;
+				private int pos;
+				
+				public Enumerator(seq28_join closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
+
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							// Every field in this segment is optional, so an empty source node
+							// yields an empty sequence. The target order differs from the previous
+							// segment, with F206 and F207 last, and this order sets the element
+							// order in the output.
+							case 1: 
+								state = 4;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F1378", (IMFNode)closure.var1_current)))
+									goto case 4;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F1378", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F1378", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 4: 
+								state = 7;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F186", (IMFNode)closure.var1_current)))
+									goto case 7;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F186", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F186", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 7: 
+								state = 10;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F373", (IMFNode)closure.var1_current)))
+									goto case 10;									
+								// F373 is emitted as a standard date only when present; a present
+								// but unparseable value still fails.
+								current = core.CreateElement((QName)core.CreateQName((string)"F373", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.DateToString((DateTime)CoreTypes.ParseDate((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F373", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 10: 
+								state = 13;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F127", (IMFNode)closure.var1_current)))
+									goto case 13;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F127", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F127", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 13: 
+								state = 16;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F19", (IMFNode)closure.var1_current)))
+									goto case 16;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F19", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F19", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 16: 
+								state = 19;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F156", (IMFNode)closure.var1_current)))
+									goto case 19;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F156", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F156", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 19: 
+								state = 22;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F140", (IMFNode)closure.var1_current)))
+									goto case 22;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F140", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F140", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 22: 
+								state = 25;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F573", (IMFNode)closure.var1_current)))
+									goto case 25;									
+								current = core.CreateElement((QName)core.CreateQName((string)"F573", (string)"http://www.kofax.com/2014/edixml"), (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F573", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 25: 
+								state = 28;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F206", (IMFNode)closure.var1_current)))
+									goto case 28;									
+								current = core.CreateElement((QName)closure.var2_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F206", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+							case 28: 
+								state = 0;
+								if (!core.Exists((IEnumerable)core.FilterElements((string)"F207", (IMFNode)closure.var1_current)))
+									return false;									
+								current = core.CreateElement((QName)closure.var3_create_qname, (object)core.Box((string)CoreTypes.NodeToString((IMFNode)core.First((IEnumerable)core.FilterElements((string)"F207", (IMFNode)closure.var1_current)))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose() { }
+			}
+		}
+		private partial class seq29_join : IEnumerable
+		{
+			/// <summary>
+			/// The element sequence is stored as given and is only read once enumeration begins.
+			/// </summary>
+			private IEnumerable var1_filter_elements_nodename;
+			
+			public seq29_join(IEnumerable var1_filter_elements_nodename)
+			{
+				this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+			}
+			
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private partial class Enumerator : IMFEnumerator
+			{
+				private seq29_join closure;
+				private int state = 1;
+				private object current;
+				private int pos;
+				
+				public Enumerator(seq29_join closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
+			}
+		}
+	
+	}
+}

@@ -1,0 +1,9 @@
+using Dalnezo;
+using Dalnezo.Types;
+using System.Xml.Xsl;
+using Dalnezo.Functions;
+using Dalnezo.Mapforce;
+
+namespace Mapping
+{
+}
