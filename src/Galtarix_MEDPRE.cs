@@ -7,10 +7,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.FunctionLibrary;
-using Dalnezo.Serialization;
-using Dalnezo.Serialization.DatabaseConnection;
-using Dalnezo.Serialization.EDI;
 using Dalnezo.Functions;
 
 namespace Mapping {
