@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Dalnezo.TextParser.EDI;
 
 namespace Envelope

@@ -3,7 +3,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsd;
 
 namespace Envelope
 {

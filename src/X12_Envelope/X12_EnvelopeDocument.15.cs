@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.Types;
 namespace X12_Envelope
 {
