@@ -13,8 +13,6 @@ namespace Mapping
   using global::Dalnezo.Mapforce;
   using global::Dalnezo.Functions;
   using core = global::Dalnezo.Functions.Core;
-  using lang = global::Dalnezo.Functions.Functions_All;
-  using tns = global::www.kofax.com._2014.edixml;
 
   public partial class MappingMapTo812 : TraceProvider
   {

@@ -6,7 +6,6 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Functions;
 
 namespace Mapping

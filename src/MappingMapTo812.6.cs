@@ -13,7 +13,6 @@
 namespace Mapping {
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xsd;
 	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;

@@ -1,6 +1,5 @@
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo;
@@ -12,7 +11,6 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Dalnezo.Mapforce;
-using edi_xml = Dalnezo.Schemas.edi_xml;
 
 
 

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// MapTo812 on data/812.edi: two 812 messages (X12 003040) in one group, the first with the
+	/// optional and repeated segments, the second with BCD and one CDD only.
+	/// </summary>
+	public class Job812Tests
+	{
+		/// <summary>The data file, looked up from the test binary's folder upwards.</summary>
+		private static string DataFile(string name)
+		{
+			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+			{
+				string path = Path.Combine(dir.FullName, "data", name);
+				if (File.Exists(path))
+					return path;
+			}
+			throw new FileNotFoundException(name);
+		}
+
+		/// <summary>Runs the job as the start does and returns the Message_812 elements it wrote.</summary>
+		private static XElement[] Messages()
+		{
+			string output = Path.GetTempFileName();
+			try
+			{
+				new Mapping.MappingMapTo812().Run(DataFile("812.edi"), output);
+				return XDocument.Load(output).Descendants().Where(e => e.Name.LocalName == "Message_812").ToArray();
+			}
+			finally
+			{
+				File.Delete(output);
+			}
+		}
+
+		/// <summary>The values of the elements of one local name below an element (the output mixes namespaces).</summary>
+		private static string[] Values(XElement element, string name)
+		{
+			return element.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+		}
+
+		[Fact]
+		public void BothMessagesCarryTheirValues()
+		{
+			XElement[] messages = Messages();
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "0001", "0002" }, messages.Select(m => Values(m, "F329").First()));
+			Assert.Equal(new[] { "CM4471", "DM1093" }, messages.Select(m => Values(m, "F475").Single()));
+		}
+
+		[Fact]
+		public void DatesAndDecimalsAreConverted()
+		{
+			XElement[] messages = Messages();
+			Assert.Equal("2024-03-12", Values(messages[0], "F373_1").Single());
+			Assert.Equal("1250.75", Values(messages[0].Elements().First(e => e.Name.LocalName == "BCD"), "F610").Single());
+			Assert.Equal("89.4", Values(messages[1].Elements().First(e => e.Name.LocalName == "BCD"), "F610").Single());
+		}
+
+		[Fact]
+		public void RepeatedAndOptionalSegmentsFollowTheInput()
+		{
+			XElement[] messages = Messages();
+			Assert.Equal(new[] { "IA", "DP" }, messages[0].Elements().Where(e => e.Name.LocalName == "N9").Select(e => Values(e, "F128").Single()));
+			Assert.Equal(new[] { "1200 INDUSTRIAL PKWY", "DOCK 4" }, Values(messages[0], "F166"));
+			Assert.Equal(2, messages[0].Elements().Count(e => e.Name.LocalName == "LoopCDD"));
+			Assert.Empty(Values(messages[1], "F128"));
+			Assert.DoesNotContain(messages[1].Elements(), e => e.Name.LocalName == "LoopN1");
+		}
+	}
+}
