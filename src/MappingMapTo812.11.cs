@@ -45,7 +45,7 @@ namespace Mapping
                 // Amount fields go through ParseDecimal and DecimalToString, so the output holds
                 // the library's decimal text rather than the source characters. Text fields such
                 // as F355_1 are copied without conversion.
-                current = core.CreateElement(core.CreateQName(@"F356", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F356", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F356", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F356", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 // pos counts the elements yielded so far and is what Position reports.
                 pos++;
                 return true;
@@ -59,7 +59,7 @@ namespace Mapping
                   state = 7;
                   goto case 7;
                 }
-                current = core.CreateElement(core.CreateQName(@"F357", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F357", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F357", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F357", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -74,7 +74,7 @@ namespace Mapping
                 }
                 // Only the first F355_1 child is copied. Any further siblings with the same name
                 // are ignored.
-                current = core.CreateElement(core.CreateQName(@"F355_1", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -87,7 +87,7 @@ namespace Mapping
                   state = 13;
                   goto case 13;
                 }
-                current = core.CreateElement(core.CreateQName(@"F103", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F103", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F103", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -100,7 +100,7 @@ namespace Mapping
                   state = 16;
                   goto case 16;
                 }
-                current = core.CreateElement(core.CreateQName(@"F187", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F187", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F187", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -113,7 +113,7 @@ namespace Mapping
                   state = 19;
                   goto case 19;
                 }
-                current = core.CreateElement(core.CreateQName(@"F384", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F384", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F384", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F384", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -126,7 +126,7 @@ namespace Mapping
                   state = 22;
                   goto case 22;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_2", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -139,7 +139,7 @@ namespace Mapping
                   state = 25;
                   goto case 25;
                 }
-                current = core.CreateElement(core.CreateQName(@"F385", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F385", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F385", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F385", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -152,7 +152,7 @@ namespace Mapping
                   state = 28;
                   goto case 28;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_3", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -165,7 +165,7 @@ namespace Mapping
                   state = 31;
                   goto case 31;
                 }
-                current = core.CreateElement(core.CreateQName(@"F82", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F82", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F82", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F82", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -178,7 +178,7 @@ namespace Mapping
                   state = 34;
                   goto case 34;
                 }
-                current = core.CreateElement(core.CreateQName(@"F189", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F189", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F189", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F189", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -191,7 +191,7 @@ namespace Mapping
                   state = 37;
                   goto case 37;
                 }
-                current = core.CreateElement(core.CreateQName(@"F65", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F65", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+                current = core.CreateElement(core.CreateQName(@"F65", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F65", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -208,7 +208,7 @@ namespace Mapping
                   // element.
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355_4", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -332,7 +332,7 @@ namespace Mapping
               case 1:
               {
                 state = 2;
-                current = core.CreateElement(core.CreateQName(@"F248", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F248", closure.var1_current)))));
+                current = core.CreateElement(core.CreateQName(@"F248", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F248", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -345,7 +345,7 @@ namespace Mapping
                   state = 5;
                   goto case 5;
                 }
-                current = core.CreateElement(core.CreateQName(@"F1300", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F1300", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -358,7 +358,7 @@ namespace Mapping
                   state = 8;
                   goto case 8;
                 }
-                current = core.CreateElement(core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -371,7 +371,7 @@ namespace Mapping
                   state = 11;
                   goto case 11;
                 }
-                current = core.CreateElement(core.CreateQName(@"F1301", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F1301", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -400,7 +400,7 @@ namespace Mapping
                   state = 17;
                   goto case 17;
                 }
-                current = core.CreateElement(core.CreateQName(@"F378", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F378", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -413,7 +413,7 @@ namespace Mapping
                   state = 20;
                   goto case 20;
                 }
-                current = core.CreateElement(core.CreateQName(@"F332", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F332", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -426,7 +426,7 @@ namespace Mapping
                   state = 23;
                   goto case 23;
                 }
-                current = core.CreateElement(core.CreateQName(@"F359", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F359", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -439,7 +439,7 @@ namespace Mapping
                   state = 26;
                   goto case 26;
                 }
-                current = core.CreateElement(core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var10_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var10_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -467,7 +467,7 @@ namespace Mapping
                 }
                 // Each repeated F339 is converted as a decimal, the same way as the single amount
                 // fields.
-                current = core.CreateElement(core.CreateQName(@"F339", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var11_filter_elements_nodename.Current)))));
+                current = core.CreateElement(core.CreateQName(@"F339", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var11_filter_elements_nodename.Current)))));
                 pos++;
                 return true;
               }
@@ -485,7 +485,7 @@ namespace Mapping
                   state = 32;
                   goto case 32;
                 }
-                current = core.CreateElement(core.CreateQName(@"F331", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var12_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F331", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var12_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -498,7 +498,7 @@ namespace Mapping
                   state = 35;
                   goto case 35;
                 }
-                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var13_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var13_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -511,7 +511,7 @@ namespace Mapping
                   state = 38;
                   goto case 38;
                 }
-                current = core.CreateElement(core.CreateQName(@"F770", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var14_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F770", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var14_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -526,7 +526,7 @@ namespace Mapping
                   state = 0;
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var15_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var15_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -632,7 +632,7 @@ namespace Mapping
               case 1:
               {
                 state = 2;
-                current = core.CreateElement(core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+                current = core.CreateElement(core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
                 pos++;
                 return true;
               }
@@ -645,7 +645,7 @@ namespace Mapping
                   state = 5;
                   goto case 5;
                 }
-                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -658,7 +658,7 @@ namespace Mapping
                   state = 8;
                   goto case 8;
                 }
-                current = core.CreateElement(core.CreateQName(@"F369", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -673,7 +673,7 @@ namespace Mapping
                 }
                 // F373 goes through ParseDate and DateToString, so the output holds the library's
                 // date text rather than the original characters.
-                current = core.CreateElement(core.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -688,7 +688,7 @@ namespace Mapping
                 }
                 // F337 goes through ParseTime and TimeToString in the same way, so only the
                 // reformatted time is written.
-                current = core.CreateElement(core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+                current = core.CreateElement(core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -703,7 +703,7 @@ namespace Mapping
                   state = 0;
                   goto default;
                 }
-                current = core.CreateElement(core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+                current = core.CreateElement(core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               }

@@ -26,12 +26,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCD", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq8_join(closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq8_join(closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -44,7 +44,7 @@ namespace Mapping
 							// no empty CUR element is ever produced.
 							if (Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq9_join(closure.var17_filter_elements_nodename, closure.var3_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq9_join(closure.var17_filter_elements_nodename, closure.var3_create_qname));
 								pos++;
 								return true;
 							}
@@ -78,7 +78,7 @@ namespace Mapping
 							// The builder gets the field sequences in its own parameter order,
 							// which is not the order in which they were filtered above. Any change
 							// to the seq10_join constructor has to keep these positions matched.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq10_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq10_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -105,7 +105,7 @@ namespace Mapping
 							// The PER fields are passed in the order the builder expects, with
 							// F364_1 before F365_2. This differs from the order they were filtered
 							// in.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq11_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq11_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -139,7 +139,7 @@ namespace Mapping
 							// order unrelated to their filtering order. Each argument must line up
 							// with the matching seq12_join constructor parameter, or the values
 							// land in the wrong output elements.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq12_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq12_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -160,7 +160,7 @@ namespace Mapping
 							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 							var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 							var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq13_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var53_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq13_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var53_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename));
 							pos++;
 							return true;
 						case 17:
@@ -171,7 +171,7 @@ namespace Mapping
 							var47_filter_elements_nodename = null;
 							if (Dalnezo.Functions.Core.Exists(closure.var54_filter_elements_nodename))
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq14_join(closure.var54_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq14_join(closure.var54_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -203,7 +203,7 @@ namespace Mapping
 							// The fourteen SHD sequences are passed in builder order. Note the
 							// three F355 variants: F355_1 goes third, F355_2 fifth and F355_3
 							// seventh.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHD", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq15_join(var59_filter_elements_nodename, var63_filter_elements_nodename, var60_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var58_filter_elements_nodename, var62_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var61_filter_elements_nodename, var67_filter_elements_nodename, var57_filter_elements_nodename, var64_filter_elements_nodename, var56_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq15_join(var59_filter_elements_nodename, var63_filter_elements_nodename, var60_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var58_filter_elements_nodename, var62_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var61_filter_elements_nodename, var67_filter_elements_nodename, var57_filter_elements_nodename, var64_filter_elements_nodename, var56_filter_elements_nodename));
 							pos++;
 							return true;
 						case 23:
@@ -229,7 +229,7 @@ namespace Mapping
 							var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1285", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 							// The AT fields are reordered so that F1281 comes first and F352 last,
 							// as the seq16_join constructor expects.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq16_join(var77_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var76_filter_elements_nodename, var79_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var75_filter_elements_nodename, var78_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq16_join(var77_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var76_filter_elements_nodename, var79_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var75_filter_elements_nodename, var78_filter_elements_nodename));
 							pos++;
 							return true;
 						case 26:
@@ -258,7 +258,7 @@ namespace Mapping
 							// The LoopN1 builder gets the whole loop node as well as the cached N4
 							// sequence. It can therefore read N4 and any other children besides
 							// the N1 fields listed here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq17_join(var82_first, var85_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var83_filter_elements_nodename, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current, var81_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq17_join(var82_first, var85_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var83_filter_elements_nodename, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current, var81_filter_elements_nodename));
 							pos++;
 							return true;
 						case 29:
@@ -277,7 +277,7 @@ namespace Mapping
 							// loop node itself is passed along for the rest of its content.
 							var89_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
 							var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var89_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq24_join(var89_first, var90_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq24_join(var89_first, var90_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 32:
@@ -312,7 +312,7 @@ namespace Mapping
 							// LoopCDD reuses two qualified names shared from the header closure,
 							// the same ones BCD uses. Changing them in the closure affects both
 							// segments.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCDD", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq27_join(var94_first, closure.var6_create_qname, var99_filter_elements_nodename, var102_filter_elements_nodename, closure.var5_create_qname, var105_filter_elements_nodename, var96_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var95_filter_elements_nodename, var98_filter_elements_nodename, var103_filter_elements_nodename, var100_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, var92_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCDD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq27_join(var94_first, closure.var6_create_qname, var99_filter_elements_nodename, var102_filter_elements_nodename, closure.var5_create_qname, var105_filter_elements_nodename, var96_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var95_filter_elements_nodename, var98_filter_elements_nodename, var103_filter_elements_nodename, var100_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, var92_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 35:
@@ -324,7 +324,7 @@ namespace Mapping
 							// The trailer is built from a node held in the closure and the shared
 							// second-element name, the same one passed to ST. It is not built from
 							// anything gathered while the groups were walked.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new MappingMapTo812.seq37_seq_(closure.var106_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo812.seq37_seq_(closure.var106_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -425,7 +425,7 @@ namespace Mapping
 							// converted to a string and wrapped into a new F143 element. If there
 							// is no F143, the result rests on what NodeToString gives for the
 							// value First returns on an empty sequence.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.segmentNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.segmentNode)))));
 							pos++;
 							return true;
 						case 2:

@@ -121,7 +121,7 @@ namespace Mapping
                             case 2:
                                 state = 3;
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F475", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F475", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F475", closure.var2_first))))
                                 );
                                 pos++;
@@ -129,7 +129,7 @@ namespace Mapping
                             case 3:
                                 state = 4;
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F305", closure.var2_first))))
                                 );
                                 pos++;
@@ -171,7 +171,7 @@ namespace Mapping
                                 // always-written one, so malformed text here is handled the same
                                 // way.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -186,7 +186,7 @@ namespace Mapping
                                 // Only the first node of each optional sequence is used; any
                                 // further nodes with the same name are not written.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F76", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -199,7 +199,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F424", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F424", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -212,7 +212,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -225,7 +225,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -238,7 +238,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -251,7 +251,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -264,7 +264,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -277,7 +277,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -294,7 +294,7 @@ namespace Mapping
                                     return false;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))
                                 );
                                 pos++;
@@ -362,7 +362,7 @@ namespace Mapping
                                 // so the sequence is re-read on each call. Only its first node
                                 // feeds this group, and any further nodes are ignored.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -371,7 +371,7 @@ namespace Mapping
                                 state = 3;
                                 // Second always-written field. Like F98_1 it has no Exists check.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -389,7 +389,7 @@ namespace Mapping
                                 // through ParseDecimal and DecimalToString, so it must parse as a
                                 // decimal and is not copied as text.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -402,7 +402,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -415,7 +415,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -428,7 +428,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F669", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -444,7 +444,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -476,7 +476,7 @@ namespace Mapping
                                 // they must parse as a time and are written in the library's time
                                 // form.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -489,7 +489,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -504,7 +504,7 @@ namespace Mapping
                                 // Dates F373_2 to F373_5 go through ParseDate and DateToString in
                                 // the same way as F373_1.
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -517,7 +517,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -530,7 +530,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -543,7 +543,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -556,7 +556,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -569,7 +569,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -582,7 +582,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -595,7 +595,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -608,7 +608,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_5", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 );
                                 pos++;
@@ -621,7 +621,7 @@ namespace Mapping
                                     continue;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_5", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;
@@ -638,7 +638,7 @@ namespace Mapping
                                     return false;
                                 }
                                 current = Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"),
+                                    Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"),
                                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_5", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
                                 );
                                 pos++;

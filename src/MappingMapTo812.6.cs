@@ -38,7 +38,7 @@ namespace Mapping {
 								state = 2;
 								// F146 has no presence check, unlike every later field, so it is
 								// yielded first whenever a walk starts.
-								current = Core.CreateElement(Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F146", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F146", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -52,7 +52,7 @@ namespace Mapping {
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F309_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F309_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -61,7 +61,7 @@ namespace Mapping {
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -70,7 +70,7 @@ namespace Mapping {
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F334", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F334", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -79,7 +79,7 @@ namespace Mapping {
 									state = 14;
 									goto case 14;
 								}
-								current = Core.CreateElement(Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F335", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F335", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -88,7 +88,7 @@ namespace Mapping {
 									state = 17;
 									goto case 17;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F309_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F309_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
@@ -97,7 +97,7 @@ namespace Mapping {
 									state = 20;
 									goto case 20;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
@@ -106,7 +106,7 @@ namespace Mapping {
 									state = 23;
 									goto case 23;
 								}
-								current = Core.CreateElement(Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F54", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F54", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 23:
@@ -118,7 +118,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;					
 						}
@@ -172,7 +172,7 @@ namespace Mapping {
 								// instead of being copied as text. The output is therefore the
 								// decimal re-rendered, not the source characters. Text that is not
 								// a decimal fails here rather than passing through.
-								current = Core.CreateElement(Core.CreateQName("F382", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F382", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -182,7 +182,7 @@ namespace Mapping {
 									goto case 7;
 								}
 								// F413 is normalised as a decimal, like F382.
-								current = Core.CreateElement(Core.CreateQName("F413", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F413", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -194,7 +194,7 @@ namespace Mapping {
 								// F355_1 is copied as text with no decimal parsing. The same holds
 								// for the F355_2 and F355_3 values that follow the F81 and F183
 								// amounts.
-								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
@@ -204,7 +204,7 @@ namespace Mapping {
 									goto case 13;
 								}
 								// F81 is normalised as a decimal.
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
@@ -213,7 +213,7 @@ namespace Mapping {
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
@@ -223,7 +223,7 @@ namespace Mapping {
 									goto case 19;
 								}
 								// F183 is normalised as a decimal.
-								current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 19:
@@ -232,7 +232,7 @@ namespace Mapping {
 									state = 22;
 									goto case 22;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
@@ -243,7 +243,7 @@ namespace Mapping {
 								}
 								// F398 is normalised as a decimal. The fields after it are copied
 								// verbatim.
-								current = Core.CreateElement(Core.CreateQName("F398", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F398", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 25:
@@ -252,7 +252,7 @@ namespace Mapping {
 									state = 28;
 									goto case 28;
 								}
-								current = Core.CreateElement(Core.CreateQName("F417", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F417", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28:
@@ -261,7 +261,7 @@ namespace Mapping {
 									state = 31;
 									goto case 31;
 								}
-								current = Core.CreateElement(Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 31:
@@ -270,7 +270,7 @@ namespace Mapping {
 									state = 34;
 									goto case 34;
 								}
-								current = Core.CreateElement(Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 34:
@@ -279,7 +279,7 @@ namespace Mapping {
 									state = 37;
 									goto case 37;
 								}
-								current = Core.CreateElement(Core.CreateQName("F368", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F368", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 37:
@@ -288,7 +288,7 @@ namespace Mapping {
 									state = 40;
 									goto case 40;
 								}
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 40:
@@ -299,7 +299,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;					
 						}
@@ -381,7 +381,7 @@ namespace Mapping {
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1281", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1281", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -390,7 +390,7 @@ namespace Mapping {
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1282", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1282", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
@@ -399,7 +399,7 @@ namespace Mapping {
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1283", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1283", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
@@ -408,7 +408,7 @@ namespace Mapping {
 									state = 13;
 									goto case 13;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1284", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1284", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
@@ -417,7 +417,7 @@ namespace Mapping {
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1285", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1285", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
@@ -426,7 +426,7 @@ namespace Mapping {
 									state = 19;
 									goto case 19;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1286", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
@@ -435,7 +435,7 @@ namespace Mapping {
 									state = 22;
 									goto case 22;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1287", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1287", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
@@ -444,7 +444,7 @@ namespace Mapping {
 									state = 25;
 									goto case 25;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1288", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1288", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25:
@@ -455,7 +455,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;					
 						}

@@ -85,7 +85,7 @@ namespace Mapping
 		            state = 2;
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F426","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F426","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F426", closure.var1_first))
@@ -116,7 +116,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F350","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F350","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename)
@@ -154,7 +154,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F823","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F823","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename)
@@ -172,7 +172,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F417","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F417","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename)
@@ -190,7 +190,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F477","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F477","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.DecimalToString(
 		            				CoreTypes.ParseDecimal(CoreTypes.NodeToString(
@@ -210,7 +210,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F355","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F355","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var9_filter_elements_nodename)
@@ -228,7 +228,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F427","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F427","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.DecimalToString(
 		            				CoreTypes.ParseDecimal(CoreTypes.NodeToString(
@@ -248,7 +248,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F236_1","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F236_1","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename)
@@ -266,7 +266,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F212_1","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F212_1","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.DecimalToString(
 		            				CoreTypes.ParseDecimal(CoreTypes.NodeToString(
@@ -286,7 +286,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F236_2","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F236_2","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.NodeToString(
 		            				(Dalnezo.Mapforce.IMFNode) Core.First(closure.var13_filter_elements_nodename)
@@ -304,7 +304,7 @@ namespace Mapping
 		            }
 		            current = 
 		            	Core.CreateElement(
-		            		Core.CreateQName("F212_2","http://www.kofax.com/2014/edixml")
+		            		Core.CreateQName("F212_2","http://www.galtarix.com/2014/edixml")
 		            		, Core.Box(
 		            			CoreTypes.DecimalToString(
 		            				CoreTypes.ParseDecimal(CoreTypes.NodeToString(

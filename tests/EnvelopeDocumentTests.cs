@@ -14,25 +14,11 @@ namespace Mapping.Tests
 	/// </summary>
 	public class EnvelopeDocumentTests
 	{
-		/// <summary>The data file, looked up from the test binary's folder upwards.</summary>
-		private static string DataFile(string name)
-		{
-			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-			{
-				string path = Path.Combine(dir.FullName, "data", name);
-				if (File.Exists(path))
-				{
-					return path;
-				}
-			}
-			throw new FileNotFoundException(name);
-		}
-
 		private static EnvelopeDocument Parse()
 		{
 			EnvelopeDocument doc = new EnvelopeDocument();
 			doc.SetEncoding("ISO-8859-1", false, false);
-			FileInput input = new FileInput(DataFile("GOVCBR.edi"));
+			FileInput input = new FileInput(Jobs.DataFile("GOVCBR.edi"));
 			try
 			{
 				doc.Parse(input);

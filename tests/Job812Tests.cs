@@ -12,37 +12,15 @@ namespace Mapping.Tests
 	/// </summary>
 	public class Job812Tests
 	{
-		/// <summary>The data file, looked up from the test binary's folder upwards.</summary>
-		private static string DataFile(string name)
-		{
-			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-			{
-				string path = Path.Combine(dir.FullName, "data", name);
-				if (File.Exists(path))
-					return path;
-			}
-			throw new FileNotFoundException(name);
-		}
-
-		/// <summary>Runs the job as the start does and returns the Message_812 elements it wrote.</summary>
+		/// <summary>Runs MapTo812 from the start and returns the Message_812 elements it wrote.</summary>
 		private static XElement[] Messages()
 		{
-			string output = Path.GetTempFileName();
-			try
-			{
-				new Mapping.MappingMapTo812().Run(DataFile("812.edi"), output);
-				return XDocument.Load(output).Descendants().Where(e => e.Name.LocalName == "Message_812").ToArray();
-			}
-			finally
-			{
-				File.Delete(output);
-			}
+			return Jobs.Run("MapTo812", "812.edi", "Message_812");
 		}
 
-		/// <summary>The values of the elements of one local name below an element (the output mixes namespaces).</summary>
 		private static string[] Values(XElement element, string name)
 		{
-			return element.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+			return Jobs.Values(element, name);
 		}
 
 		[Fact]

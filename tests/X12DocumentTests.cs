@@ -14,25 +14,11 @@ namespace Mapping.Tests
 	/// </summary>
 	public class X12DocumentTests
 	{
-		/// <summary>The data file, looked up from the test binary's folder upwards.</summary>
-		private static string DataFile(string name)
-		{
-			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-			{
-				string path = Path.Combine(dir.FullName, "data", name);
-				if (File.Exists(path))
-				{
-					return path;
-				}
-			}
-			throw new FileNotFoundException(name);
-		}
-
 		private static X12_EnvelopeDocument Parse()
 		{
 			X12_EnvelopeDocument doc = new X12_EnvelopeDocument();
 			doc.SetEncoding("ISO-8859-1", false, false);
-			FileInput input = new FileInput(DataFile("837-Q1.edi"));
+			FileInput input = new FileInput(Jobs.DataFile("837-Q1.edi"));
 			try
 			{
 				doc.Parse(input);
