@@ -4,6 +4,10 @@ using System.Linq;
 using System.Xml.Linq;
 using Xunit;
 
+// The grammars are static and built on first use, as the program builds them on its one thread, and
+// the start writes to the console: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Mapping.Tests
 {
 	/// <summary>

@@ -14,11 +14,11 @@ namespace Mapping.Tests
 	/// </summary>
 	public class X12DocumentTests
 	{
-		private static X12_EnvelopeDocument Parse()
+		private static X12_EnvelopeDocument Parse(string file = "837-Q1.edi")
 		{
 			X12_EnvelopeDocument doc = new X12_EnvelopeDocument();
 			doc.SetEncoding("ISO-8859-1", false, false);
-			FileInput input = new FileInput(Jobs.DataFile("837-Q1.edi"));
+			FileInput input = new FileInput(Jobs.DataFile(file));
 			try
 			{
 				doc.Parse(input);
@@ -122,6 +122,19 @@ namespace Mapping.Tests
 			ITextNode claim = Walk(Claim);
 			Assert.Equal(new[] { "1", "2" }, claim.Children.Where(c => c.Name == "Loop2400")
 				.Select(l => Value(l.Children.GetFirstNodeByName("LX"), "F554")).ToArray());
+		}
+
+		[Fact]
+		public void Parse_NamesISA11ByTheInterchangeVersion()
+		{
+			ITextNode isa = Walk("Envelope", "Interchange", "ISA");
+			Assert.Null(isa.Children.GetFirstNodeByName("FI10"));
+			Assert.NotNull(isa.Children.GetFirstNodeByName("FI65"));
+
+			ITextNode older = Parse("812.edi").Generator.Children[0].Children[0].Children.GetFirstNodeByName("ISA");
+			Assert.Equal("00304", Value(older, "FI11"));
+			Assert.Equal("U", Value(older, "FI10"));
+			Assert.Null(older.Children.GetFirstNodeByName("FI65"));
 		}
 	}
 }

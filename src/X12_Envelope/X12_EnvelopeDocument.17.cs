@@ -268,6 +268,7 @@ namespace X12_Envelope {
             var location = "";
             var messageDescription = "";
             var p = new Dalnezo.TextParser.EDI.Particle[] {
+                new Dalnezo.TextParser.EDI.Particle("ISA", StructureISA2, 0, 1, 1, false, new string[0]),
                 new Dalnezo.TextParser.EDI.Particle("ISA", StructureISA, 0, 1, 1, false, new string[0]),
                 new Dalnezo.TextParser.EDI.Particle("Group", StructureGroup, 1, System.Int32.MaxValue, 1, false, new string[0]),
                 new Dalnezo.TextParser.EDI.Particle("IEA", StructureIEA, 0, 1, 1, false, new string[0]),

@@ -647,5 +647,56 @@ namespace X12_Envelope
 					new Particle("F443", FieldF443, 0, 0, 1, false, new string[] { }),
 				});
 		}
+	
+
+		/// <summary>
+		/// ISA of the versions before 00501 (ISA12, FI11), where ISA11 is the interchange control
+		/// standards identifier FI10 rather than the repetition separator FI65 of StructureISA.
+		/// </summary>
+		private static StructureItem StructureISA2
+		{
+			get
+			{
+				if (mStructureISA2 == null)
+					InitStructureISA2();
+				return mStructureISA2;
+			}
+		}
+
+		private static void InitStructureISA2()
+		{
+			mStructureISA2 = new Segment("ISA", "FI11", "",
+				new Particle[] {
+					new Particle("FI01", FieldFI01, 1, 1, 1),
+					new Particle("FI02", FieldFI02, 1, 1, 1),
+					new Particle("FI03", FieldFI03, 1, 1, 1),
+					new Particle("FI04", FieldFI04, 1, 1, 1),
+					new Particle("FI05_1", FieldFI05, 1, 1, 1),
+					new Particle("FI06", FieldFI06, 1, 1, 1),
+					new Particle("FI05_2", FieldFI05, 1, 1, 1),
+					new Particle("FI07", FieldFI07, 1, 1, 1),
+					new Particle("FI08", FieldFI08, 1, 1, 1),
+					new Particle("FI09", FieldFI09, 1, 1, 1),
+					new Particle("FI10", FieldFI10, 1, 1, 1),
+					new Particle("FI11", FieldFI11, 1, 1, 1, false, new string[] { "00200", "00201", "00204", "00300", "00301", "00302", "00303", "00304", "00305", "00306", "00307", "00400", "00401", "00402", "00403", "00404", "00405", "00406" }),
+					new Particle("FI12", FieldFI12, 1, 1, 1),
+					new Particle("FI13", FieldFI13, 1, 1, 1),
+					new Particle("FI14", FieldFI14, 1, 1, 1),
+					new Particle("FI15", FieldFI15, 1, 1, 1)
+				});
+		}
+
+		private static StructureItem FieldFI10
+		{
+			get
+			{
+				if (mFieldFI10 == null)
+					mFieldFI10 = new DataElement("FI10", new DataTypeValidatorString(1, 1, null));
+				return mFieldFI10;
+			}
+		}
+
+		static StructureItem mStructureISA2;
+		static StructureItem mFieldFI10;
 	}
 }

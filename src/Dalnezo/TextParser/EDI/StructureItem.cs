@@ -101,6 +101,9 @@ namespace Dalnezo.TextParser.EDI
 			}
 			if (mConditionPath.Length == 0)
 				return true;
+			// An ISA condition is read with the delimiters that ISA itself sets.
+			if (mName == "ISA" && !scanner.ReadISASegmentStart())
+				return false;
 			return IsConditionMet(scanner);
 		}
 
