@@ -5,9 +5,15 @@ namespace Dalnezo.Types
 {
 	/// <summary>
 	/// A qualified name of a created element or attribute: prefix, local name and namespace URI.
+	/// A reference type: the mappings start their QName fields at null.
 	/// </summary>
-	public struct QName
+	public class QName
 	{
+		/// <summary>An empty name in no namespace.</summary>
+		public QName() : this("", "")
+		{
+		}
+
 		/// <summary>
 		/// Splits a prefix off the name when it has one ("xsi:schemaLocation").
 		/// </summary>
