@@ -31,7 +31,7 @@ namespace Mapping
 							state = 2;
 							// Required field with no existence check. Only the first ITA and the
 							// first F248 in it are read; duplicates are ignored.
-							current = Core.CreateElement(Core.CreateQName("F248", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F248", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F248", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F248", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -42,7 +42,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
 							// The text is copied as is, with no numeric conversion.
-							current = Core.CreateElement(Core.CreateQName("F559", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F559", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -50,7 +50,7 @@ namespace Mapping
 							state = 8;
 							if (!Core.Exists(Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F560", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F560", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -58,7 +58,7 @@ namespace Mapping
 							state = 9;
 							// Second required field, emitted without an existence check, like
 							// F248.
-							current = Core.CreateElement(Core.CreateQName("F331", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F331", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F331", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F331", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -66,7 +66,7 @@ namespace Mapping
 							state = 12;
 							if (!Core.Exists(Core.FilterElements("F341", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F341", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F341", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F341", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F341", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -77,7 +77,7 @@ namespace Mapping
 							// Decimal fields such as F359, F360, F332, F339 and F380 are parsed
 							// and re-rendered, so the output holds normalised decimal text rather
 							// than the source spelling.
-							current = Core.CreateElement(Core.CreateQName("F359", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F359", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 
@@ -85,7 +85,7 @@ namespace Mapping
 							state = 18;
 							if (!Core.Exists(Core.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F360", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F360", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 
@@ -93,7 +93,7 @@ namespace Mapping
 							state = 21;
 							if (!Core.Exists(Core.FilterElements("F378", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F378", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F378", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F378", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F378", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -101,7 +101,7 @@ namespace Mapping
 							state = 24;
 							if (!Core.Exists(Core.FilterElements("F332", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F332", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F332", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F332", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F332", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 
@@ -109,7 +109,7 @@ namespace Mapping
 							state = 27;
 							if (!Core.Exists(Core.FilterElements("F339", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F339", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F339", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F339", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F339", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 
@@ -117,7 +117,7 @@ namespace Mapping
 							state = 30;
 							if (!Core.Exists(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F355", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -125,7 +125,7 @@ namespace Mapping
 							state = 33;
 							if (!Core.Exists(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 
@@ -133,7 +133,7 @@ namespace Mapping
 							state = 36;
 							if (!Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -141,7 +141,7 @@ namespace Mapping
 							state = 39;
 							if (!Core.Exists(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F150", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F150", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -149,7 +149,7 @@ namespace Mapping
 							state = 42;
 							if (!Core.Exists(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F822", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F822", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -159,7 +159,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F662", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F662", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F662", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F662", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F662", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ITA", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}

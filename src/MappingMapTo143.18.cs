@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using Dalnezo.Types;
-using Dalnezo.TypeInterfaces;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
@@ -29,7 +28,7 @@ namespace Mapping
 								// N1 is always emitted, even when the source lacks the name
 								// fields; its children come lazily from seq66_join over the same
 								// source sequence.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq66_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
@@ -50,7 +49,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq67_map((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq67_map((IMFNode)var2_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 4:
@@ -68,7 +67,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq68_map((IMFNode)var3_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq68_map((IMFNode)var3_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 7:
@@ -83,7 +82,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename));
 								++pos;
 								return true;
 							case 11:
@@ -105,7 +104,7 @@ namespace Mapping
 								var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var4_filter_elements_nodename.Current));
 								// The REF child enumerator receives the current node itself, not
 								// the live enumerator, so it stays valid after this loop advances.
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq70_join((IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename, var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq70_join((IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename, var6_filter_elements_nodename));
 								++pos;
 								return true;
 							case 13:
@@ -121,7 +120,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq71_join((IMFNode)var7_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq71_join((IMFNode)var7_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 16:
@@ -207,7 +206,7 @@ namespace Mapping
 								// Written without an existence test, so an element is produced
 								// even when the source F98_1 is absent; its text then depends on
 								// what NodeToString returns for a missing node.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 2:
@@ -220,7 +219,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 5:
@@ -230,7 +229,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 8:
@@ -240,7 +239,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 11:
@@ -250,7 +249,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 14:
@@ -262,7 +261,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(Core.FilterElements("N1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}
@@ -335,7 +334,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -411,7 +410,7 @@ namespace Mapping
 									state = 3;
 									goto case 3;
 								}
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -484,7 +483,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 4:
@@ -494,7 +493,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 7:
@@ -504,7 +503,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 10:
@@ -514,7 +513,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 13:
@@ -524,7 +523,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 16:
@@ -535,7 +534,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}
@@ -601,7 +600,7 @@ namespace Mapping
 								state = 2;
 								// F128 has no existence check, unlike F127 and F352, so it is
 								// produced for every source REF.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
@@ -613,7 +612,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
@@ -623,7 +622,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 						}

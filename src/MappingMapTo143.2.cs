@@ -5,11 +5,8 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Json;
-using Dalnezo.Text;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using Dalnezo.Mapping;
 
 namespace Mapping
 {
@@ -32,15 +29,15 @@ namespace Mapping
 					 			while(state!=0) {
 					 		   		switch (state) {
 							 			case 1: state = 2;
-							     		current = Core.CreateElement(Core.CreateQName("F479", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F479", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F479", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							     		pos++;
 							     		return true;
 							     		case 2: state = 3;
-							     		current = Core.CreateElement(Core.CreateQName("F142", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F142", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F142", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							     		pos++;
 							     		return true;
 							     		case 3: state = 4;
-							     		current = Core.CreateElement(Core.CreateQName("F124", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F124", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F124", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							     		pos++;
 							     		return true;
 							     		case 4: state = 5;
@@ -49,14 +46,14 @@ namespace Mapping
 							     		// standard date text rather than copied, so a value that
 							     		// ParseDate rejects stops the sequence here instead of
 							     		// passing through unchanged.
-							     		current = Core.CreateElement(Core.CreateQName("F373", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F373", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F373", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							     		pos++;
 							     		return true;
 							     		case 5: state = 6;
 							     		// F337 is parsed as a time and written back out with
 							     		// TimeToString. It follows the same parse-then-format rule
 							     		// as the date field above.
-							     		current = Core.CreateElement(Core.CreateQName("F337", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F337", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F337", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							     		pos++;
 							     		return true;
 							     		case 6: state = 7;
@@ -64,15 +61,15 @@ namespace Mapping
 							     		// DecimalToString. The element therefore holds the
 							     		// runtime's canonical decimal text, not the source
 							     		// spelling.
-							     		current = Core.CreateElement(Core.CreateQName("F28", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F28", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F28", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							     		pos++;
 							     		return true;
 							     		case 7: state = 8;
-							     		current = Core.CreateElement(Core.CreateQName("F455", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F455", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F455", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							     		pos++;
 							     		return true;
 							     		case 8: state = 0;
-							     		current = Core.CreateElement(Core.CreateQName("F480", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F480", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							     		current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F480", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							     		pos++;
 							     		return true;
 							 		}
@@ -243,14 +240,14 @@ namespace Mapping
 					 						// ST and the closing SE share var2_create_qname for
 					 						// their second child. That is how the two end elements
 					 						// stay consistent with each other.
-					 						current = Core.CreateElement(Core.CreateQName("ST", "http://edixml.example/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+					 						current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 					 						pos++;
 					 						return true;
 					 						case 2: state = 3;
 					 						// BGN receives closure.var5_create_qname, which is
 					 						// also passed to every DTM below. Both therefore use
 					 						// the same element name for that field.
-					 						current = Core.CreateElement(Core.CreateQName("BGN", "http://edixml.example/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+					 						current = Core.CreateElement(Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 					 						pos++;
 					 						return true;
 					 						case 3:
@@ -281,7 +278,7 @@ namespace Mapping
 					 						// The argument order must match the seq9_join
 					 						// constructor. The arguments are positional and not in
 					 						// the order the sequences were built.
-					 						current = Core.CreateElement(Core.CreateQName("DTM", "http://edixml.example/2014/edixml"), new seq9_join(((IMFNode)var12_filter_elements_nodename.Current), var13_filter_elements_nodename, closure.var5_create_qname, var15_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
+					 						current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq9_join(((IMFNode)var12_filter_elements_nodename.Current), var13_filter_elements_nodename, closure.var5_create_qname, var15_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
 					 						pos++;
 					 						return true;
 					 					}
@@ -300,7 +297,7 @@ namespace Mapping
 					 				} else {
 					 					var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var19_filter_elements_nodename.Current));
 					 					var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var19_filter_elements_nodename.Current));
-					 					current = Core.CreateElement(Core.CreateQName("REF", "http://edixml.example/2014/edixml"), new seq10_join(((IMFNode)var19_filter_elements_nodename.Current), var20_filter_elements_nodename, var21_filter_elements_nodename));
+					 					current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq10_join(((IMFNode)var19_filter_elements_nodename.Current), var20_filter_elements_nodename, var21_filter_elements_nodename));
 					 					pos++;
 					 					return true;
 					 				}
@@ -327,7 +324,7 @@ namespace Mapping
 					 				// The arguments to seq11_join are positional. Their order
 					 				// differs from the order they were built in above, and must
 					 				// keep matching the constructor.
-					 				current = Core.CreateElement(Core.CreateQName("LoopN1", "http://edixml.example/2014/edixml"), new seq11_join(var24_first, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, ((IMFNode)var22_filter_elements_nodename.Current), var23_filter_elements_nodename));
+					 				current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq11_join(var24_first, var26_filter_elements_nodename, var28_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, ((IMFNode)var22_filter_elements_nodename.Current), var23_filter_elements_nodename));
 					 				pos++;
 					 				return true;
 					 			}
@@ -344,10 +341,10 @@ namespace Mapping
 					 			// These two QNames are created again for each line item. The
 					 			// remaining LIN fields are read from the first LIN of that item
 					 			// only.
-					 			var32_create_qname = Core.CreateQName("F235_01", "http://edixml.example/2014/edixml");
+					 			var32_create_qname = Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml");
 					 			var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LoopN1", (IMFNode)var30_filter_elements_nodename.Current));
 					 			var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("QTY", (IMFNode)var30_filter_elements_nodename.Current));
-					 			var35_create_qname = Core.CreateQName("F234_01", "http://edixml.example/2014/edixml");
+					 			var35_create_qname = Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml");
 					 			var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LOC", (IMFNode)var30_filter_elements_nodename.Current));
 					 			var37_first = ((IMFNode)Core.First(Core.FilterElements("LIN", (IMFNode)var30_filter_elements_nodename.Current)));
 					 			var38_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F234_15", var37_first));
@@ -383,7 +380,7 @@ namespace Mapping
 					 			// item, from the closure and from the two new QNames. When a field
 					 			// is added or moved, change this call and the seq18_join
 					 			// constructor together.
-					 			current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://edixml.example/2014/edixml"), new seq18_join(var40_filter_elements_nodename, var32_create_qname, var37_first, var35_create_qname, var53_filter_elements_nodename, var61_filter_elements_nodename, var43_filter_elements_nodename, var65_filter_elements_nodename, var51_filter_elements_nodename, var56_filter_elements_nodename, var46_filter_elements_nodename, var62_filter_elements_nodename, var66_filter_elements_nodename, var60_filter_elements_nodename, var44_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename, var42_filter_elements_nodename, var58_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var63_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var52_filter_elements_nodename, var59_filter_elements_nodename, var64_filter_elements_nodename, var38_filter_elements_nodename, ((IMFNode)var30_filter_elements_nodename.Current), var36_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, var34_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename));
+					 			current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), new seq18_join(var40_filter_elements_nodename, var32_create_qname, var37_first, var35_create_qname, var53_filter_elements_nodename, var61_filter_elements_nodename, var43_filter_elements_nodename, var65_filter_elements_nodename, var51_filter_elements_nodename, var56_filter_elements_nodename, var46_filter_elements_nodename, var62_filter_elements_nodename, var66_filter_elements_nodename, var60_filter_elements_nodename, var44_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename, var42_filter_elements_nodename, var58_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var63_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var52_filter_elements_nodename, var59_filter_elements_nodename, var64_filter_elements_nodename, var38_filter_elements_nodename, ((IMFNode)var30_filter_elements_nodename.Current), var36_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, var34_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename));
 					 			pos++;
 					 			return true;
 					 		}
@@ -391,7 +388,7 @@ namespace Mapping
 					 		// yielding SE, so SE is always the final element.
 					 		case 14: state = 0;
 					 		MFEnumerator.Dispose( var30_filter_elements_nodename); var30_filter_elements_nodename = null;
-					 		current = Core.CreateElement(Core.CreateQName("SE", "http://edixml.example/2014/edixml"), new seq90_seq_(closure.var67_first, closure.var2_create_qname));
+					 		current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq90_seq_(closure.var67_first, closure.var2_create_qname));
 					 		pos++;
 					 		return true;
 					 					}
@@ -480,7 +477,7 @@ namespace Mapping
 					 						// named field. State 2 sets 0, so a third call returns
 					 						// false.
 					 						case 1: state = 2;
-					 						current = Core.CreateElement(Core.CreateQName("F143", "http://edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first))))));
+					 						current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first))))));
 					 						pos++;
 					 						return true;
 					 						case 2: state = 0;

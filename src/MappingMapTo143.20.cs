@@ -56,7 +56,7 @@ namespace Mapping
 							// REP is always emitted, even when none of the twenty header sources
 							// has a value; it is then an empty element. State moves to 2 before
 							// returning so the next call continues with the MSG loop.
-							current = Core.CreateElement(Core.CreateQName("REP", "http://www.kofax.com/2014/edixml"), new seq76_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("REP", "http://www.galtarix.com/2014/edixml"), new seq76_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -81,7 +81,7 @@ namespace Mapping
 							// twice, first through Core.Exists and then through Core.First. The
 							// cache keeps the filter from being evaluated again for each read.
 							var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq77_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq77_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -101,7 +101,7 @@ namespace Mapping
 							}
 							// The two QName values come from the closure and become the element
 							// names of the second and third QTY children.
-							current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq78_join(closure.var24_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname));
+							current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq78_join(closure.var24_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname));
 							pos++;
 							return true;
 
@@ -221,7 +221,7 @@ namespace Mapping
 							}
 							// Only the first matching node is used. Any further duplicates in that
 							// source are ignored.
-							current = Core.CreateElement(Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -236,7 +236,7 @@ namespace Mapping
 							// The _1, _2 and _3 suffixes keep the repeated header fields apart.
 							// Each suffixed name reads its own constructor argument, in the order
 							// the arguments are passed.
-							current = Core.CreateElement(Core.CreateQName("F235_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -248,7 +248,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -260,7 +260,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -272,7 +272,7 @@ namespace Mapping
 								state = 16;
 								goto case 16;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -284,7 +284,7 @@ namespace Mapping
 								state = 19;
 								goto case 19;
 							}
-							current = Core.CreateElement(Core.CreateQName("F559_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F559_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -296,7 +296,7 @@ namespace Mapping
 								state = 22;
 								goto case 22;
 							}
-							current = Core.CreateElement(Core.CreateQName("F822_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F822_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -308,7 +308,7 @@ namespace Mapping
 								state = 25;
 								goto case 25;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1226_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1226_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -320,7 +320,7 @@ namespace Mapping
 								state = 28;
 								goto case 28;
 							}
-							current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -332,7 +332,7 @@ namespace Mapping
 								state = 31;
 								goto case 31;
 							}
-							current = Core.CreateElement(Core.CreateQName("F559_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F559_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -344,7 +344,7 @@ namespace Mapping
 								state = 34;
 								goto case 34;
 							}
-							current = Core.CreateElement(Core.CreateQName("F822_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F822_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -356,7 +356,7 @@ namespace Mapping
 								state = 37;
 								goto case 37;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1227", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1227", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -368,7 +368,7 @@ namespace Mapping
 								state = 40;
 								goto case 40;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -380,7 +380,7 @@ namespace Mapping
 								state = 43;
 								goto case 43;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -392,7 +392,7 @@ namespace Mapping
 								state = 46;
 								goto case 46;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1226_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1226_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -404,7 +404,7 @@ namespace Mapping
 								state = 49;
 								goto case 49;
 							}
-							current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -416,7 +416,7 @@ namespace Mapping
 								state = 52;
 								goto case 52;
 							}
-							current = Core.CreateElement(Core.CreateQName("F559_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F559_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -428,7 +428,7 @@ namespace Mapping
 								state = 55;
 								goto case 55;
 							}
-							current = Core.CreateElement(Core.CreateQName("F822_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F822_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -440,7 +440,7 @@ namespace Mapping
 								state = 58;
 								goto case 58;
 							}
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -453,7 +453,7 @@ namespace Mapping
 							{
 								state = 0; return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F553", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F553", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -521,7 +521,7 @@ namespace Mapping
 							// F933 is emitted without a presence check, unlike F934. Every MSG
 							// element therefore gets an F933 built from the first F933 child of
 							// the source node.
-							current = Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -534,7 +534,7 @@ namespace Mapping
 							{
 								state = 0; return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F934", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -602,7 +602,7 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F673", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -700,7 +700,7 @@ namespace Mapping
 							state = 2;
 							// PRT is always emitted first, and its content comes from seq80_join
 							// built over the same source.
-							current = Core.CreateElement(Core.CreateQName("PRT", "http://www.kofax.com/2014/edixml"), new seq80_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PRT", "http://www.galtarix.com/2014/edixml"), new seq80_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -714,7 +714,7 @@ namespace Mapping
 							{
 								state = 5; break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq81_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq81_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -736,7 +736,7 @@ namespace Mapping
 							}
 							// Each N2 element is built from its own source node, not from the
 							// first one, so the values of repeated N2 entries stay separate.
-							current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq82_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq82_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -756,7 +756,7 @@ namespace Mapping
 							{
 								state = 10; break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq83_map((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq83_map((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -771,7 +771,7 @@ namespace Mapping
 							{
 								state = 14; break;
 							}
-							current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq84_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq84_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -788,7 +788,7 @@ namespace Mapping
 							}
 							// Each REF and PER element gets its own source node, so repeated
 							// references and contacts keep their own order and values.
-							current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -805,7 +805,7 @@ namespace Mapping
 							{
 								state = 19; break;
 							}
-							current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq86_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq86_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 							pos++;
 							return true;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using xs = Dalnezo.Types.Schema;
 using Dalnezo.Functions;
 using fn = Dalnezo.Functions.Core;
 

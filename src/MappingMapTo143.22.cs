@@ -4,6 +4,8 @@ using System.Xml.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
+using Dalnezo;
 
 namespace Mapping
 {
@@ -78,7 +80,7 @@ namespace Mapping
 								// ITA is created on the first step regardless of input. Its
 								// children come from seq88_join over the same input sequence and
 								// the two names handed in.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ITA", @"http://www.kofax.com/2014/edixml"),((IEnumerable)(new seq88_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ITA", @"http://www.galtarix.com/2014/edixml"),((IEnumerable)(new seq88_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname))));
 								pos++;
 								return true;
 							case 2:
@@ -91,7 +93,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq89_join(closure.var1_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), ((IEnumerable)new seq89_join(closure.var1_filter_elements_nodename)));
 								pos++;
 								return true;
 						}
@@ -175,7 +177,7 @@ namespace Mapping
 								// Every field read here and below takes only the first input node
 								// and its first ITA child. Any further input nodes or ITA siblings
 								// are ignored.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F248",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F248",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -188,7 +190,7 @@ namespace Mapping
 									// next field is tried in the same MoveNext call.
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F559",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F559",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
@@ -198,13 +200,13 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F560",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F560",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
 								state = 9;
 								// F331 is written unconditionally, like F248.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F331",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F331",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 9:
@@ -214,7 +216,7 @@ namespace Mapping
 									state = 12;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F341",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F341",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 12:
@@ -227,7 +229,7 @@ namespace Mapping
 								// F359, F360, F332, F339 and F380 are parsed to decimal and
 								// formatted again rather than copied as text. Their output form
 								// follows DecimalToString, not the spelling in the input.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F359",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F359",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 15:
@@ -237,7 +239,7 @@ namespace Mapping
 									state = 18;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F360",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F360",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 18:
@@ -247,7 +249,7 @@ namespace Mapping
 									state = 21;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F378",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F378",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 21:
@@ -257,7 +259,7 @@ namespace Mapping
 									state = 24;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F332",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F332",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 24:
@@ -267,7 +269,7 @@ namespace Mapping
 									state = 27;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F339",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F339",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 27:
@@ -303,7 +305,7 @@ namespace Mapping
 									state = 36;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F352",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F352",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 36:
@@ -313,7 +315,7 @@ namespace Mapping
 									state = 39;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F150",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F150",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 39:
@@ -323,7 +325,7 @@ namespace Mapping
 									state = 42;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F822",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F822",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 42:
@@ -335,7 +337,7 @@ namespace Mapping
 									// directly instead of continuing.
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F662",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F662",Functions.Core.First(Functions.Core.FilterElements("ITA",Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

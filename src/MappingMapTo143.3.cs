@@ -4,8 +4,6 @@ namespace Mapping
     using System.Collections.Generic;
     using Dalnezo.Types;
     using Dalnezo.Xml;
-    using Dalnezo.XmlSchemaTypes;
-    using xs = http.www_w3_org.XMLSchema._2001;
     
     public partial class MappingMapTo143 : Dalnezo.TraceProvider
     {
@@ -31,7 +29,7 @@ namespace Mapping
                             // yields nothing and the node-to-string conversion decides the value.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", this.closure.var1_first)))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", this.closure.var1_first)))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 2:
@@ -65,7 +63,7 @@ namespace Mapping
                                 }
                                 // The time is parsed and re-serialised the same way the date is,
                                 // so a malformed source time fails here rather than being copied.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 7:
@@ -75,7 +73,7 @@ namespace Mapping
                                     this.state = 10;
                                     goto case 10;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // The case numbers jump by three because each optional field uses one
@@ -88,7 +86,7 @@ namespace Mapping
                                     this.state = 13;
                                     goto case 13;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 13:
@@ -98,7 +96,7 @@ namespace Mapping
                                     this.state = 16;
                                     goto case 16;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // This is the last optional field. When it is absent the sequence ends
@@ -110,7 +108,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -224,7 +222,7 @@ namespace Mapping
                             // current node, not from a pre-filtered sequence.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", this.closure.var1_current)))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", this.closure.var1_current)))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 2:
@@ -246,7 +244,7 @@ namespace Mapping
                                     this.state = 8;
                                     goto case 8;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 8:
@@ -256,7 +254,7 @@ namespace Mapping
                                     this.state = 11;
                                     goto case 11;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 11:
@@ -269,7 +267,7 @@ namespace Mapping
                                 // F624 goes through decimal parsing, so the output uses the
                                 // canonical decimal text. For example, a source value of "0012.50"
                                 // would come out as "12.5", and non-numeric text fails here.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 14:
@@ -279,7 +277,7 @@ namespace Mapping
                                     this.state = 17;
                                     goto case 17;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 17:
@@ -289,7 +287,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -369,7 +367,7 @@ namespace Mapping
                             // sequence builds.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current)))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current)))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 2:
@@ -379,7 +377,7 @@ namespace Mapping
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // This is the final optional field, so absence ends the sequence
@@ -391,7 +389,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -504,7 +502,7 @@ namespace Mapping
                             // by seq12_join from the first party node and the pre-filtered fields.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // Opens the enumerator over every N2 under the current node. State 3
@@ -522,7 +520,7 @@ namespace Mapping
                                     this.state = 4;
                                     goto case 4;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq13_map(((Dalnezo.Mapforce.IMFNode)(this.var8_filter_elements_nodename.Current))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq13_map(((Dalnezo.Mapforce.IMFNode)(this.var8_filter_elements_nodename.Current))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // The finished N2 enumerator is disposed and cleared before the N3
@@ -541,7 +539,7 @@ namespace Mapping
                                     this.state = 7;
                                     goto case 7;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq14_map(((Dalnezo.Mapforce.IMFNode)(this.var9_filter_elements_nodename.Current))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq14_map(((Dalnezo.Mapforce.IMFNode)(this.var9_filter_elements_nodename.Current))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // N4 differs from N2 and N3: at most one N4 is written, built from the
@@ -555,7 +553,7 @@ namespace Mapping
                                     this.state = 11;
                                     goto case 11;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq15_join(this.closure.var10_filter_elements_nodename))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq15_join(this.closure.var10_filter_elements_nodename))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 11:
@@ -577,7 +575,7 @@ namespace Mapping
                                 // does not affect elements already yielded.
                                 this.var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode)(this.var11_filter_elements_nodename.Current))));
                                 this.var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode)(this.var11_filter_elements_nodename.Current))));
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq16_join(((Dalnezo.Mapforce.IMFNode)(this.var11_filter_elements_nodename.Current)), this.var12_filter_elements_nodename, this.var13_filter_elements_nodename))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq16_join(((Dalnezo.Mapforce.IMFNode)(this.var11_filter_elements_nodename.Current)), this.var12_filter_elements_nodename, this.var13_filter_elements_nodename))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 13:
@@ -603,7 +601,7 @@ namespace Mapping
                                 // The argument order passes F364_1 before F365_2 and F364_2,
                                 // unlike the order in which they are cached above. The seq17_join
                                 // parameter order sets which output field each one fills.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq17_join(((Dalnezo.Mapforce.IMFNode)(this.var14_filter_elements_nodename.Current)), this.var15_filter_elements_nodename, this.var16_filter_elements_nodename, this.var19_filter_elements_nodename, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), ((System.Collections.IEnumerable)(new seq17_join(((Dalnezo.Mapforce.IMFNode)(this.var14_filter_elements_nodename.Current)), this.var15_filter_elements_nodename, this.var16_filter_elements_nodename, this.var19_filter_elements_nodename, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // PER is the last segment in this loop. Disposing its enumerator here
@@ -710,7 +708,7 @@ namespace Mapping
                             // are all missing.
                             case 1:
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", this.closure.var1_first)))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", this.closure.var1_first)))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 2:
@@ -720,7 +718,7 @@ namespace Mapping
                                     this.state = 5;
                                     goto case 5;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 5:
@@ -730,7 +728,7 @@ namespace Mapping
                                     this.state = 8;
                                     goto case 8;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 8:
@@ -740,7 +738,7 @@ namespace Mapping
                                     this.state = 11;
                                     goto case 11;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             case 11:
@@ -750,7 +748,7 @@ namespace Mapping
                                     this.state = 14;
                                     goto case 14;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // F98_2 is optional and last. Its absence ends the N1 content with no
@@ -762,7 +760,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
                                 this.pos = (this.pos + 1);
                                 return true;
                         }
@@ -857,7 +855,7 @@ namespace Mapping
                                 }
                                 // Unlike the join sequences, all occurrences are copied, not just
                                 // the first one.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_nodename.Current)))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(this.var2_filter_elements_nodename.Current)))));
                                 this.pos = (this.pos + 1);
                                 return true;
                             // Releasing the child enumerator as soon as it runs dry keeps a fully

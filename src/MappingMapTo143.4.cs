@@ -65,7 +65,7 @@ namespace Mapping
 							// builds uses the same namespace URI, so changing it in one place
 							// splits the output across two namespaces.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F166", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F166", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 							);
 							pos++;
@@ -176,7 +176,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F19", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F19", 
@@ -200,7 +200,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F156", 
@@ -224,7 +224,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F116", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F116", 
@@ -248,7 +248,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F26", 
@@ -272,7 +272,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F309", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F309", 
@@ -299,7 +299,7 @@ namespace Mapping
 							else
 							{
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), 
+									Dalnezo.Functions.Core.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										Dalnezo.Functions.Core.FilterElements(
 											"F310", 
@@ -405,7 +405,7 @@ namespace Mapping
 						// it.
 						case 1:							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F128", 
@@ -427,7 +427,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 							);
 							pos++;
@@ -443,7 +443,7 @@ namespace Mapping
 							else
 							{
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), 
+									Dalnezo.Functions.Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
@@ -545,7 +545,7 @@ namespace Mapping
 						// only if its collection holds a node.
 						case 1:							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F366", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F366", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements(
 										"F366", 
@@ -564,7 +564,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 							);
 							pos++;
@@ -582,7 +582,7 @@ namespace Mapping
 							// Swapping those constructor arguments swaps which value lands in
 							// which element.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_1", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F365_1", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 							);
 							pos++;
@@ -596,7 +596,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F364_1", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F364_1", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 							);
 							pos++;
@@ -610,7 +610,7 @@ namespace Mapping
 							}
 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_2", @"http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F365_2", @"http://www.galtarix.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 							);
 							pos++;
@@ -627,7 +627,7 @@ namespace Mapping
 							else
 							{
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F364_2", @"http://www.kofax.com/2014/edixml"), 
+									Dalnezo.Functions.Core.CreateQName("F364_2", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;

@@ -6,7 +6,6 @@ namespace Mapping {
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Functions.Core;
 	public partial class MappingMapTo143 : Dalnezo.TraceProvider {
 		private partial class seq18_join : System.Collections.IEnumerable {
 			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {

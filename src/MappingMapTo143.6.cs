@@ -3,10 +3,7 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using Dalnezo.Types;
-using GlobalResources;
-using OptionsModule;
 using Dalnezo;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

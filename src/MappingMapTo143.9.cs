@@ -6,8 +6,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.XmlSpy;
 using System.Web;
 using Dalnezo.Mapforce;
 
@@ -99,7 +97,7 @@ namespace Mapping
     					// The child's text is copied as a string into a new element in the target
     					// namespace. The order of the cases decides the order of the children in
     					// the output.
-    					current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 4:
@@ -109,7 +107,7 @@ namespace Mapping
     						state = 7; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 7:
@@ -119,7 +117,7 @@ namespace Mapping
     						state = 10; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 10:
@@ -129,7 +127,7 @@ namespace Mapping
     						state = 13; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 13:
@@ -139,7 +137,7 @@ namespace Mapping
     						state = 16; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 16:
@@ -151,7 +149,7 @@ namespace Mapping
     						state = 0; // next state
     						return false;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				}
@@ -223,7 +221,7 @@ namespace Mapping
     				case 1:
     					state = 2;
     					// F128 has no existence check, unlike the two elements after it.
-    					current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
     					pos++;
     					return true;
     				case 2:
@@ -235,7 +233,7 @@ namespace Mapping
     						state = 5; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+    					current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
     					pos++;
     					return true;
     				case 5:
@@ -246,7 +244,7 @@ namespace Mapping
     						state = 0; // next state
     						return false;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+    					current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
     					pos++;
     					return true;
     				}
@@ -313,7 +311,7 @@ namespace Mapping
     				{
     				case 1:
     					state = 2;
-    					current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
     					pos++;
     					return true;
     				case 2:
@@ -325,7 +323,7 @@ namespace Mapping
     						state = 5; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", closure.var1_current)))));
     					pos++;
     					return true;
     				case 5:
@@ -335,7 +333,7 @@ namespace Mapping
     						state = 8; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", closure.var1_current)))));
     					pos++;
     					return true;
     				case 8:
@@ -345,7 +343,7 @@ namespace Mapping
     						state = 11; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", closure.var1_current)))));
     					pos++;
     					return true;
     				case 11:
@@ -355,7 +353,7 @@ namespace Mapping
     						state = 14; // next state
     						continue;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", closure.var1_current)))));
     					pos++;
     					return true;
     				case 14:
@@ -365,7 +363,7 @@ namespace Mapping
     						state = 0; // next state
     						return false;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", closure.var1_current)))));
+    					current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", closure.var1_current)))));
     					pos++;
     					return true;
     				}
@@ -432,7 +430,7 @@ namespace Mapping
     				{
     				case 1:
     					state = 2;
-    					current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				case 2:
@@ -440,7 +438,7 @@ namespace Mapping
     					// F380 is parsed into a decimal and written back, so the output carries
     					// the decimal's own text rather than the source spelling. A source value
     					// of 007 and one of 7 give the same output.
-    					current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+    					current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
     					pos++;
     					return true;
     				case 3:
@@ -452,7 +450,7 @@ namespace Mapping
     						state = 0; // next state
     						return false;
     					}
-    					current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+    					current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
     					pos++;
     					return true;
     				}

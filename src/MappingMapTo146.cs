@@ -9,7 +9,6 @@ namespace Mapping {
     using System.Text.RegularExpressions;
     using Dalnezo;
     using Dalnezo.Xml;
-    using Dalnezo.Xml.Xsl;
     using Dalnezo.Types;
     
     /// <summary>
