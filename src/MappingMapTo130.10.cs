@@ -793,7 +793,7 @@ namespace Mapping
 
 														partial class seq50_join : System.Collections.IEnumerable
 														{
-		private Dalnezo.Mapforce.IMFNode var1_current;
+		private Dalnezo.Mapforce.IMFNode mapTarget;
 
 		/// <summary>
 		/// Holds the LoopHC source node, not the N1 node itself, which is why N1 is looked up
@@ -801,7 +801,7 @@ namespace Mapping
 		/// </summary>
 		public seq50_join(Dalnezo.Mapforce.IMFNode var1_current)
 		{
-			this.var1_current = var1_current;
+			this.mapTarget = var1_current;
 		}
 
 															public System.Collections.IEnumerator GetEnumerator()

@@ -817,10 +817,10 @@ namespace Mapping
 			/// This is the section node, not the PER node. The lookups in MoveNext select the first
 			/// PER child from it.
 			/// </summary>
-			private IMFNode mapTarget;
+			private IMFNode var1_current;
 			public seq58_join(IMFNode mapTarget)
 			{
-				this.mapTarget = mapTarget;
+				this.var1_current = mapTarget;
 			}
 			public IEnumerator GetEnumerator()
 			{

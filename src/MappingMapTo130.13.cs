@@ -42,7 +42,7 @@ namespace Mapping
 
 								// Only the first matching child is copied, as text. Any further
 								// repeats of the same field in the source are dropped.
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_1", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_1", closure.var1_current ) ) ) ) );
 
 
 								// Position counts the elements actually yielded, so skipped fields
@@ -62,7 +62,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_1", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_1", closure.var1_current ) ) ) ) );
 
 
 								pos++;
@@ -80,7 +80,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_2", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_2", closure.var1_current ) ) ) ) );
 
 
 								pos++;
@@ -98,7 +98,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_2", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_2", closure.var1_current ) ) ) ) );
 
 
 								pos++;
@@ -116,7 +116,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1135", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1135", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1135", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1135", closure.var1_current ) ) ) ) );
 
 
 								pos++;
@@ -136,7 +136,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F641", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F641", closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F641", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F641", closure.var1_current ) ) ) ) );
 
 
 								pos++;
@@ -216,7 +216,7 @@ namespace Mapping
 							case 1:
 							{
 								state = (int) 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "SES", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq67_join ( closure.var1_current ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "SES", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq67_join ( closure.var1_current ) );
 
 
 
@@ -251,7 +251,7 @@ namespace Mapping
 
 									// A note element is created for every NTE in the source. F3 is
 									// always written inside it, and F363 only when present.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "NTE", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq68_join ( var3_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "NTE", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq68_join ( var3_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current ) );
 
 
 
@@ -278,7 +278,7 @@ namespace Mapping
 									state = (int) 8;
 								} else {
 
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N1", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq69_join ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N1", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq69_join ( closure.var1_current ) );
 
 
 
@@ -300,7 +300,7 @@ namespace Mapping
 
 									// N3 content comes from seq70_map instead of a join, unlike
 									// the neighbouring segments.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N3", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq70_map ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N3", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq70_map ( closure.var1_current ) );
 
 
 
@@ -320,7 +320,7 @@ namespace Mapping
 									state = (int) 14;
 								} else {
 
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N4", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq71_join ( closure.var1_current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "N4", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq71_join ( closure.var1_current ) );
 
 
 
@@ -377,7 +377,7 @@ namespace Mapping
 									// order must match the seq72_join constructor, not the order
 									// in which the variables were filled above. A swap would
 									// silently put values under the wrong field names.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopSUM", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq72_join ( var9_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var21_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopSUM", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq72_join ( var9_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var21_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current ) );
 
 
 
@@ -411,7 +411,7 @@ namespace Mapping
 
 									// Each LoopCRS passes along the shared qualified name from the
 									// constructor as well as its own node.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopCRS", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq75_join ( (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current,closure.var24_create_qname ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopCRS", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq75_join ( (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current,closure.var24_create_qname ) );
 
 
 
@@ -444,7 +444,7 @@ namespace Mapping
 
 									// Each LoopDEG in the source produces one LoopDEG in the
 									// output, with its content built by seq83_join.
-									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopDEG", "http://www.kofax.com/2014/edixml" ), (System.Collections.IEnumerable) new seq83_join ( (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current ) );
+									current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "LoopDEG", "http://www.galtarix.com/2014/edixml" ), (System.Collections.IEnumerable) new seq83_join ( (Dalnezo.Mapforce.IMFNode) var25_filter_elements_nodename.Current ) );
 
 
 
@@ -585,7 +585,7 @@ namespace Mapping
 								state = (int) 2;
 								// This field has no existence check, so a SES element always
 								// begins with an F1251_1 element.
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -607,7 +607,7 @@ namespace Mapping
 								// F609 is parsed as a decimal and written back as text. The output
 								// carries the decimal's canonical form instead of the source text
 								// unchanged.
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F609", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F609", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F609", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F609", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) ) ) );
 
 
 
@@ -626,7 +626,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -645,7 +645,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1139", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1139", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1139", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1139", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -664,7 +664,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F93_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F93_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F93_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F93_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -683,7 +683,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_1", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_1", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -702,7 +702,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_3", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_3", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -721,7 +721,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -740,7 +740,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_4", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251_4", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -759,7 +759,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1131", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1131", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -778,7 +778,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F66", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F66", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F66", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F66", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -797,7 +797,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F67", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F67", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F67", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F67", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -816,7 +816,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F93_2", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F93_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F93_2", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F93_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -837,7 +837,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F641", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F641", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F641", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F641", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "SES", closure.var1_current ) ) ) ) ) ) );
 
 
 
@@ -925,7 +925,7 @@ namespace Mapping
 								}
 
 
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F363", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F363", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) );
 
 
 								pos++;
@@ -938,7 +938,7 @@ namespace Mapping
 								state = (int) 0;
 								// F3 has no existence check, so every note gets an F3 element,
 								// taken from the first F3 of the note node.
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F3", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F3", closure.var2_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F3", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F3", closure.var2_current ) ) ) ) );
 
 
 								pos++;

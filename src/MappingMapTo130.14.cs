@@ -9,13 +9,9 @@ using System.Linq;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.XmlDom;
-using Dalnezo.Schema;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using core	= Dalnezo.Functions.Core;
-using math	= Dalnezo.Functions.Math;
-using dt    = Dalnezo.Functions.DateTime;
 using user	= Mapping.UserDefinedFunctions;
 #endregion --- DO NOT REMOVE ---
 public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
@@ -79,7 +75,7 @@ public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
 			private object CreateN1Field(string name)
 			{
 				IMFNode field = (IMFNode)core.First(core.FilterElements(name, GetN1Segment()));
-				return core.CreateElement(core.CreateQName(name, "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString(field)));
+				return core.CreateElement(core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString(field)));
 			}
 
 			/// <summary>
@@ -219,7 +215,7 @@ public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
 								state = 3;
 								break;
 							}
-							current = core.CreateElement(core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
+							current = core.CreateElement(core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
 							pos++;
 							return true;
 						// Clearing the field after disposal means a later Dispose call passes null
@@ -308,7 +304,7 @@ public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
 			private object CreateN4Field(string name)
 			{
 				IMFNode field = (IMFNode)core.First(core.FilterElements(name, GetN4Segment()));
-				return core.CreateElement(core.CreateQName(name, "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString(field)));
+				return core.CreateElement(core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString(field)));
 			}
 
 			/// <summary>
@@ -474,7 +470,7 @@ public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
 							state = 2;
 							// The children of SUM come from seq73_join, and the element is yielded
 							// before any NTE is read.
-							current = core.CreateElement(core.CreateQName("SUM", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.sumElements1, closure.sumElements2, closure.sumElements3, closure.sumElements4, closure.sumElements5, closure.sumElements6, closure.sumElements7, closure.sumElements8, closure.sumElements9, closure.sumElements10, closure.sumElements11, closure.sumElements12, closure.sumElements13, closure.sumElements14, closure.sumElements15, closure.sumElements16, closure.sumElements17));
+							current = core.CreateElement(core.CreateQName("SUM", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.sumElements1, closure.sumElements2, closure.sumElements3, closure.sumElements4, closure.sumElements5, closure.sumElements6, closure.sumElements7, closure.sumElements8, closure.sumElements9, closure.sumElements10, closure.sumElements11, closure.sumElements12, closure.sumElements13, closure.sumElements14, closure.sumElements15, closure.sumElements16, closure.sumElements17));
 							pos++;
 							return true;
 						// The NTE enumerator is opened only after SUM has been yielded. The break
@@ -494,7 +490,7 @@ public partial class MappingMapTo130 : global::Dalnezo.TraceProvider
 							// NTE element.
 							IMFNode note = (IMFNode)nteEnumerator.Current;
 							f363Elements = new core.SequenceCache(core.FilterElements("F363", note));
-							current = core.CreateElement(core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq74_join(f363Elements, note));
+							current = core.CreateElement(core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq74_join(f363Elements, note));
 							pos++;
 							return true;
 						// The enumerator is disposed and cleared, so a later Dispose call sees

@@ -8,7 +8,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using f = Dalnezo.Functions;
 using c = Dalnezo.CoreTypes;
-using a = Dalnezo.Mapforce.Actions;
 
 namespace Mapping
 {

@@ -21,7 +21,7 @@ namespace Mapping {
 								// F1147 is the only field here written without an Exists check, so
 								// an F1147 element is always produced first, taken from the first
 								// CRS child of the current node.
-								current = Core.CreateElement(Core.CreateQName("F1147", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1147", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1147", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1147", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -33,7 +33,7 @@ namespace Mapping {
 								state = 5;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1141", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1141", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1141", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1141", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -55,7 +55,7 @@ namespace Mapping {
 								// The decimal is parsed and then written back, so the text is
 								// normalised rather than copied. For example, " 12.50" and "12.5"
 								// should come out in the same canonical form.
-								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -70,7 +70,7 @@ namespace Mapping {
 								state = 11;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1148", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1148", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1148", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1148", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -80,7 +80,7 @@ namespace Mapping {
 								state = 14;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1258", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1258", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1258", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1258", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -90,7 +90,7 @@ namespace Mapping {
 								state = 17;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -100,7 +100,7 @@ namespace Mapping {
 								state = 20;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1142", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1142", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -110,7 +110,7 @@ namespace Mapping {
 								state = 23;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1150", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1150", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1150", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1150", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -120,7 +120,7 @@ namespace Mapping {
 								state = 26;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -130,7 +130,7 @@ namespace Mapping {
 								state = 29;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -142,7 +142,7 @@ namespace Mapping {
 							} else {
 								// Unlike F380_1 and F380_3, only the first F380_2 is taken, and it
 								// gets the same decimal normalisation.
-								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))))));
 								pos++;
 								return true;
 							}
@@ -152,7 +152,7 @@ namespace Mapping {
 								state = 35;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -162,7 +162,7 @@ namespace Mapping {
 								state = 38;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F93_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93_1", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F93_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93_1", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -172,7 +172,7 @@ namespace Mapping {
 								state = 41;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -182,7 +182,7 @@ namespace Mapping {
 								state = 44;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F93_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93_2", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F93_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93_2", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -198,7 +198,7 @@ namespace Mapping {
 								state = 46;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var3_filter_elements_nodename.Current)))));
+								current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var3_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -227,7 +227,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1152", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1152", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1152", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1152", (IMFNode)Core.First(Core.FilterElements("CRS", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -293,7 +293,7 @@ namespace Mapping {
 							{
 								// F128 is not guarded, so it is always emitted. It is read
 								// directly under var1_current, not under a segment child.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -305,7 +305,7 @@ namespace Mapping {
 								state = 5;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -317,7 +317,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -371,7 +371,7 @@ namespace Mapping {
 								state = 4;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -381,7 +381,7 @@ namespace Mapping {
 								state = 7;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -394,7 +394,7 @@ namespace Mapping {
 								state = 10;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1250_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1250_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -404,7 +404,7 @@ namespace Mapping {
 								state = 13;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1251_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1251_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -414,7 +414,7 @@ namespace Mapping {
 								state = 16;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1250_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1250_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -426,7 +426,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1251_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1251_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("CSU", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -493,7 +493,7 @@ namespace Mapping {
 							{
 								// F1155 is emitted unconditionally and read directly under
 								// var1_current. It is always the first element of this sequence.
-								current = Core.CreateElement(Core.CreateQName("F1155", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1155", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1155", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1155", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -505,7 +505,7 @@ namespace Mapping {
 							} else {
 								// If a supplied sequence holds several nodes, only the first is
 								// written. The rest are dropped without notice.
-								current = Core.CreateElement(Core.CreateQName("F93_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -515,7 +515,7 @@ namespace Mapping {
 								state = 8;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F93_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -525,7 +525,7 @@ namespace Mapping {
 								state = 11;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1413", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1413", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -535,7 +535,7 @@ namespace Mapping {
 								state = 14;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -545,7 +545,7 @@ namespace Mapping {
 								state = 17;
 								continue;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -557,7 +557,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							} else {
-								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -5,7 +5,6 @@ using Dalnezo.Mapforce;
 using Dalnezo;
 using Functions = Dalnezo.Functions;
 using CoreTypes = Dalnezo.CoreTypes;
-using Duration = Dalnezo.Duration;
 
 namespace Mapping
 {
@@ -80,7 +79,7 @@ namespace Mapping
 								state = 4;
 								if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F363", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F363", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -90,7 +89,7 @@ namespace Mapping
 							case 4:
 								state = 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F3", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F3", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", closure.var2_current))))));
 								pos++;
 								return true;
@@ -160,7 +159,7 @@ namespace Mapping
 								// order F98_1, F93, F66, F67, F706, F98_2 is kept.
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F98_1", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F98_1", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -170,7 +169,7 @@ namespace Mapping
 								// field is read from whatever node is first at that moment.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))) { state = 5; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -178,7 +177,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))) { state = 8; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -186,7 +185,7 @@ namespace Mapping
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))) { state = 11; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F67", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F67", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -194,7 +193,7 @@ namespace Mapping
 								state = 14;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))) { state = 14; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F706", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F706", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -204,7 +203,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F98_2", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F98_2", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -272,7 +271,7 @@ namespace Mapping
 								state = 4;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 4; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -280,7 +279,7 @@ namespace Mapping
 								state = 7;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 7; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -288,7 +287,7 @@ namespace Mapping
 								state = 10;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 10; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -296,7 +295,7 @@ namespace Mapping
 								state = 13;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 13; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -304,7 +303,7 @@ namespace Mapping
 								state = 16;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 16; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F309", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F309", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -313,7 +312,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -394,7 +393,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"DEG", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"DEG", @"http://www.galtarix.com/2014/edixml"),
 								new seq84_join(closure.var1_current));
 								pos++;
 								return true;
@@ -411,7 +410,7 @@ namespace Mapping
 								if (var2_filter_elements_nodename.MoveNext())
 								{
 									current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"SUM", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"SUM", @"http://www.galtarix.com/2014/edixml"),
 									new seq85_join((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
@@ -433,7 +432,7 @@ namespace Mapping
 								if (var3_filter_elements_nodename.MoveNext())
 								{
 									current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"FOS", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"FOS", @"http://www.galtarix.com/2014/edixml"),
 									new seq86_join((Dalnezo.Mapforce.IMFNode)(var3_filter_elements_nodename.Current)));
 									pos++;
 									return true;
@@ -457,7 +456,7 @@ namespace Mapping
 									// filtering the node again.
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)(var4_filter_elements_nodename.Current)));
 									current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"NTE", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"NTE", @"http://www.galtarix.com/2014/edixml"),
 									new seq87_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var4_filter_elements_nodename.Current)));
 									pos++;
 									return true;
@@ -547,7 +546,7 @@ namespace Mapping
 								// when the source DEG lacks it.
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F1126", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F1126", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1126", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -555,7 +554,7 @@ namespace Mapping
 								state = 5;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))) { state = 5; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -563,7 +562,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))) { state = 8; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -571,7 +570,7 @@ namespace Mapping
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F3", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))) { state = 11; continue; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F3", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F3", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))))));
 								pos++;
 								return true;
@@ -581,7 +580,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F641", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName(@"F641", @"http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName(@"F641", @"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F641", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DEG", closure.var1_current)))))))));
 								pos++;
 								return true;

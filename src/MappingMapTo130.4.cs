@@ -29,11 +29,11 @@ namespace Mapping
 							// The first three steps have no existence check, so these fields are
 							// always emitted, in this order, ahead of any optional field.
 							case 1: state=2; current = Core.CreateElement(Core.CreateQName
-								("F353","http://www.kofax.com/2014/edixml"),
+								("F353","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements
 								("F353", closure.var1_first))))); pos++; return true;
 							case 2: state=3; current = Core.CreateElement(Core.CreateQName
-								("F127_1","http://www.kofax.com/2014/edixml"),
+								("F127_1","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements
 								("F127_1", closure.var1_first))))); pos++; return true;
 							// The date is parsed and written back out rather than copied as text.
@@ -50,7 +50,7 @@ namespace Mapping
 							// not 5.
 							case 4: state=7; if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 7; current
 								= Core.CreateElement(Core.CreateQName
-								("F337","http://www.kofax.com/2014/edixml"),
+								("F337","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.TimeToString((CoreTypes.ParseTime(CoreTypes.NodeToString
 								((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
 								pos++; return true;
@@ -58,12 +58,12 @@ namespace Mapping
 							// order follows the chain of assignments, not the numbers.
 							case 7: state=10; if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 10; current
 								= Core.CreateElement(Core.CreateQName
-								("F623","http://www.kofax.com/2014/edixml"),
+								("F623","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++; return true;
 							case 10: state=13; if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 13; current
 								= Core.CreateElement(Core.CreateQName
-								("F127_2","http://www.kofax.com/2014/edixml"),
+								("F127_2","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++; return true;
 							// The element name comes from the closure, like the date step, so this
@@ -78,7 +78,7 @@ namespace Mapping
 							// the next call.
 							case 16: state=0; if (!Core.Exists(closure.var8_filter_elements_nodename)) return false; current = Core.CreateElement
 								(Core.CreateQName
-								("F306","http://www.kofax.com/2014/edixml"),
+								("F306","http://www.galtarix.com/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++; return true;
 						}
@@ -172,10 +172,10 @@ namespace Mapping
               case 1: state=2; current = Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F640", closure.var2_first))))); pos++; return true; 
               // F641 is written only when its pre-filtered sequence has at least one node, and
               // only the first node's text is used.
-              case 2: state=5; if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F641","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
+              case 2: state=5; if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F641","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
               // Final step: state becomes 0 first, so an empty F306 source ends the sequence with
               // false and no element.
-              case 5: state=0; if (!Core.Exists(closure.var4_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F306","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; 
+              case 5: state=0; if (!Core.Exists(closure.var4_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F306","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; 
             }
           }
 					return false;
@@ -250,9 +250,9 @@ namespace Mapping
             {
               // F128 is read directly from the current node, not from a pre-filtered sequence, and
               // is emitted with no existence check.
-              case 1: state=2; current = Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current))))); pos++; return true; 
-              case 2: state=5; if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; 
-              case 5: state=0; if (!Core.Exists(closure.var3_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
+              case 1: state=2; current = Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current))))); pos++; return true; 
+              case 2: state=5; if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; 
+              case 5: state=0; if (!Core.Exists(closure.var3_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
             }
           }
 					return false;
@@ -325,17 +325,17 @@ namespace Mapping
               // The same filter runs twice, once to test for existence and once to read the value.
               // Both calls target the first node, so they see the same child. When a child is
               // absent, control moves to the next field with no element emitted.
-              case 1: state=4; if (!Core.Exists(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4; current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 4: state=7; if (!Core.Exists(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7; current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 7: state=10; if (!Core.Exists(Core.FilterElements("F1068", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10; current = Core.CreateElement(Core.CreateQName("F1068","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1068", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 10: state=13; if (!Core.Exists(Core.FilterElements("F1067", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13; current = Core.CreateElement(Core.CreateQName("F1067","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1067", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 13: state=16; if (!Core.Exists(Core.FilterElements("F1109", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 16; current = Core.CreateElement(Core.CreateQName("F1109","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1109", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 16: state=19; if (!Core.Exists(Core.FilterElements("F1066", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 19; current = Core.CreateElement(Core.CreateQName("F1066","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1066", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 19: state=22; if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 22; current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 1: state=4; if (!Core.Exists(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4; current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 4: state=7; if (!Core.Exists(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7; current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 7: state=10; if (!Core.Exists(Core.FilterElements("F1068", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10; current = Core.CreateElement(Core.CreateQName("F1068","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1068", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 10: state=13; if (!Core.Exists(Core.FilterElements("F1067", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13; current = Core.CreateElement(Core.CreateQName("F1067","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1067", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 13: state=16; if (!Core.Exists(Core.FilterElements("F1109", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 16; current = Core.CreateElement(Core.CreateQName("F1109","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1109", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 16: state=19; if (!Core.Exists(Core.FilterElements("F1066", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 19; current = Core.CreateElement(Core.CreateQName("F1066","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1066", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 19: state=22; if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 22; current = Core.CreateElement(Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
               // When the last field, F659, is absent, the sequence ends here with false. If every
               // field is absent, the first MoveNext already returns false and the sequence is
               // empty.
-              case 22: state=0; if (!Core.Exists(Core.FilterElements("F659", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false; current = Core.CreateElement(Core.CreateQName("F659","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F659", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 22: state=0; if (!Core.Exists(Core.FilterElements("F659", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false; current = Core.CreateElement(Core.CreateQName("F659","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F659", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
             }
           }
 					return false;
@@ -403,14 +403,14 @@ namespace Mapping
             {
               // The existence test and the value read both take the first node of the captured
               // sequence, so an empty sequence skips every field.
-              case 1: state=4; if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4; current = Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 4: state=7; if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7; current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 7: state=10; if (!Core.Exists(Core.FilterElements("F1096", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10; current = Core.CreateElement(Core.CreateQName("F1096","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1096", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 10: state=13; if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13; current = Core.CreateElement(Core.CreateQName("F19","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
-              case 13: state=16; if (!Core.Exists(Core.FilterElements("F819", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 16; current = Core.CreateElement(Core.CreateQName("F819","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F819", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 1: state=4; if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4; current = Core.CreateElement(Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 4: state=7; if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7; current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 7: state=10; if (!Core.Exists(Core.FilterElements("F1096", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10; current = Core.CreateElement(Core.CreateQName("F1096","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1096", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 10: state=13; if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13; current = Core.CreateElement(Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 13: state=16; if (!Core.Exists(Core.FilterElements("F819", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 16; current = Core.CreateElement(Core.CreateQName("F819","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F819", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
               // Last optional field. With state already 0, the sequence ends here whether or not
               // F1476 is present.
-              case 16: state=0; if (!Core.Exists(Core.FilterElements("F1476", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false; current = Core.CreateElement(Core.CreateQName("F1476","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1476", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
+              case 16: state=0; if (!Core.Exists(Core.FilterElements("F1476", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false; current = Core.CreateElement(Core.CreateQName("F1476","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1476", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true; 
             }
           }
 					return false;
@@ -494,17 +494,17 @@ namespace Mapping
             {
               // This is the only required field here, and it is read straight from the current
               // node.
-              case 1: state=2; current = Core.CreateElement(Core.CreateQName("F1155","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1155", closure.var1_current))))); pos++; return true; 
+              case 1: state=2; current = Core.CreateElement(Core.CreateQName("F1155","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1155", closure.var1_current))))); pos++; return true; 
               // F93_1 and F93_2 come from separate sequences, so either one can appear without the
               // other.
-              case 2: state=5; if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F93_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; 
-              case 5: state=8; if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; current = Core.CreateElement(Core.CreateQName("F93_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
-              case 8: state=11; if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; current = Core.CreateElement(Core.CreateQName("F1413","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; 
-              case 11: state=14; if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; current = Core.CreateElement(Core.CreateQName("F1073","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true; 
-              case 14: state=17; if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 17; current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true; 
+              case 2: state=5; if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Core.CreateElement(Core.CreateQName("F93_1","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; 
+              case 5: state=8; if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; current = Core.CreateElement(Core.CreateQName("F93_2","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; 
+              case 8: state=11; if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; current = Core.CreateElement(Core.CreateQName("F1413","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; 
+              case 11: state=14; if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; current = Core.CreateElement(Core.CreateQName("F1073","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true; 
+              case 14: state=17; if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 17; current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true; 
               // Final optional step. An empty F1251 source ends the sequence with false rather
               // than emitting an empty element.
-              case 17: state=0; if (!Core.Exists(closure.var7_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; 
+              case 17: state=0; if (!Core.Exists(closure.var7_filter_elements_nodename)) return false; current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; 
             }
           }
 					return false;

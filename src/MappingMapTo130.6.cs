@@ -3,13 +3,6 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using StringFunctions = Dalnezo.Functions.StringFunctions;
-using BooleanFunctions = Dalnezo.Functions.BooleanFunctions;
-using NumericFunctions = Dalnezo.Functions.NumericFunctions;
-using DateTimeFunctions = Dalnezo.Functions.DateTimeFunctions;
-using DurationFunctions = Dalnezo.Functions.DurationFunctions;
-using QNameFunctions = Dalnezo.Functions.QNameFunctions;
-using NodeSetFunctions = Dalnezo.Functions.NodeSetFunctions;
 
 namespace Mapping
   {

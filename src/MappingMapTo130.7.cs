@@ -44,7 +44,7 @@ namespace Mapping
 									// The source is filtered again here, after the Exists check.
 									// Only the first matching F19 child supplies the text, so any
 									// duplicate children are dropped.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -61,7 +61,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -76,7 +76,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -91,7 +91,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -106,7 +106,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -123,7 +123,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -196,7 +196,7 @@ namespace Mapping
 							// emitted from the first F128 child of var1_current.
 							case 1:
 								state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128"
 																																		 , closure.var1_current))))
                                                                                  );
@@ -211,7 +211,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -223,7 +223,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -289,7 +289,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F363"
 																																							 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -299,7 +299,7 @@ namespace Mapping
 							// sequence. Changing this order would change the output element order.
 							case 4:
 								state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3"
 																																			 , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
@@ -384,7 +384,7 @@ namespace Mapping
 							// written, with no content.
 							case 1:
 								state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SST", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SST", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   new seq31_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename)
                                                                                  );
 									pos++;
@@ -422,7 +422,7 @@ namespace Mapping
 									// The arguments go in the order F373_1, F373_2, F641. That
 									// matches seq32_join's var1, var2, var3 and so its output
 									// order. Swapping them would mislabel the dates.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSE", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSE", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   new seq32_join(var14_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename)
                                                                                  );
 									pos++;
@@ -441,7 +441,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   new seq33_join(closure.var15_filter_elements_nodename)
                                                                                  );
 									pos++;
@@ -458,7 +458,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   new seq34_map(closure.var16_filter_elements_nodename)
                                                                                  );
 									pos++;
@@ -474,7 +474,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   new seq35_join(closure.var17_filter_elements_nodename)
                                                                                  );
 									pos++;
@@ -555,7 +555,7 @@ namespace Mapping
 								}
 									// Only the first node of each input sequence is used. Extra
 									// nodes passed in by the caller are silently dropped.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_1", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_1", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -567,7 +567,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250_1", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250_1", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -579,7 +579,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251_1", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251_1", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -591,7 +591,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_2", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_2", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -603,7 +603,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250_2", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250_2", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -615,7 +615,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251_2", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251_2", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -627,7 +627,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_3", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641_3", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -639,7 +639,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -653,7 +653,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
                                                                                  );
 									pos++;
@@ -722,7 +722,7 @@ namespace Mapping
 									// The source text is parsed as a date and written back through
 									// DateToString. The output therefore uses the runtime's
 									// canonical date form rather than the source's spelling.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                                                                  );
 									pos++;
@@ -734,7 +734,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))
                                                                                  );
 									pos++;
@@ -748,7 +748,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641", @"http://www.kofax.com/2014/edixml"), 
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641", @"http://www.galtarix.com/2014/edixml"), 
                                                                                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
                                                                                  );
 									pos++;

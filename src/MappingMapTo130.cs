@@ -2,8 +2,6 @@ using System;
 using Dalnezo.IO;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Tree;
-using Dalnezo.Exceptions;
 
 namespace Mapping
 {

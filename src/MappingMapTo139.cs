@@ -299,7 +299,7 @@ namespace Mapping
 
 				                // Argument order matters: ISA sequence, the Interchange node
 				                // itself (for its Groups), then IEA.
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange","http://www.galtarix.com/2014/edixml"),new seq2_join(var4_filter_elements_nodename,var2_filter_elements_nodename.Current,var3_filter_elements_nodename)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Interchange","http://www.galtarix.com/2014/edixml"),new seq2_join(var4_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current,var3_filter_elements_nodename)); 				pos++;
 
 								return true;
 
@@ -507,7 +507,7 @@ namespace Mapping
 
 				                var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GS",var3_filter_elements_nodename.Current));
 
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group","http://www.galtarix.com/2014/edixml"),new seq4_join(var5_filter_elements_nodename,var3_filter_elements_nodename.Current,var4_filter_elements_nodename)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Group","http://www.galtarix.com/2014/edixml"),new seq4_join(var5_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current,var4_filter_elements_nodename)); 				pos++;
 
 								return true;
 
@@ -1089,7 +1089,7 @@ namespace Mapping
 				                // The positional argument list must line up exactly with the
 				                // seq6_join constructor. Swapping two sequences of the same type
 				                // still compiles but moves values into the wrong output elements.
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_139","http://www.galtarix.com/2014/edixml"),new seq6_join(var8_first,var6_create_qname,var9_first,var5_create_qname,var19_filter_elements_nodename,var22_filter_elements_nodename,var24_filter_elements_nodename,var12_filter_elements_nodename,var15_filter_elements_nodename,var7_create_qname,var11_first,var26_filter_elements_nodename,var28_filter_elements_nodename,var29_filter_elements_nodename,var21_filter_elements_nodename,var14_filter_elements_nodename,var18_filter_elements_nodename,var25_filter_elements_nodename,var13_filter_elements_nodename,var16_filter_elements_nodename,var20_filter_elements_nodename,var23_filter_elements_nodename,var17_filter_elements_nodename,var30_filter_elements_nodename,var27_filter_elements_nodename,var3_filter_elements_nodename.Current,var4_filter_elements_nodename,var10_first)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_139","http://www.galtarix.com/2014/edixml"),new seq6_join(var8_first,var6_create_qname,var9_first,var5_create_qname,var19_filter_elements_nodename,var22_filter_elements_nodename,var24_filter_elements_nodename,var12_filter_elements_nodename,var15_filter_elements_nodename,var7_create_qname,var11_first,var26_filter_elements_nodename,var28_filter_elements_nodename,var29_filter_elements_nodename,var21_filter_elements_nodename,var14_filter_elements_nodename,var18_filter_elements_nodename,var25_filter_elements_nodename,var13_filter_elements_nodename,var16_filter_elements_nodename,var20_filter_elements_nodename,var23_filter_elements_nodename,var17_filter_elements_nodename,var30_filter_elements_nodename,var27_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current,var4_filter_elements_nodename,var10_first)); 				pos++;
 
 								return true;
 
@@ -1633,7 +1633,7 @@ namespace Mapping
 
 				                // The argument order is node, F782_2, F782_3, F1073, matching
 				                // seq10_join's fields.
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DB","http://www.galtarix.com/2014/edixml"),new seq10_join(var27_filter_elements_nodename.Current,var29_filter_elements_nodename,var30_filter_elements_nodename,var28_filter_elements_nodename)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DB","http://www.galtarix.com/2014/edixml"),new seq10_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current,var29_filter_elements_nodename,var30_filter_elements_nodename,var28_filter_elements_nodename)); 				pos++;
 
 								return true;
 
@@ -1713,7 +1713,7 @@ namespace Mapping
 				                // forwards them to seq15_join: F554, F98_1, F66_1, F67_1, F98_2,
 				                // F66_2, F67_2, F128, F127. The output order follows that list,
 				                // not the filter order above.
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopENT","http://www.galtarix.com/2014/edixml"),new seq14_join(var37_filter_elements_nodename,var43_filter_elements_nodename,var41_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var42_filter_elements_nodename,var40_filter_elements_nodename,var35_filter_elements_nodename,var38_filter_elements_nodename,var32_filter_elements_nodename.Current,closure.var10_create_qname,var33_filter_elements_nodename)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopENT","http://www.galtarix.com/2014/edixml"),new seq14_join(var37_filter_elements_nodename,var43_filter_elements_nodename,var41_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var42_filter_elements_nodename,var40_filter_elements_nodename,var35_filter_elements_nodename,var38_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current,closure.var10_create_qname,var33_filter_elements_nodename)); 				pos++;
 
 								return true;
 
@@ -3015,7 +3015,7 @@ namespace Mapping
 
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ","http://www.galtarix.com/2014/edixml"),new seq13_join(var2_filter_elements_nodename.Current));				pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ","http://www.galtarix.com/2014/edixml"),new seq13_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));				pos++;
 
 								return true;
 
@@ -3520,7 +3520,7 @@ namespace Mapping
 
 								}
 
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IN2","http://www.galtarix.com/2014/edixml"),new seq16_seq_(var11_filter_elements_nodename.Current));				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IN2","http://www.galtarix.com/2014/edixml"),new seq16_seq_((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));				pos++;
 
 								return true;
 
@@ -3556,7 +3556,7 @@ namespace Mapping
 
 				                var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1086",var12_filter_elements_nodename.Current));
 
-				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDB","http://www.galtarix.com/2014/edixml"),new seq17_join(closure.var15_create_qname,var12_filter_elements_nodename.Current,var13_filter_elements_nodename,var14_filter_elements_nodename)); 				pos++;
+				                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDB","http://www.galtarix.com/2014/edixml"),new seq17_join(closure.var15_create_qname,(Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current,var13_filter_elements_nodename,var14_filter_elements_nodename)); 				pos++;
 
 								return true;
 
@@ -5527,7 +5527,7 @@ namespace Mapping
         public void Run(Dalnezo.IO.Input Name139Source, Dalnezo.IO.Output Name1393Target)
         {
             WriteTrace("Parsing Text...\n");
-            Mapping.X12_Envelope.X12_EnvelopeDocument Name139Text = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+            X12_Envelope.X12_EnvelopeDocument Name139Text = new X12_Envelope.X12_EnvelopeDocument();
             // The source text is decoded as ISO-8859-1. Bytes in another encoding would be misread
             // silently instead of rejected.
             Name139Text.SetEncoding("ISO-8859-1", false, false);
