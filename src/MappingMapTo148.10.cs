@@ -80,7 +80,7 @@ namespace Mapping
 
 							// The children are passed as an unstarted sequence, so they are read
 							// only when the element's content is enumerated.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"AMT", @"http://www.kofax.com/2014/edixml"), new seq60_seq_(closure.var1_first));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"AMT", @"http://www.galtarix.com/2014/edixml"), new seq60_seq_(closure.var1_first));
 							pos++;
 							return true;
 						case 2:
@@ -96,7 +96,7 @@ namespace Mapping
 
 							// The whole filtered sequence is handed on. seq61_seq_ reads only its
 							// first node, so any DTP nodes after the first are ignored.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.kofax.com/2014/edixml"), new seq61_seq_(closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.galtarix.com/2014/edixml"), new seq61_seq_(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 					}
@@ -162,7 +162,7 @@ namespace Mapping
 							state = 2;
 
 							// F522 is copied as text, unchanged.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F522", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F522", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F522", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F522", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -171,7 +171,7 @@ namespace Mapping
 
 							// F782 is parsed as a decimal and then written back out. Its text form
 							// can differ from the source, but its numeric value is kept.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@DecimalToString(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F782", closure.var1_first)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@DecimalToString(Dalnezo.CoreTypes.@ParseDecimal(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F782", closure.var1_first)))))));
 							pos++;
 							return true;
 					}
@@ -243,21 +243,21 @@ namespace Mapping
 							// Each field re-reads the first DTP node instead of caching it. This
 							// is cheap only if the sequence passed in is cached or already
 							// filtered.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F374", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F374", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							// ValueMap-1-2(F1250)
 							state = 3;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							// ValueMap-1-3(F1251)
 							state = 0;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F1251", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(Dalnezo.Functions.Core.@FilterElements(@"F1251", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -383,7 +383,7 @@ namespace Mapping
 							// Join-1-1(INJ)
 							state = 2;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"INJ", @"http://www.kofax.com/2014/edixml"), new seq63_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"INJ", @"http://www.galtarix.com/2014/edixml"), new seq63_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -412,7 +412,7 @@ namespace Mapping
 							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1270", (Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current));
 							// The cached sequences are passed as F1270, F1271, F1136, F933, not in
 							// the order they were built. seq64_join reads them by position.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"III", @"http://www.kofax.com/2014/edixml"), new seq64_join(var17_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"III", @"http://www.galtarix.com/2014/edixml"), new seq64_join(var17_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 							pos++;
 							return true;
 						// State numbers 5, 8, 11 and 14 are never used. Each block jumps straight
@@ -438,7 +438,7 @@ namespace Mapping
 							// Only F954 is cached. seq65_join also receives the IMP node itself,
 							// presumably to read its other fields.
 							var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F954", (Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"IMP", @"http://www.kofax.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"IMP", @"http://www.galtarix.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -460,7 +460,7 @@ namespace Mapping
 
 							// The DTP and CRC loops pass only the current node and cache nothing,
 							// so their content classes filter their own fields.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.kofax.com/2014/edixml"), new seq66_seq_((Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.galtarix.com/2014/edixml"), new seq66_seq_((Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 10:
@@ -480,7 +480,7 @@ namespace Mapping
 								goto case 13;
 							}
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CRC", @"http://www.kofax.com/2014/edixml"), new seq67_join((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CRC", @"http://www.galtarix.com/2014/edixml"), new seq67_join((Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 13:
@@ -519,7 +519,7 @@ namespace Mapping
 							// For example, F1035 (var28) comes before F1036 (var30), and F1039
 							// (var27) comes after F1038. Reordering them would shift the values
 							// into the wrong output fields.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopNM1", @"http://www.kofax.com/2014/edixml"), new seq68_join(var26_first, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var22_filter_elements_nodename.Current, var24_filter_elements_nodename, var23_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopNM1", @"http://www.galtarix.com/2014/edixml"), new seq68_join(var26_first, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var22_filter_elements_nodename.Current, var24_filter_elements_nodename, var23_filter_elements_nodename));
 							pos++;
 							return true;
 						// This is the final state. The last enumerator is released here, so a
@@ -645,7 +645,7 @@ namespace Mapping
 
 							// Only the first node is used. Repeated occurrences of the same source
 							// element yield a single output value.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -662,7 +662,7 @@ namespace Mapping
 							// ValueMap-5-1(F310)
 							state = 7;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -682,7 +682,7 @@ namespace Mapping
 							// F1073_1, F1073_2 and F1073_3 are three separate positional
 							// parameters, not one repeated field. Each maps to its own output
 							// name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -699,7 +699,7 @@ namespace Mapping
 							// ValueMap-11-1(F1073_3)
 							state = 13;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_3", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var4_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1073_3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -716,7 +716,7 @@ namespace Mapping
 							// ValueMap-14-1(F1461)
 							state = 16;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1461", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1461", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -733,7 +733,7 @@ namespace Mapping
 							// ValueMap-17-1(F1463)
 							state = 19;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1463", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var6_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1463", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 19:
@@ -750,7 +750,7 @@ namespace Mapping
 							// ValueMap-20-1(F1460)
 							state = 22;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1460", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var7_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1460", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
@@ -767,7 +767,7 @@ namespace Mapping
 							// ValueMap-23-1(F1464)
 							state = 25;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1464", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var8_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1464", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
@@ -784,7 +784,7 @@ namespace Mapping
 							// ValueMap-26-1(F1462)
 							state = 28;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1462", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var9_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1462", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
@@ -801,7 +801,7 @@ namespace Mapping
 							// ValueMap-29-1(F1096)
 							state = 31;
 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1096", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var10_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1096", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						// The last optional field. When it is absent, enumeration ends here
@@ -822,7 +822,7 @@ namespace Mapping
 
 							// The state is already 0, so the next MoveNext call returns false
 							// after F116.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var11_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.@Box(Dalnezo.CoreTypes.@NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.@First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

@@ -6,15 +6,8 @@ using System.Security.Cryptography.X509Certificates;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Core;
-using Dalnezo.Core.PR;
 using Dalnezo.Types;
-using Dalnezo.XmlSec;
-using Dalnezo.XmlSec.IO;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
-using SM = Dalnezo.StringManipulation;
-using DV = Dalnezo.DateTimeValidation.DateTimeValidation;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -46,7 +39,7 @@ namespace Mapping
 								
 								// Only the first matching source node is used; any further repeats
 								// of the field are dropped.
-								current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -57,7 +50,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 7;
 								
-								current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -68,7 +61,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 10;
 								
-								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -84,7 +77,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -170,7 +163,7 @@ namespace Mapping
 								// F1460 is treated as always present: it is emitted without an
 								// existence check, taking the first F1460 child of the current
 								// node.
-								current = Core.CreateElement(Core.CreateQName("F1460", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1460", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1460", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1460", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -188,7 +181,7 @@ namespace Mapping
 								// such as "0012.50" is re-serialized in canonical decimal form
 								// instead of being copied verbatim. Text that is not a number
 								// fails here inside MoveNext, partway through the output sequence.
-								current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -266,7 +259,7 @@ namespace Mapping
 							{
 								state = 2;
 								
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -274,7 +267,7 @@ namespace Mapping
 							{
 								state = 3;
 								
-								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -282,7 +275,7 @@ namespace Mapping
 							{
 								state = 0;
 								
-								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -360,7 +353,7 @@ namespace Mapping
 							{
 								state = 2;
 								
-								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1136", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1136", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -368,7 +361,7 @@ namespace Mapping
 							{
 								state = 3;
 								
-								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -394,7 +387,7 @@ namespace Mapping
 									goto case 5;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F1321", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F1321", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -520,7 +513,7 @@ namespace Mapping
 								
 								// NM1 has no existence check, so it is always the first child even
 								// when its source fields are empty.
-								current = Core.CreateElement(Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -531,7 +524,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var9_filter_elements_nodename))
 									goto case 5;
 								
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq70_map(closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq70_map(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -555,7 +548,7 @@ namespace Mapping
 									goto case 7;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq71_map((IMFNode)var11_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq71_map((IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -574,7 +567,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var12_filter_elements_nodename))
 									goto case 11;
 								
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq72_join(closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq72_join(closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -607,7 +600,7 @@ namespace Mapping
 								// F364_1, F365_2, F364_2, which is not the order they are built
 								// in. That pairs each communication qualifier with its number, and
 								// the constructor order has to match.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq73_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq73_join((IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -640,7 +633,7 @@ namespace Mapping
 								// The argument order differs from the build order here as well
 								// (F93 first, F3 last); it must match the parameter order of
 								// seq74_join.
-								current = Core.CreateElement(Core.CreateQName("ACT", "http://www.kofax.com/2014/edixml"), new seq74_join((IMFNode)var19_filter_elements_nodename.Current, var23_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ACT", "http://www.galtarix.com/2014/edixml"), new seq74_join((IMFNode)var19_filter_elements_nodename.Current, var23_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -663,7 +656,7 @@ namespace Mapping
 									goto case 19;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq75_seq_((IMFNode)var27_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq75_seq_((IMFNode)var27_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -679,7 +672,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var28_filter_elements_nodename))
 									goto case 23;
 								
-								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new seq76_join(closure.var28_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq76_join(closure.var28_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -704,7 +697,7 @@ namespace Mapping
 								// seq77_join.
 								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var29_filter_elements_nodename.Current));
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var29_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq77_join((IMFNode)var29_filter_elements_nodename.Current, var31_filter_elements_nodename, var30_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq77_join((IMFNode)var29_filter_elements_nodename.Current, var31_filter_elements_nodename, var30_filter_elements_nodename));
 								pos++;
 								return true;
 							}

@@ -37,7 +37,7 @@ namespace Mapping
                                     
                                     // Only the first matching child is copied, as a string.
                                     // Repeated occurrences of the same field are dropped.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -54,7 +54,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -71,7 +71,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1068", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1068", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -88,7 +88,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1067", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1067", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1067", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -105,7 +105,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1109", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1109", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1109", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -122,7 +122,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1066", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1066", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1066", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -139,7 +139,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -158,7 +158,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F659", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F659", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F659", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -227,7 +227,7 @@ namespace Mapping
                                 this.state = 2;
                                 // F128 is emitted even when the source lacks it. In that case the
                                 // element is created from an empty First() result.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current))))));
                                 this.pos++;
                                 return true;
                             }
@@ -242,7 +242,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename)))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename)))));
                                     this.pos++;
                                     return true;
                                 }
@@ -259,7 +259,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename)))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename)))));
                                     this.pos++;
                                     return true;
                                 }
@@ -361,7 +361,7 @@ namespace Mapping
                                 // The AD1 element is always emitted first, even with no matching
                                 // source data. Its content is built lazily by seq79_join from the
                                 // values captured in the closure.
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AD1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq79_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AD1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq79_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename));
                                 this.pos++;
                                 return true;
                             }
@@ -378,7 +378,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq80_join(this.closure.var5_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq80_join(this.closure.var5_filter_elements_nodename));
                                     this.pos++;
                                     return true;
                                 }
@@ -409,7 +409,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq81_seq_((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq81_seq_((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
                                     this.pos++;
                                     return true;
                                 }
@@ -440,7 +440,7 @@ namespace Mapping
                                     // later, and the cache keeps a single snapshot for it.
                                     this.var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current));
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq82_join((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current, this.var9_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq82_join((Dalnezo.Mapforce.IMFNode)this.var8_filter_elements_nodename.Current, this.var9_filter_elements_nodename));
                                     this.pos++;
                                     return true;
                                 }
@@ -470,7 +470,7 @@ namespace Mapping
                                     // The REL element takes the current source node and its cached
                                     // F1470 children. Both are captured now because the enumerator
                                     // moves on at the next MoveNext.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REL", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq83_join((Dalnezo.Mapforce.IMFNode)this.var10_filter_elements_nodename.Current, this.var11_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REL", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq83_join((Dalnezo.Mapforce.IMFNode)this.var10_filter_elements_nodename.Current, this.var11_filter_elements_nodename));
                                     this.pos++;
                                     return true;
                                 }
@@ -523,7 +523,7 @@ namespace Mapping
                                     // variable numbering, and it must match the seq84_join
                                     // constructor parameters exactly. Reordering them would swap
                                     // fields in the output.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopNM1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo148.seq84_join(this.var16_first, this.var18_filter_elements_nodename, this.var20_filter_elements_nodename, this.var22_filter_elements_nodename, this.var23_filter_elements_nodename, this.var17_filter_elements_nodename, this.var19_filter_elements_nodename, this.var21_filter_elements_nodename, this.var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_nodename.Current, this.var14_filter_elements_nodename, this.var13_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopNM1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo148.seq84_join(this.var16_first, this.var18_filter_elements_nodename, this.var20_filter_elements_nodename, this.var22_filter_elements_nodename, this.var23_filter_elements_nodename, this.var17_filter_elements_nodename, this.var19_filter_elements_nodename, this.var21_filter_elements_nodename, this.var15_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_nodename.Current, this.var14_filter_elements_nodename, this.var13_filter_elements_nodename));
                                     this.pos++;
                                     return true;
                                 }
@@ -630,7 +630,7 @@ namespace Mapping
                             case 1:
                             {
                                 this.state = 2;
-                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F426", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F426", this.closure.var1_first))))));
+                                this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F426", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F426", this.closure.var1_first))))));
                                 this.pos++;
                                 return true;
                             }
@@ -650,7 +650,7 @@ namespace Mapping
                                     // "012.50" may come out as "12.5". Text that is not numeric
                                     // makes the parse step fail, and no string is copied in that
                                     // case.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename)))))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename)))))));
                                     this.pos++;
                                     return true;
                                 }
@@ -669,7 +669,7 @@ namespace Mapping
                                     
                                     // The F1129 and F594 fields are copied verbatim, using only
                                     // their first occurrence.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1129", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename)))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1129", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename)))));
                                     this.pos++;
                                     return true;
                                 }
@@ -686,7 +686,7 @@ namespace Mapping
                                 else
                                 {
                                     
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F594", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename)))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F594", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename)))));
                                     this.pos++;
                                     return true;
                                 }

@@ -3,7 +3,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using DalnezoExtensions;
 
 namespace Mapping
 {

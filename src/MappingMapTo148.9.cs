@@ -54,7 +54,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F963", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F963", closure.var1_current)
@@ -105,7 +105,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var4_filter_elements_nodename
@@ -127,7 +127,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F955", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var5_filter_elements_nodename
@@ -149,7 +149,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F956", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var6_filter_elements_nodename
@@ -171,7 +171,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var7_filter_elements_nodename
@@ -193,7 +193,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var8_filter_elements_nodename
@@ -215,7 +215,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F828", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var9_filter_elements_nodename
@@ -239,7 +239,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F325", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var10_filter_elements_nodename
@@ -322,7 +322,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F678", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F678", closure.var1_current)
@@ -344,7 +344,7 @@ namespace Mapping
 							// the library's canonical time form rather than the source text.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var2_filter_elements_nodename
@@ -366,7 +366,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var3_filter_elements_nodename
@@ -447,7 +447,7 @@ namespace Mapping
 							// fields could come from different elements.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
@@ -463,7 +463,7 @@ namespace Mapping
 							state = 3;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
@@ -480,7 +480,7 @@ namespace Mapping
 							state = 0;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
@@ -562,7 +562,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F673", closure.var1_current)
@@ -575,7 +575,7 @@ namespace Mapping
 							state = 3;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F380", closure.var1_current)
@@ -597,7 +597,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var2_filter_elements_nodename
@@ -709,7 +709,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("LN", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("LN", "http://www.galtarix.com/2014/edixml")
 								,new seq57_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename)
 							);
 							pos++;
@@ -744,7 +744,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml")
 								,new seq58_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var1_create_qname, var12_filter_elements_nodename)
 							);
 							pos++;
@@ -784,7 +784,7 @@ namespace Mapping
 							);
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("LoopAMT", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("LoopAMT", "http://www.galtarix.com/2014/edixml")
 								,new seq59_join(var16_first, var15_filter_elements_nodename)
 							);
 							pos++;
@@ -912,7 +912,7 @@ namespace Mapping
 							// further down. It is reformatted as a decimal.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F782_1", closure.var2_first)
@@ -934,7 +934,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var3_filter_elements_nodename
@@ -956,7 +956,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var4_filter_elements_nodename
@@ -978,7 +978,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F594", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F594", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var5_filter_elements_nodename
@@ -1002,7 +1002,7 @@ namespace Mapping
 							// like F782_1 above.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var6_filter_elements_nodename
@@ -1024,7 +1024,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var7_filter_elements_nodename
@@ -1046,7 +1046,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var8_filter_elements_nodename
@@ -1068,7 +1068,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F1081", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F1081", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var9_filter_elements_nodename
@@ -1152,7 +1152,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)
@@ -1196,7 +1196,7 @@ namespace Mapping
 							
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-								 Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml")
 								,Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First
 								(
 									 closure.var4_filter_elements_nodename

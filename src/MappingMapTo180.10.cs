@@ -523,18 +523,5 @@ namespace Mapping
 				#endregion seq35_join Enumerator
 			}
 		}
-		private partial class seq36_join : System.Collections.IEnumerable
-		{
-			private System.Collections.IEnumerable var1_filter_elements_nodename;
-			private System.Collections.IEnumerable var2_filter_elements_nodename;
-			private System.Collections.IEnumerable var3_filter_elements_nodename;
-			private System.Collections.IEnumerable var4_filter_elements_nodename;
-			private System.Collections.IEnumerable var5_filter_elements_nodename;
-			private System.Collections.IEnumerable var6_filter_elements_nodename;
-			private System.Collections.IEnumerable var7_filter_elements_nodename;
-			private System.Collections.IEnumerable var8_filter_elements_nodename;
-			private System.Collections.IEnumerable var9_filter_elements_nodename;
-			private System.Collections.IEnumerable var10_filter_elements_nodename;
-		}
 	}
 }

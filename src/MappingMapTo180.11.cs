@@ -2,8 +2,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Math;
-using Dalnezo.Text;
 
 using System.Collections;
 using System.Linq;

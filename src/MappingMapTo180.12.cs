@@ -3,6 +3,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -315,7 +315,6 @@ namespace Mapping {
 								}
 								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
 								this.pos = (this.pos + 1);
-								this.state = __currentState;
 								return true;
 						}
 					}

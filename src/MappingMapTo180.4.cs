@@ -12,13 +12,8 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using DateTime = Dalnezo.Types.DateTime;
 using Core = Dalnezo.Functions.Core;
-using Lang = Dalnezo.Functions.Lang;
-using Math = Dalnezo.Functions.Math;
-using Xml = Dalnezo.Functions.Xml;
 using QName = Dalnezo.Types.QName;
-using XmlSchemaType = Dalnezo.Types.XmlSchemaType;
 
 
 namespace Mapping
@@ -53,7 +48,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = Core.CreateElement(Core.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first)))));
+									current = Core.CreateElement(Core.CreateQName(@"F143", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first)))));
 									pos++;
 									return true;
 								}
@@ -157,7 +152,7 @@ namespace Mapping
 									// source segment is expected to carry it. Every element here
 									// uses the same namespace string; changing it in only some
 									// places would split the output across namespaces.
-									current = Core.CreateElement(Core.CreateQName(@"F353", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F353", closure.var1_first)))));
+									current = Core.CreateElement(Core.CreateQName(@"F353", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F353", closure.var1_first)))));
 									// pos counts the elements yielded so far, so Position is 1
 									// after the first element, not the state number.
 									pos++;
@@ -197,7 +192,7 @@ namespace Mapping
 									}
 									// The time is parsed and re-serialized the same way the date
 									// above is.
-									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -209,7 +204,7 @@ namespace Mapping
 										state = 10;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -221,7 +216,7 @@ namespace Mapping
 										state = 13;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F127_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F127_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -233,7 +228,7 @@ namespace Mapping
 										state = 16;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F640", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F640", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -248,7 +243,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F306", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F306", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -325,7 +320,7 @@ namespace Mapping
 										state = 4;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1292", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1292", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F1292", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1292", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -337,7 +332,7 @@ namespace Mapping
 										state = 7;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1293", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1293", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F1293", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1293", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -349,7 +344,7 @@ namespace Mapping
 										state = 10;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1294", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1294", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F1294", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1294", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -361,7 +356,7 @@ namespace Mapping
 										state = 13;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -375,7 +370,7 @@ namespace Mapping
 										// directly.
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1073", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F1073", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -443,7 +438,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = Core.CreateElement(Core.CreateQName(@"F324", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F324", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -455,7 +450,7 @@ namespace Mapping
 										state = 5;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F328", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F328", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -467,7 +462,7 @@ namespace Mapping
 										state = 8;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F327", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F327", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -482,7 +477,7 @@ namespace Mapping
 									// F323 is the only date in this group. It is normalised
 									// through ParseDate and DateToString, while the other fields
 									// are copied as text.
-									current = Core.CreateElement(Core.CreateQName(@"F323", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F323", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+									current = Core.CreateElement(Core.CreateQName(@"F323", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F323", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -494,7 +489,7 @@ namespace Mapping
 										state = 14;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F350", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F350", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F350", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F350", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -506,7 +501,7 @@ namespace Mapping
 										state = 17;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F367", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F367", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -518,7 +513,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F92", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F92", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F92", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F92", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -604,7 +599,7 @@ namespace Mapping
 									// F374 is read straight from the current node with no
 									// existence check, unlike the fields that follow, which the
 									// caller filters in advance.
-									current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
+									current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
 									pos++;
 									return true;
 								}
@@ -631,7 +626,7 @@ namespace Mapping
 										state = 8;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -643,7 +638,7 @@ namespace Mapping
 										state = 11;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -658,7 +653,7 @@ namespace Mapping
 									// F624 is the only decimal field here. It is parsed and
 									// written back through DecimalToString rather than copied as
 									// text.
-									current = Core.CreateElement(Core.CreateQName(@"F624", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F624", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -670,7 +665,7 @@ namespace Mapping
 										state = 17;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -682,7 +677,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -763,7 +758,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
+									current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
 									pos++;
 									return true;
 								}
@@ -775,7 +770,7 @@ namespace Mapping
 										state = 5;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -787,7 +782,7 @@ namespace Mapping
 										state = 8;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -815,7 +810,7 @@ namespace Mapping
 									}
 									// The time is normalised the same way as in the other groups,
 									// so F337 has one output form wherever it appears.
-									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -829,7 +824,7 @@ namespace Mapping
 									}
 									// F623 is the last state. When it is absent, the sequence ends
 									// without yielding.
-									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

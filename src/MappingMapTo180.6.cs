@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using MapForceFunctions;
 using System.Xml.Serialization;
 namespace Mapping
 {
@@ -83,70 +82,70 @@ case 1:
 	state = 4;
 	if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 	pos++;
 	return true;
 case 4:
 	state = 7;
 	if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 	pos++;
 	return true;
 case 7:
 	state = 10;
 	if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 	pos++;
 	return true;
 case 10:
 	state = 13;
 	if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 	pos++;
 	return true;
 case 13:
 	state = 16;
 	if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F387", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F387", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 	pos++;
 	return true;
 case 16:
 	state = 19;
 	if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F368", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F368", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 	pos++;
 	return true;
 case 19:
 	state = 22;
 	if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 	pos++;
 	return true;
 case 22:
 	state = 25;
 	if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 	pos++;
 	return true;
 case 25:
 	state = 28;
 	if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F731", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F731", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 	pos++;
 	return true;
 case 28:
 	state = 31;
 	if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F732", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F732", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 	pos++;
 	return true;
 case 31:
@@ -155,7 +154,7 @@ case 31:
 
 	// Unlike the other fields, F733 is parsed as a decimal and written back with DecimalToString,
 	// so the output is the formatted decimal value rather than the raw source text.
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F733", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F733", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 34:
@@ -163,7 +162,7 @@ case 34:
 	state = 0;
 	if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F284", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F284", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
 	pos++;
 	return true;
 }
@@ -260,7 +259,7 @@ switch (state)
 case 1:
 	state = 2;
 	// N1 is written unconditionally, even when all of its optional fields are empty.
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 	pos++;
 	return true;
 case 2:
@@ -276,7 +275,7 @@ case 3:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq20_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq20_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 		pos++;
 		return true;
 	}
@@ -296,7 +295,7 @@ case 6:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq21_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq21_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 		pos++;
 		return true;
 	}
@@ -309,7 +308,7 @@ case 7:
 	// loop.
 	if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var10_filter_elements_nodename));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq22_join(closure.var10_filter_elements_nodename));
 	pos++;
 	return true;
 case 11:
@@ -331,7 +330,7 @@ case 12:
 		var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 		var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 		var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq23_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 		pos++;
 		return true;
 	}
@@ -422,42 +421,42 @@ case 1:
 	state = 2;
 	// F98_1 has no Exists guard and is read directly from var1_first, so an N1 always starts with
 	// an F98_1 element.
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
 	pos++;
 	return true;
 case 2:
 	state = 5;
 	if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 	pos++;
 	return true;
 case 5:
 	state = 8;
 	if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 	pos++;
 	return true;
 case 8:
 	state = 11;
 	if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 	pos++;
 	return true;
 case 11:
 	state = 14;
 	if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 	pos++;
 	return true;
 case 14:
 	state = 0;
 	if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) return MoveNext();
 
-	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+	current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 	pos++;
 	return true;
 }
@@ -529,7 +528,7 @@ case 2:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 		pos++;
 		return true;
 	}
@@ -612,7 +611,7 @@ case 2:
 	}
 	else
 	{
-		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+		current = Dalnezo.Functions.Core.CreateElement((System.Xml.Linq.XName)Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), (object)Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 		pos++;
 		return true;
 	}

@@ -5,17 +5,7 @@ using System.Xml.Xsl;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
 using Core = Dalnezo.Functions.Core;
-using MapString = Dalnezo.Functions.MapString;
-using MapInt = Dalnezo.Functions.MapInt;
-using MapFloat = Dalnezo.Functions.MapFloat;
-using MapDouble = Dalnezo.Functions.MapDouble;
-using MapDecimal = Dalnezo.Functions.MapDecimal;
-using MapBoolean = Dalnezo.Functions.MapBoolean;
-using List = Dalnezo.Functions.List;
-using Pos = Dalnezo.Functions.Pos;
-using StringCollection = Dalnezo.Functions.StringCollection;
 
 namespace Mapping {
 public partial class MappingMapTo180 : Dalnezo.TraceProvider {

@@ -9,10 +9,7 @@ using System.Xml.Xsl;
 using System.Web;
 using Dalnezo;
 using Dalnezo.IO;
-using Dalnezo.Collections;
-using Dalnezo.Dynamic;
 using Dalnezo.Types;
-using Dalnezo.CoreTypes;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 

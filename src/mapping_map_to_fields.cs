@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.CoreXslt;
 using Dalnezo.Mapforce;
 
 namespace Mapping
