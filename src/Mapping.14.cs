@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.TextParser;
 using Mapping;
 using Dalnezo.Functions;

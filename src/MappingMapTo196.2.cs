@@ -25,17 +25,17 @@ namespace Mapping
 						{
 						case 1: // 
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
 							pos++;
 							return true;
 						case 2: // 
 							state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
 							pos++;
 							return true;
 						case 3: // 
 							state = 4;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
 							pos++;
 							return true;
 						case 4: // 
@@ -43,12 +43,12 @@ namespace Mapping
 							// F373 is parsed as a date and F337 (below) as a time, then each is
 							// re-serialised, so the output uses canonical lexical forms. A value
 							// that cannot be parsed fails instead of being copied as text.
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DateToString(((Dalnezo.CoreTypes.ParseDate(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DateToString(((Dalnezo.CoreTypes.ParseDate(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
 							pos++;
 							return true;
 						case 5: // 
 							state = 6;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.TimeToString(((Dalnezo.CoreTypes.ParseTime(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.TimeToString(((Dalnezo.CoreTypes.ParseTime(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
 							pos++;
 							return true;
 						case 6: // 
@@ -56,19 +56,19 @@ namespace Mapping
 							// F28 goes through decimal parsing, which normalises the amount's text
 							// form. For example, an input of "+012.50" would be written in
 							// canonical decimal form rather than copied character for character.
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DecimalToString(((Dalnezo.CoreTypes.ParseDecimal(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.DecimalToString(((Dalnezo.CoreTypes.ParseDecimal(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))))))))));
 							pos++;
 							return true;
 						case 7: // 
 							state = 8;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
 							pos++;
 							return true;
 						case 8: // 
 							// The last field sets state to 0 before yielding, which ends the
 							// sequence on the following call.
 							state = 0;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))))))))));
 							pos++;
 							return true;
 						}
@@ -206,12 +206,12 @@ namespace Mapping
 						{
 						case 1: // 
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq7_seq_(closure.var1_first, closure.var2_create_qname)))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq7_seq_(closure.var1_first, closure.var2_create_qname)))));
 							pos++;
 							return true;
 						case 2: // 
 							state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("BCM", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename)))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("BCM", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 3: // 
@@ -230,7 +230,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq9_seq_((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current)))));
+								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq9_seq_((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -257,7 +257,7 @@ namespace Mapping
 								// leak into the next.
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq10_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename)))));
+								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq10_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -286,7 +286,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var22_first));
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var22_first));
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var22_first));
-								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq11_join(var22_first, var25_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename)))));
+								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq11_join(var22_first, var25_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename)))));
 								pos++;
 								return true;
 							}
@@ -315,7 +315,7 @@ namespace Mapping
 								var33_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F734", var33_first));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F736", var33_first));
-								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("LoopHL", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq19_join(var33_first, var34_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current)))));
+								current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("LoopHL", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq19_join(var33_first, var34_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -326,7 +326,7 @@ namespace Mapping
 							state = 0;
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var28_filter_elements_nodename);
 							var28_filter_elements_nodename = null;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"))), ((new MappingMapTo196.seq40_seq_(closure.var36_first, closure.var2_create_qname)))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"))), ((new MappingMapTo196.seq40_seq_(closure.var36_first, closure.var2_create_qname)))));
 							pos++;
 							return true;
 						}
@@ -403,7 +403,7 @@ namespace Mapping
 						{
 						case 1: // 
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first))))))))))))));
 							pos++;
 							return true;
 						case 2: // 
@@ -505,7 +505,7 @@ namespace Mapping
 						{
 						case 1: // 
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first))))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first))))))))))))));
 							pos++;
 							return true;
 						case 2: // 
@@ -535,7 +535,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 7: // 
@@ -548,7 +548,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F369_1", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F369_1", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 10: // 
@@ -558,7 +558,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1308", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1308", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 13: // 
@@ -568,7 +568,7 @@ namespace Mapping
 								state = 16;
 								goto case 16;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1193", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1193", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 16: // 
@@ -578,7 +578,7 @@ namespace Mapping
 								state = 19;
 								goto case 19;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F369_2", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F369_2", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 19: // 
@@ -588,7 +588,7 @@ namespace Mapping
 								state = 22;
 								goto case 22;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1198", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1198", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 22: // 
@@ -598,7 +598,7 @@ namespace Mapping
 								state = 25;
 								goto case 25;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1166", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F1166", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 25: // 
@@ -608,7 +608,7 @@ namespace Mapping
 								state = 28;
 								goto case 28;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F786", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F786", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						case 28: // 
@@ -620,7 +620,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))))))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(((Dalnezo.Functions.Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"))), (((Dalnezo.Functions.Core.Box(((Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)((Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))))))))))));
 							pos++;
 							return true;
 						}

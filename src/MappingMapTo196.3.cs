@@ -7,7 +7,7 @@ using System.Xml.Schema;
 using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Serialization;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

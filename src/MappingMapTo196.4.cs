@@ -25,7 +25,7 @@ namespace Mapping
 								state = 2;
 								// The G61 header element is always emitted first and only once,
 								// before any DTM segment is visited.
-								current = Core.CreateElement(Core.CreateQName("G61", "http://www.galtarix.example/2014/edixml"), new MappingMapTo196.seq17_join( closure. var1_first, closure. var2_filter_elements_nodename, closure. var3_filter_elements_nodename, closure. var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), new MappingMapTo196.seq17_join( closure. var1_first, closure. var2_filter_elements_nodename, closure. var3_filter_elements_nodename, closure. var4_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -62,7 +62,7 @@ namespace Mapping
 									// order they were built; seq18_join writes them in its own
 									// parameter order, so swapping arguments here changes which
 									// element gets which value.
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.example/2014/edixml"), new MappingMapTo196.seq18_join( (IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo196.seq18_join( (IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename));
 									pos++;
 									return true;
 							
@@ -152,14 +152,14 @@ namespace Mapping
 							case 1:
 						
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366",  closure. var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366",  closure. var1_first)))));
 								pos++;
 								return true;
 							
 							case 2:
 						
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93",  closure. var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93",  closure. var1_first)))));
 								pos++;
 								return true;
 							
@@ -171,7 +171,7 @@ namespace Mapping
 						
 						        if (!Core.Exists(closure. var2_filter_elements_nodename)) break;
 						
-								current = Core.CreateElement(Core.CreateQName("F365", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -180,7 +180,7 @@ namespace Mapping
 						
 						        if (!Core.Exists(closure. var3_filter_elements_nodename)) break;
 						
-								current = Core.CreateElement(Core.CreateQName("F364", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -191,7 +191,7 @@ namespace Mapping
 						        // directly instead of breaking back into the loop.
 						        if (!Core.Exists(closure. var4_filter_elements_nodename)) return false;
 						
-								current = Core.CreateElement(Core.CreateQName("F443", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F443", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -269,7 +269,7 @@ namespace Mapping
 								state = 2;
 								// F374 has no Exists check; its value is taken as the node's text
 								// as it stands.
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",  closure. var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",  closure. var1_current)))));
 								pos++;
 								return true;
 							
@@ -281,7 +281,7 @@ namespace Mapping
 								// F373 is parsed to a date and written back as a string, so its
 								// output is the canonical date form rather than the source text,
 								// and a value that cannot be parsed fails here.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure. var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure. var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -292,7 +292,7 @@ namespace Mapping
 						
 								// F337 is normalised through ParseTime and TimeToString in the
 								// same way, and an unparsable time fails in the same way.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure. var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure. var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -301,7 +301,7 @@ namespace Mapping
 						
 						        if (!Core.Exists(closure. var4_filter_elements_nodename)) break;
 						
-								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -313,7 +313,7 @@ namespace Mapping
 								// F624 goes through ParseDecimal and DecimalToString, so
 								// formatting differences in the source are normalised in the
 								// output, and a value that is not numeric fails here.
-								current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure. var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure. var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -322,7 +322,7 @@ namespace Mapping
 						
 						        if (!Core.Exists(closure. var6_filter_elements_nodename)) break;
 						
-								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -333,7 +333,7 @@ namespace Mapping
 						        // with state already at 0.
 						        if (!Core.Exists(closure. var7_filter_elements_nodename)) return false;
 						
-								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure. var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							

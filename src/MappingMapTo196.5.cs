@@ -30,7 +30,7 @@ namespace Mapping {
               // HL is always emitted. Unlike the segments after it, it has no existence check.
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq20_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq20_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
                 pos++;
                 return true;
               case 2:
@@ -39,28 +39,28 @@ namespace Mapping {
                 state = 5;
                 if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
                   goto case 5;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq21_join(closure.var4_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq21_join(closure.var4_filter_elements_nodename));
                 pos++;
                 return true;
               case 5:
                 state = 8;
                 if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
                   goto case 8;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BSD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq22_join(closure.var5_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BSD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq22_join(closure.var5_filter_elements_nodename));
                 pos++;
                 return true;
               case 8:
                 state = 11;
                 if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
                   goto case 11;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq23_join(closure.var6_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq23_join(closure.var6_filter_elements_nodename));
                 pos++;
                 return true;
               case 11:
                 state = 14;
                 if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
                   goto case 14;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq24_join(closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAL", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq24_join(closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname));
                 pos++;
                 return true;
               // Opens the REF enumerator once. Case 15 then loops over it, one REF per call.
@@ -78,7 +78,7 @@ namespace Mapping {
                 // and read them without filtering the source node again.
                 var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                 var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq25_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq25_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
                 pos++;
                 return true;
               case 16:
@@ -93,7 +93,7 @@ namespace Mapping {
                 state = 18;
                 if (!var14_filter_elements_nodename.MoveNext())
                   goto case 19;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq26_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq26_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
                 pos++;
                 return true;
               case 19:
@@ -107,7 +107,7 @@ namespace Mapping {
                 if (!var15_filter_elements_nodename.MoveNext())
                   goto case 22;
                 var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq27_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq27_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
                 pos++;
                 return true;
               case 22:
@@ -127,7 +127,7 @@ namespace Mapping {
                 // The arguments are not passed in the order they were built (F782, F118, F355,
                 // F954). They must follow seq28_join's constructor parameter order, so reordering
                 // them here swaps fields in the output.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RPA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq28_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RPA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq28_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
                 pos++;
                 return true;
               case 25:
@@ -140,7 +140,7 @@ namespace Mapping {
                 state = 27;
                 if (!var22_filter_elements_nodename.MoveNext())
                   goto case 28;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq29_seq_((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq29_seq_((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
                 pos++;
                 return true;
               case 28:
@@ -161,7 +161,7 @@ namespace Mapping {
                 var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
                 // The arguments follow seq30_join's parameter order, not the order the caches were
                 // created in.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq30_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq30_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename));
                 pos++;
                 return true;
               case 31:
@@ -183,7 +183,7 @@ namespace Mapping {
                 var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
                 // The arguments follow seq31_join's parameter order. Keep this order if fields are
                 // added.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq31_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq31_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename));
                 pos++;
                 return true;
               case 34:
@@ -208,7 +208,7 @@ namespace Mapping {
                 var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("C001", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
                 // MEA passes only the cached fields to seq32_join, not the MEA node itself. The
                 // argument order must match seq32_join's parameters.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq32_join(var46_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq32_join(var46_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename));
                 pos++;
                 return true;
               case 37:
@@ -222,7 +222,7 @@ namespace Mapping {
                 if (!var49_filter_elements_nodename.MoveNext())
                   goto case 40;
                 var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq34_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var50_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq34_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var50_filter_elements_nodename));
                 pos++;
                 return true;
               case 40:
@@ -237,7 +237,7 @@ namespace Mapping {
                   goto case 43;
                 // The same qualified name is rebuilt on every LoopPD iteration and passed on to
                 // seq35_join.
-                var52_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
+                var52_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
                 // Only the first PD inside each LoopPD is read. Any further PD elements in the
                 // same loop are not copied.
                 var53_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PD", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
@@ -248,7 +248,7 @@ namespace Mapping {
                 var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1196", var53_first));
                 // Both the first PD and the LoopPD node itself are handed to seq35_join. The loop
                 // node lets seq35_join reach content beyond that first PD.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo196.seq35_join(var53_first, var52_create_qname, var57_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo196.seq35_join(var53_first, var52_create_qname, var57_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
                 pos++;
                 return true;
               case 43:
@@ -359,7 +359,7 @@ namespace Mapping {
                 state = 2;
                 // F628 is emitted even if the source has no F628 child. Its value is whatever
                 // NodeToString gives for First of an empty match.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F628", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F628", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F628", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
@@ -368,12 +368,12 @@ namespace Mapping {
                 state = 5;
                 if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
                   goto case 5;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F734", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 6;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F735", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F735", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F735", closure.var1_first)))));
                 pos++;
                 return true;
               case 6:
@@ -382,7 +382,7 @@ namespace Mapping {
                 state = 0;
                 if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
                   return false;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F736", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
             }

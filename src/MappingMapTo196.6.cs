@@ -3,7 +3,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace Mapping

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml;
-using Dalnezo.Exceptions;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -6,8 +6,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xml.Dom;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Core=Dalnezo.Functions.Core;

@@ -4,6 +4,7 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Web;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -60,7 +61,7 @@ namespace Mapping
 								// caches were built above. seq43_join emits F699, F309, F156,
 								// F310, F140_1, F259, F140_2, F697, F690, F260, so swapping two
 								// arguments swaps those elements in the output GY.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("GY", "http://www.kofax.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var5_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("GY", "http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var5_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename));
 								pos++;
 								return true;							
 							}
@@ -91,7 +92,7 @@ namespace Mapping
 								// The three SCL field caches are passed as F309, F156, F970.
 								// seq45_join writes them under those names in that order, so the
 								// argument order must stay in line with its constructor.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2420", "http://www.kofax.com/2014/edixml"), new seq44_join(var15_first, var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2420", "http://www.galtarix.com/2014/edixml"), new seq44_join(var15_first, var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;							
 							}
@@ -205,7 +206,7 @@ namespace Mapping
 							state = 2;
 							// F262 is written even when the source has none, because this step has
 							// no Exists check.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F262", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F262", closure.var1_current)))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F262", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F262", closure.var1_current)))));
 						pos++;
 						return true;
 						case 2:
@@ -220,7 +221,7 @@ namespace Mapping
 								state = 5;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F699", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F699", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -232,7 +233,7 @@ namespace Mapping
 								state = 8;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -244,7 +245,7 @@ namespace Mapping
 								state = 11;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -264,7 +265,7 @@ namespace Mapping
 								state = 13;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current)));
 								pos++;
 								return true;							
 							}
@@ -280,7 +281,7 @@ namespace Mapping
 								state = 17;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -292,7 +293,7 @@ namespace Mapping
 								state = 20;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F259", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F259", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -304,7 +305,7 @@ namespace Mapping
 								state = 23;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -316,7 +317,7 @@ namespace Mapping
 								state = 26;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F697", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F697", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -328,7 +329,7 @@ namespace Mapping
 								state = 29;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F690", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F690", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -340,7 +341,7 @@ namespace Mapping
 								state = 0;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F260", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F260", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -422,7 +423,7 @@ namespace Mapping
 							state = 2;
 							// The SCL element holds a lazy seq45_join, so its children are read
 							// from the source only when the output is enumerated.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("SCL", "http://www.kofax.com/2014/edixml"), new seq45_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("SCL", "http://www.galtarix.com/2014/edixml"), new seq45_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 						case 2:
@@ -443,7 +444,7 @@ namespace Mapping
 								// current TFR only.
 								var7_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F975", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 								
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("TFR", "http://www.kofax.com/2014/edixml"), new seq46_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("TFR", "http://www.galtarix.com/2014/edixml"), new seq46_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename));
 								pos++;
 								return true;							
 							}
@@ -464,7 +465,7 @@ namespace Mapping
 								// Each TFM is rebuilt with nothing but its first F60, given as a
 								// decimal and written back out as text. Any other TFM children are
 								// not copied.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("TFM", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)))))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("TFM", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)))))))));
 								pos++;
 								return true;							
 							}
@@ -487,7 +488,7 @@ namespace Mapping
 								// this element is returned.
 								var10_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("RTS", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2430", "http://www.kofax.com/2014/edixml"), new seq47_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2430", "http://www.galtarix.com/2014/edixml"), new seq47_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename));
 								pos++;
 								return true;							
 							}
@@ -579,7 +580,7 @@ namespace Mapping
 							state = 2;
 							// F969 has no Exists check, so an element is written even when the SCL
 							// has none.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F969", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F969", closure.var1_first)))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F969", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F969", closure.var1_first)))));
 						pos++;
 						return true;
 						case 2:
@@ -593,7 +594,7 @@ namespace Mapping
 								state = 4;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F119", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;							
 							}
@@ -606,7 +607,7 @@ namespace Mapping
 								state = 8;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -623,7 +624,7 @@ namespace Mapping
 								state = 10;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)));
 								pos++;
 								return true;							
 							}
@@ -636,7 +637,7 @@ namespace Mapping
 								state = 14;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;							
 							}
@@ -651,7 +652,7 @@ namespace Mapping
 								// F970 is the one SCL field turned into a decimal and back to
 								// text, so its written form may differ from the source text. The
 								// other fields keep their source text.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F970", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F970", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString((decimal)CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;							
 							}
@@ -668,7 +669,7 @@ namespace Mapping
 								state = 19;							
 							else
 							{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F972", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current)));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F972", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current)));
 								pos++;
 								return true;							
 							}

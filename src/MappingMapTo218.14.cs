@@ -32,7 +32,7 @@ namespace Mapping
 							// F262 is emitted unconditionally, so it is always the first element
 							// of this sequence. It takes the first F262 child of var1_current.
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F262", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F262", closure.var1_current)))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F262", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F262", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -44,7 +44,7 @@ namespace Mapping
 							    state = 5;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F699", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F699", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -55,7 +55,7 @@ namespace Mapping
 							    state = 8;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -66,7 +66,7 @@ namespace Mapping
 							    state = 11;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -86,7 +86,7 @@ namespace Mapping
 							    state = 13;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var5_filter_elements_nodename.Current)));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var5_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -102,7 +102,7 @@ namespace Mapping
 							    state = 17;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -113,7 +113,7 @@ namespace Mapping
 							    state = 20;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F259", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var7_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F259", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -124,7 +124,7 @@ namespace Mapping
 							    state = 23;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var8_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -135,7 +135,7 @@ namespace Mapping
 							    state = 26;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F697", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F697", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -146,7 +146,7 @@ namespace Mapping
 							    state = 29;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F690", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var10_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F690", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -161,7 +161,7 @@ namespace Mapping
 							    state = 0; 
                                 return false;
                             }
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F260", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var11_filter_elements_nodename))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F260", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -245,7 +245,7 @@ namespace Mapping
 							// Both this step and the F971 step call First on the captured
 							// sequence. Both therefore read from the same first node, and any
 							// later nodes in the sequence are ignored.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -262,7 +262,7 @@ namespace Mapping
 								// output holds a normalized decimal form rather than the raw
 								// source text. For example, "012.50" would be written back in its
 								// canonical decimal form.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}
@@ -345,14 +345,14 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", closure.var1_current)))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							// State 0 is set before returning the second element, so the next call
 							// leaves the loop and reports the end of the sequence.
 							state = 0;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F971", closure.var1_current)))))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F971", closure.var1_current)))))));
 							pos++;
 							return true;
 						}
@@ -442,7 +442,7 @@ namespace Mapping
 							// The SCL content is passed as a lazy seq59_join. Its fields are
 							// produced only when the consumer enumerates that element, not at this
 							// point.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("SCL", "http://www.kofax.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("SCL", "http://www.galtarix.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -453,7 +453,7 @@ namespace Mapping
 							{
 								// LS is emitted only when closure.var5_filter_elements_nodename
 								// has any node. Its F447 comes from the first such node.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LS", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))))))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -473,7 +473,7 @@ namespace Mapping
 								// seq61_join, so the cache avoids filtering the Loop2710 node
 								// repeatedly. A new cache is built for each loop entry.
 								var8_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("TFA", (IMFNode)var7_filter_elements_nodename.Current));
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("Loop2710", "http://www.kofax.com/2014/edixml"), new seq60_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("Loop2710", "http://www.galtarix.com/2014/edixml"), new seq60_join((IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -490,7 +490,7 @@ namespace Mapping
 							    state = 0; 
                                 return false;
                             }
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LE", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))))))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F447", (IMFNode)CoreFunctionLibrary.First(closure.var9_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -575,7 +575,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F969", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F969", closure.var1_first)))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F969", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F969", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -588,7 +588,7 @@ namespace Mapping
 							    state = 4;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F119", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -601,7 +601,7 @@ namespace Mapping
 							    state = 8;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -616,7 +616,7 @@ namespace Mapping
 							    state = 10;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -629,7 +629,7 @@ namespace Mapping
 							    state = 14;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -642,7 +642,7 @@ namespace Mapping
 							{
 								// F970 is an amount, so it is normalized through ParseDecimal and
 								// DecimalToString in the same way as F971.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F970", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F970", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -657,7 +657,7 @@ namespace Mapping
 							    state = 19;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F972", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var7_filter_elements_nodename.Current)));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F972", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var7_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -754,7 +754,7 @@ namespace Mapping
 							state = 2;
 							// CL always takes F59 from the first CL child of the loop node. Later
 							// CL children are not read.
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("CL", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F59", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F59", (IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("CL", closure.var1_current)))))))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("CL", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F59", (IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("CL", closure.var1_current)))))))));
 							pos++;
 							return true;
 						case 2:
@@ -765,7 +765,7 @@ namespace Mapping
 							{
 								// Only one TFA element is emitted however many matches exist,
 								// because seq61_join reads only the first match.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFA", "http://www.kofax.com/2014/edixml"), new seq61_join(closure.var2_filter_elements_nodename));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFA", "http://www.galtarix.com/2014/edixml"), new seq61_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -782,7 +782,7 @@ namespace Mapping
 							{
 								// Each TFD source node becomes its own TFD element, and its fields
 								// are filled lazily by seq62_seq_.
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFD", "http://www.kofax.com/2014/edixml"), new seq62_seq_((IMFNode)var3_filter_elements_nodename.Current));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("TFD", "http://www.galtarix.com/2014/edixml"), new seq62_seq_((IMFNode)var3_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -864,7 +864,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F122", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -880,7 +880,7 @@ namespace Mapping
 							    state = 4;
 							else
 							{
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.kofax.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F971", "http://www.galtarix.com/2014/edixml"), CoreFunctionLibrary.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							}

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

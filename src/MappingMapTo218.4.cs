@@ -86,7 +86,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// F143 is always emitted, with no Exists check. It takes the text of
 							// the first F143 under var1_first, so a missing source element does
 							// not drop the field.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", this.closure.var1_first)))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", this.closure.var1_first)))));
 							this.pos++;
 							return true;
 						case 2:
@@ -143,12 +143,12 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 					switch (this.state) {
 						case 1:
 							this.state = 2;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F168", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F168", this.closure.var1_first)))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F168", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F168", this.closure.var1_first)))));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F171", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F171", this.closure.var1_first)))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F171", this.closure.var1_first)))));
 							this.pos++;
 							return true;
 						case 3:
@@ -157,7 +157,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 6;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var2_filter_elements_nodename))
 								goto case 6;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F493", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F493", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 6:
@@ -166,7 +166,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// and state is already 0, so later calls also return false.
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename))
 								return false;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F173", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F173", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
 							this.pos++;
 							return true;
 					}
@@ -223,7 +223,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 4;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var1_filter_elements_nodename))
 								goto case 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 4:
@@ -233,14 +233,14 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// The F373 date is parsed and written out again in canonical form, not
 							// copied as text. A value that fails to parse stops the conversion
 							// here instead of being skipped.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
 							this.pos++;
 							return true;
 						case 7:
 							this.state = 10;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename))
 								goto case 10;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 10:
@@ -250,14 +250,14 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// The F337 time is normalised through ParseTime and TimeToString in
 							// the same way, so text that is not a valid time fails instead of
 							// passing through.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
 							this.pos++;
 							return true;
 						case 13:
 							this.state = 16;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var5_filter_elements_nodename))
 								goto case 16;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 16:
@@ -267,7 +267,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// F624 is an amount. It goes through ParseDecimal and DecimalToString,
 							// so the output carries the decimal's canonical text rather than the
 							// raw source text.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));
 							this.pos++;
 							return true;
 					}
@@ -324,21 +324,21 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 2;
 							// F128 is read directly from the current node with no existence guard.
 							// It is the only field this segment always emits.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current)))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", this.closure.var1_current)))));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 5;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var2_filter_elements_nodename))
 								goto case 5;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 5:
 							this.state = 8;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename))
 								goto case 8;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
 							this.pos++;
 							return true;
 						case 8:
@@ -347,14 +347,14 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								goto case 11;
 							// This date gets the same parse-and-format treatment as F373 in
 							// seq9_join, so both segments write dates in the same form.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
 							this.pos++;
 							return true;
 						case 11:
 							this.state = 14;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var5_filter_elements_nodename))
 								goto case 14;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))));
 							this.pos++;
 							return true;
 						case 14:
@@ -363,7 +363,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								return false;
 							// F623 is copied as raw text here, while F624 in seq9_join is
 							// normalised as a decimal.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
 							this.pos++;
 							return true;
 					}
@@ -437,7 +437,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 2;
 							// N1 is always emitted first, and its children come lazily from
 							// seq12_join over the fields the caller has already filtered.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq12_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 2:
@@ -449,7 +449,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								goto case 5;
 							// N2 is emitted only when the caller's filtered N2 sequence is
 							// non-empty. seq13_map builds the children from that whole sequence.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq13_map(this.closure.var7_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq13_map(this.closure.var7_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 5:
@@ -466,7 +466,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.state = 6;
 							if (!this.var9_filter_elements_nodename.MoveNext())
 								goto case 7;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq14_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq14_map((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current));
 							this.pos++;
 							return true;
 						case 7:
@@ -479,7 +479,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 								goto case 11;
 							// N4 is emitted at most once, whenever the caller's N4 sequence has
 							// any element.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq15_join(this.closure.var10_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq15_join(this.closure.var10_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 11:
@@ -499,7 +499,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							this.var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current));
 							// The output G61 is built lazily from the current source G61, so the
 							// child sequence has to be read before this enumerator moves on.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq16_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename, this.var14_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq16_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename, this.var14_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 13:
@@ -524,7 +524,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider {
 							// N9 follows the G61 pattern: one output segment for each source N9,
 							// with its optional fields cached on this enumerator while that
 							// segment is produced.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq17_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename, this.var19_filter_elements_nodename, this.var16_filter_elements_nodename, this.var20_filter_elements_nodename));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo218.seq17_join((Dalnezo.Mapforce.IMFNode)this.var15_filter_elements_nodename.Current, this.var17_filter_elements_nodename, this.var18_filter_elements_nodename, this.var19_filter_elements_nodename, this.var16_filter_elements_nodename, this.var20_filter_elements_nodename));
 							this.pos++;
 							return true;
 						case 16:

@@ -3,6 +3,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -31,7 +32,7 @@ namespace Mapping
 								// F98_1 has no Exists check and is written even when the source
 								// has no F98_1 child. Every later field in this sequence is
 								// optional.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98_1",closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98_1",closure.var1_first)))));
 								pos++;
 								return true;
 	
@@ -48,7 +49,7 @@ namespace Mapping
 								// Every output element uses the same namespace URI. Changing it
 								// for one field would place that element in a different namespace
 								// from its siblings.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -59,7 +60,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F66","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F66","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -70,7 +71,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F67","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F67","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -81,7 +82,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F706","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F706","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -94,7 +95,7 @@ namespace Mapping
 									// here. Because state is 0, later calls also return false.
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						
@@ -195,7 +196,7 @@ namespace Mapping
 								{
 									// Only the string value of the source node is carried over,
 									// wrapped in a new element in the target namespace.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -306,7 +307,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -407,7 +408,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -418,7 +419,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -429,7 +430,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -440,7 +441,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -451,7 +452,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F309",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F309",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -462,7 +463,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F310",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F310",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						
@@ -548,13 +549,13 @@ namespace Mapping
 								state = 2;
 								// F366 and F93 are written even when the node lacks them. Only the
 								// last three fields are optional.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366",closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366",closure.var1_current)))));
 								pos++;
 								return true;
 	
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F93",closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F93",closure.var1_current)))));
 								pos++;
 								return true;
 	
@@ -567,7 +568,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -578,7 +579,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -589,7 +590,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F443","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F443","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						
@@ -678,7 +679,7 @@ namespace Mapping
 								state = 2;
 								// Written without an Exists check, so every sequence produced here
 								// starts with F128.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128",closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128",closure.var1_current)))));
 								pos++;
 								return true;
 	
@@ -689,7 +690,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -700,7 +701,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -714,7 +715,7 @@ namespace Mapping
 								// The text passes through a parsed date value. The output
 								// therefore holds DateToString's form of that value rather than
 								// the source text, and the source must be readable by ParseDate.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -727,7 +728,7 @@ namespace Mapping
 								}
 								// As with F373, the output holds TimeToString's form of the parsed
 								// time rather than the original text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -740,7 +741,7 @@ namespace Mapping
 								}
 								// Only this final field can end the sequence without yielding. In
 								// that case state is 0 and later calls return false.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						

@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Mapforce.Globalization;
 using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Schema;
@@ -34,7 +33,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					// TS is always yielded first, even when none of the seven inputs exist. In
 					// that case it is simply empty.
 					state = 2;
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TS", "http://www.kofax.com/2014/edixml"),new seq19_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TS", "http://www.galtarix.com/2014/edixml"),new seq19_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 					pos++;
 					return true;
 					case 2:
@@ -63,7 +62,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					// The argument order, not the order the caches were built above, sets the
 					// child order. The children come out as F432, F373, F176, F337, F623, F624, so
 					// reordering these arguments changes the output.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"),new seq20_join(var14_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"),new seq20_join(var14_filter_elements_nodename, var10_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename));
 					pos++;
 					return true;
 					case 4:
@@ -81,7 +80,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						break;
 					}
 					// CL carries a single F59 child, copied as text without reformatting.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F59", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F59", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename))))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F59", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename))))))));
 					pos++;
 					return true;
 					case 8:
@@ -92,7 +91,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("WGP", "http://www.kofax.com/2014/edixml"),new seq21_map(closure.var17_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("WGP", "http://www.galtarix.com/2014/edixml"),new seq21_map(closure.var17_filter_elements_nodename));
 					pos++;
 					return true;
 					case 11:
@@ -109,7 +108,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						break;
 					}
 					var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F975", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFR", "http://www.kofax.com/2014/edixml"),new seq22_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFR", "http://www.galtarix.com/2014/edixml"),new seq22_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 					pos++;
 					return true;
 					case 13:
@@ -130,7 +129,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					// F60 is parsed as a decimal and written back as a decimal string, which
 					// normalises its text form. Text that does not parse as a decimal fails here
 					// rather than being copied through.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current)))))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current)))))))));
 					pos++;
 					return true;
 					case 16:
@@ -232,7 +231,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					}
 					// Only the first node of each input is copied as text, and any further
 					// occurrences are dropped.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F978", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F978", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 4:
@@ -241,7 +240,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F169", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F169", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 7:
@@ -250,7 +249,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F973", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F973", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 10:
@@ -259,7 +258,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F980", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F980", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 13:
@@ -268,7 +267,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 16:
@@ -277,7 +276,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 19:
@@ -289,7 +288,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						state = 0;
 						return false;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F979", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F979", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 					pos++;
 					return true;
 					}
@@ -357,7 +356,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 4:
@@ -369,7 +368,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					// The value goes through ParseDate and DateToString, so the written text is
 					// the runtime's date form, not the source text. A value that does not parse
 					// fails here.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 					pos++;
 					return true;
 					case 7:
@@ -378,7 +377,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 10:
@@ -389,7 +388,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					}
 					// The same round trip is applied through the runtime's time parser and
 					// formatter.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 					pos++;
 					return true;
 					case 13:
@@ -398,7 +397,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 16:
@@ -412,7 +411,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					}
 					// F624 is normalised through a decimal parse like F60, so text that is not a
 					// decimal fails.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 					pos++;
 					return true;
 					}
@@ -479,7 +478,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						break;
 					}
 					// Every F81 is normalised through a decimal parse and format.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 					pos++;
 					return true;
 					case 3:
@@ -548,7 +547,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					state = 2;
 					// No Exists check is made here, unlike F975, so this element is produced on
 					// every call that reaches state 1.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F976", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F976", closure.var1_current)))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F976", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F976", closure.var1_current)))));
 					pos++;
 					return true;
 					case 2:
@@ -557,7 +556,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					{
 						break;
 					}
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F975", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F975", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					return true;
 					case 5:
@@ -574,7 +573,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						break;
 					}
 					// Each F977 is normalised through a decimal parse and format.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F977", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current)))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F977", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current)))));
 					pos++;
 					return true;
 					case 7:
@@ -648,7 +647,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 					state = 2;
 					// SCL content comes from seq24_join, built from the same captured first node
 					// and filters.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCL", "http://www.kofax.com/2014/edixml"),new seq24_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCL", "http://www.galtarix.com/2014/edixml"),new seq24_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 					pos++;
 					return true;
 					case 2:
@@ -665,7 +664,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						break;
 					}
 					// F60 follows the same decimal normalisation used for TFM in seq18_join.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current)))))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TFM", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current)))))))));
 					pos++;
 					return true;
 					case 4:
@@ -680,7 +679,7 @@ public partial class MappingMapTo218 : Dalnezo.TraceProvider
 						return false;
 					}
 					// The RTS children come from seq25_map over the captured sequence.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTS", "http://www.kofax.com/2014/edixml"),new seq25_map(closure.var7_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RTS", "http://www.galtarix.com/2014/edixml"),new seq25_map(closure.var7_filter_elements_nodename));
 					pos++;
 					return true;
 					}

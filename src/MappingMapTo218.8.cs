@@ -1,7 +1,6 @@
 using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.ModuleList;
 
 namespace Mapping
 {

@@ -155,7 +155,7 @@ namespace Mapping
 							// There is no Exists check here, unlike the later fields. An F262
 							// element is produced even when the source holds no F262 child.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F262","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F262","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -178,7 +178,7 @@ namespace Mapping
 							// Only the first node is copied. Further F699 nodes in the source are
 							// ignored.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F699","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F699","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -198,7 +198,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F309","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -218,7 +218,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -243,7 +243,7 @@ namespace Mapping
 							{
 							
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F310","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)var5_filter_elements_nodename.Current)));
@@ -268,7 +268,7 @@ namespace Mapping
 							// Two separate sources feed F140_1 and F140_2. They are produced as
 							// distinct elements, not as one repeated element.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F140_1","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F140_1","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -288,7 +288,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F259","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F259","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -308,7 +308,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F140_2","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F140_2","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -328,7 +328,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F697","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F697","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -348,7 +348,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F690","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F690","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -368,7 +368,7 @@ namespace Mapping
 								return false;	// finish
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F260","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F260","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -473,7 +473,7 @@ namespace Mapping
 							// This calls First on the closure sequence, which is evaluated again
 							// by every later case. Each case re-filters from the same first node.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F969","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F969","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -499,7 +499,7 @@ namespace Mapping
 							{
 							
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F119","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F119","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)var2_filter_elements_nodename.Current)));
@@ -525,7 +525,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F309","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -550,7 +550,7 @@ namespace Mapping
 							{
 							
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F310","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)var3_filter_elements_nodename.Current)));
@@ -573,7 +573,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -601,7 +601,7 @@ namespace Mapping
 							// text as written. The result depends on the source text parsing as a
 							// decimal.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F970","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F970","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
@@ -630,7 +630,7 @@ namespace Mapping
 							{
 							
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F972","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F972","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)var4_filter_elements_nodename.Current)));
@@ -738,7 +738,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F976","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F976","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -757,7 +757,7 @@ namespace Mapping
 							else
 							{
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F975","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F975","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)(object)Dalnezo.Functions.Core.First(
@@ -780,7 +780,7 @@ namespace Mapping
 							// Each F977 value is parsed and reformatted separately, so the
 							// repeated values are normalised one at a time.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F977","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F977","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
@@ -896,7 +896,7 @@ namespace Mapping
 							{
 							
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F60","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F60","http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
@@ -1015,7 +1015,7 @@ namespace Mapping
 							// The SCL content is passed as an unenumerated seq38_join. Its fields
 							// are read only when the element's children are enumerated.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("SCL","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("SCL","http://www.galtarix.com/2014/edixml"),
 								new seq38_join(
 									closure.var1_first,
 									closure.var2_filter_elements_nodename,
@@ -1035,7 +1035,7 @@ namespace Mapping
 								return false;	// finish
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("RTS","http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("RTS","http://www.galtarix.com/2014/edixml"),
 								new seq39_map(
 									closure.var5_filter_elements_nodename));
 							pos++;

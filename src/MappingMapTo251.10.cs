@@ -1,8 +1,6 @@
 namespace Mapping
 {
-    using ASTV = Dalnezo.Types.SchemaTypes.AnySimpleType.Validator;
     using A = Dalnezo.Types;
-    using StructSchema.Structures;
 
     public partial class MappingMapTo251 : Dalnezo.TraceProvider
     {

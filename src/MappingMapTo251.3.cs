@@ -58,7 +58,7 @@ namespace Mapping
 							// rather than repeating this one.
 							state = 2;
 							current = Core.CreateElement(
-								Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(
@@ -159,7 +159,7 @@ namespace Mapping
 						case 2:
 							state = 3;
 							current = Core.CreateElement(
-								Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(
@@ -194,7 +194,7 @@ namespace Mapping
 							// F337 goes through a time parse and format, so, as with the date
 							// above, the text is normalised and an unparseable time fails here.
 							current = Core.CreateElement(
-								Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.TimeToString(
 										CoreTypes.ParseTime(
@@ -207,7 +207,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{ state = 10; goto case 10; }
 							current = Core.CreateElement(
-								Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var5_filter_elements_nodename))));
@@ -218,7 +218,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{ state = 13; goto case 13; }
 							current = Core.CreateElement(
-								Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var6_filter_elements_nodename))));
@@ -229,7 +229,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{ state = 16; goto case 16; }
 							current = Core.CreateElement(
-								Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var7_filter_elements_nodename))));
@@ -242,7 +242,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{ state = 0; return false; }
 							current = Core.CreateElement(
-								Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var8_filter_elements_nodename))));
@@ -366,7 +366,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{ state = 7; goto case 7; }
 							current = Core.CreateElement(
-								Core.CreateQName("F790", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F790", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var5_filter_elements_nodename))));
@@ -377,7 +377,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								{ state = 10; goto case 10; }
 							current = Core.CreateElement(
-								Core.CreateQName("F791", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F791", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var6_filter_elements_nodename))));
@@ -388,7 +388,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{ state = 13; goto case 13; }
 							current = Core.CreateElement(
-								Core.CreateQName("F792", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F792", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var7_filter_elements_nodename))));
@@ -414,7 +414,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var10_filter_elements_nodename))
 								{ state = 19; goto case 19; }
 							current = Core.CreateElement(
-								Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var10_filter_elements_nodename))));
@@ -425,7 +425,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								{ state = 22; goto case 22; }
 							current = Core.CreateElement(
-								Core.CreateQName("F786_2", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F786_2", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var11_filter_elements_nodename))));
@@ -436,7 +436,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var12_filter_elements_nodename))
 								{ state = 25; goto case 25; }
 							current = Core.CreateElement(
-								Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var12_filter_elements_nodename))));
@@ -447,7 +447,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var13_filter_elements_nodename))
 								{ state = 28; goto case 28; }
 							current = Core.CreateElement(
-								Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var13_filter_elements_nodename))));
@@ -461,7 +461,7 @@ namespace Mapping
 							// leading zeros or trailing decimal zeros may change, and text that is
 							// not a decimal fails here.
 							current = Core.CreateElement(
-								Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.DecimalToString(
 										CoreTypes.ParseDecimal(
@@ -474,7 +474,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var15_filter_elements_nodename))
 								{ state = 34; goto case 34; }
 							current = Core.CreateElement(
-								Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F1322", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var15_filter_elements_nodename))));
@@ -487,7 +487,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var16_filter_elements_nodename))
 								{ state = 0; return false; }
 							current = Core.CreateElement(
-								Core.CreateQName("F1401", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F1401", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var16_filter_elements_nodename))));
@@ -600,7 +600,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{ state = 0; return false; }
 							current = Core.CreateElement(
-								Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var5_filter_elements_nodename))));
@@ -680,7 +680,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							current = Core.CreateElement(
-								Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(
@@ -708,7 +708,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								{ state = 8; goto case 8; }
 							current = Core.CreateElement(
-								Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.TimeToString(
 										CoreTypes.ParseTime(
@@ -721,7 +721,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								{ state = 11; goto case 11; }
 							current = Core.CreateElement(
-								Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var5_filter_elements_nodename))));
@@ -734,7 +734,7 @@ namespace Mapping
 							// F624 is normalised through a decimal parse; a non-numeric source
 							// value fails here rather than being copied.
 							current = Core.CreateElement(
-								Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.DecimalToString(
 										CoreTypes.ParseDecimal(
@@ -747,7 +747,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								{ state = 17; goto case 17; }
 							current = Core.CreateElement(
-								Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var7_filter_elements_nodename))));
@@ -758,7 +758,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								{ state = 0; return false; }
 							current = Core.CreateElement(
-								Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
+								Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"),
 								Core.Box(
 									CoreTypes.NodeToString(
 										Core.First(closure.var8_filter_elements_nodename))));

@@ -6,7 +6,6 @@ using System.Xml;
 
 using XML_NS = System.Xml.Linq;
 using Dalnezo.Mapforce;
-using Dalnezo.Schema;
 
 
 using Dalnezo;

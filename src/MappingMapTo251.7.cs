@@ -32,7 +32,7 @@ namespace Mapping
 								// source holds several elements with this name, the rest are
 								// ignored, and an absent element is still emitted through
 								// NodeToString of a missing node.
-								current = mff.CreateElement(mff.CreateQName("F344", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F344", closure.var1_first)))));
+								current = mff.CreateElement(mff.CreateQName("F344", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F344", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -47,7 +47,7 @@ namespace Mapping
 
 							case 3: // initialize 3rd item in sequence.
 								state = 4;	// set intermediate state value for 4th item.
-								current = mff.CreateElement(mff.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F355", closure.var1_first)))));
+								current = mff.CreateElement(mff.CreateQName("F355", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F355", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -62,7 +62,7 @@ namespace Mapping
 
 							case 5: // initialize 5th item in sequence.
 								state = 6;	// set intermediate state value for 6th item.
-								current = mff.CreateElement(mff.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F93", closure.var1_first)))));
+								current = mff.CreateElement(mff.CreateQName("F93", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F93", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -76,7 +76,7 @@ namespace Mapping
 								{
 									goto case 9;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -86,7 +86,7 @@ namespace Mapping
 								{
 									goto case 12;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1196", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F1196", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -106,7 +106,7 @@ namespace Mapping
 								{
 									goto case 18;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var8_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -120,7 +120,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var9_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -183,7 +183,7 @@ namespace Mapping
 						{
 							case 1: // initialize 1st item in sequence.
 								state = 2;	// set intermediate state value for 2nd item.
-								current = mff.CreateElement(mff.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F350", closure.var1_current)))));
+								current = mff.CreateElement(mff.CreateQName("F350", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F350", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -206,7 +206,7 @@ namespace Mapping
 								{
 									goto case 8;
 								}
-								current = mff.CreateElement(mff.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))))));
+								current = mff.CreateElement(mff.CreateQName("F782", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -216,7 +216,7 @@ namespace Mapping
 								{
 									goto case 11;
 								}
-								current = mff.CreateElement(mff.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))))));
+								current = mff.CreateElement(mff.CreateQName("F954", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -227,7 +227,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F1401", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -322,7 +322,7 @@ namespace Mapping
 						{
 							case 1: // initialize 1st item in sequence.
 								state = 2;	// set intermediate state value for 2nd item.
-								current = mff.CreateElement(mff.CreateQName("PL", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = mff.CreateElement(mff.CreateQName("PL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -342,7 +342,7 @@ namespace Mapping
 								// filtering the same node twice.
 								var9_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F127", (IMFNode)var8_filter_elements_nodename.Current));
 								var10_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F352", (IMFNode)var8_filter_elements_nodename.Current));
-								current = mff.CreateElement(mff.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq29_join(closure.var11_create_qname, (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var12_create_qname, var10_filter_elements_nodename));
+								current = mff.CreateElement(mff.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq29_join(closure.var11_create_qname, (IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var12_create_qname, var10_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -360,7 +360,7 @@ namespace Mapping
 								// AMT and PCT are built from the whole filtered sequence, but
 								// their inner sequences read only its first element, so any
 								// further AMT or PCT source entries are dropped.
-								current = mff.CreateElement(mff.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq30_seq_(closure.var13_filter_elements_nodename));
+								current = mff.CreateElement(mff.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq30_seq_(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -370,7 +370,7 @@ namespace Mapping
 								{
 									goto case 11;
 								}
-								current = mff.CreateElement(mff.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq31_seq_(closure.var14_filter_elements_nodename));
+								current = mff.CreateElement(mff.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq31_seq_(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -382,7 +382,7 @@ namespace Mapping
 								}
 								// QTY reuses the caller's var3_create_qname, the same name handed
 								// to PL. Changing that value renames fields in both groups.
-								current = mff.CreateElement(mff.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq32_join(closure.var15_filter_elements_nodename, closure.var3_create_qname));
+								current = mff.CreateElement(mff.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq32_join(closure.var15_filter_elements_nodename, closure.var3_create_qname));
 								pos++;
 								return true;
 
@@ -397,7 +397,7 @@ namespace Mapping
 								if (!var16_filter_elements_nodename.MoveNext())
 									goto case 16;
 								var17_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F363", (IMFNode)var16_filter_elements_nodename.Current));
-								current = mff.CreateElement(mff.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq33_join(var17_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
+								current = mff.CreateElement(mff.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq33_join(var17_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -414,7 +414,7 @@ namespace Mapping
 								// A new QName is created on every LoopPD iteration. Its value
 								// never changes, so it could be hoisted, but it must stay valid
 								// for each seq34_join that receives it.
-								var19_create_qname = mff.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+								var19_create_qname = mff.CreateQName("F380", "http://www.kofax.com/2014/edixml");
 								var20_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("SPI", (IMFNode)var18_filter_elements_nodename.Current));
 								// Only the first PD under each LoopPD is used. If a LoopPD has no
 								// PD, var21_first is whatever First returns for an empty sequence,
@@ -425,7 +425,7 @@ namespace Mapping
 								var24_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F352_2", var21_first));
 								var25_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F127", var21_first));
 								var26_filter_elements_nodename = new Suite.Core.SequenceCache(Suite.Core.FilterElements("F1196", var21_first));
-								current = mff.CreateElement(mff.CreateQName("LoopPD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo251.seq34_join(var21_first, closure.var27_create_qname, closure.var3_create_qname, var19_create_qname, closure.var4_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, closure.var12_create_qname, var24_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, closure.var28_create_qname, closure.var29_create_qname, closure.var11_create_qname, closure.var30_create_qname, closure.var1_create_qname, (IMFNode)var18_filter_elements_nodename.Current));
+								current = mff.CreateElement(mff.CreateQName("LoopPD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo251.seq34_join(var21_first, closure.var27_create_qname, closure.var3_create_qname, var19_create_qname, closure.var4_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, closure.var12_create_qname, var24_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, closure.var28_create_qname, closure.var29_create_qname, closure.var11_create_qname, closure.var30_create_qname, closure.var1_create_qname, (IMFNode)var18_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -538,7 +538,7 @@ namespace Mapping
 
 							case 4: // initialize 4th item in sequence.
 								state = 5;	// set intermediate state value for 5th item.
-								current = mff.CreateElement(mff.CreateQName("F1311", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F1311", closure.var2_first)))));
+								current = mff.CreateElement(mff.CreateQName("F1311", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F1311", closure.var2_first)))));
 								pos++;
 								return true;
 
@@ -548,7 +548,7 @@ namespace Mapping
 								{
 									goto case 8;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F352", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -559,7 +559,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F609", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))))));
+								current = mff.CreateElement(mff.CreateQName("F609", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -644,7 +644,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = mff.CreateElement(mff.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
+								current = mff.CreateElement(mff.CreateQName("F352", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -705,13 +705,13 @@ namespace Mapping
 								// First is taken again on each field rather than once, so both
 								// values come from the same first entry only because the sequence
 								// passed in is not consumed by reading it.
-								current = mff.CreateElement(mff.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F522", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))));
+								current = mff.CreateElement(mff.CreateQName("F522", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F522", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 2: // initialize 2nd item in sequence.
 								state = 0;
-								current = mff.CreateElement(mff.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F782", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = mff.CreateElement(mff.CreateQName("F782", "http://www.kofax.com/2014/edixml"), mff.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Suite.Core.First(Suite.Core.FilterElements("F782", (IMFNode)Suite.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

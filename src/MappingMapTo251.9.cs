@@ -10,10 +10,9 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Functions;
-	using umountForMapping;
 	using Dalnezo.Mapforce;
 	using QName=Dalnezo.Types.QName;
-	using Dalnezo.Mapping;
+	using Mapforce = Dalnezo.Mapforce;
 	using System.Collections.Generic;
 	
 	public partial class MappingMapTo251 : TraceProvider
