@@ -10,8 +10,13 @@ namespace Dalnezo.TextParser.EDI
 {
 	/// <summary>
 	/// Reads the message grammar files embedded in an assembly and adds each message to a
-	/// <see cref="Select"/>. One item a line, nested by two spaces of indentation:
-	/// <c>NAME MIN MAX [TYPE] [xMERGED] [=CODE,CODE...] [if PATH[=VALUE]]</c>.
+	/// <see cref="Select"/>. One item a line, nested by two spaces of indentation, '#' starts a
+	/// comment line: <c>NAME MIN MAX [TYPE] [xMERGED] [=CODE,CODE...] [if PATH[=VALUE]]</c>.
+	/// The first line is the message group Message_TYPE. Below a group, a name starting with Loop,
+	/// SG+digit or Message_ is a group, any other a segment (its tag is the name up to the first
+	/// '_'). Below a segment, a line with a TYPE (string, decimal, date, time) is a data element,
+	/// one without a composite. MAX is a number or '*'; "0 0" keeps an unused position. xN merges
+	/// N consecutive positions, =A,B lists the codes, "if PATH[=VALUE]" is a segment's condition.
 	/// </summary>
 	public static class MessageGrammar
 	{
