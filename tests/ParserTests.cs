@@ -380,6 +380,17 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void SegmentWithAnotherDelimiterIsReported()
+		{
+			TestDocument document = ParseX12(X12(Message).Replace("BEG*00*SA~", "BEG|00|SA~"));
+
+			Assert.Equal(2, document.Errors.Count);
+			Assert.Contains("'BEG' is not expected", document.Errors[0]);
+			Assert.Contains("'BEG' is missing", document.Errors[1]);
+			Assert.NotNull(Find(MessageNode(document), "SE"));
+		}
+
+		[Fact]
 		public void ExtraDataInASegmentIsReported()
 		{
 			TestDocument document = ParseX12(X12(Message.Replace("BEG*00*SA~", "BEG*00*SA*MORE~")));
