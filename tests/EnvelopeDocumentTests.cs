@@ -16,18 +16,7 @@ namespace Mapping.Tests
 	{
 		private static EnvelopeDocument Parse()
 		{
-			EnvelopeDocument doc = new EnvelopeDocument();
-			doc.SetEncoding("ISO-8859-1", false, false);
-			FileInput input = new FileInput(Jobs.DataFile("GOVCBR.edi"));
-			try
-			{
-				doc.Parse(input);
-			}
-			finally
-			{
-				input.Close();
-			}
-			return doc;
+			return Jobs.Parse(new EnvelopeDocument(), "GOVCBR.edi");
 		}
 
 		/// <summary>The node reached by following child names from the document root.</summary>

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using Dalnezo.IO;
+using Dalnezo.TextParser.EDI;
 using Xunit;
 
 // The grammars are static and built on first use, as the program builds them on its one thread, and
@@ -27,6 +29,22 @@ namespace Mapping.Tests
 			throw new FileNotFoundException(name);
 		}
 
+		/// <summary>Parses data/<paramref name="file"/> with the document, as a mapping's Run does.</summary>
+		public static T Parse<T>(T document, string file) where T : TextDocument
+		{
+			document.SetEncoding("ISO-8859-1", false, false);
+			FileInput input = new FileInput(DataFile(file));
+			try
+			{
+				document.Parse(input);
+			}
+			finally
+			{
+				input.Close();
+			}
+			return document;
+		}
+
 		/// <summary>
 		/// Runs Program.Main(mapping, data/<paramref name="dataFile"/>, a temporary output), checks that
 		/// every element it wrote is in the root's namespace, and returns the messages of the type named
@@ -46,6 +64,18 @@ namespace Mapping.Tests
 			{
 				File.Delete(output);
 			}
+		}
+
+		/// <summary>The child elements of one local name, in document order.</summary>
+		public static XElement[] Children(XElement element, string name)
+		{
+			return element.Elements().Where(e => e.Name.LocalName == name).ToArray();
+		}
+
+		/// <summary>The first child element of one local name.</summary>
+		public static XElement Child(XElement element, string name)
+		{
+			return Children(element, name).First();
 		}
 
 		/// <summary>The values of the elements of one local name below an element, in document order.</summary>

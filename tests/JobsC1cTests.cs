@@ -9,19 +9,13 @@ namespace Mapping.Tests
 	/// </summary>
 	public class JobsC1cTests
 	{
-		/// <summary>The first child element of <paramref name="element"/> with this local name.</summary>
-		private static XElement Child(XElement element, string name)
-		{
-			return element.Elements().First(e => e.Name.LocalName == name);
-		}
-
 		[Fact]
 		public void MapTo148CopiesTheReport()
 		{
 			XElement[] messages = Jobs.Run("MapTo148", "148.edi", "Message_148");
 			Assert.Single(messages);
-			Assert.Equal("2024-03-15", Jobs.Values(Child(messages[0], "BGN"), "F373").Single());
-			Assert.Equal("840", Jobs.Values(Child(Child(messages[0], "LoopHL"), "AMT"), "F782").Single());
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			Assert.Equal("840", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopHL"), "AMT"), "F782").Single());
 			Assert.Equal(new[] { "M", "T" }, Jobs.Values(messages[0], "F678"));
 			Assert.Equal(new[] { "07:00:00", "07:00:00" }, Jobs.Values(messages[0], "F337_1"));
 		}
@@ -31,10 +25,10 @@ namespace Mapping.Tests
 		{
 			XElement[] messages = Jobs.Run("MapTo152", "152.edi", "Message_152");
 			Assert.Single(messages);
-			Assert.Equal("2024-03-31", Jobs.Values(Child(messages[0], "PAM"), "F373_2").Single());
-			Assert.Equal("1250000", Jobs.Values(Child(messages[0], "PAM"), "F782").Single());
+			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(messages[0], "PAM"), "F373_2").Single());
+			Assert.Equal("1250000", Jobs.Values(Jobs.Child(messages[0], "PAM"), "F782").Single());
 			Assert.Equal(new[] { "332312", "332313" }, Jobs.Values(messages[0], "F1261"));
-			Assert.Equal(new[] { "1", "2" }, Child(messages[0], "LoopGRI").Elements().Where(e => e.Name.LocalName == "PAM").Select(e => Jobs.Values(e, "F380").Single()));
+			Assert.Equal(new[] { "1", "2" }, Jobs.Child(messages[0], "LoopGRI").Elements().Where(e => e.Name.LocalName == "PAM").Select(e => Jobs.Values(e, "F380").Single()));
 		}
 
 		[Fact]
@@ -42,8 +36,8 @@ namespace Mapping.Tests
 		{
 			XElement[] messages = Jobs.Run("MapTo161", "161.edi", "Message_161");
 			Assert.Single(messages);
-			Assert.Equal("2024-03-15", Jobs.Values(Child(messages[0], "V9"), "F373").First());
-			Assert.Equal("9850", Jobs.Values(Child(messages[0], "BTS"), "F81").Single());
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[0], "V9"), "F373").First());
+			Assert.Equal("9850", Jobs.Values(Jobs.Child(messages[0], "BTS"), "F81").Single());
 			Assert.Equal(new[] { "9421", "9518" }, Jobs.Values(messages[0], "F207"));
 			Assert.Equal(new[] { "05:45:00", "05:45:00", "12:15:00" }, Jobs.Values(messages[0], "F337"));
 		}
@@ -63,10 +57,10 @@ namespace Mapping.Tests
 		{
 			XElement[] messages = Jobs.Run("MapTo180", "180.edi", "Message_180");
 			Assert.Single(messages);
-			Assert.Equal("2024-02-20", Jobs.Values(Child(messages[0], "PRF"), "F323").Single());
+			Assert.Equal("2024-02-20", Jobs.Values(Jobs.Child(messages[0], "PRF"), "F323").Single());
 			Assert.Equal(new[] { "89.99", "24.5" }, Jobs.Values(messages[0], "F212"));
-			Assert.Equal(new[] { "SN44120", "SN44187" }, Child(Child(messages[0], "LoopBLI"), "LoopQTY").Elements().Where(e => e.Name.LocalName == "LoopLX").Select(e => Jobs.Values(e, "F127").Single()));
-			Assert.Equal(new[] { "01", "2", "EA" }, Child(Child(Child(messages[0], "LoopBLI"), "LoopQTY"), "QTY").Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "SN44120", "SN44187" }, Jobs.Child(Jobs.Child(messages[0], "LoopBLI"), "LoopQTY").Elements().Where(e => e.Name.LocalName == "LoopLX").Select(e => Jobs.Values(e, "F127").Single()));
+			Assert.Equal(new[] { "01", "2", "EA" }, Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "LoopBLI"), "LoopQTY"), "QTY").Elements().Select(e => e.Value));
 		}
 
 		[Fact]
@@ -74,8 +68,8 @@ namespace Mapping.Tests
 		{
 			XElement[] messages = Jobs.Run("MapTo190", "190.edi", "Message_190");
 			Assert.Single(messages);
-			Assert.Equal("2024-03-15", Jobs.Values(Child(messages[0], "BGN"), "F373").Single());
-			Assert.Equal("12", Jobs.Values(Child(messages[0], "ENR"), "F740").Single());
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			Assert.Equal("12", Jobs.Values(Jobs.Child(messages[0], "ENR"), "F740").Single());
 			Assert.Equal(new[] { "MARIA", "GONZALEZ", "KEVIN", "OCONNOR" }, Jobs.Values(messages[0], "F93"));
 			Assert.Equal(new[] { "196", "197" }, Jobs.Values(messages[0], "F374"));
 		}

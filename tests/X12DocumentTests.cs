@@ -16,18 +16,7 @@ namespace Mapping.Tests
 	{
 		private static X12_EnvelopeDocument Parse(string file = "837-Q1.edi")
 		{
-			X12_EnvelopeDocument doc = new X12_EnvelopeDocument();
-			doc.SetEncoding("ISO-8859-1", false, false);
-			FileInput input = new FileInput(Jobs.DataFile(file));
-			try
-			{
-				doc.Parse(input);
-			}
-			finally
-			{
-				input.Close();
-			}
-			return doc;
+			return Jobs.Parse(new X12_EnvelopeDocument(), file);
 		}
 
 		/// <summary>The node reached by following child names from the document root.</summary>
