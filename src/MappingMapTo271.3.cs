@@ -73,7 +73,7 @@ namespace Mapping
 							// F900 is written unconditionally, taking the first F900 child of
 							// var1_current. The optional fields that follow are written only when
 							// their source sequence is non-empty.
-							this.current = Core.CreateElement( Core.CreateQName( "F900", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F900", closure.var1_current ) ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F900", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements( "F900", closure.var1_current ) ) ) ) );
 							this.pos++;
 							return true;
 						case 2:
@@ -86,7 +86,7 @@ namespace Mapping
 								this.state = 5;
 								goto case 5;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 5:
@@ -96,7 +96,7 @@ namespace Mapping
 								this.state = 8;
 								goto case 8;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F901", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F901", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 8:
@@ -108,7 +108,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F889", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F889", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 3:
@@ -287,7 +287,7 @@ namespace Mapping
 							// twice.
 							var14_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F127", (IMFNode) var13_filter_elements_nodename.Current ) );
 							var15_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F352", (IMFNode) var13_filter_elements_nodename.Current ) );
-							this.current = Core.CreateElement( Core.CreateQName( "REF", "http://www.galtarix.com/2014/edixml" ), new seq15_join( (IMFNode) var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml" ), new seq15_join( (IMFNode) var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 4:
@@ -305,7 +305,7 @@ namespace Mapping
 								this.state = 8;
 								goto case 8;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "N2", "http://www.galtarix.com/2014/edixml" ), new seq16_map( closure.var16_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "N2", "http://www.kofax.com/2014/edixml" ), new seq16_map( closure.var16_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 8:
@@ -315,7 +315,7 @@ namespace Mapping
 								this.state = 11;
 								goto case 11;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "N3", "http://www.galtarix.com/2014/edixml" ), new seq17_map( closure.var17_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "N3", "http://www.kofax.com/2014/edixml" ), new seq17_map( closure.var17_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 11:
@@ -325,7 +325,7 @@ namespace Mapping
 								this.state = 14;
 								goto case 14;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "N4", "http://www.galtarix.com/2014/edixml" ), new seq18_join( closure.var18_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "N4", "http://www.kofax.com/2014/edixml" ), new seq18_join( closure.var18_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 14:
@@ -347,7 +347,7 @@ namespace Mapping
 							var22_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F93", (IMFNode) var19_filter_elements_nodename.Current ) );
 							var23_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F364_1", (IMFNode) var19_filter_elements_nodename.Current ) );
 							var24_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F365_2", (IMFNode) var19_filter_elements_nodename.Current ) );
-							this.current = Core.CreateElement( Core.CreateQName( "PER", "http://www.galtarix.com/2014/edixml" ), new seq19_join( (IMFNode) var19_filter_elements_nodename.Current, var22_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "PER", "http://www.kofax.com/2014/edixml" ), new seq19_join( (IMFNode) var19_filter_elements_nodename.Current, var22_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 16:
@@ -368,7 +368,7 @@ namespace Mapping
 							var26_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F559", (IMFNode) var25_filter_elements_nodename.Current ) );
 							var27_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F901", (IMFNode) var25_filter_elements_nodename.Current ) );
 							var28_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements( "F889", (IMFNode) var25_filter_elements_nodename.Current ) );
-							this.current = Core.CreateElement( Core.CreateQName( "AAA", "http://www.galtarix.com/2014/edixml" ), new seq20_join( (IMFNode) var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "AAA", "http://www.kofax.com/2014/edixml" ), new seq20_join( (IMFNode) var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 19:
@@ -380,7 +380,7 @@ namespace Mapping
 								this.state = 23;
 								goto case 23;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "PRV", "http://www.galtarix.com/2014/edixml" ), new seq21_join( closure.var29_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "PRV", "http://www.kofax.com/2014/edixml" ), new seq21_join( closure.var29_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 23:
@@ -390,7 +390,7 @@ namespace Mapping
 								this.state = 26;
 								goto case 26;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "DMG", "http://www.galtarix.com/2014/edixml" ), new seq22_join( closure.var30_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "DMG", "http://www.kofax.com/2014/edixml" ), new seq22_join( closure.var30_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 26:
@@ -400,7 +400,7 @@ namespace Mapping
 								this.state = 29;
 								goto case 29;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "INS", "http://www.galtarix.com/2014/edixml" ), new seq23_join( closure.var31_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "INS", "http://www.kofax.com/2014/edixml" ), new seq23_join( closure.var31_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 29:
@@ -414,7 +414,7 @@ namespace Mapping
 								this.state = 31;
 								goto case 31;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "DTP", "http://www.galtarix.com/2014/edixml" ), new seq24_seq_( (IMFNode) var32_filter_elements_nodename.Current ) );
+							this.current = Core.CreateElement( Core.CreateQName( "DTP", "http://www.kofax.com/2014/edixml" ), new seq24_seq_( (IMFNode) var32_filter_elements_nodename.Current ) );
 							this.pos++;
 							return true;
 						case 31:
@@ -456,7 +456,7 @@ namespace Mapping
 							// sequences are passed in an order different from their numbering. The
 							// shared QNames from the closure are passed on so nested header
 							// elements use the same names as the top level.
-							this.current = Core.CreateElement( Core.CreateQName( "LoopEB", "http://www.galtarix.com/2014/edixml" ), new seq25_join( var37_first, var42_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, (IMFNode) var33_filter_elements_nodename.Current, var35_filter_elements_nodename, var34_filter_elements_nodename, closure.var50_create_qname, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, var36_filter_elements_nodename ) );
+							this.current = Core.CreateElement( Core.CreateQName( "LoopEB", "http://www.kofax.com/2014/edixml" ), new seq25_join( var37_first, var42_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, (IMFNode) var33_filter_elements_nodename.Current, var35_filter_elements_nodename, var34_filter_elements_nodename, closure.var50_create_qname, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, var36_filter_elements_nodename ) );
 							this.pos++;
 							return true;
 						case 34:
@@ -587,7 +587,7 @@ namespace Mapping
 								this.state = 6;
 								goto case 6;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F1035", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F1035", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 6:
@@ -597,7 +597,7 @@ namespace Mapping
 								this.state = 9;
 								goto case 9;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F1036", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F1036", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 9:
@@ -607,7 +607,7 @@ namespace Mapping
 								this.state = 12;
 								goto case 12;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F1037", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F1037", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 12:
@@ -617,7 +617,7 @@ namespace Mapping
 								this.state = 15;
 								goto case 15;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F1038", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var7_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F1038", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var7_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 15:
@@ -627,7 +627,7 @@ namespace Mapping
 								this.state = 18;
 								goto case 18;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F1039", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var8_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F1039", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var8_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 18:
@@ -637,7 +637,7 @@ namespace Mapping
 								this.state = 21;
 								goto case 21;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F66", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var9_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F66", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var9_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						case 21:
@@ -649,7 +649,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							this.current = Core.CreateElement( Core.CreateQName( "F67", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var10_filter_elements_nodename ) ) ) );
+							this.current = Core.CreateElement( Core.CreateQName( "F67", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString( (IMFNode) Core.First( closure.var10_filter_elements_nodename ) ) ) );
 							this.pos++;
 							return true;
 						}

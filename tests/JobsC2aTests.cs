@@ -24,5 +24,21 @@ namespace Mapping.Tests
 			Assert.Equal("AUTH5521", Jobs.Values(Jobs.Child(eq[1], "REF"), "F127").Single());
 			Assert.Equal("99213", Jobs.Values(eq[2], "F234").Single());
 		}
+
+		[Fact]
+		public void MapTo271CopiesEligibilityInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo271", "271.edi", "Message_271");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			XElement subscriber = Jobs.Child(Jobs.Children(messages[0], "LoopHL")[2], "LoopNM1");
+			Assert.Equal(new[] { "GRP4471", "PLAN-GOLD" }, Jobs.Children(subscriber, "REF").Select(r => Jobs.Values(r, "F127").Single()));
+			XElement[] eb = Jobs.Children(subscriber, "LoopEB");
+			Assert.Equal(new[] { "1", "C", "A", "B" }, eb.Select(e => Jobs.Values(Jobs.Child(e, "EB"), "F1390").Single()));
+			Assert.Equal("0.2", Jobs.Values(Jobs.Child(eb[2], "EB"), "F954").Single());
+			Assert.Equal("99213", Jobs.Values(Jobs.Child(eb[2], "EB"), "F234").Single());
+			Assert.Equal("NGUYEN", Jobs.Values(Jobs.Child(Jobs.Child(eb[2], "LoopNM1"), "NM1"), "F1035").Single());
+			Assert.Equal(new[] { "2120", "2120" }, new[] { "LS", "LE" }.Select(n => Jobs.Values(Jobs.Child(eb[2], n), "F447").Single()));
+		}
 	}
 }
