@@ -7,8 +7,6 @@ namespace Mapping {
     using Dalnezo;
     using Dalnezo.Types;
     using Dalnezo.Xml;
-    using Dalnezo.Email;
-    using Dalnezo.Charts;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     

@@ -124,7 +124,7 @@ namespace Mapping
 							// it, the element is still created from whatever NodeToString gives
 							// for the empty lookup.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F605", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F605", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F605", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
@@ -134,14 +134,14 @@ namespace Mapping
 							// the same next field.
 							state = 5;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 5; continue; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F522", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 8; continue; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
@@ -151,7 +151,7 @@ namespace Mapping
 							// rather than the source characters as written.
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 11; continue; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
@@ -160,7 +160,7 @@ namespace Mapping
 							// ends here instead of falling through.
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F426", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F426", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F426", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F426", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCL", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop0221", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
@@ -326,7 +326,7 @@ namespace Mapping
 							state = 2;
 							// FIS content is built lazily by seq38_join from the first node and
 							// the three amount sequences.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FIS", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FIS", "http://www.galtarix.com/2014/edixml")
 								, new seq38_join(closure.@var1_first, closure.@var2_filter_elements_nodename, closure.@var3_filter_elements_nodename, closure.@var4_filter_elements_nodename));
 							pos++;
 							return true;
@@ -336,7 +336,7 @@ namespace Mapping
 							// one node. Without that node, no empty DTP element is written, and
 							// the sequence stops after FIS.
 							if (!Dalnezo.Functions.Core.Exists(closure.@var5_filter_elements_nodename)) { state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml")
 								, new seq39_seq_(closure.@var6_create_qname, closure.@var5_filter_elements_nodename, closure.@var7_create_qname, closure.@var8_create_qname));
 							pos++;
 							return true;
@@ -406,7 +406,7 @@ namespace Mapping
 						{
 						case 1: 
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", closure.@var1_first)))));
 							pos++;
 							return true;
@@ -416,21 +416,21 @@ namespace Mapping
 							// same as F782 elsewhere. If a later sequence is empty, only that
 							// amount is left out, and the others still appear.
 							if (!Dalnezo.Functions.Core.Exists(closure.@var2_filter_elements_nodename)) { state = 5; continue; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.@var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists(closure.@var3_filter_elements_nodename)) { state = 8; continue; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.@var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(closure.@var4_filter_elements_nodename)) { state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_3", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.@var4_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -576,7 +576,7 @@ namespace Mapping
 						{
 						case 1: 
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96", closure.@var1_first)))))));
 							pos++;
 							return true;
@@ -644,13 +644,13 @@ namespace Mapping
 						{
 						case 1: 
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97", Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
@@ -713,13 +713,13 @@ namespace Mapping
 						{
 						case 1: 
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16", Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml")
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml")
 								, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
