@@ -33,7 +33,7 @@ namespace Mapping
 								// written back as text, so a value such as "007" comes out as "7".
 								// If LX or F554 is absent, the parse receives no text and whatever
 								// the runtime does then surfaces here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var2_current)))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var2_current)))))))))));
 								pos++;
 								return true;
 
@@ -44,7 +44,7 @@ namespace Mapping
 								state = 5;
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VEH", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq52_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VEH", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq52_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
 									pos++;
 									return true;
 								}
@@ -86,7 +86,7 @@ namespace Mapping
 								// The argument order follows the seq53_join constructor, not the
 								// order in which the caches were built above; a swap here would
 								// put one field's values into another child silently.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VAT", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq53_join(var8_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var15_filter_elements_nodename, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VAT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq53_join(var8_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var15_filter_elements_nodename, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -113,7 +113,7 @@ namespace Mapping
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								// The raw N9 node goes to seq54_join along with the cached fields,
 								// together with the shared QName from the closure.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq54_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, closure.var22_create_qname, var21_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq54_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, closure.var22_create_qname, var21_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -126,7 +126,7 @@ namespace Mapping
 								var16_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DVI", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq55_join(closure.var23_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DVI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq55_join(closure.var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -136,7 +136,7 @@ namespace Mapping
 								state = 17;
 								if (Dalnezo.Functions.Core.Exists(closure.var24_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VRC", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq56_join(closure.var24_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VRC", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq56_join(closure.var24_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname));
 									pos++;
 									return true;
 								}
@@ -174,7 +174,7 @@ namespace Mapping
 								// seq57_join receives the caches grouped by suffix (_1 through _5)
 								// rather than in the order they were built; keep this order in
 								// step with its constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DAM", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq57_join(var43_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DAM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq57_join(var43_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -187,7 +187,7 @@ namespace Mapping
 								// per source loop.
 								if (Dalnezo.Functions.Core.Exists(closure.var44_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2510", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq58_join(closure.var44_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2510", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq58_join(closure.var44_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -207,12 +207,12 @@ namespace Mapping
 								// QNames are created again for every Loop2520 iteration; they
 								// depend on nothing in the iteration and are passed as arguments
 								// only.
-								var46_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml");
+								var46_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml");
 								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("BCI", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
 								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ICH", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
-								var50_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.kofax.com/2014/edixml");
-								var51_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml");
+								var50_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml");
+								var51_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml");
 								// Only the first NM1 in each Loop2520 is used; any further NM1
 								// segments in the same loop are not read. If there is none,
 								// var52_first holds what First returns for an empty sequence, and
@@ -225,7 +225,7 @@ namespace Mapping
 								var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var52_first));
 								var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1036", var52_first));
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1038", var52_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2520", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq62_join((Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current, var46_create_qname, var51_create_qname, var52_first, var50_create_qname, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var47_filter_elements_nodename, closure.var22_create_qname, var49_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname, closure.var60_create_qname, var48_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2520", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq62_join((Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current, var46_create_qname, var51_create_qname, var52_first, var50_create_qname, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var47_filter_elements_nodename, closure.var22_create_qname, var49_filter_elements_nodename, closure.var25_create_qname, closure.var26_create_qname, closure.var60_create_qname, var48_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -263,7 +263,7 @@ namespace Mapping
 								var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1336", var63_first));
 								var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var64_first));
 								var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1271", var63_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2700", "http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq101_join(closure.var1_create_qname, var64_first, var68_filter_elements_nodename, var71_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, closure.var25_create_qname, var67_filter_elements_nodename, closure.var26_create_qname, var70_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var62_filter_elements_nodename, closure.var22_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2700", "http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq101_join(closure.var1_create_qname, var64_first, var68_filter_elements_nodename, var71_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, closure.var25_create_qname, var67_filter_elements_nodename, closure.var26_create_qname, var70_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var62_filter_elements_nodename, closure.var22_create_qname));
 								pos++;
 								return true;
 

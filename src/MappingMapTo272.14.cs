@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Collections;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using System;
@@ -46,7 +44,7 @@ namespace Mapping
 							}
 							// If F236 occurs more than once under the source node, only the first
 							// occurrence is copied.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F236"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F236"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F236"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F236"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -61,7 +59,7 @@ namespace Mapping
 							// value like "007.50" is output as its decimal rendering, not the raw
 							// string. Text that does not parse as a decimal fails here, during
 							// enumeration, not when the sequence is built.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F212"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F212"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F212"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F212"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 7:
@@ -71,7 +69,7 @@ namespace Mapping
 								state = 10;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F100"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F100"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F100"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F100"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -81,7 +79,7 @@ namespace Mapping
 								state = 13;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1250_1"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1250_1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1250_1"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1250_1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
@@ -91,7 +89,7 @@ namespace Mapping
 								state = 16;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1251_1"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1251_1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1251_1"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1251_1"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:
@@ -101,7 +99,7 @@ namespace Mapping
 								state = 19;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F93"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F93"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F93"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F93"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
@@ -113,7 +111,7 @@ namespace Mapping
 							}
 							// F380 is normalised as a decimal like F212; unparseable text fails at
 							// this step.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F380"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F380"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F380"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F380"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 22:
@@ -123,7 +121,7 @@ namespace Mapping
 								state = 25;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F127"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F127"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F127"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F127"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 25:
@@ -133,7 +131,7 @@ namespace Mapping
 								state = 28;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F156"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F156"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F156"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F156"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 28:
@@ -143,7 +141,7 @@ namespace Mapping
 								state = 31;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1250_2"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1250_2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1250_2"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1250_2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 31:
@@ -153,7 +151,7 @@ namespace Mapping
 								state = 34;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1251_2"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1251_2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1251_2"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1251_2"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 34:
@@ -163,7 +161,7 @@ namespace Mapping
 								state = 37;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1423"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1423"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1423"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1423"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 37:
@@ -176,7 +174,7 @@ namespace Mapping
 								state = 0;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1073"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1073"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1073"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1073"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// State 0, or any value not listed, ends the sequence. Reset also sets
@@ -295,7 +293,7 @@ namespace Mapping
 							}
 							// F380 is decimal-normalised here as in the other enumerators;
 							// non-numeric text fails during enumeration.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F380"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F380"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F380"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F380"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 10:
@@ -305,7 +303,7 @@ namespace Mapping
 								state = 13;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1426"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1426"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1426"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1426"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
@@ -317,7 +315,7 @@ namespace Mapping
 								state = 0;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1425"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1425"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1425"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements((System.String)("F1425"), (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						default:
@@ -422,7 +420,7 @@ namespace Mapping
 								state = 4;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_1"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_1"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -432,7 +430,7 @@ namespace Mapping
 								state = 7;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F556_1"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F556_1"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -444,7 +442,7 @@ namespace Mapping
 							}
 							// Every F610_n value is decimal-normalised; the F1422_n, F556_n and
 							// F100 values are copied as text.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F610_1"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName((System.String)("F610_1"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						case 10:
@@ -456,7 +454,7 @@ namespace Mapping
 							}
 							// F100 is fed by the fourth argument, var4_filter_elements_nodename,
 							// and sits between the first and second groups.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F100"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F100"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -466,7 +464,7 @@ namespace Mapping
 								state = 16;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_2"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_2"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -476,7 +474,7 @@ namespace Mapping
 								state = 19;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F556_2"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F556_2"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 19:
@@ -486,7 +484,7 @@ namespace Mapping
 								state = 22;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F610_2"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName((System.String)("F610_2"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						case 22:
@@ -496,7 +494,7 @@ namespace Mapping
 								state = 25;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_3"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_3"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
@@ -506,7 +504,7 @@ namespace Mapping
 								state = 28;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F556_3"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F556_3"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
@@ -516,7 +514,7 @@ namespace Mapping
 								state = 31;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F610_3"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName((System.String)("F610_3"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						case 31:
@@ -526,7 +524,7 @@ namespace Mapping
 								state = 34;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_4"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_4"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 34:
@@ -536,7 +534,7 @@ namespace Mapping
 								state = 37;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F556_4"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F556_4"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 37:
@@ -546,7 +544,7 @@ namespace Mapping
 								state = 40;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F610_4"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName((System.String)("F610_4"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						case 40:
@@ -556,7 +554,7 @@ namespace Mapping
 								state = 43;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_5"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F1422_5"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 43:
@@ -566,7 +564,7 @@ namespace Mapping
 								state = 46;
 								break;
 							}
-							current = Core.CreateElement(Core.CreateQName((System.String)("F556_5"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName((System.String)("F556_5"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 46:
@@ -580,7 +578,7 @@ namespace Mapping
 							}
 							// F610_5, like the other F610 fields, throws during enumeration when
 							// its text is not a valid decimal.
-							current = Core.CreateElement(Core.CreateQName((System.String)("F610_5"), (System.String)("http://www.kofax.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName((System.String)("F610_5"), (System.String)("http://www.galtarix.com/2014/edixml")), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						default:

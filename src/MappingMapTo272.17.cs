@@ -13,10 +13,6 @@ namespace Mapping
 	using Dalnezo;
 	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Mapforce.BuiltInFunctions;
-	using Dalnezo.Mapforce.ImplicitCasting;
-	using Dalnezo.Mapforce.DynamicAccess;
-	using Dalnezo.CoreFunctions;
 	
 	
 	public partial class MappingMapTo272 : Dalnezo.TraceProvider
@@ -52,34 +48,34 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 4; break;};
 							// If the source holds several children with this name, only the first
 							// one's text is copied.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F19", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F19", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 4:
 							this.state = 7;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 7; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 7:
 							this.state = 10;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 10; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F116", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 10:
 							this.state = 13;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 13; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 13:
 							this.state = 16;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 16; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F309", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F309", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 16:
 							// This is the last field, so both outcomes move to the end state. The
 							// next MoveNext then returns false without evaluating anything.
 							this.state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 0; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F310", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F310", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						}
 					}
@@ -181,19 +177,19 @@ namespace Mapping
 							this.state = 2;
 							// F128 is produced without the presence check that every later field
 							// uses, so it is always the first element of this sequence.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F128", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F128", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
 							return true;
 						case 2:
 							this.state = 5;
 							// The presence test and the value read both act on the same captured
 							// sequence, which is enumerated once by each.
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var2_filter_elements_nodename)) { this.state = 5; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F127", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F127", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));pos++;
 							return true;
 						case 5:
 							this.state = 8;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename)) { this.state = 8; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F369", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F369", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));pos++;
 							return true;
 						case 8:
 							this.state = 11;
@@ -209,12 +205,12 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var6_filter_elements_nodename)) { this.state = 14; break;};
 							// Same normalisation as above, but for a time value: it is parsed and
 							// re-serialised before being written as F337.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F337", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F337", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))))));pos++;
 							return true;
 						case 14:
 							this.state = 0;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var7_filter_elements_nodename)) { this.state = 0; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F623", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F623", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));pos++;
 							return true;
 						}
 					}
@@ -292,32 +288,32 @@ namespace Mapping
 							this.state = 2;
 							// F366 is emitted without a presence check, unlike the five fields
 							// after it.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F366", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F366", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
 							return true;
 						case 2:
 							this.state = 5;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var2_filter_elements_nodename)) { this.state = 5; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));pos++;
 							return true;
 						case 5:
 							this.state = 8;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename)) { this.state = 8; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F365_1", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));pos++;
 							return true;
 						case 8:
 							this.state = 11;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var4_filter_elements_nodename)) { this.state = 11; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F364_1", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));pos++;
 							return true;
 						case 11:
 							this.state = 14;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var5_filter_elements_nodename)) { this.state = 14; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F365_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));pos++;
 							return true;
 						case 14:
 							this.state = 0;
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var6_filter_elements_nodename)) { this.state = 0; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F364_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));pos++;
 							return true;
 						}
 					}
@@ -397,7 +393,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F609", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 4; break;};
 							// The value is parsed as a decimal and re-serialised, so the output
 							// holds the normalised decimal form rather than the raw source text.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F609", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F609", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F609", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F609", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));pos++;
 							return true;
 						case 4:
 							this.state = 7;
@@ -417,7 +413,7 @@ namespace Mapping
 						case 10:
 							this.state = 13;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 13; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1068", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1068", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1068", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 13:
 							this.state = 16;
@@ -429,32 +425,32 @@ namespace Mapping
 						case 16:
 							this.state = 19;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 19; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F127_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F127_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 19:
 							this.state = 22;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 22; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 22:
 							this.state = 25;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1149", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 25; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1149", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1149", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1149", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1149", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 25:
 							this.state = 28;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1069", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 28; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1069", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1069", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1069", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1069", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 28:
 							this.state = 31;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 31; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F352_1", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F352_1", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						case 31:
 							this.state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename)))) { this.state = 0; break;};
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F352_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F352_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));pos++;
 							return true;
 						}
 					}
@@ -528,11 +524,11 @@ namespace Mapping
 							this.state = 2;
 							// F1136 and F1073 are both emitted unconditionally, in this order,
 							// before any F1321.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1136", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1136", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
 							return true;
 						case 2:
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1073", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1073", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)this.closure.var1_current)))));pos++;
 							return true;
 						case 3:
 							this.state = 4;
@@ -549,7 +545,7 @@ namespace Mapping
 							if (!this.var2_filter_elements_nodename.MoveNext()) { this.state = 5; break; };
 							// Unlike the single-valued fields, every matching child is copied, not
 							// just the first.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));pos++;
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));pos++;
 							return true;
 						case 5:
 							this.state = 0;

@@ -34,7 +34,7 @@ namespace Mapping
 									state = 4;
 									continue; // goto case 4
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1271", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1271", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -46,7 +46,7 @@ namespace Mapping
 									state = 7;
 									continue; // goto case 7
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1336", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1336", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -58,7 +58,7 @@ namespace Mapping
 									state = 10;
 									continue; // goto case 10
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F127", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F127", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F127", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -70,7 +70,7 @@ namespace Mapping
 									state = 13;
 									continue; // goto case 13
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F156", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F156", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -109,7 +109,7 @@ namespace Mapping
 									state = 22;
 									continue; // goto case 22
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F755", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F755", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F755", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -123,7 +123,7 @@ namespace Mapping
 									state = 0;
 									return false; // goto case 0
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F100", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F100", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F100", (IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -293,7 +293,7 @@ namespace Mapping
 							// The two shared qualified names from the outer closure are passed
 							// down, so the nested F1250 and F1251 elements use the same names as
 							// elsewhere in the document.
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new seq75_seq_((IMFNode)var5_filter_elements_nodename.Current, closure.var6_create_qname, closure.var7_create_qname)));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq75_seq_((IMFNode)var5_filter_elements_nodename.Current, closure.var6_create_qname, closure.var7_create_qname)));
 							pos++;
 							return true;
 						}
@@ -315,7 +315,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new seq76_seq_((IMFNode)var8_filter_elements_nodename.Current)));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq76_seq_((IMFNode)var8_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -335,7 +335,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new seq77_seq_((IMFNode)var9_filter_elements_nodename.Current)));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq77_seq_((IMFNode)var9_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -351,7 +351,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LS", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var10_filter_elements_nodename))))))));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var10_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -377,7 +377,7 @@ namespace Mapping
 							// handed to the lazily evaluated join, which reads them later.
 							var13_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1270", var12_first));
 							var14_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1271", var12_first));
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2528", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new seq78_join(closure.var1_create_qname, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current)));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2528", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq78_join(closure.var1_create_qname, var13_filter_elements_nodename, var14_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -393,7 +393,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LE", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var15_filter_elements_nodename))))))));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F447", (IMFNode)DalnezoCoreFunctions.First(closure.var15_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -429,7 +429,7 @@ namespace Mapping
 							var26_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1036", var21_first));
 							var27_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F67", var21_first));
 							var28_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache( DalnezoCoreFunctions.FilterElements("F1037", var21_first));
-							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2600", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new seq82_join(closure.var29_create_qname, closure.var30_create_qname, var21_first, closure.var31_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var32_create_qname, var19_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var33_create_qname, var18_filter_elements_nodename, closure.var1_create_qname, var17_filter_elements_nodename)));
+							current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("Loop2600", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new seq82_join(closure.var29_create_qname, closure.var30_create_qname, var21_first, closure.var31_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var32_create_qname, var19_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var33_create_qname, var18_filter_elements_nodename, closure.var1_create_qname, var17_filter_elements_nodename)));
 							pos++;
 							return true;
 						}
@@ -523,7 +523,7 @@ namespace Mapping
 									state = 4;
 									continue; // goto case 4
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -535,7 +535,7 @@ namespace Mapping
 									state = 0;
 									return false; // goto case 0
 								}
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -609,7 +609,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F374", closure.var1_current)))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -694,7 +694,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F522", closure.var1_current)))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F522", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -704,7 +704,7 @@ namespace Mapping
 								// F782 is parsed as a decimal and written back as text, so the
 								// output carries the normalized decimal form rather than the raw
 								// source characters.
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F782", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F782", closure.var1_current)))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F782", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -774,7 +774,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1004", closure.var1_current)))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F1004", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F1004", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -784,7 +784,7 @@ namespace Mapping
 								// The percentage text is normalized through decimal parsing. Input
 								// that cannot be parsed as a decimal is left to the behaviour of
 								// ParseDecimal.
-								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F954", "http://www.kofax.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F954", closure.var1_current)))))));
+								current = DalnezoCoreFunctions.CreateElement(DalnezoCoreFunctions.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), DalnezoCoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F954", closure.var1_current)))))));
 								pos++;
 								return true;
 							}

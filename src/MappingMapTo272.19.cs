@@ -53,7 +53,7 @@ namespace Mapping
 								// Each AMT source node becomes one AMT output element in source
 								// order. Its children are built lazily by seq80_seq_ when the
 								// element is consumed.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq80_seq_((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq80_seq_((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -77,7 +77,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq81_seq_((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq81_seq_((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -160,7 +160,7 @@ namespace Mapping
 							if (! Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
 							// Only the first matching node is used. Any further F1270 nodes in the
 							// source are ignored.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -169,7 +169,7 @@ namespace Mapping
 							// This is the last step. An empty F1271 sequence ends the enumeration
 							// here, and state 0 ensures later calls return false as well.
 							if (! Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -242,7 +242,7 @@ namespace Mapping
 							state = 2;
 							// The text of the first source F522 node is copied without any
 							// conversion.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", closure.var1_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -251,7 +251,7 @@ namespace Mapping
 							// F782 goes through ParseDecimal and then DecimalToString. The output
 							// therefore carries the decimal's formatted value rather than the
 							// source text verbatim, and the value must parse as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", closure.var1_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", closure.var1_current)))))));
 							pos++;
 							return true;
 
@@ -323,7 +323,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1004","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1004", closure.var1_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1004","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1004", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -332,7 +332,7 @@ namespace Mapping
 							// F954 is re-formatted through a decimal in the same way as F782, so
 							// the percentage text in the output is not guaranteed to match the
 							// input character for character.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", closure.var1_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", closure.var1_current)))))));
 							pos++;
 							return true;
 
@@ -499,7 +499,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq84_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq84_map((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -523,7 +523,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq85_map((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq85_map((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -537,7 +537,7 @@ namespace Mapping
 							// at least one node, and either way execution continues at the N9 loop
 							// in state 11.
 							if (! Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 11; goto case 11; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq86_join(closure.var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq86_join(closure.var15_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -566,7 +566,7 @@ namespace Mapping
 								// The argument order here differs from the order in which the
 								// caches were built. It must match the seq87_join constructor's
 								// parameter order, not the order of the lines above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq87_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, closure.var22_create_qname, var21_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq87_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, closure.var22_create_qname, var21_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -595,7 +595,7 @@ namespace Mapping
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq88_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq88_join((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, var24_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -609,7 +609,7 @@ namespace Mapping
 							// if its sequence is non-empty and skipped otherwise, and enumeration
 							// continues either way.
 							if (! Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename)) { state = 20; goto case 20; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICH","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq89_join(closure.var29_filter_elements_nodename, closure.var30_create_qname, closure.var31_create_qname, closure.var32_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICH","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq89_join(closure.var29_filter_elements_nodename, closure.var30_create_qname, closure.var31_create_qname, closure.var32_create_qname));
 							pos++;
 							return true;
 
@@ -627,7 +627,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq90_join((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq90_join((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -640,7 +640,7 @@ namespace Mapping
 							if (! Dalnezo.Functions.Core.Exists(closure.var34_filter_elements_nodename)) { state = 26; goto case 26; }
 							// BCI reuses the var30 and var31 names that ICH also receives.
 							// Changing either one affects both segments and the Loop2610 rows.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCI","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq91_join(closure.var34_filter_elements_nodename, closure.var30_create_qname, closure.var31_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCI","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq91_join(closure.var34_filter_elements_nodename, closure.var30_create_qname, closure.var31_create_qname));
 							pos++;
 							return true;
 
@@ -667,7 +667,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F933", var37_first));
 								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1271", var37_first));
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1136", var37_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2610","http://www.kofax.com/2014/edixml"), new MappingMapTo272.seq92_join(var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var30_create_qname, closure.var31_create_qname, var36_filter_elements_nodename, closure.var42_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2610","http://www.galtarix.com/2014/edixml"), new MappingMapTo272.seq92_join(var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var30_create_qname, closure.var31_create_qname, var36_filter_elements_nodename, closure.var42_create_qname));
 								pos++;
 								return true;
 							}
@@ -680,7 +680,7 @@ namespace Mapping
 							// LE is optional and closes the group. It uses only the first var43
 							// node and only the first F447 under it.
 							if (! Dalnezo.Functions.Core.Exists(closure.var43_filter_elements_nodename)) { state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var43_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var43_filter_elements_nodename))))))));
 							pos++;
 							return true;
 

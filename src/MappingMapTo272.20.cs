@@ -145,7 +145,7 @@ namespace Mapping
 							state = 2;
 							// F366 is written with no Exists check, unlike every later step, so it
 							// is emitted on every enumeration.
-							current = Core.CreateElement(Core.CreateQName(@"F366", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F366", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F366", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F366", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2: // item
@@ -155,7 +155,7 @@ namespace Mapping
 							// not an empty one.
 							if (Core.Exists(closure.var2_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -164,7 +164,7 @@ namespace Mapping
 							state = 8;
 							if (Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F365_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F365_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -173,7 +173,7 @@ namespace Mapping
 							state = 11;
 							if (Core.Exists(closure.var4_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F364_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F364_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -182,7 +182,7 @@ namespace Mapping
 							state = 14;
 							if (Core.Exists(closure.var5_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F365_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F365_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -193,7 +193,7 @@ namespace Mapping
 							state = 0;
 							if (Core.Exists(closure.var6_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F364_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F364_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -279,7 +279,7 @@ namespace Mapping
 					{
 						case 1: // start
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
 							// pos counts elements yielded so far. If F127 and F623 are the only
 							// optional fields present, three elements come out and pos ends at 3.
 							pos++;
@@ -288,7 +288,7 @@ namespace Mapping
 							state = 5;
 							if (Core.Exists(closure.var2_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -297,7 +297,7 @@ namespace Mapping
 							state = 8;
 							if (Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -321,7 +321,7 @@ namespace Mapping
 							{
 								// The same parse-and-write step for a time value, under the fixed
 								// name F337.
-								current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -330,7 +330,7 @@ namespace Mapping
 							state = 0;
 							if (Core.Exists(closure.var7_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -410,7 +410,7 @@ namespace Mapping
 							// can disagree.
 							if (Core.Exists(Core.FilterElements(@"F19", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F19", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F19", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -419,7 +419,7 @@ namespace Mapping
 							state = 7;
 							if (Core.Exists(Core.FilterElements(@"F156", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F156", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F156", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -428,7 +428,7 @@ namespace Mapping
 							state = 10;
 							if (Core.Exists(Core.FilterElements(@"F116", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F116", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F116", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -437,7 +437,7 @@ namespace Mapping
 							state = 13;
 							if (Core.Exists(Core.FilterElements(@"F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F26", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -446,7 +446,7 @@ namespace Mapping
 							state = 16;
 							if (Core.Exists(Core.FilterElements(@"F309", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F309", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F309", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F309", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F309", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -455,7 +455,7 @@ namespace Mapping
 							state = 0;
 							if (Core.Exists(Core.FilterElements(@"F310", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F310", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F310", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -541,7 +541,7 @@ namespace Mapping
 							state = 2;
 							if (var2_filter_elements_nodename.MoveNext())
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F166", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F166", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -638,7 +638,7 @@ namespace Mapping
 							state = 2;
 							if (var2_filter_elements_nodename.MoveNext())
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -689,7 +689,7 @@ namespace Mapping
 							state = 6;
 							if (Core.Exists(closure.var4_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1035", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1035", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -698,7 +698,7 @@ namespace Mapping
 							state = 9;
 							if (Core.Exists(closure.var5_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1036", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1036", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -707,7 +707,7 @@ namespace Mapping
 							state = 12;
 							if (Core.Exists(closure.var6_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1037", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1037", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -716,7 +716,7 @@ namespace Mapping
 							state = 15;
 							if (Core.Exists(closure.var7_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1038", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1038", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -725,7 +725,7 @@ namespace Mapping
 							state = 18;
 							if (Core.Exists(closure.var8_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F1039", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F1039", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -734,7 +734,7 @@ namespace Mapping
 							state = 21;
 							if (Core.Exists(closure.var9_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -745,7 +745,7 @@ namespace Mapping
 							state = 0;
 							if (Core.Exists(closure.var10_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"F67", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F67", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

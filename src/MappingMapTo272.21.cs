@@ -1,7 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
@@ -38,7 +37,7 @@ namespace Mapping
 								// written back out, so its text is normalised rather than copied;
 								// a value that does not parse as a decimal fails here instead of
 								// being passed through.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F609", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F609", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F609", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F609", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								state = 4;
 								return true;
@@ -71,7 +70,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1068", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1068", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1068", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1068", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 13;
 								return true;
@@ -91,7 +90,7 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F127_2", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F127_2", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 19;
 								return true;
@@ -101,7 +100,7 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F156", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F156", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 22;
 								return true;
@@ -111,7 +110,7 @@ namespace Mapping
 									state = 25;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1149", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1149", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1149", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1149", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 25;
 								return true;
@@ -121,7 +120,7 @@ namespace Mapping
 									state = 28;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1069", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1069", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 28;
 								return true;
@@ -131,7 +130,7 @@ namespace Mapping
 									state = 31;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F352_1", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F352_1", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 31;
 								return true;
@@ -141,7 +140,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F352_2", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F352_2", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 0;
 								return true;
@@ -225,12 +224,12 @@ namespace Mapping
 								// Only the first F1136 child is used. When it is absent, the
 								// element is still created from whatever NodeToString gives for no
 								// node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1136", closure.var1_current))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1136", closure.var1_current))))));
 								pos++;
 								state = 2;
 								return true;
 							case 2:
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current))))));
 								pos++;
 								state = 3;
 								return true;
@@ -250,7 +249,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							
@@ -346,7 +345,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1271", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1271", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 4;
 								return true;
@@ -356,7 +355,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1336", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1336", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 7;
 								return true;
@@ -366,7 +365,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 10;
 								return true;
@@ -376,7 +375,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F156", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F156", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 13;
 								return true;
@@ -408,7 +407,7 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F755", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F755", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 22;
 								return true;
@@ -420,7 +419,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F100", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F100", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								state = 0;
 								return true;
@@ -520,7 +519,7 @@ namespace Mapping
 							case 1:
 								// III is always emitted, even when all four of its source
 								// sequences are empty; seq93_join decides which children it gets.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("III", "http://www.kofax.com/2014/edixml"), new seq93_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("III", "http://www.galtarix.com/2014/edixml"), new seq93_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								state = 2;
 								return true;
@@ -541,7 +540,7 @@ namespace Mapping
 								// The DTP child content is built by seq94_seq_ from the current
 								// node together with the two shared QNames, so every DTP element
 								// reuses the same names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq94_seq_((IMFNode)var6_filter_elements_nodename.Current, closure.var7_create_qname, closure.var8_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq94_seq_((IMFNode)var6_filter_elements_nodename.Current, closure.var7_create_qname, closure.var8_create_qname));
 								pos++;
 								return true;
 							
@@ -560,7 +559,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq95_seq_((IMFNode)var9_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq95_seq_((IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -576,7 +575,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new seq96_seq_((IMFNode)var10_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), new seq96_seq_((IMFNode)var10_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -596,7 +595,7 @@ namespace Mapping
 								// next call moves on to the loop groups and LS is emitted at most
 								// once, built from the first node of the sequence only. Any
 								// further nodes in that sequence are ignored.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((IMFNode)Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F447", (IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((IMFNode)Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F447", (IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 14:
@@ -620,7 +619,7 @@ namespace Mapping
 								// var14 and var15 are replaced on every loop group, so each new
 								// Loop2615 element captures its own group's F1270 and F1271
 								// sequences rather than sharing them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2615", "http://www.kofax.com/2014/edixml"), new seq97_join(closure.var16_create_qname, var14_filter_elements_nodename, var15_filter_elements_nodename, (IMFNode)var12_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2615", "http://www.galtarix.com/2014/edixml"), new seq97_join(closure.var16_create_qname, var14_filter_elements_nodename, var15_filter_elements_nodename, (IMFNode)var12_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							

@@ -2,12 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
-using Dalnezo.XQuery;
-using Dalnezo.Runtime;
 using Dalnezo.Mapforce;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 
 namespace Mapping
@@ -42,7 +40,7 @@ namespace Mapping
 								}
 								// Only the text of the first matching child is copied; if the
 								// source repeats a field, the extra occurrences are dropped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -52,7 +50,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1336", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1336", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -62,7 +60,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -72,7 +70,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
@@ -108,7 +106,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 22:
@@ -120,7 +118,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F100", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -243,17 +241,17 @@ namespace Mapping
 								// The first three fields are written without an existence check;
 								// when the source child is absent, the element is still created
 								// from the converted empty value.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F559", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F559", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_01", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1000_01", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_01", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1000_01", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_01", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_01", closure.var1_current)))));
 								pos++;
 								return true;
 							case 4: // if
@@ -268,7 +266,7 @@ namespace Mapping
 								}
 								// Only the first node of the prepared sequence supplies the text,
 								// which keeps each optional field to at most one output element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_02", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_02", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7: // if
@@ -278,7 +276,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10: // if
@@ -288,7 +286,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_03", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_03", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13: // if
@@ -298,7 +296,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16: // if
@@ -308,7 +306,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_04", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_04", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19: // if
@@ -318,7 +316,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22: // if
@@ -328,7 +326,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_05", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_05", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25: // if
@@ -338,7 +336,7 @@ namespace Mapping
 									state = 28;
 									goto case 28;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28: // if
@@ -348,7 +346,7 @@ namespace Mapping
 									state = 31;
 									goto case 31;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_06", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_06", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 31: // if
@@ -358,7 +356,7 @@ namespace Mapping
 									state = 34;
 									goto case 34;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 34: // if
@@ -368,7 +366,7 @@ namespace Mapping
 									state = 37;
 									goto case 37;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_07", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_07", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 37: // if
@@ -378,7 +376,7 @@ namespace Mapping
 									state = 40;
 									goto case 40;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 40: // if
@@ -388,7 +386,7 @@ namespace Mapping
 									state = 43;
 									goto case 43;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_08", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_08", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 43: // if
@@ -398,7 +396,7 @@ namespace Mapping
 									state = 46;
 									goto case 46;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 46: // if
@@ -408,7 +406,7 @@ namespace Mapping
 									state = 49;
 									goto case 49;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_09", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_09", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 49: // if
@@ -418,7 +416,7 @@ namespace Mapping
 									state = 52;
 									goto case 52;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 52: // if
@@ -428,7 +426,7 @@ namespace Mapping
 									state = 55;
 									goto case 55;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_10", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000_10", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 55: // if
@@ -440,7 +438,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -507,7 +505,7 @@ namespace Mapping
 								// Child content is produced by a lazily enumerated sequence
 								// object, so the LIE fields are read only when the element content
 								// is enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIE", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIE", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2: // if
@@ -522,7 +520,7 @@ namespace Mapping
 								}
 								// The whole collection is passed on rather than the N3 node; the
 								// nested sequence filters it again.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq27_map(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq27_map(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5: // if
@@ -532,7 +530,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -599,7 +597,7 @@ namespace Mapping
 								// Reads through the first LIE child of the first source node; if
 								// there is no LIE child, the lookups find nothing and an element
 								// is still created from the converted empty value.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1466", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1466", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1466", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1466", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2: // if
@@ -611,7 +609,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1465", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1465", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1465", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1465", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
@@ -620,7 +618,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
@@ -631,7 +629,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LIE", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

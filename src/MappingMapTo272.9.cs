@@ -27,7 +27,7 @@ namespace Mapping
 						state = 2;
 						// Only the first matching source element is read. A second element with
 						// the same name would be ignored.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     // If the field is absent, the code jumps straight to the next case in the same
@@ -39,7 +39,7 @@ namespace Mapping
 						    state = 5;
 						    goto case 5;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     case 5:
@@ -49,7 +49,7 @@ namespace Mapping
 						    state = 8;
 						    goto case 8;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     // The output order F93, F365_1, F364_1, F365_2, F364_2 pairs each first
@@ -62,7 +62,7 @@ namespace Mapping
 						    state = 11;
 						    goto case 11;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     case 11:
@@ -72,7 +72,7 @@ namespace Mapping
 						    state = 14;
 						    goto case 14;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     // This is the last field, so an absent value ends the sequence here instead of
@@ -84,7 +84,7 @@ namespace Mapping
 						    state = 0;
 						    return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2" , (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 		                pos++;
 						return true;
                     }
@@ -198,7 +198,7 @@ namespace Mapping
 						state = 2;
 						// NM1 is always emitted, even when the source fields it reads are empty.
 						// Its own builder decides which optional name fields appear.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1" , "http://www.kofax.com/2014/edixml") , new seq41_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1" , "http://www.galtarix.com/2014/edixml") , new seq41_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 		                pos++;
 						return true;
                     case 2:
@@ -216,7 +216,7 @@ namespace Mapping
 						    state = 4;
 						    goto case 4;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2" , "http://www.kofax.com/2014/edixml") , new seq42_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2" , "http://www.galtarix.com/2014/edixml") , new seq42_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 		                pos++;
 						return true;
                     // The finished enumerator is disposed and cleared before the next one is
@@ -234,7 +234,7 @@ namespace Mapping
 						    state = 7;
 						    goto case 7;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3" , "http://www.kofax.com/2014/edixml") , new seq43_map((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3" , "http://www.galtarix.com/2014/edixml") , new seq43_map((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 		                pos++;
 						return true;
                     case 7:
@@ -248,7 +248,7 @@ namespace Mapping
 						    state = 11;
 						    goto case 11;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4" , "http://www.kofax.com/2014/edixml") , new seq44_join(closure.var13_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4" , "http://www.galtarix.com/2014/edixml") , new seq44_join(closure.var13_filter_elements_nodename));
 		                pos++;
 						return true;
                     case 11:
@@ -272,7 +272,7 @@ namespace Mapping
 						// The arguments follow the constructor's parameter order, not the order of
 						// the filters above: F127, F369, F373, the shared name, F337, then F623.
 						// Swapping two of them silently moves values between fields.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9" , "http://www.kofax.com/2014/edixml") , new seq45_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var18_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, closure.var20_create_qname, var19_filter_elements_nodename, var16_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9" , "http://www.galtarix.com/2014/edixml") , new seq45_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var18_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, closure.var20_create_qname, var19_filter_elements_nodename, var16_filter_elements_nodename));
 		                pos++;
 						return true;
                     case 13:
@@ -296,7 +296,7 @@ namespace Mapping
 						var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2" , (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 						// The order here is F93, F365_1, F364_1, F365_2, F364_2, which matches how
 						// the contact fields pair qualifiers with values.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER" , "http://www.kofax.com/2014/edixml") , new seq46_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER" , "http://www.galtarix.com/2014/edixml") , new seq46_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename));
 		                pos++;
 						return true;
                     // PER is the last repeating segment. After it, only the optional nested loop
@@ -312,7 +312,7 @@ namespace Mapping
 						    state = 0;
 						    return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2410" , "http://www.kofax.com/2014/edixml") , new seq47_join(closure.var27_filter_elements_nodename, closure.var1_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2410" , "http://www.galtarix.com/2014/edixml") , new seq47_join(closure.var27_filter_elements_nodename, closure.var1_create_qname));
 		                pos++;
 						return true;
                     }
@@ -405,7 +405,7 @@ namespace Mapping
                     case 2:
 						state = 3;
 						// F1065 is emitted unconditionally, like the name above.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1065" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1065" , closure.var2_first)))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1065" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1065" , closure.var2_first)))));
 		                pos++;
 						return true;
                     case 3:
@@ -417,7 +417,7 @@ namespace Mapping
 						    state = 6;
 						    goto case 6;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1035" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1035" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 		                pos++;
 						return true;
                     case 6:
@@ -427,7 +427,7 @@ namespace Mapping
 						    state = 9;
 						    goto case 9;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 		                pos++;
 						return true;
                     case 9:
@@ -437,7 +437,7 @@ namespace Mapping
 						    state = 12;
 						    goto case 12;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 		                pos++;
 						return true;
                     case 12:
@@ -447,7 +447,7 @@ namespace Mapping
 						    state = 15;
 						    goto case 15;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1038" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1038" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 		                pos++;
 						return true;
                     case 15:
@@ -457,7 +457,7 @@ namespace Mapping
 						    state = 18;
 						    goto case 18;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 		                pos++;
 						return true;
                     case 18:
@@ -467,7 +467,7 @@ namespace Mapping
 						    state = 21;
 						    goto case 21;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 		                pos++;
 						return true;
                     // For the last optional field, an empty sequence ends the enumeration
@@ -479,7 +479,7 @@ namespace Mapping
 						    state = 0;
 						    return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 		                pos++;
 						return true;
                     }
@@ -547,7 +547,7 @@ namespace Mapping
 						    state = 3;
 						    goto case 3;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 		                pos++;
 						return true;
                     // The enumerator is disposed as soon as the items run out, and cleared so that
@@ -624,7 +624,7 @@ namespace Mapping
 						    state = 3;
 						    goto case 3;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166" , "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 		                pos++;
 						return true;
                     // Disposal and clearing happen at exhaustion, so a later Dispose finds null.

@@ -22,5 +22,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "171250.5", "3790.35" }, Jobs.Children(claim, "Loop0230").Select(f => Jobs.Values(f, "F782_1").Single()));
 			Assert.Equal("OKAFOR", Jobs.Values(Jobs.Child(messages[1], "Loop0200"), "F1035").Single());
 		}
+
+		[Fact]
+		public void MapTo272CopiesLossNotification()
+		{
+			XElement[] messages = Jobs.Run("MapTo272", "272.edi", "Message_272");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("09:15:00", Jobs.Values(Jobs.Child(messages[0], "Loop1000"), "F337").Single());
+			XElement loss = Jobs.Child(messages[0], "Loop2000");
+			Assert.Equal(new[] { "BAKER", "ORTIZ" }, Jobs.Children(loss, "Loop2400").Select(l => Jobs.Values(Jobs.Child(l, "NM1"), "F1035").Single()));
+			XElement injury = Jobs.Child(Jobs.Child(Jobs.Child(loss, "Loop2500"), "Loop2520"), "Loop2525");
+			Assert.Equal(new[] { "2500", "500" }, Jobs.Children(injury, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal("320", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(injury, "Loop2600"), "Loop2610"), "Loop2615"), "F782").Single());
+			Assert.Equal(new[] { "1", "2" }, Jobs.Children(Jobs.Child(messages[1], "Loop2000"), "Loop2500").Select(l => Jobs.Values(l, "F554").Single()));
+		}
 	}
 }
