@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs of batch C2 (MapTo310 to MapTo361) on their inputs in tests/data.
+	/// </summary>
+	public class JobsC2cTests
+	{
+		[Fact]
+		public void MapTo315CopiesOceanStatusDetails()
+		{
+			XElement[] messages = Jobs.Run("MapTo315", "315.edi", "Message_315");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-22", "2024-03-01" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B4"), "F158").Single()));
+			Assert.Equal("18500.5", Jobs.Values(Jobs.Child(messages[0], "Q2"), "F81").Single());
+			Assert.Equal(new[] { "MSCU12345678", "BKG998877" }, Jobs.Children(messages[0], "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			XElement discharge = Jobs.Children(messages[0], "LoopR4")[1];
+			Assert.Equal("USLAX", Jobs.Values(Jobs.Child(discharge, "R4"), "F310").Single());
+			Assert.Equal(new[] { "2024-03-20", "2024-03-22" }, Jobs.Children(discharge, "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			Assert.Equal("10:15:00", Jobs.Values(Jobs.Child(messages[0], "V9"), "F337_1").Single());
+		}
+	}
+}
