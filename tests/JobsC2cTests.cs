@@ -22,5 +22,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2024-03-20", "2024-03-22" }, Jobs.Children(discharge, "DTM").Select(d => Jobs.Values(d, "F373").Single()));
 			Assert.Equal("10:15:00", Jobs.Values(Jobs.Child(messages[0], "V9"), "F337_1").Single());
 		}
+
+		[Fact]
+		public void MapTo317CopiesDeliveryPickupOrder()
+		{
+			XElement[] messages = Jobs.Run("MapTo317", "317.edi", "Message_317");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-25", "2024-03-26" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G62"), "F373").Single()));
+			Assert.Equal("08:30:00", Jobs.Values(Jobs.Child(messages[0], "G62"), "F337").Single());
+			XElement shipper = Jobs.Children(messages[0], "LoopN1")[0];
+			Assert.Equal(new[] { "120 HARBOR BLVD", "SUITE 2" }, Jobs.Values(Jobs.Child(shipper, "N3"), "F166"));
+			Assert.Equal("BOL5550001", Jobs.Values(Jobs.Child(shipper, "N9"), "F127").Single());
+			Assert.Equal(new[] { "18000.5", "850" }, Jobs.Children(messages[0], "LoopL0").Select(l => Jobs.Values(Jobs.Child(l, "L0"), "F81").Single()));
+			Assert.Equal("1263", Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopL0")[1], "H1"), "F62").Single());
+		}
 	}
 }
