@@ -36,5 +36,18 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "18000.5", "850" }, Jobs.Children(messages[0], "LoopL0").Select(l => Jobs.Values(Jobs.Child(l, "L0"), "F81").Single()));
 			Assert.Equal("1263", Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopL0")[1], "H1"), "F62").Single());
 		}
+
+		[Fact]
+		public void MapTo323CopiesVesselSchedule()
+		{
+			XElement[] messages = Jobs.Run("MapTo323", "323.edi", "Message_323");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "MSC ANNA", "MAERSK ESSEX" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "V1"), "F182").Single()));
+			Assert.Equal(new[] { "SCHEDULE REVISED", "PORT CONGESTION" }, Jobs.Values(Jobs.Child(messages[0], "K1"), "F61"));
+			XElement[] ports = Jobs.Children(messages[0], "LoopR4");
+			Assert.Equal(new[] { "CNSHA", "USLAX" }, ports.Select(p => Jobs.Values(Jobs.Child(p, "R4"), "F310").Single()));
+			Assert.Equal(new[] { "2024-03-20", "2024-03-22" }, Jobs.Children(ports[1], "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			Assert.Equal("22:45:00", Jobs.Values(Jobs.Child(ports[0], "V9"), "F337_1").Single());
+		}
 	}
 }
