@@ -49,5 +49,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2024-03-20", "2024-03-22" }, Jobs.Children(ports[1], "DTM").Select(d => Jobs.Values(d, "F373").Single()));
 			Assert.Equal("22:45:00", Jobs.Values(Jobs.Child(ports[0], "V9"), "F337_1").Single());
 		}
+
+		[Fact]
+		public void MapTo324CopiesVesselStowPlan()
+		{
+			XElement[] messages = Jobs.Run("MapTo324", "324.edi", "Message_324");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopR4"), "DTM"), "F373").Single());
+			XElement[] containers = Jobs.Children(messages[0], "LoopN7");
+			Assert.Equal(new[] { "1234567", "7654321" }, containers.Select(c => Jobs.Values(Jobs.Child(c, "N7"), "F207").Single()));
+			Assert.Equal("22150.5", Jobs.Values(Jobs.Child(containers[0], "N7"), "F81").Single());
+			Assert.Equal(new[] { "SEAL001", "SEAL002" }, Jobs.Values(Jobs.Child(containers[0], "M7"), "F225"));
+			Assert.Equal("-18", Jobs.Values(Jobs.Child(containers[0], "W09"), "F408_1").Single());
+			Assert.Equal("0340586", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopN7"), "V4"), "F877").Single());
+		}
 	}
 }
