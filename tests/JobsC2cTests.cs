@@ -63,5 +63,18 @@ namespace Mapping.Tests
 			Assert.Equal("-18", Jobs.Values(Jobs.Child(containers[0], "W09"), "F408_1").Single());
 			Assert.Equal("0340586", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopN7"), "V4"), "F877").Single());
 		}
+
+		[Fact]
+		public void MapTo326CopiesConsistInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo326", "326.edi", "Message_326");
+			Assert.Equal(2, messages.Length);
+			XElement[] vessels = Jobs.Children(messages[0], "LoopV1");
+			Assert.Equal(new[] { "MSC ANNA", "MAERSK ESSEX" }, vessels.Select(v => Jobs.Values(Jobs.Child(v, "V1"), "F182").Single()));
+			Assert.Equal(new[] { "REF1", "REF2" }, Jobs.Values(Jobs.Child(vessels[0], "G1"), "F312"));
+			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Children(vessels[0], "N9")[1], "F373").Single());
+			Assert.Equal(new[] { "JT2BG22K0X0123456", "WBA3A5C51CF256651" }, Jobs.Children(Jobs.Child(vessels[0], "LoopN7"), "VC").Select(v => Jobs.Values(v, "F539").Single()));
+			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(vessels[0], "LoopR4"), "F337").Single());
+		}
 	}
 }
