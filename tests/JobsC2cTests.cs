@@ -76,5 +76,17 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "JT2BG22K0X0123456", "WBA3A5C51CF256651" }, Jobs.Children(Jobs.Child(vessels[0], "LoopN7"), "VC").Select(v => Jobs.Values(v, "F539").Single()));
 			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(vessels[0], "LoopR4"), "F337").Single());
 		}
+
+		[Fact]
+		public void MapTo361CopiesCarrierInterchangeAgreement()
+		{
+			XElement[] messages = Jobs.Run("MapTo361", "361.edi", "Message_361");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "MSCU", "MAEU" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "N1"), "F67").Single()));
+			XElement[] agreements = Jobs.Children(messages[0], "LoopCI");
+			Assert.Equal(new[] { "PACIFIC INTERMODAL", "GULF DRAYAGE" }, agreements.Select(a => Jobs.Values(Jobs.Child(a, "CI"), "F93_1").Single()));
+			Assert.Equal("2025-02-28", Jobs.Values(Jobs.Child(agreements[0], "CI"), "F373_2").Single());
+			Assert.Equal(new[] { "RATES PER CONTAINER", "FUEL SURCHARGE EXTRA" }, Jobs.Values(Jobs.Child(agreements[0], "K1"), "F61"));
+		}
 	}
 }
