@@ -9,7 +9,6 @@ namespace Mapping
 	using Dalnezo;
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
-	using Dalnezo.Schema;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 

@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs of batch C2 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC2dTests
+	{
+		[Fact]
+		public void MapTo414CopiesCarhireSettlements()
+		{
+			XElement[] messages = Jobs.Run("MapTo414", "414.edi", "Message_414");
+			Assert.Equal(2, messages.Length);
+			XElement leq = Jobs.Children(messages[0], "LEQ").Single();
+			Assert.Equal("2024-04-01", Jobs.Values(leq, "F373").Single());
+			Assert.Equal("48712.5", Jobs.Values(leq, "F782").Single());
+			XElement[] cics = Jobs.Children(Jobs.Children(messages[0], "LoopCTC").Single(), "LoopCIC");
+			Assert.Equal(new[] { "482117", "510042" }, cics.Select(c => Jobs.Values(Jobs.Child(c, "CIC"), "F207").Single()));
+			Assert.Equal(new[] { "12.75", "0.48" }, Jobs.Children(Jobs.Children(cics[0], "LoopLX")[0], "CHR").Select(c => Jobs.Values(c, "F649").Single()));
+			Assert.Equal("453.35", Jobs.Values(Jobs.Child(Jobs.Children(cics[0], "LoopLX")[0], "CV"), "F782_5").Single());
+		}
+	}
+}
