@@ -22,5 +22,17 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "12.75", "0.48" }, Jobs.Children(Jobs.Children(cics[0], "LoopLX")[0], "CHR").Select(c => Jobs.Values(c, "F649").Single()));
 			Assert.Equal("453.35", Jobs.Values(Jobs.Child(Jobs.Children(cics[0], "LoopLX")[0], "CV"), "F782_5").Single());
 		}
+
+		[Fact]
+		public void MapTo419CopiesAdvanceCarDisposition()
+		{
+			XElement[] messages = Jobs.Run("MapTo419", "419.edi", "Message_419");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopE6");
+			Assert.Equal(new[] { "931455", "931460" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E6"), "F207").Single()));
+			Assert.Equal(new[] { "2024-04-05", "2024-04-06" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "W3"), "F373").Single()));
+			Assert.Equal("2", Jobs.Values(Jobs.Child(loops[0], "W3"), "F186").Single());
+			Assert.Equal(new[] { "KANSAS CITY", "SHREVEPORT", "HOUSTON" }, new[] { "F19_1", "F19_2", "F19_3" }.Select(n => Jobs.Values(Jobs.Child(loops[0], "W5"), n).Single()));
+		}
 	}
 }
