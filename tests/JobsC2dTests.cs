@@ -34,5 +34,17 @@ namespace Mapping.Tests
 			Assert.Equal("2", Jobs.Values(Jobs.Child(loops[0], "W3"), "F186").Single());
 			Assert.Equal(new[] { "KANSAS CITY", "SHREVEPORT", "HOUSTON" }, new[] { "F19_1", "F19_2", "F19_3" }.Select(n => Jobs.Values(Jobs.Child(loops[0], "W5"), n).Single()));
 		}
+
+		[Fact]
+		public void MapTo420CopiesCarHandlingInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo420", "420.edi", "Message_420");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopE6");
+			Assert.Equal(new[] { "931455", "931460" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E6"), "F207").Single()));
+			Assert.Equal(new[] { "HOLD FOR INSPECTION", "DO NOT HUMP" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E8"), "F42").Single()));
+			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
+			Assert.Empty(Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopE6"), "E8"), "F42"));
+		}
 	}
 }
