@@ -1,0 +1,50 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs of batch C2 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC2dTests
+	{
+		[Fact]
+		public void MapTo414CopiesCarhireSettlements()
+		{
+			XElement[] messages = Jobs.Run("MapTo414", "414.edi", "Message_414");
+			Assert.Equal(2, messages.Length);
+			XElement leq = Jobs.Children(messages[0], "LEQ").Single();
+			Assert.Equal("2024-04-01", Jobs.Values(leq, "F373").Single());
+			Assert.Equal("48712.5", Jobs.Values(leq, "F782").Single());
+			XElement[] cics = Jobs.Children(Jobs.Children(messages[0], "LoopCTC").Single(), "LoopCIC");
+			Assert.Equal(new[] { "482117", "510042" }, cics.Select(c => Jobs.Values(Jobs.Child(c, "CIC"), "F207").Single()));
+			Assert.Equal(new[] { "12.75", "0.48" }, Jobs.Children(Jobs.Children(cics[0], "LoopLX")[0], "CHR").Select(c => Jobs.Values(c, "F649").Single()));
+			Assert.Equal("453.35", Jobs.Values(Jobs.Child(Jobs.Children(cics[0], "LoopLX")[0], "CV"), "F782_5").Single());
+		}
+
+		[Fact]
+		public void MapTo419CopiesAdvanceCarDisposition()
+		{
+			XElement[] messages = Jobs.Run("MapTo419", "419.edi", "Message_419");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopE6");
+			Assert.Equal(new[] { "931455", "931460" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E6"), "F207").Single()));
+			Assert.Equal(new[] { "2024-04-05", "2024-04-06" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "W3"), "F373").Single()));
+			Assert.Equal("2", Jobs.Values(Jobs.Child(loops[0], "W3"), "F186").Single());
+			Assert.Equal(new[] { "KANSAS CITY", "SHREVEPORT", "HOUSTON" }, new[] { "F19_1", "F19_2", "F19_3" }.Select(n => Jobs.Values(Jobs.Child(loops[0], "W5"), n).Single()));
+		}
+
+		[Fact]
+		public void MapTo420CopiesCarHandlingInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo420", "420.edi", "Message_420");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopE6");
+			Assert.Equal(new[] { "931455", "931460" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E6"), "F207").Single()));
+			Assert.Equal(new[] { "HOLD FOR INSPECTION", "DO NOT HUMP" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "E8"), "F42").Single()));
+			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
+			Assert.Empty(Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopE6"), "E8"), "F42"));
+		}
+	}
+}
