@@ -1,0 +1,25 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo816, MapTo820, MapTo820_A1 and MapTo821 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC3aTests
+	{
+		[Fact]
+		public void MapTo816CopiesOrganizationalRelationships()
+		{
+			XElement[] messages = Jobs.Run("MapTo816", "816.edi", "Message_816");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-18", "2024-03-18" }, messages.Select(m => Jobs.Values(Jobs.Children(m, "BHT").Single(), "F373").Single()));
+			Assert.Equal(new[] { "800 ELEVATOR ROAD", "SUITE 2" }, Jobs.Values(Jobs.Children(messages[0], "LoopN1").Single(), "F166"));
+			XElement[] hl = Jobs.Children(messages[0], "LoopHL");
+			Assert.Equal(new[] { "4", "2.5" }, hl.Select(h => Jobs.Values(h, "F380").Single()));
+			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(Jobs.Child(hl[0], "LoopN1"), "DTM"), "F337").Single());
+			Assert.Equal("MWC STORE 3 AMES", Jobs.Values(Jobs.Child(messages[1], "LoopHL"), "F93").Single());
+		}
+	}
+}
