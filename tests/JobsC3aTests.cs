@@ -21,5 +21,18 @@ namespace Mapping.Tests
 			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(Jobs.Child(hl[0], "LoopN1"), "DTM"), "F337").Single());
 			Assert.Equal("MWC STORE 3 AMES", Jobs.Values(Jobs.Child(messages[1], "LoopHL"), "F93").Single());
 		}
+
+		[Fact]
+		public void MapTo821CopiesFinancialInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo821", "821.edi", "Message_821");
+			Assert.Equal(2, messages.Length);
+			XElement n1 = Jobs.Children(messages[0], "LoopN1").Single();
+			Assert.Equal(new[] { "152340.55", "148977.1", "-2500" }, Jobs.Children(n1, "LoopACT").SelectMany(a => Jobs.Children(a, "BAL")).Select(b => Jobs.Values(b, "F782").Single()));
+			XElement fir = Jobs.Child(Jobs.Child(n1, "LoopFIR"), "FIR");
+			Assert.Equal(new[] { "2024-03-18", "15:30:00" }, new[] { "F373", "F337" }.Select(f => Jobs.Values(fir, f).Single()));
+			Assert.Equal(new[] { "0", "1" }, Jobs.Values(Jobs.Child(n1, "LoopFIR"), "F895"));
+			Assert.Equal("CONTOSO RESERVE", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopN1"), "LoopACT"), "F93").Single());
+		}
 	}
 }
