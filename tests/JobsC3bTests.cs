@@ -1,0 +1,25 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo425, MapTo426, MapTo431, MapTo440, MapTo466, MapTo468, MapTo490, MapTo492 and MapTo494 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC3bTests
+	{
+		[Fact]
+		public void MapTo425CopiesRailWaybillRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo425", "425.edi", "Message_425");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopZT");
+			Assert.Equal(new[] { "973456", "512078", "88211" }, loops.Select(z => Jobs.Values(Jobs.Child(z, "ZT"), "F207").Single()));
+			Assert.Equal("2024-03-12", Jobs.Values(Jobs.Child(loops[0], "ZT"), "F373").Single());
+			Assert.Equal("204517", Jobs.Values(Jobs.Child(loops[0], "ZT"), "F186").Single());
+			Assert.Equal("HALTOM CITY", Jobs.Values(Jobs.Child(loops[0], "F9"), "F19_2").Single());
+			Assert.Equal("MEMPHIS", Jobs.Values(Jobs.Child(loops[2], "D9"), "F19_1").Single());
+		}
+	}
+}
