@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using Dalnezo.Types;
-using Dalnezo.CoreExtensions;
 using DalnezoXML = Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.IO;
 using Dalnezo.Xml;
-using Dalnezo.XmlSchemaExtensions;
 using X12_Envelope;
 using Dalnezo.Functions;
 using System.Collections;
@@ -76,7 +74,7 @@ namespace Mapping
         public void Run(Input Name431Source, Output Name4313Target)
         {
 
-            WriteTrace(@"Parsing Text...\n");
+            WriteTrace("Parsing Text...\n");
             // The envelope document knows the X12 segment grammar, and its Generator exposes the
             // parsed interchange as a text-node tree.
             X12_EnvelopeDocument gen1 = new X12_EnvelopeDocument();

@@ -21,5 +21,18 @@ namespace Mapping.Tests
 			Assert.Equal("HALTOM CITY", Jobs.Values(Jobs.Child(loops[0], "F9"), "F19_2").Single());
 			Assert.Equal("MEMPHIS", Jobs.Values(Jobs.Child(loops[2], "D9"), "F19_1").Single());
 		}
+
+		[Fact]
+		public void MapTo431CopiesRailroadStationMasterFile()
+		{
+			XElement[] messages = Jobs.Run("MapTo431", "431.edi", "Message_431");
+			Assert.Equal(2, messages.Length);
+			XElement smb = Jobs.Child(messages[0], "SMB");
+			Assert.Equal("2024-04-01", Jobs.Values(smb, "F373").Single());
+			Assert.Equal(new[] { "Y", "N", "Y" }, Jobs.Values(smb, "F813_2"));
+			Assert.Equal(new[] { "FORT WORTH", "HALTOM CITY" }, Jobs.Children(messages[0], "N4").Select(n => Jobs.Values(n, "F19").Single()));
+			Assert.Equal("263000", Jobs.Values(Jobs.Child(messages[0], "SMO"), "F81").Single());
+			Assert.Equal("KANSAS CITY", Jobs.Values(Jobs.Child(messages[1], "SMA"), "F19").Single());
+		}
 	}
 }
