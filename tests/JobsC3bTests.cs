@@ -34,5 +34,17 @@ namespace Mapping.Tests
 			Assert.Equal("263000", Jobs.Values(Jobs.Child(messages[0], "SMO"), "F81").Single());
 			Assert.Equal("KANSAS CITY", Jobs.Values(Jobs.Child(messages[1], "SMA"), "F19").Single());
 		}
+
+		[Fact]
+		public void MapTo440CopiesShipmentWeights()
+		{
+			XElement[] messages = Jobs.Run("MapTo440", "440.edi", "Message_440");
+			Assert.Equal(2, messages.Length);
+			XElement g4 = Jobs.Child(messages[0], "G4");
+			Assert.Equal(new[] { "2024-03-19", "22:15:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(g4, n).Single()));
+			Assert.Equal(new[] { "104522", "104578", "77301" }, Jobs.Children(messages[0], "G5").Select(g => Jobs.Values(g, "F207").Single()));
+			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(messages[0], "G5"), "F373_2").Single());
+			Assert.Equal("118400.5", Jobs.Values(Jobs.Child(messages[1], "G5"), "F81").Single());
+		}
 	}
 }
