@@ -46,5 +46,17 @@ namespace Mapping.Tests
 			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(messages[0], "G5"), "F373_2").Single());
 			Assert.Equal("118400.5", Jobs.Values(Jobs.Child(messages[1], "G5"), "F81").Single());
 		}
+
+		[Fact]
+		public void MapTo466CopiesRateRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo466", "466.edi", "Message_466");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-09-30", Jobs.Values(Jobs.Child(messages[0], "DK"), "F373_2").Single());
+			Assert.Equal(new[] { "742100000", "742200000" }, Jobs.Values(Jobs.Child(messages[0], "PR1"), "F310_1"));
+			Assert.Equal(new[] { "26.5", "31.75" }, Jobs.Values(Jobs.Child(messages[0], "PR2"), "F624"));
+			Assert.Equal("42", Jobs.Values(Jobs.Child(messages[0], "PI"), "F173").Single());
+			Assert.Equal("18.2", Jobs.Values(Jobs.Child(messages[1], "PR2"), "F624").Single());
+		}
 	}
 }
