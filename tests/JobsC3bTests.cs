@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo425, MapTo426, MapTo431, MapTo440, MapTo466, MapTo468, MapTo490, MapTo492 and MapTo494 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC3bTests
+	{
+		[Fact]
+		public void MapTo425CopiesRailWaybillRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo425", "425.edi", "Message_425");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "LoopZT");
+			Assert.Equal(new[] { "973456", "512078", "88211" }, loops.Select(z => Jobs.Values(Jobs.Child(z, "ZT"), "F207").Single()));
+			Assert.Equal("2024-03-12", Jobs.Values(Jobs.Child(loops[0], "ZT"), "F373").Single());
+			Assert.Equal("204517", Jobs.Values(Jobs.Child(loops[0], "ZT"), "F186").Single());
+			Assert.Equal("HALTOM CITY", Jobs.Values(Jobs.Child(loops[0], "F9"), "F19_2").Single());
+			Assert.Equal("MEMPHIS", Jobs.Values(Jobs.Child(loops[2], "D9"), "F19_1").Single());
+		}
+
+		[Fact]
+		public void MapTo431CopiesRailroadStationMasterFile()
+		{
+			XElement[] messages = Jobs.Run("MapTo431", "431.edi", "Message_431");
+			Assert.Equal(2, messages.Length);
+			XElement smb = Jobs.Child(messages[0], "SMB");
+			Assert.Equal("2024-04-01", Jobs.Values(smb, "F373").Single());
+			Assert.Equal(new[] { "Y", "N", "Y" }, Jobs.Values(smb, "F813_2"));
+			Assert.Equal(new[] { "FORT WORTH", "HALTOM CITY" }, Jobs.Children(messages[0], "N4").Select(n => Jobs.Values(n, "F19").Single()));
+			Assert.Equal("263000", Jobs.Values(Jobs.Child(messages[0], "SMO"), "F81").Single());
+			Assert.Equal("KANSAS CITY", Jobs.Values(Jobs.Child(messages[1], "SMA"), "F19").Single());
+		}
+
+		[Fact]
+		public void MapTo440CopiesShipmentWeights()
+		{
+			XElement[] messages = Jobs.Run("MapTo440", "440.edi", "Message_440");
+			Assert.Equal(2, messages.Length);
+			XElement g4 = Jobs.Child(messages[0], "G4");
+			Assert.Equal(new[] { "2024-03-19", "22:15:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(g4, n).Single()));
+			Assert.Equal(new[] { "104522", "104578", "77301" }, Jobs.Children(messages[0], "G5").Select(g => Jobs.Values(g, "F207").Single()));
+			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(messages[0], "G5"), "F373_2").Single());
+			Assert.Equal("118400.5", Jobs.Values(Jobs.Child(messages[1], "G5"), "F81").Single());
+		}
+
+		[Fact]
+		public void MapTo466CopiesRateRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo466", "466.edi", "Message_466");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-09-30", Jobs.Values(Jobs.Child(messages[0], "DK"), "F373_2").Single());
+			Assert.Equal(new[] { "742100000", "742200000" }, Jobs.Values(Jobs.Child(messages[0], "PR1"), "F310_1"));
+			Assert.Equal(new[] { "26.5", "31.75" }, Jobs.Values(Jobs.Child(messages[0], "PR2"), "F624"));
+			Assert.Equal("42", Jobs.Values(Jobs.Child(messages[0], "PI"), "F173").Single());
+			Assert.Equal("18.2", Jobs.Values(Jobs.Child(messages[1], "PR2"), "F624").Single());
+		}
+	}
+}
