@@ -2,15 +2,9 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Core.Xml;
-using Dalnezo.Xml.Dom;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.Xsl;
-using Dalnezo.Serialization.OM;
-using Dalnezo.Serialization;
-using Dalnezo.Serialization.Schema.XmlSchema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -34,7 +34,7 @@ namespace Mapping
 								{
 									// Copies only the first matching F19 child as text. Any
 									// further F19 siblings are dropped.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -45,7 +45,7 @@ namespace Mapping
 									state = 7;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -56,7 +56,7 @@ namespace Mapping
 									state = 10;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -67,7 +67,7 @@ namespace Mapping
 									state = 13;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -78,7 +78,7 @@ namespace Mapping
 									state = 16;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -91,7 +91,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var1_filter_elements_nodename))))))))))));
 									pos++;
 									return true;
 								}
@@ -174,12 +174,12 @@ namespace Mapping
 								// three fields after them. An element is produced for them even
 								// when the source has no such child.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current)))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F93", closure.var1_current)))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F93", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 3:
@@ -190,7 +190,7 @@ namespace Mapping
 									state = 6;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -201,7 +201,7 @@ namespace Mapping
 									state = 9;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var3_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var3_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -214,7 +214,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F443", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var4_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F443", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var4_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -310,7 +310,7 @@ namespace Mapping
 								state = 2;
 								// QTY is always emitted, even when the segment its content comes
 								// from is missing.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq20_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq20_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -341,7 +341,7 @@ namespace Mapping
 									// The argument order here is the constructor order of
 									// seq21_join, not the order of the F-field filters above. F337
 									// (var8) goes in sixth position, after the shared QName.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq21_join((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename, var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq21_join((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current), var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, closure.var11_create_qname, var8_filter_elements_nodename, var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -358,7 +358,7 @@ namespace Mapping
 									state = 8;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq22_join(closure.var12_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq22_join(closure.var12_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -382,7 +382,7 @@ namespace Mapping
 									// The seq23_join arguments are passed in a different order
 									// from the filters above. Match them against its constructor
 									// rather than against these lines.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq23_join(var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var11_create_qname, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq23_join(var16_filter_elements_nodename, var17_filter_elements_nodename, closure.var11_create_qname, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -415,7 +415,7 @@ namespace Mapping
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1270_2", (Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)));
 									// var2_create_qname, the same QName used for the QTY quantity,
 									// is reused for every DD.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq24_join(var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var22_filter_elements_nodename, closure.var2_create_qname, var27_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq24_join(var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var30_filter_elements_nodename, var22_filter_elements_nodename, closure.var2_create_qname, var27_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -430,7 +430,7 @@ namespace Mapping
 									state = 17;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq25_join(closure.var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq25_join(closure.var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -450,7 +450,7 @@ namespace Mapping
 									// F822 filter and to seq26_join.
 									var33_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)))));
 									var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var33_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq26_join(var33_first, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq26_join(var33_first, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var32_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -476,7 +476,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var37_first));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var37_first));
 									var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var37_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq29_join(var37_first, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current), var36_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (global::System.Collections.IEnumerable)new seq29_join(var37_first, var40_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var35_filter_elements_nodename.Current), var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -605,7 +605,7 @@ namespace Mapping
 								state = 2;
 								// F673 is always emitted, taken from the first F673 child of
 								// var1_first.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F673", closure.var1_first)))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)Dalnezo.Functions.Core.FilterElements("F673", closure.var1_first)))))))));
 								pos++;
 								return true;
 							case 2:
@@ -625,7 +625,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var3_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(((global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(((global::System.Collections.IEnumerable)closure.var3_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}

@@ -10,6 +10,20 @@ namespace Mapping.Tests
 	public class JobsC3cTests
 	{
 		[Fact]
+		public void MapTo517CopiesMaterialObligationValidation()
+		{
+			XElement[] messages = Jobs.Run("MapTo517", "517.edi", "Message_517");
+			Assert.Equal(2, messages.Length);
+			XElement br = Jobs.Child(messages[0], "BR");
+			Assert.Equal(new[] { "2024-03-18", "14:15:00" }, new[] { Jobs.Values(br, "F373").Single(), Jobs.Values(br, "F337").Single() });
+			Assert.Equal(new[] { "FR", "TO" }, Jobs.Children(messages[0], "LoopN1").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F98_1").Single()));
+			XElement[] quantities = Jobs.Children(messages[0], "LoopQTY");
+			Assert.Equal("1250.5", Jobs.Values(Jobs.Child(quantities[0], "GF"), "F782").Single());
+			Assert.Equal(new[] { "W45G1940750013", "A77" }, Jobs.Children(quantities[1], "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			Assert.Equal("3.5", Jobs.Values(Jobs.Child(messages[1], "LoopQTY"), "F380").Single());
+		}
+
+		[Fact]
 		public void MapTo567CopiesContractCompletionStatus()
 		{
 			XElement[] messages = Jobs.Run("MapTo567", "567.edi", "Message_567");
