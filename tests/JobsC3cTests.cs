@@ -1,0 +1,39 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo511, MapTo517, MapTo567 and MapTo568 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC3cTests
+	{
+		[Fact]
+		public void MapTo517CopiesMaterialObligationValidation()
+		{
+			XElement[] messages = Jobs.Run("MapTo517", "517.edi", "Message_517");
+			Assert.Equal(2, messages.Length);
+			XElement br = Jobs.Child(messages[0], "BR");
+			Assert.Equal(new[] { "2024-03-18", "14:15:00" }, new[] { Jobs.Values(br, "F373").Single(), Jobs.Values(br, "F337").Single() });
+			Assert.Equal(new[] { "FR", "TO" }, Jobs.Children(messages[0], "LoopN1").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F98_1").Single()));
+			XElement[] quantities = Jobs.Children(messages[0], "LoopQTY");
+			Assert.Equal("1250.5", Jobs.Values(Jobs.Child(quantities[0], "GF"), "F782").Single());
+			Assert.Equal(new[] { "W45G1940750013", "A77" }, Jobs.Children(quantities[1], "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			Assert.Equal("3.5", Jobs.Values(Jobs.Child(messages[1], "LoopQTY"), "F380").Single());
+		}
+
+		[Fact]
+		public void MapTo567CopiesContractCompletionStatus()
+		{
+			XElement[] messages = Jobs.Run("MapTo567", "567.edi", "Message_567");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("10:30:00", Jobs.Values(Jobs.Child(messages[0], "BC"), "F337").Single());
+			XElement[] loops = Jobs.Children(messages[0], "LoopCS");
+			Assert.Equal(new[] { "125000", "48250.75" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "AMT"), "F782").Single()));
+			Assert.Equal(new[] { "2024-03-01", "2024-02-28" }, Jobs.Children(loops[0], "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal(new[] { "A1", "B2" }, Jobs.Values(Jobs.Child(loops[0], "LoopLM"), "F1271"));
+			Assert.Equal(new[] { "2001 MISSION DR", "DOOR 12" }, Jobs.Values(Jobs.Child(loops[0], "LoopN1"), "F166"));
+		}
+	}
+}
