@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema.XmlSchema;
 using Dalnezo.Mapforce;
 using System.Xml.Xsl;
 using System.Xml.XPath;
@@ -17,7 +16,7 @@ namespace Mapping
 		{
 			private class Enumerator : IMFEnumerator, IEnumerator, IDisposable
 			{
-				private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
+				private const string EdiNamespace = "http://www.edixml.example/2014/edixml";
 
 				private object current;
 				private int pos;
@@ -213,7 +212,7 @@ namespace Mapping
 		/// </summary>
 		private class seq17_join : IEnumerable
 		{
-			private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
+			private const string EdiNamespace = "http://www.edixml.example/2014/edixml";
 
 			private IEnumerable f367Nodes;
 			private IEnumerable f327Nodes;
@@ -451,7 +450,7 @@ namespace Mapping
 		/// </summary>
 		private class seq18_join : IEnumerable
 		{
-			private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
+			private const string EdiNamespace = "http://www.edixml.example/2014/edixml";
 
 			private IMFNode n9Node;
 			private IEnumerable f127Nodes;

@@ -5,6 +5,7 @@ using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Types = Dalnezo.Types;
 
 namespace Mapping
 {
@@ -36,7 +37,7 @@ namespace Mapping
 							state = 2;
 							// F374 is emitted without an existence check, unlike every later field
 							// in this sequence, so it is always the first child.
-							current = Core.CreateElement( Core.CreateQName( "F374", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F374", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F374", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F374", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -62,7 +63,7 @@ namespace Mapping
 							}
 							// Parsing and reformatting the time normalises its text form in the
 							// same way as the date above.
-							current = Core.CreateElement( Core.CreateQName( "F337", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F337", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement( Core.CreateQName( "F337", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F337", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							case 8:
@@ -72,7 +73,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F623", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F623", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F623", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F623", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 11:
@@ -84,7 +85,7 @@ namespace Mapping
 							}
 							// F624 goes through a decimal parse and format, so the output holds
 							// the canonical decimal text and not the source spelling.
-							current = Core.CreateElement( Core.CreateQName( "F624", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F624", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement( Core.CreateQName( "F624", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F624", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							case 14:
@@ -94,7 +95,7 @@ namespace Mapping
 								state = 17;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1250", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1250", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 17:
@@ -106,7 +107,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1251", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1251", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -199,7 +200,7 @@ namespace Mapping
 							state = 2;
 							// The LM children are a lazy sequence, built only when this element's
 							// content is enumerated.
-							current = Core.CreateElement( Core.CreateQName( "LM", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var1_first, closure.var2_filter_elements_nodename));
+							current = Core.CreateElement( Core.CreateQName( "LM", "http://www.edixml.example/2014/edixml"), new seq21_join(closure.var1_first, closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							case 2:
@@ -225,7 +226,7 @@ namespace Mapping
 							// The arguments are passed F1270 first and F1271 second, which is the
 							// order seq22_join emits them in. Swapping them would swap the output
 							// order.
-							current = Core.CreateElement( Core.CreateQName( "LQ", "http://www.kofax.com/2014/edixml"), new seq22_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+							current = Core.CreateElement( Core.CreateQName( "LQ", "http://www.edixml.example/2014/edixml"), new seq22_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 							pos++;
 							return true;
 							case 4:
@@ -312,7 +313,7 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Core.CreateElement( Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F559", closure.var1_first)))));
+							current = Core.CreateElement( Core.CreateQName( "F559", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F559", closure.var1_first)))));
 							pos++;
 							return true;
 							case 2:
@@ -324,7 +325,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F822", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName( "F822", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -411,7 +412,7 @@ namespace Mapping
 								state = 4;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1270", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName( "F1270", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 4:
@@ -421,7 +422,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1271", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName( "F1271", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -522,7 +523,7 @@ namespace Mapping
 							state = 2;
 							// REF is emitted unconditionally. Its own content decides which of
 							// F128, F127 and F352 appear.
-							current = Core.CreateElement( Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml"), new seq24_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+							current = Core.CreateElement( Core.CreateQName( "REF", "http://www.edixml.example/2014/edixml"), new seq24_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 							case 2:
@@ -535,7 +536,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "AT", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var5_filter_elements_nodename));
+							current = Core.CreateElement( Core.CreateQName( "AT", "http://www.edixml.example/2014/edixml"), new seq25_join(closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 							case 5:
@@ -555,7 +556,7 @@ namespace Mapping
 							// The child sequences for this iteration are captured before the
 							// yield, because the enumerator's Current moves on at the next call.
 							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "LoopN1", (IMFNode) var7_filter_elements_nodename.Current));
-							var9_create_qname = Core.CreateQName( "N9", "http://www.kofax.com/2014/edixml");
+							var9_create_qname = Core.CreateQName( "N9", "http://www.edixml.example/2014/edixml");
 							var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "QTY", (IMFNode) var7_filter_elements_nodename.Current));
 							// Only the first N9 child is read. Any further N9 siblings inside the
 							// same LoopLX are not mapped.
@@ -569,7 +570,7 @@ namespace Mapping
 							var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements( "F373", var11_first));
 							// This element receives a fresh set of captures, so each LoopLX output
 							// reflects only its own source loop.
-							current = Core.CreateElement( Core.CreateQName( "LoopLX", "http://www.kofax.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode) var7_filter_elements_nodename.Current, var9_create_qname, closure.var1_create_qname, var11_first, var14_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, closure.var17_create_qname, var13_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
+							current = Core.CreateElement( Core.CreateQName( "LoopLX", "http://www.edixml.example/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode) var7_filter_elements_nodename.Current, var9_create_qname, closure.var1_create_qname, var11_first, var14_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, closure.var17_create_qname, var13_filter_elements_nodename, var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename));
 							pos++;
 							return true;
 							case 7:
@@ -676,7 +677,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F127", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName( "F127", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
@@ -686,7 +687,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement( Core.CreateQName( "F352", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -772,7 +773,7 @@ namespace Mapping
 								state = 4;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1281", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1281", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1281", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1281", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 4:
@@ -783,7 +784,7 @@ namespace Mapping
 								state = 7;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1282", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1282", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1282", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1282", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 7:
@@ -794,7 +795,7 @@ namespace Mapping
 								state = 10;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1283", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1283", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1283", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1283", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 10:
@@ -805,7 +806,7 @@ namespace Mapping
 								state = 13;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1284", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1284", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1284", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1284", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 13:
@@ -816,7 +817,7 @@ namespace Mapping
 								state = 16;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1285", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1285", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1285", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1285", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 16:
@@ -827,7 +828,7 @@ namespace Mapping
 								state = 19;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1286", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1286", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1286", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1286", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 19:
@@ -838,7 +839,7 @@ namespace Mapping
 								state = 22;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1287", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1287", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1287", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1287", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 22:
@@ -849,7 +850,7 @@ namespace Mapping
 								state = 25;
 								continue;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F1288", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1288", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F1288", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F1288", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 25:
@@ -860,7 +861,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement( Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F352", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement( Core.CreateQName( "F352", "http://www.edixml.example/2014/edixml"), Core.Box(  CoreTypes.NodeToString((IMFNode) Core.First( Core.FilterElements( "F352", (IMFNode) Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}

@@ -32,7 +32,7 @@ namespace Mapping
 								// starts with an N1. seq34_join decides which of its fields
 								// appear.
 								current = Dalnezo.Functions.Core.CreateElement(
-             Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
+             Dalnezo.Functions.Core.CreateQName("N1", "http://www.edixml.example/2014/edixml"),
              new seq34_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -58,7 +58,7 @@ namespace Mapping
 								// Each source N2 becomes one output N2, built from that node
 								// alone.
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("N2", "http://www.edixml.example/2014/edixml"),
               new seq35_map((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
@@ -80,7 +80,7 @@ namespace Mapping
 									goto case 7;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("N3", "http://www.edixml.example/2014/edixml"),
               new seq36_map((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								pos++;
 								return true;
@@ -103,7 +103,7 @@ namespace Mapping
 								else
 								{
 									current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("N4", "http://www.edixml.example/2014/edixml"),
               new seq37_join(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
@@ -235,7 +235,7 @@ namespace Mapping
 								// F98_1 has no existence check, so it is always the first child of
 								// the output N1.
 								current = Dalnezo.Functions.Core.CreateElement(
-             Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
+             Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.edixml.example/2014/edixml"),
              Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
               Dalnezo.Functions.Core.FilterElements(
                "F98_1",
@@ -264,7 +264,7 @@ namespace Mapping
 								// Only the first F93 under N1 is copied. seq35_map, by contrast,
 								// copies every F93 under an N2.
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F93",
@@ -288,7 +288,7 @@ namespace Mapping
 									goto case 8;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F66", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F66",
@@ -312,7 +312,7 @@ namespace Mapping
 									goto case 11;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F67", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F67",
@@ -336,7 +336,7 @@ namespace Mapping
 									goto case 14;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F706", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F706",
@@ -362,7 +362,7 @@ namespace Mapping
 									return false;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F98_2",
@@ -464,7 +464,7 @@ namespace Mapping
 									goto case 3;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
@@ -562,7 +562,7 @@ namespace Mapping
 									goto case 3;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F166", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
@@ -661,7 +661,7 @@ namespace Mapping
 									goto case 4;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F19", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F19",
@@ -685,7 +685,7 @@ namespace Mapping
 									goto case 7;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F156", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F156",
@@ -709,7 +709,7 @@ namespace Mapping
 									goto case 10;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F116", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F116",
@@ -733,7 +733,7 @@ namespace Mapping
 									goto case 13;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F26", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F26",
@@ -757,7 +757,7 @@ namespace Mapping
 									goto case 16;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F309", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F309",
@@ -783,7 +783,7 @@ namespace Mapping
 									return false;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F310", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F310",
@@ -894,7 +894,7 @@ namespace Mapping
 									goto case 5;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F127", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F127",
@@ -912,7 +912,7 @@ namespace Mapping
 									goto case 8;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F369", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F369",
@@ -954,7 +954,7 @@ namespace Mapping
 								// F337 is likewise parsed as a time and written back through the
 								// time formatter, not copied as text.
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F337", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(
                Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                 Dalnezo.Functions.Core.FilterElements(
@@ -975,7 +975,7 @@ namespace Mapping
 									return false;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-              Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+              Dalnezo.Functions.Core.CreateQName("F623", "http://www.edixml.example/2014/edixml"),
               Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
                Dalnezo.Functions.Core.FilterElements(
                 "F623",

@@ -96,14 +96,14 @@ public partial class MappingMapTo568 : TraceProvider
 				// Parsing to decimal and formatting back normalises the number's text rather than
 				// copying it. The output element keeps the field's local name in the edixml
 				// namespace.
-				return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, source)))))));
+				return Core.CreateElement(Core.CreateQName(name, "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, source)))))));
 			}
 
 			private static object TextElement(string name, IMFNode source)
 			{
 				// Copies the field's text unchanged into a same-named element in the edixml
 				// namespace.
-				return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, source)))));
+				return Core.CreateElement(Core.CreateQName(name, "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, source)))));
 			}
 		}
 	}
@@ -163,7 +163,7 @@ public partial class MappingMapTo568 : TraceProvider
 					case 1:
 						state = 2;
 						// F96 and F329 are read without an existence check.
-						current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
+						current = Core.CreateElement(Core.CreateQName("F96", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 						pos++;
 						return true;
 					case 2:
@@ -233,12 +233,12 @@ public partial class MappingMapTo568 : TraceProvider
 						state = 2;
 						// Each call takes the first node of the filtered input again rather than
 						// caching it.
-						current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F97", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 2:
 						state = 0;
-						current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F28", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 				}
@@ -299,12 +299,12 @@ public partial class MappingMapTo568 : TraceProvider
 				{
 					case 1:
 						state = 2;
-						current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("FI16", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 2:
 						state = 0;
-						current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("FI12", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 				}

@@ -35,5 +35,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "A1", "B2" }, Jobs.Values(Jobs.Child(loops[0], "LoopLM"), "F1271"));
 			Assert.Equal(new[] { "2001 MISSION DR", "DOOR 12" }, Jobs.Values(Jobs.Child(loops[0], "LoopN1"), "F166"));
 		}
+
+		[Fact]
+		public void MapTo568CopiesContractPaymentManagementReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo568", "568.edi", "Message_568");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(messages[0].Parent, "GS"), "F373").Single());
+			Assert.Equal(new[] { "1500000", "275000.5" }, Jobs.Children(messages[0], "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			XElement cs = Jobs.Child(messages[0], "LoopCS");
+			Assert.Equal("24.5", Jobs.Values(Jobs.Child(cs, "CS"), "F212").Single());
+			Assert.Equal(new[] { "SP070024C0117", "PO45521" }, Jobs.Children(cs, "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			XElement[] lines = Jobs.Children(Jobs.Child(cs, "LoopREF"), "LoopLX");
+			Assert.Equal(new[] { "INV-88012", "INV-88013" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "N9"), "F127").Single()));
+			Assert.Equal("W56HZV", Jobs.Values(Jobs.Child(lines[0], "LoopN1"), "F127").Single());
+			Assert.Equal("SP070023C0442", Jobs.Values(messages[1], "F367").Single());
+		}
 	}
 }
