@@ -2,7 +2,6 @@ namespace Mapping {
 	using System;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.Xsd;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;
@@ -10,8 +9,6 @@ namespace Mapping {
 	using System.Xml.XPath;
 	using C = Dalnezo.Functions.Core;
 	using FunctionsLibrary = Dalnezo.Functions.Core;
-	using A = Dalnezo.Functions.Core.Aggregate;
-	using StringLibrary = Dalnezo.Functions.Core.String;
 
 	public partial class MappingMapTo511 : Dalnezo.TraceProvider {
 		private partial class seq33_join : IEnumerable {

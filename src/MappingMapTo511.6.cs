@@ -32,7 +32,7 @@ namespace Mapping
 							state = 2;
 							// The 25 field sequences come from the closure. They were filtered
 							// once for the whole line, not once per child element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO1", "http://www.galtarix.com/2014/edixml"), new seq23_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO1", "http://www.kofax.com/2014/edixml"), new seq23_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
 							++pos;
 							return true;
 							// State 3 is entered once here to open the N9 enumerator. Later calls
@@ -66,7 +66,7 @@ namespace Mapping
 								// The arguments to seq24_join are not in the order the fields were
 								// filtered. They must match that constructor's parameter order, so
 								// do not reorder them to look tidy.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq24_join( (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, closure.var33_create_qname, var29_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq24_join( (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, closure.var33_create_qname, var29_filter_elements_nodename, var31_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -99,7 +99,7 @@ namespace Mapping
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1284", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1285", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new seq25_join( var37_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), new seq25_join( var37_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -123,7 +123,7 @@ namespace Mapping
 							{
 								// The whole closure sequence goes to seq26_join, so any
 								// repetitions inside it end up within one PWK element.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq26_join( closure.var44_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq26_join( closure.var44_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -154,7 +154,7 @@ namespace Mapping
 								var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1271_1", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
 								var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
 								var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1271_2", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), new seq28_join( var53_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var47_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.kofax.com/2014/edixml"), new seq28_join( var53_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var47_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -172,7 +172,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.galtarix.com/2014/edixml"), new seq29_join( closure.var56_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.kofax.com/2014/edixml"), new seq29_join( closure.var56_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -222,7 +222,7 @@ namespace Mapping
 							else
 							{
 								var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq31_join( (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq31_join( (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -238,7 +238,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq32_join( closure.var67_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq32_join( closure.var67_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -266,7 +266,7 @@ namespace Mapping
 								var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
 								var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
 								var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F741", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq33_join( var71_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var77_filter_elements_nodename, var76_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq33_join( var71_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var77_filter_elements_nodename, var76_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -288,7 +288,7 @@ namespace Mapping
 							{
 								// Each G69 receives only the first F369 of its source, converted
 								// to text. Further F369 elements in the same G69 are dropped.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G69", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current)))))));
 								++pos;
 								return true;
 							}
@@ -309,7 +309,7 @@ namespace Mapping
 							else
 							{
 								var81_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq35_join( var81_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq35_join( var81_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							}
@@ -334,7 +334,7 @@ namespace Mapping
 								// other children.
 								var83_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current));
 								var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var83_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq36_join( var83_first, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq36_join( var83_first, var84_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							}
@@ -359,7 +359,7 @@ namespace Mapping
 								// loop node passed alongside.
 								var86_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("QTY", (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current));
 								var87_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", var86_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.galtarix.com/2014/edixml"), new seq39_join( var86_first, var87_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.kofax.com/2014/edixml"), new seq39_join( var86_first, var87_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							}
@@ -388,7 +388,7 @@ namespace Mapping
 								var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var90_first));
 								var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var90_first));
 								var95_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var90_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq44_join( var90_first, var93_filter_elements_nodename, var94_filter_elements_nodename, var95_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current, var89_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq44_join( var90_first, var93_filter_elements_nodename, var94_filter_elements_nodename, var95_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current, var89_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -411,7 +411,7 @@ namespace Mapping
 								// This QName is created again for every LoopREF element even
 								// though its value never changes. It goes into seq50_join as the
 								// name of an F128 element.
-								var97_create_qname = Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml");
+								var97_create_qname = Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml");
 								var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("R4", (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current));
 								var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current));
 								var100_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current));
@@ -419,7 +419,7 @@ namespace Mapping
 								var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", var100_first));
 								// R4 and N1 are taken from the loop element itself, not from the
 								// first REF. Only F127 and F352 come from that first REF.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.galtarix.com/2014/edixml"), new seq50_join( var97_create_qname, var100_first, var101_filter_elements_nodename, var102_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, closure.var64_create_qname, closure.var33_create_qname, var99_filter_elements_nodename, var98_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.kofax.com/2014/edixml"), new seq50_join( var97_create_qname, var100_first, var101_filter_elements_nodename, var102_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, closure.var64_create_qname, closure.var33_create_qname, var99_filter_elements_nodename, var98_filter_elements_nodename));
 								++pos;
 								return true;
 							}

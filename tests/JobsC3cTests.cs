@@ -10,6 +10,21 @@ namespace Mapping.Tests
 	public class JobsC3cTests
 	{
 		[Fact]
+		public void MapTo511CopiesRequisition()
+		{
+			XElement[] messages = Jobs.Run("MapTo511", "511.edi", "Message_511");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("09:15:00", Jobs.Values(Jobs.Child(messages[0], "BR"), "F337").Single());
+			XElement[] items = Jobs.Children(Jobs.Child(messages[0], "LoopLX"), "LoopPO1");
+			Assert.Equal(new[] { "45.75", "12.1" }, items.Select(i => Jobs.Values(Jobs.Child(i, "PO1"), "F212").Single()));
+			Assert.Equal(new[] { "NOTE1", "NOTE2" }, Jobs.Values(Jobs.Child(items[0], "PWK"), "F704"));
+			Assert.Equal(new[] { "00100", "00199" }, Jobs.Values(Jobs.Child(items[0], "MAN"), "F87_1"));
+			Assert.Equal("C1", Jobs.Values(Jobs.Child(items[0], "LoopQTY"), "F1271").Single());
+			Assert.Equal("STOCKTON", Jobs.Values(Jobs.Child(items[0], "LoopREF"), "F114").Single());
+			Assert.Equal("2024-04-10", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopLX"), "G62"), "F373").Single());
+		}
+
+		[Fact]
 		public void MapTo517CopiesMaterialObligationValidation()
 		{
 			XElement[] messages = Jobs.Run("MapTo517", "517.edi", "Message_517");
