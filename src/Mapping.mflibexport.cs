@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 
@@ -126,7 +125,7 @@ namespace Mapping
 								// LoopINV element, whatever the source holds.
 								state = 2;
 								// <PEN> [05] [0]
-								current = (Core.CreateElement(Core.CreateQName("PEN", "http://www.galtarix.com/2014/edixml"), new seq112_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename)));
+								current = (Core.CreateElement(Core.CreateQName("PEN", "http://www.kofax.com/2014/edixml"), new seq112_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 2:
@@ -142,7 +141,7 @@ namespace Mapping
 									state = 4; break;
 								}
 								// <AMT> [06] [0]
-								current = (Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq113_seq_((IMFNode)(var12_filter_elements_nodename.Current), closure.var3_create_qname)));
+								current = (Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq113_seq_((IMFNode)(var12_filter_elements_nodename.Current), closure.var3_create_qname)));
 								pos++;
 								return true;
 							case 4: // LoopEnd
@@ -159,7 +158,7 @@ namespace Mapping
 									state = 7; break;
 								}
 								// <DTP> [07] [0]
-								current = (Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq114_seq_((IMFNode)(var13_filter_elements_nodename.Current))));
+								current = (Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq114_seq_((IMFNode)(var13_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							case 7: // LoopEnd
@@ -186,7 +185,7 @@ namespace Mapping
 								var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", var15_first));
 								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", var15_first));
 								// <LoopINV> [08] [0]
-								current = (Core.CreateElement(Core.CreateQName("LoopINV", "http://www.galtarix.com/2014/edixml"), new seq115_join(var15_first, var21_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, (IMFNode)(var14_filter_elements_nodename.Current))));
+								current = (Core.CreateElement(Core.CreateQName("LoopINV", "http://www.kofax.com/2014/edixml"), new seq115_join(var15_first, var21_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, (IMFNode)(var14_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							case 10: // LoopEnd
@@ -292,7 +291,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// <F640> [07] [0]
-								current = (Core.CreateElement(Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F640", closure.var1_first)))))));
+								current = (Core.CreateElement(Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F640", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 2:
@@ -310,7 +309,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 8;
 								// <F1224> [09] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1224", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F1224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -318,7 +317,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 11;
 								// <F954> [10] [0]
-								current = (Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename)))))))); 
+								current = (Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename)))))))); 
 								pos++;
 								return true;
 							case 11:
@@ -326,7 +325,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 14;
 								// <F1296> [11] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1296", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F1296", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -334,7 +333,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var7_filter_elements_nodename))
 									goto case 17;
 								// <F127> [12] [0]
-								current = (Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
@@ -342,7 +341,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var8_filter_elements_nodename))
 									goto case 20;
 								// <F1470> [13] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1470", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var8_filter_elements_nodename)))))))); 
+								current = (Core.CreateElement(Core.CreateQName("F1470", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var8_filter_elements_nodename)))))))); 
 								pos++;
 								return true;
 							case 20:
@@ -350,7 +349,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var9_filter_elements_nodename))
 									goto case 23;
 								// <F1262> [14] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1262", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var9_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F1262", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 23:
@@ -362,7 +361,7 @@ namespace Mapping
 									state = 0; break;
 								}
 								// <F875> [15] [0]
-								current = (Core.CreateElement(Core.CreateQName("F875", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var10_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F875", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var10_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -437,7 +436,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// <F522> [07] [0]
-								current = (Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F522", closure.var1_current)))))));
+								current = (Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F522", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -515,19 +514,19 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// <F374> [07] [0]
-								current = (Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F374", closure.var1_current)))))));
+								current = (Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F374", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// <F1250> [08] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1250", closure.var1_current)))))));
+								current = (Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1250", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
 								// <F1251> [09] [0]
-								current = (Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1251", closure.var1_current)))))));
+								current = (Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F1251", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -618,7 +617,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// <INV> [09] [0]
-								current = (Core.CreateElement(Core.CreateQName("INV", "http://www.galtarix.com/2014/edixml"), new seq116_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
+								current = (Core.CreateElement(Core.CreateQName("INV", "http://www.kofax.com/2014/edixml"), new seq116_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 2:
@@ -633,7 +632,7 @@ namespace Mapping
 									state = 4; break;
 								}
 								// <DTP> [10] [0]
-								current = (Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq117_seq_((IMFNode)(var9_filter_elements_nodename.Current))));
+								current = (Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq117_seq_((IMFNode)(var9_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							case 4: // LoopEnd
@@ -726,7 +725,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// <F352_1> [11] [0]
-								current = (Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F352_1", closure.var1_first)))))));
+								current = (Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F352_1", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 2:
@@ -734,7 +733,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
 								// <F954> [12] [0]
-								current = (Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename)))))))); 
+								current = (Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename)))))))); 
 								pos++;
 								return true;
 							case 5:
@@ -742,7 +741,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 8;
 								// <F782_1> [13] [0]
-								current = (Core.CreateElement(Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename)))))))); 
+								current = (Core.CreateElement(Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename)))))))); 
 								pos++;
 								return true;
 							case 8:
@@ -750,7 +749,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
 								// <F380> [14] [0]
-								current = (Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename)))))))); 
+								current = (Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename)))))))); 
 								pos++;
 								return true;
 							case 11:
@@ -758,7 +757,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
 								// <F156> [15] [0]
-								current = (Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -766,7 +765,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 17;
 								// <F352_2> [16] [0]
-								current = (Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
+								current = (Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
@@ -778,7 +777,7 @@ namespace Mapping
 									state = 0; break;
 								}
 								// <F782_2> [17] [0]
-								current = (Core.CreateElement(Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))))));
+								current = (Core.CreateElement(Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -1,10 +1,8 @@
 using System.Xml.Serialization;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
-using Dalnezo.CoreTypes;
+using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +31,7 @@ namespace Mapping {
 								state = 4;
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("F350","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F350","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -41,7 +39,7 @@ namespace Mapping {
 							// F358 is emitted on every pass, with no existence check. The value is
 							// parsed as a decimal and written from the parsed value rather than
 							// copied, so the source text must be a decimal the runtime can parse.
-							current = Core.CreateElement(Core.CreateQName("F358","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F358",closure.var2_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F358","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F358",closure.var2_first)))))));
 							pos++;
 							return true;
 						case 5:
@@ -65,7 +63,7 @@ namespace Mapping {
 								state = 10;
 								goto case 10;
 							}
-							current = Core.CreateElement(Core.CreateQName("F639","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F639","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						// F235_nn and F234_nn for 01 to 10 are each checked on their own. One of a
@@ -78,7 +76,7 @@ namespace Mapping {
 								state = 13;
 								goto case 13;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_01","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_01","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -87,7 +85,7 @@ namespace Mapping {
 								state = 16;
 								goto case 16;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_01","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_01","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -96,7 +94,7 @@ namespace Mapping {
 								state = 19;
 								goto case 19;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_02","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_02","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 19:
@@ -105,7 +103,7 @@ namespace Mapping {
 								state = 22;
 								goto case 22;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_02","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_02","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
@@ -114,7 +112,7 @@ namespace Mapping {
 								state = 25;
 								goto case 25;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_03","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_03","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
@@ -123,7 +121,7 @@ namespace Mapping {
 								state = 28;
 								goto case 28;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_03","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_03","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
@@ -132,7 +130,7 @@ namespace Mapping {
 								state = 31;
 								goto case 31;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_04","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_04","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 31:
@@ -141,7 +139,7 @@ namespace Mapping {
 								state = 34;
 								goto case 34;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_04","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_04","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 34:
@@ -150,7 +148,7 @@ namespace Mapping {
 								state = 37;
 								goto case 37;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_05","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_05","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 37:
@@ -159,7 +157,7 @@ namespace Mapping {
 								state = 40;
 								goto case 40;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_05","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_05","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 40:
@@ -168,7 +166,7 @@ namespace Mapping {
 								state = 43;
 								goto case 43;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_06","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_06","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 43:
@@ -177,7 +175,7 @@ namespace Mapping {
 								state = 46;
 								goto case 46;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_06","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_06","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 46:
@@ -186,7 +184,7 @@ namespace Mapping {
 								state = 49;
 								goto case 49;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_07","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_07","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 49:
@@ -195,7 +193,7 @@ namespace Mapping {
 								state = 52;
 								goto case 52;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_07","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_07","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 52:
@@ -204,7 +202,7 @@ namespace Mapping {
 								state = 55;
 								goto case 55;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_08","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_08","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 55:
@@ -213,7 +211,7 @@ namespace Mapping {
 								state = 58;
 								goto case 58;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_08","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_08","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 58:
@@ -222,7 +220,7 @@ namespace Mapping {
 								state = 61;
 								goto case 61;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_09","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_09","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 61:
@@ -231,7 +229,7 @@ namespace Mapping {
 								state = 64;
 								goto case 64;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_09","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_09","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 64:
@@ -240,7 +238,7 @@ namespace Mapping {
 								state = 67;
 								goto case 67;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_10","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_10","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
 							pos++;
 							return true;
 						// This is the last case, so an absent F234_10 ends the sequence by
@@ -251,7 +249,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_10","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_10","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -320,7 +318,7 @@ namespace Mapping {
 							// REF is always written. Its children are produced lazily by
 							// seq41_join, which receives the first node and the two sequences
 							// unchanged.
-							current = Core.CreateElement(Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new MappingMapTo820.seq41_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new MappingMapTo820.seq41_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -332,7 +330,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new MappingMapTo820.seq42_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new MappingMapTo820.seq42_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -392,7 +390,7 @@ namespace Mapping {
 							state = 2;
 							// F128 is read straight from var1_first with no existence check,
 							// unlike the two optional fields after it.
-							current = Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -403,7 +401,7 @@ namespace Mapping {
 							}
 							// Optional F127, first match only. If it is absent, F352 is still
 							// considered.
-							current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -412,7 +410,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -468,7 +466,7 @@ namespace Mapping {
 						case 1:
 							state = 2;
 							// F374 is emitted on every pass with no existence check.
-							current = Core.CreateElement(Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -483,7 +481,7 @@ namespace Mapping {
 							// The date is parsed and then formatted from the parsed value. The
 							// source text must be a date the runtime can parse, and the output is
 							// the runtime's date text rather than the original string.
-							current = Core.CreateElement(Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -493,7 +491,7 @@ namespace Mapping {
 								goto case 8;
 							}
 							// Same rule as F373, applied to a time value.
-							current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
@@ -502,7 +500,7 @@ namespace Mapping {
 								state = 11;
 								goto case 11;
 							}
-							current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:
@@ -513,7 +511,7 @@ namespace Mapping {
 							}
 							// F624 is parsed as a decimal and rewritten from the value, like the
 							// other decimal fields.
-							current = Core.CreateElement(Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F624","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:
@@ -524,7 +522,7 @@ namespace Mapping {
 							}
 							// F1250 and F1251 are copied as text. Each is independent, so either
 							// can appear without the other.
-							current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 17:
@@ -533,7 +531,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251",(IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}

@@ -23,7 +23,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// from seq44_join, built from filter results the enclosing mapping
 							// already prepared, so this step does no filtering of its own.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(
+								Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq44_join(
 									closure.var1_first,
 									closure.var2_filter_elements_nodename,
 									closure.var3_filter_elements_nodename,
@@ -87,7 +87,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F325. Swapping two arguments would put a value under the wrong
 							// element name.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq45_join(
+								Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq45_join(
 									(Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current,
 									var19_filter_elements_nodename,
 									closure.var27_create_qname,
@@ -246,7 +246,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F248 is emitted with no Exists check. It is read as the first F248
 							// child of var1_first, and any further F248 children are ignored.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F248", closure.var1_first))))))
 							;
 							++pos;
@@ -267,7 +267,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// Only the first item of the sequence is used. Repeated source
 							// elements produce one output element.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))
 							;
 							++pos;
@@ -282,7 +282,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 8;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
 							;
 							++pos;
@@ -295,7 +295,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// way as F248. It always takes this position in the output, after F559
 							// and F560 whenever those are present.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F331", closure.var1_first))))))
 							;
 							++pos;
@@ -310,7 +310,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 12;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))
 							;
 							++pos;
@@ -330,7 +330,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F339 and F380 are handled this way, and the other fields are copied
 							// as text.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -345,7 +345,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 18;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -360,7 +360,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 21;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))
 							;
 							++pos;
@@ -375,7 +375,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 24;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -390,7 +390,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 27;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -422,7 +422,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 33;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -437,7 +437,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 36;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))))
 							;
 							++pos;
@@ -452,7 +452,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 39;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))))
 							;
 							++pos;
@@ -467,7 +467,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 42;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))))
 							;
 							++pos;
@@ -485,7 +485,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								return false;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename)))))
 							;
 							++pos;
@@ -595,7 +595,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F963 is mandatory. It is read directly from the TXI node with no
 							// Exists check, and only the first F963 child is used.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F963", closure.var1_current))))))
 							;
 							++pos;
@@ -630,7 +630,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 							// F954 and F828 are re-rendered as decimals. F955, F956, F441, F662
 							// and F325 are copied as text.
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -645,7 +645,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 11;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
 							;
 							++pos;
@@ -660,7 +660,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 14;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))
 							;
 							++pos;
@@ -675,7 +675,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 17;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))
 							;
 							++pos;
@@ -690,7 +690,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 20;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))
 							;
 							++pos;
@@ -705,7 +705,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								goto case 23;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString((decimal)Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))
 							;
 							++pos;
@@ -722,7 +722,7 @@ public partial class MappingMapTo820 : Dalnezo.TraceProvider
 								return false;
 							}
 							current = (Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))
 							;
 							++pos;

@@ -4,7 +4,6 @@ using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
 
-using Dalnezo.TypeSystem.XmlSchema;
 
 namespace Mapping {
 	public partial class MappingMapTo820: Dalnezo.TraceProvider {
@@ -26,7 +25,7 @@ namespace Mapping {
 							state = 2;
 							// The RMR element is always produced, even when none of its source
 							// fields exist; seq55_join then simply yields no children.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RMR", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RMR", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)));
 							pos++;
 							return true;
 						case 2:
@@ -46,7 +45,7 @@ namespace Mapping {
 								// Cached so that seq56_join can test Exists and then read First on
 								// the same sequence without filtering the source twice.
 								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (IMFNode)var9_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq56_join(var10_filter_elements_nodename, (IMFNode)var9_filter_elements_nodename.Current)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq56_join(var10_filter_elements_nodename, (IMFNode)var9_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -71,7 +70,7 @@ namespace Mapping {
 								// each for existence before it reads the value.
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)var11_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq57_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq57_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -96,7 +95,7 @@ namespace Mapping {
 								// Argument order differs from the order of the cached fields
 								// above; seq58_join relies on this order to emit F373, F337, F623,
 								// F624, F1250 and F1251 in that sequence.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq58_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq58_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -114,8 +113,8 @@ namespace Mapping {
 							} else {
 								// QNames are rebuilt for every LoopIT1 node because each one is
 								// handed to its own seq59_join.
-								var22_create_qname = Dalnezo.Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml");
-								var23_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
+								var22_create_qname = Dalnezo.Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml");
+								var23_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
 								// Only the first IT1 inside each LoopIT1 is mapped. If there is
 								// none, var24_first is whatever First returns for an empty
 								// sequence, and every field filter below runs against that value.
@@ -147,7 +146,7 @@ namespace Mapping {
 								// closure.var5_create_qname is the same QName that seq55_join uses
 								// for its decimal element, so both records name that element
 								// identically.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIT1", "http://www.galtarix.com/2014/edixml"), new seq59_join(var29_filter_elements_nodename, var24_first, var23_create_qname, var22_create_qname, var38_filter_elements_nodename, var28_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, (IMFNode)var21_filter_elements_nodename.Current, closure.var5_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIT1", "http://www.kofax.com/2014/edixml"), new seq59_join(var29_filter_elements_nodename, var24_first, var23_create_qname, var22_create_qname, var38_filter_elements_nodename, var28_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, (IMFNode)var21_filter_elements_nodename.Current, closure.var5_create_qname)));
 								pos++;
 								return true;
 							}
@@ -167,7 +166,7 @@ namespace Mapping {
 								var48_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ADX", (IMFNode)var47_filter_elements_nodename.Current));
 								var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", var48_first));
 								var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F128", var48_first));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopADX", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var5_create_qname, var48_first, var50_filter_elements_nodename, var49_filter_elements_nodename, (IMFNode)var47_filter_elements_nodename.Current)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopADX", "http://www.kofax.com/2014/edixml"), new seq75_join(closure.var5_create_qname, var48_first, var50_filter_elements_nodename, var49_filter_elements_nodename, (IMFNode)var47_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -279,7 +278,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))) {
 									state = 4;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -291,7 +290,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) {
 									state = 7;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -303,7 +302,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))) {
 									state = 10;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F482", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F482", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -331,7 +330,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))) {
 									state = 16;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F777", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F777", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -346,7 +345,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F780", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F780", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -416,7 +415,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))) {
 									state = 4;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -428,7 +427,7 @@ namespace Mapping {
 								// F3 is required here. Its value comes from First over a filter
 								// that may be empty, so an NTE without F3 depends on how
 								// NodeToString handles that value.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", closure.var2_current))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", closure.var2_current))))));
 								pos++;
 								return true;
 							}
@@ -498,7 +497,7 @@ namespace Mapping {
 							state = 2;
 							// F128 is read without an existence check, unlike the two optional
 							// fields that follow.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))));
 							pos++;
 							return true;
 						case 2:
@@ -507,7 +506,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) {
 									state = 5;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -520,7 +519,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -598,7 +597,7 @@ namespace Mapping {
 							state = 2;
 							// F374 is read without an existence check, so a DTM without F374
 							// relies on NodeToString's result for an empty First.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current))))));
 							pos++;
 							return true;
 						case 2:
@@ -610,7 +609,7 @@ namespace Mapping {
 									// The date is parsed and re-serialised, so the output uses the
 									// library's canonical date format. Any source format ParseDate
 									// rejects makes the mapping fail rather than being skipped.
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -625,7 +624,7 @@ namespace Mapping {
 									// The time is normalised through ParseTime and TimeToString in
 									// the same way, with the same failure on text that cannot be
 									// parsed.
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -637,7 +636,7 @@ namespace Mapping {
 								if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))) {
 									state = 11;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -651,7 +650,7 @@ namespace Mapping {
 								} else {
 									// F624 is normalised as a decimal, for example "-01" becomes
 									// "-1".
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}
@@ -665,7 +664,7 @@ namespace Mapping {
 								} else {
 									// F1250 and F1251 are copied as raw text with no date parsing,
 									// even though they sit beside the parsed date and time fields.
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -678,7 +677,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								} else {
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}

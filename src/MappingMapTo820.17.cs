@@ -184,7 +184,7 @@ namespace Mapping
 								// The IT1 element gets its own seq60_join built from the captured
 								// values. Its content is produced lazily, when that element is
 								// read, not here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT1", "http://www.galtarix.com/2014/edixml"), new seq60_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT1", "http://www.kofax.com/2014/edixml"), new seq60_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -216,7 +216,7 @@ namespace Mapping
 								// The loop element is created with the same namespace string as
 								// IT1. Consumers matching on that namespace depend on all of these
 								// being identical.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.galtarix.com/2014/edixml"), new seq61_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.kofax.com/2014/edixml"), new seq61_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -259,7 +259,7 @@ namespace Mapping
 								// they were built in, for example var40 before var39. The current
 								// LoopITA node itself is passed as well, so the child can read
 								// more from it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml"), new seq64_join(var33_first, var40_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, closure.var3_create_qname, var37_filter_elements_nodename, var41_filter_elements_nodename, var45_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, closure.var48_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml"), new seq64_join(var33_first, var40_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, closure.var3_create_qname, var37_filter_elements_nodename, var41_filter_elements_nodename, var45_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, closure.var48_create_qname));
 								++pos;
 								return true;
 
@@ -279,7 +279,7 @@ namespace Mapping
 								}
 								// Recreated on every LoopSLN iteration. The value does not depend
 								// on the current node.
-								var50_create_qname = (Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"));
+								var50_create_qname = (Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"));
 								// Only the first SLN of each LoopSLN is read. The many F234 and
 								// F235 sequences below all come from it.
 								var51_first = ((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SLN", (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current)));
@@ -311,7 +311,7 @@ namespace Mapping
 								// takes the F234 and F235 pairs in an interleaved order rather
 								// than by suffix. The current LoopSLN node and var48_create_qname
 								// are also passed on.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new seq67_join(var51_first, var52_filter_elements_nodename, var50_create_qname, closure.var3_create_qname, var53_filter_elements_nodename, closure.var4_create_qname, var64_filter_elements_nodename, var60_filter_elements_nodename, var68_filter_elements_nodename, var56_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var67_filter_elements_nodename, var55_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var66_filter_elements_nodename, var54_filter_elements_nodename, var70_filter_elements_nodename, var61_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var69_filter_elements_nodename, var57_filter_elements_nodename, var65_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, closure.var48_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.kofax.com/2014/edixml"), new seq67_join(var51_first, var52_filter_elements_nodename, var50_create_qname, closure.var3_create_qname, var53_filter_elements_nodename, closure.var4_create_qname, var64_filter_elements_nodename, var60_filter_elements_nodename, var68_filter_elements_nodename, var56_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var67_filter_elements_nodename, var55_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var66_filter_elements_nodename, var54_filter_elements_nodename, var70_filter_elements_nodename, var61_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var69_filter_elements_nodename, var57_filter_elements_nodename, var65_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, closure.var48_create_qname));
 								++pos;
 								return true;
 

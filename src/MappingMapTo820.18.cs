@@ -6,7 +6,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Web;
-using Dalnezo.TypeInfo;
 
 namespace Mapping
 {

@@ -3,12 +3,12 @@ using System.Xml;
 using System.Web;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using DalnezoXML = global::Dalnezo.Xml;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 
 namespace Mapping
@@ -94,7 +94,7 @@ public partial class MappingMapTo820
 							// The first item is always the SLN element. The closure's sequences
 							// and QNames are handed to seq68_join unchanged, and that class builds
 							// the SLN children.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"),new seq68_join( closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_create_qname , closure.var4_create_qname , closure.var5_filter_elements_nodename , closure.var6_create_qname , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename , closure.var15_filter_elements_nodename , closure.var16_filter_elements_nodename , closure.var17_filter_elements_nodename , closure.var18_filter_elements_nodename , closure.var19_filter_elements_nodename , closure.var20_filter_elements_nodename , closure.var21_filter_elements_nodename , closure.var22_filter_elements_nodename , closure.var23_filter_elements_nodename , closure.var24_filter_elements_nodename , closure.var25_filter_elements_nodename , closure.var26_filter_elements_nodename , closure.var27_filter_elements_nodename , closure.var28_filter_elements_nodename ));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"),new seq68_join( closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_create_qname , closure.var4_create_qname , closure.var5_filter_elements_nodename , closure.var6_create_qname , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename , closure.var15_filter_elements_nodename , closure.var16_filter_elements_nodename , closure.var17_filter_elements_nodename , closure.var18_filter_elements_nodename , closure.var19_filter_elements_nodename , closure.var20_filter_elements_nodename , closure.var21_filter_elements_nodename , closure.var22_filter_elements_nodename , closure.var23_filter_elements_nodename , closure.var24_filter_elements_nodename , closure.var25_filter_elements_nodename , closure.var26_filter_elements_nodename , closure.var27_filter_elements_nodename , closure.var28_filter_elements_nodename ));
 							++pos; 
 							return true;
 						case 2:
@@ -131,7 +131,7 @@ public partial class MappingMapTo820
 								// test these sequences and then read from them again.
 								this.var32_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F127", this.var31_first));
 								this.var33_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352", this.var31_first));
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopREF", "http://www.galtarix.com/2014/edixml"),new seq69_join( this.var31_first , this.var32_filter_elements_nodename , this.var33_filter_elements_nodename , (IMFNode)this.var30_filter_elements_nodename.Current ));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopREF", "http://www.kofax.com/2014/edixml"),new seq69_join( this.var31_first , this.var32_filter_elements_nodename , this.var33_filter_elements_nodename , (IMFNode)this.var30_filter_elements_nodename.Current ));
 								++pos; 
 								return true;
 							}
@@ -205,7 +205,7 @@ public partial class MappingMapTo820
 								// with the seq72_join constructor. The QNames var3 and var4 from
 								// the outer closure, which name the F380 and F355 elements under
 								// SLN, are passed down here as well.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml"),new seq72_join( this.var35_first , this.var42_filter_elements_nodename , this.var41_filter_elements_nodename , this.var46_filter_elements_nodename , this.var45_filter_elements_nodename , this.var40_filter_elements_nodename , this.var44_filter_elements_nodename , this.var49_filter_elements_nodename , this.var37_filter_elements_nodename , this.var48_filter_elements_nodename , closure.var4_create_qname , this.var39_filter_elements_nodename , closure.var3_create_qname , this.var43_filter_elements_nodename , this.var47_filter_elements_nodename , this.var38_filter_elements_nodename , this.var36_filter_elements_nodename , (IMFNode)this.var34_filter_elements_nodename.Current, closure.var50_create_qname ));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml"),new seq72_join( this.var35_first , this.var42_filter_elements_nodename , this.var41_filter_elements_nodename , this.var46_filter_elements_nodename , this.var45_filter_elements_nodename , this.var40_filter_elements_nodename , this.var44_filter_elements_nodename , this.var49_filter_elements_nodename , this.var37_filter_elements_nodename , this.var48_filter_elements_nodename , closure.var4_create_qname , this.var39_filter_elements_nodename , closure.var3_create_qname , this.var43_filter_elements_nodename , this.var47_filter_elements_nodename , this.var38_filter_elements_nodename , this.var36_filter_elements_nodename , (IMFNode)this.var34_filter_elements_nodename.Current, closure.var50_create_qname ));
 								++pos; 
 								return true;
 							}
@@ -356,7 +356,7 @@ public partial class MappingMapTo820
 							// F350_1, F661, F380 and F355 are written without an Exists check. SLN
 							// therefore always carries these four, in this order, ahead of any
 							// optional field.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F350_1", closure.var1_first)))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F350_1", closure.var1_first)))));
 							++pos; 
 							return true;
 						case 2:
@@ -373,12 +373,12 @@ public partial class MappingMapTo820
 								state = 5;
 								goto case 5;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 5:
 							state = 6;
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F661", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F661", closure.var1_first)))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F661", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F661", closure.var1_first)))));
 							++pos; 
 							return true;
 						case 6:
@@ -420,7 +420,7 @@ public partial class MappingMapTo820
 							// The F235 and F234 fields numbered 01 to 10 alternate, and each is
 							// checked on its own. Either member of a pair can appear without the
 							// other, but their relative order never changes.
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 14:
@@ -432,7 +432,7 @@ public partial class MappingMapTo820
 								state = 17;
 								goto case 17;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 17:
@@ -444,7 +444,7 @@ public partial class MappingMapTo820
 								state = 20;
 								goto case 20;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 20:
@@ -456,7 +456,7 @@ public partial class MappingMapTo820
 								state = 23;
 								goto case 23;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 23:
@@ -468,7 +468,7 @@ public partial class MappingMapTo820
 								state = 26;
 								goto case 26;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 26:
@@ -480,7 +480,7 @@ public partial class MappingMapTo820
 								state = 29;
 								goto case 29;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 29:
@@ -492,7 +492,7 @@ public partial class MappingMapTo820
 								state = 32;
 								goto case 32;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 32:
@@ -504,7 +504,7 @@ public partial class MappingMapTo820
 								state = 35;
 								goto case 35;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 35:
@@ -516,7 +516,7 @@ public partial class MappingMapTo820
 								state = 38;
 								goto case 38;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 38:
@@ -528,7 +528,7 @@ public partial class MappingMapTo820
 								state = 41;
 								goto case 41;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 41:
@@ -540,7 +540,7 @@ public partial class MappingMapTo820
 								state = 44;
 								goto case 44;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 44:
@@ -552,7 +552,7 @@ public partial class MappingMapTo820
 								state = 47;
 								goto case 47;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 47:
@@ -564,7 +564,7 @@ public partial class MappingMapTo820
 								state = 50;
 								goto case 50;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 50:
@@ -576,7 +576,7 @@ public partial class MappingMapTo820
 								state = 53;
 								goto case 53;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 53:
@@ -588,7 +588,7 @@ public partial class MappingMapTo820
 								state = 56;
 								goto case 56;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 56:
@@ -600,7 +600,7 @@ public partial class MappingMapTo820
 								state = 59;
 								goto case 59;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 59:
@@ -612,7 +612,7 @@ public partial class MappingMapTo820
 								state = 62;
 								goto case 62;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 62:
@@ -624,7 +624,7 @@ public partial class MappingMapTo820
 								state = 65;
 								goto case 65;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 65:
@@ -636,7 +636,7 @@ public partial class MappingMapTo820
 								state = 68;
 								goto case 68;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 68:
@@ -648,7 +648,7 @@ public partial class MappingMapTo820
 								state = 71;
 								goto case 71;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
 							++pos; 
 							return true;
 						case 71:
@@ -660,7 +660,7 @@ public partial class MappingMapTo820
 								state = 74;
 								goto case 74;//if false continue with next after (if)
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
 							++pos; 
 							return true;
 						// This is the last optional field. When its source is absent the sequence
@@ -675,7 +675,7 @@ public partial class MappingMapTo820
 								state = 0;//return
 								return false;
 							}
-							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
+							this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
 							++pos; 
 							return true;
 						}

@@ -28,7 +28,7 @@ namespace Mapping {
                         current = /* _root/IT01/REF */Dalnezo.Functions.Core.CreateElement(
                             /* IT01/REF */Dalnezo.Functions.Core.CreateQName(
                                 "REF"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             new MappingMapTo820.seq70_join(
                                 closure.var1_first
@@ -84,7 +84,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM */Dalnezo.Functions.Core.CreateElement(
                             /* IT01/DTM */Dalnezo.Functions.Core.CreateQName(
                                 "DTM"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             new MappingMapTo820.seq71_join(
                                 /* _root/IT01/DTM */(IMFNode)var5_filter_elements_nodename.Current
@@ -179,7 +179,7 @@ namespace Mapping {
                         current = /* _root/IT01/REF/F128 */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/REF/F128 */Dalnezo.Functions.Core.CreateQName(
                                 "F128"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/REF/F128 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/REF/F128 */Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
                                 "F128"
@@ -201,7 +201,7 @@ namespace Mapping {
                         current = /* _root/IT01/REF[qualifier = 'BE' or qualifier = 'IV'] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/REF[qualifier = 'BE' or qualifier = 'IV']/F127 */Dalnezo.Functions.Core.CreateQName(
                                 "F127"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/REF[qualifier = 'BE' or qualifier = 'IV']/F127 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/REF/F127[../../F128 = 'BE' or ../../F128 = 'IV']/../C040/F127 */Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
                         );
@@ -220,7 +220,7 @@ namespace Mapping {
                         current = /* _root/IT01/REF[qualifier = 'IV'] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/REF[qualifier = 'IV']/F352 */Dalnezo.Functions.Core.CreateQName(
                                 "F352"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/REF[qualifier = 'IV']/F352 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/REF/F352[../../F128='IV']/../C040/F352 */Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
                         );
@@ -306,7 +306,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM/F374 */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM/F374 */Dalnezo.Functions.Core.CreateQName(
                                 "F374"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM/F374 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F374 */Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
                                 "F374"
@@ -328,7 +328,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 076] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 076]/F373 */Dalnezo.Functions.Core.CreateQName(
                                 "F373"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 076]/F373 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F373[../F374 ='076']/../C507/F373 */Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))
                         );
@@ -345,7 +345,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 007] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 007]/F337 */Dalnezo.Functions.Core.CreateQName(
                                 "F337"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 007]/F337 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F337[../F374='007']/../C507/F337 */Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
                         );
@@ -361,7 +361,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 380] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 380]/F623 */Dalnezo.Functions.Core.CreateQName(
                                 "F623"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 380]/F623 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F623[../F374 ='380']/../C507/F623 */Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
                         );
@@ -378,7 +378,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 063] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 063]/F624 */Dalnezo.Functions.Core.CreateQName(
                                 "F624"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 063]/F624 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F624[../F374 ='063']/../C507/F624 */Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
                         );
@@ -393,7 +393,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 456] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 456]/F1250 */Dalnezo.Functions.Core.CreateQName(
                                 "F1250"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 456]/F1250 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F1250[../F374 ='456']/../C507/F1250 */Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
                         );
@@ -410,7 +410,7 @@ namespace Mapping {
                         current = /* _root/IT01/DTM[qualifier = 402] */Dalnezo.Functions.Core.CreateElement(
                             /* _root/IT01/DTM[qualifier = 402]/F1251 */Dalnezo.Functions.Core.CreateQName(
                                 "F1251"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             /* _root/IT01/DTM[qualifier = 402]/F1251 */Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)/* _root/IT01/DTM/F1251[../F374 ='402']/../C507/F1251 */Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
                         );
@@ -547,7 +547,7 @@ namespace Mapping {
                         current = /* _root/ITA */Dalnezo.Functions.Core.CreateElement(
                             /* ITA */Dalnezo.Functions.Core.CreateQName(
                                 "ITA"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             new MappingMapTo820.seq73_join(
                                 closure.var1_first
@@ -616,7 +616,7 @@ namespace Mapping {
                         current = /* _root/ITA/TXI */Dalnezo.Functions.Core.CreateElement(
                             /* ITA/TXI */Dalnezo.Functions.Core.CreateQName(
                                 "TXI"
-                                , "http://www.galtarix.com/2014/edixml"
+                                , "http://www.kofax.com/2014/edixml"
                                 ),
                             new MappingMapTo820.seq74_join(
                                 /* _root/ITA/TXI */(IMFNode)var19_filter_elements_nodename.Current

@@ -3,7 +3,6 @@ using System.Collections;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
-using DateTimeCore = Dalnezo.Functions.DateTime.Core;
 using Dalnezo.Types;
 
 namespace Mapping

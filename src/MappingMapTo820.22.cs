@@ -9,6 +9,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping {
 	public partial class MappingMapTo820 : Dalnezo.TraceProvider {

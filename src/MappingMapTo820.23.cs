@@ -71,7 +71,7 @@ namespace Mapping
                 // The IT1 element takes its content from seq83_join, which receives the captured
                 // values of the enclosing join by position. Reordering these arguments silently
                 // moves source fields into other output fields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT1", "http://www.galtarix.com/2014/edixml"), new seq83_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT1", "http://www.kofax.com/2014/edixml"), new seq83_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
                 pos++;
                 return true;
               case 2:
@@ -101,7 +101,7 @@ namespace Mapping
                 var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",var29_first));
                 // The arguments follow the seq84_join constructor order: REF node, F127, F352,
                 // dates. That is not the order in which they were built.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.galtarix.com/2014/edixml"), new seq84_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREF", "http://www.kofax.com/2014/edixml"), new seq84_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
                 pos++;
                 return true;
               case 4:
@@ -137,7 +137,7 @@ namespace Mapping
                 // segment, plus two qualified names from the enclosing join. The field lists are
                 // passed in constructor order, which differs from the filtering order above, so
                 // keep each position matched when editing.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml"), new seq87_join(var33_first, var40_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, closure.var3_create_qname, var37_filter_elements_nodename, var41_filter_elements_nodename, var45_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current, closure.var48_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml"), new seq87_join(var33_first, var40_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, closure.var3_create_qname, var37_filter_elements_nodename, var41_filter_elements_nodename, var45_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var32_filter_elements_nodename.Current, closure.var48_create_qname));
                 pos++;
                 return true;
               case 7:
@@ -155,7 +155,7 @@ namespace Mapping
                 }
                 // This qualified name is rebuilt on every LoopSLN iteration and goes to seq90_join
                 // together with the two shared names from the enclosing join.
-                var50_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+                var50_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
                 // Only the first SLN segment of each LoopSLN group is mapped. All field lists
                 // below are read from that one segment.
                 var51_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SLN",(Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current));
@@ -189,7 +189,7 @@ namespace Mapping
                 // The argument order pairs each F234 and F235 list by suffix: 01, 02, 03, 04, 05,
                 // 06, then 07 and 08, 09, 10. Swapping two of them swaps the output values without
                 // any error. The LoopSLN group node is passed as well.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new seq90_join(var51_first, var52_filter_elements_nodename, var50_create_qname, closure.var3_create_qname, var53_filter_elements_nodename, closure.var4_create_qname, var64_filter_elements_nodename, var60_filter_elements_nodename, var68_filter_elements_nodename, var56_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var67_filter_elements_nodename, var55_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var66_filter_elements_nodename, var54_filter_elements_nodename, var70_filter_elements_nodename, var61_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var69_filter_elements_nodename, var57_filter_elements_nodename, var65_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current, closure.var48_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.kofax.com/2014/edixml"), new seq90_join(var51_first, var52_filter_elements_nodename, var50_create_qname, closure.var3_create_qname, var53_filter_elements_nodename, closure.var4_create_qname, var64_filter_elements_nodename, var60_filter_elements_nodename, var68_filter_elements_nodename, var56_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var67_filter_elements_nodename, var55_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var66_filter_elements_nodename, var54_filter_elements_nodename, var70_filter_elements_nodename, var61_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var69_filter_elements_nodename, var57_filter_elements_nodename, var65_filter_elements_nodename, var75_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current, closure.var48_create_qname));
                 pos++;
                 return true;
               case 10:

@@ -1,6 +1,4 @@
 using Dalnezo.Types;
-using Dalnezo.CoreFunctions;
-using Dalnezo.Mff;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;

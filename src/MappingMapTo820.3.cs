@@ -7,6 +7,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -124,7 +125,7 @@ namespace Mapping
 						// Mandatory field, emitted even when the source lacks it; then First
 						// yields nothing and the text conversion receives a null node.
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F305", closure.var1_first)))));
 						pos++;
 						return true;
@@ -141,14 +142,14 @@ namespace Mapping
 
 					case 3: state = 4;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F478", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F478", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F478", closure.var1_first)))));
 						pos++;
 						return true;
 
 					case 4: state = 5;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F591", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F591", closure.var1_first)))));
 						pos++;
 						return true;
@@ -157,7 +158,7 @@ namespace Mapping
 					// emitted or skipped, the next call resumes at the following field.
 					case 5: state = 8; if(!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F812", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F812", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
 
 					// The _1, _2 and _3 suffixed groups repeat the same four fields for three
@@ -165,86 +166,86 @@ namespace Mapping
 					// slot still emits whatever parts exist.
 					case 8: state = 11; if(!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F506_1", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
 
 					case 11: state = 14; if(!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F507_1", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
 
 					case 14: state = 17; if(!Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F896_1", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F896_1", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
 
 					case 17: state = 20; if(!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F508_1", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
 
 					case 20: state = 23; if(!Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))); pos++; return true;
 
 					case 23: state = 26; if(!Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto case 26;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F510", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))); pos++; return true;
 
 					case 26: state = 29; if(!Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 29;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F506_2", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))); pos++; return true;
 
 					case 29: state = 32; if(!Functions.Core.Exists(closure.var11_filter_elements_nodename)) goto case 32;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F507_2", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))); pos++; return true;
 
 					case 32: state = 35; if(!Functions.Core.Exists(closure.var12_filter_elements_nodename)) goto case 35;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F896_2", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F896_2", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))); pos++; return true;
 
 					case 35: state = 38; if(!Functions.Core.Exists(closure.var13_filter_elements_nodename)) goto case 38;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F508_2", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))); pos++; return true;
 
 					case 38: state = 41; if(!Functions.Core.Exists(closure.var14_filter_elements_nodename)) goto case 41;
 						// The only date field: it is parsed and re-rendered so the output uses the
 						// canonical date form; an unparsable value throws from MoveNext.
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F513", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F513", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))))); pos++; return true;
 
 					case 41: state = 44; if(!Functions.Core.Exists(closure.var15_filter_elements_nodename)) goto case 44;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F1048", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F1048", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))); pos++; return true;
 
 					case 44: state = 47; if(!Functions.Core.Exists(closure.var16_filter_elements_nodename)) goto case 47;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F506_3", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F506_3", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename)))); pos++; return true;
 
 					case 47: state = 50; if(!Functions.Core.Exists(closure.var17_filter_elements_nodename)) goto case 50;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F507_3", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F507_3", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename)))); pos++; return true;
 
 					case 50: state = 53; if(!Functions.Core.Exists(closure.var18_filter_elements_nodename)) goto case 53;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F896_3", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F896_3", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var18_filter_elements_nodename)))); pos++; return true;
 
 					// The last case sets state 0 first, so the enumeration ends after this element
 					// or immediately when it is absent.
 					case 53: state = 0; if(!Functions.Core.Exists(closure.var19_filter_elements_nodename)) return false;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F508_3", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F508_3", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var19_filter_elements_nodename)))); pos++; return true;
 					}
 					return false;
@@ -294,7 +295,7 @@ namespace Mapping
 
 					case 1: state = 4; if(!Functions.Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))); pos++; return true;
 
 					// Read from the current node by name, not from a pre-filtered sequence, and
@@ -302,7 +303,7 @@ namespace Mapping
 					// node.
 					case 4: state = 0;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current)))));
 						pos++;
 						return true;
@@ -354,14 +355,14 @@ namespace Mapping
 						// The first two elements are mandatory and are emitted even if the source
 						// node lacks them, in which case the text conversion receives a null node.
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F481", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 
 					case 2: state = 3;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F127_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
@@ -370,14 +371,14 @@ namespace Mapping
 					// from, so the check and the read always agree.
 					case 3: state = 6; if(!Functions.Core.Exists(Functions.Core.FilterElements("F509", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 6;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F509", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 
 					// Terminal state: setting 0 before the test ends the sequence whether or not
 					// this optional field is present.
 					case 6: state = 0; if(!Functions.Core.Exists(Functions.Core.FilterElements("F127_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
 						current = Functions.Core.CreateElement(
-							Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),
+							Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"),
 							Functions.Core.Box(CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(Functions.Core.FilterElements("F127_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++; return true;
 					}
 					return false;

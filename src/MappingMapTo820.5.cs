@@ -29,7 +29,7 @@ namespace Mapping
 							// from the first matching node plus the five optional sequences held
 							// by the closure.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), 
 								new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -45,7 +45,7 @@ namespace Mapping
 							// an empty N2 list produces no element and no pause.
 							if (!var8_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), 
 								new seq16_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)
 							);
 							pos++; return true;
@@ -59,7 +59,7 @@ namespace Mapping
 						case 6: state = 6; 
 							if (!var9_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; }
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), 
 								new seq17_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)
 							);
 							pos++; return true;
@@ -70,7 +70,7 @@ namespace Mapping
 							// the state is already 11, so control goes directly to REF.
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 11; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), 
 								new seq18_join(closure.var10_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -90,7 +90,7 @@ namespace Mapping
 							// above. So in the output REF, F127 always comes before F352. Swapping
 							// these two arguments would change the element order.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
 								new seq19_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -114,7 +114,7 @@ namespace Mapping
 							// so each F365 value is followed by its F364 partner. Reordering the
 							// arguments reorders the output.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), 
 								new seq20_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -190,35 +190,35 @@ namespace Mapping
 							// F98_1 is the only N1 child written without an Exists check, so an
 							// F98_1 element is produced even when the source has none.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))))
 							);
 							pos++; return true;
 						case 2: state = 5; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 5: state = 8; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 8: state = 11; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 11: state = 14; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))
 							);
 							pos++; return true;
@@ -227,7 +227,7 @@ namespace Mapping
 							// here. The state is already 0.
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))
 							);
 							pos++; return true;
@@ -278,7 +278,7 @@ namespace Mapping
 						case 2: state = 2; 
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)))
 							);
 							pos++; return true;
@@ -331,7 +331,7 @@ namespace Mapping
 						case 2: state = 2; 
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)))
 							);
 							pos++; return true;
@@ -382,35 +382,35 @@ namespace Mapping
 							// absent field is skipped.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 4; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
 						case 4: state = 7; 
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 7; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
 						case 7: state = 10; 
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 10; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
 						case 10: state = 13; 
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 13; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
 						case 13: state = 16; 
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) goto case 16; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
@@ -419,7 +419,7 @@ namespace Mapping
 							// state already 0.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) return false; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 							);
 							pos++; return true;
@@ -465,14 +465,14 @@ namespace Mapping
 						// element.
 						case 1: state = 2; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))))
 							);
 							pos++; return true;
 						case 2: state = 5; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))
 							);
 							pos++; return true;
@@ -481,7 +481,7 @@ namespace Mapping
 							// here.
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) return false; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
 							);
 							pos++; return true;
@@ -532,35 +532,35 @@ namespace Mapping
 						// F366 is unconditional, so every output PER has an F366 element.
 						case 1: state = 2; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current)))))
 							);
 							pos++; return true;
 						case 2: state = 5; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 5: state = 8; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 8: state = 11; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))
 							);
 							pos++; return true;
 						case 11: state = 14; 
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))
 							);
 							pos++; return true;
@@ -569,7 +569,7 @@ namespace Mapping
 							// state already 0.
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), 
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))
 							);
 							pos++; return true;

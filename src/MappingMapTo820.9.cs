@@ -5,12 +5,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using Dalnezo.Mapforce;
 using CoreAddin = Dalnezo.Functions.Core;
-using core20Func = Dalnezo.CustomFunction;
-using cs20Func = Dalnezo.TargetCustomFunction;
-using my = Mapping.CustomFunction;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Mapping.EDIINTAS2_D98B_X12_856_820;
 namespace Mapping
 {
 	public partial class MappingMapTo820

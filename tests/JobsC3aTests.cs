@@ -23,6 +23,21 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo820CopiesPaymentOrder()
+		{
+			XElement[] messages = Jobs.Run("MapTo820", "820.edi", "Message_820");
+			Assert.Equal(2, messages.Length);
+			XElement bpr = Jobs.Child(messages[0], "BPR");
+			Assert.Equal(new[] { "15000.75", "2024-03-20" }, new[] { "F782", "F513" }.Select(f => Jobs.Values(bpr, f).Single()));
+			XElement ent = Jobs.Child(messages[0], "LoopENT");
+			Assert.Equal(new[] { "INV88213", "INV88340" }, Jobs.Children(ent, "LoopRMR").Select(r => Jobs.Values(Jobs.Child(r, "RMR"), "F127").Single()));
+			XElement it1 = Jobs.Child(Jobs.Child(ent, "LoopRMR"), "LoopIT1");
+			Assert.Equal("AC-1001", Jobs.Values(it1, "F234_01").Single());
+			Assert.Equal("187.5", Jobs.Values(Jobs.Child(it1, "LoopITA"), "F360").Single());
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[1], "LoopTXP"), "F373").Single());
+		}
+
+		[Fact]
 		public void MapTo821CopiesFinancialInformation()
 		{
 			XElement[] messages = Jobs.Run("MapTo821", "821.edi", "Message_821");
