@@ -23,17 +23,17 @@ namespace Mapping {
 						{
 							case 1 :
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								++pos;
 								return true;
 							case 2 :
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("BPR", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("BPR", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname));
 								++pos;
 								return true;
 							case 3 :
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var17_first, closure.var18_filter_elements_nodename, closure.var10_create_qname, closure.var19_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq9_join(closure.var17_first, closure.var18_filter_elements_nodename, closure.var10_create_qname, closure.var19_filter_elements_nodename));
 								++pos;
 								return true;
 							case 4 :
@@ -49,7 +49,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq10_seq_(closure.var21_create_qname, closure.var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq10_seq_(closure.var21_create_qname, closure.var20_filter_elements_nodename));
 								++pos;
 								return true;
 							case 7 :
@@ -72,7 +72,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq11_seq_(var23_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq11_seq_(var23_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode));
 								++pos;
 								return true;
 							case 9 :
@@ -89,7 +89,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("DTM_1", "http://www.galtarix.com/2014/edixml"), new seq12_seq_(closure.var24_filter_elements_nodename, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTM_1", "http://www.kofax.com/2014/edixml"), new seq12_seq_(closure.var24_filter_elements_nodename, closure.var16_create_qname));
 								++pos;
 								return true;
 							case 13 :
@@ -100,7 +100,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("DTM_2", "http://www.galtarix.com/2014/edixml"), new seq13_seq_(closure.var25_filter_elements_nodename, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTM_2", "http://www.kofax.com/2014/edixml"), new seq13_seq_(closure.var25_filter_elements_nodename, closure.var16_create_qname));
 								++pos;
 								return true;
 							case 16 :
@@ -111,7 +111,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("DTM_3", "http://www.galtarix.com/2014/edixml"), new seq14_seq_(closure.var26_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DTM_3", "http://www.kofax.com/2014/edixml"), new seq14_seq_(closure.var26_filter_elements_nodename));
 								++pos;
 								return true;
 							case 19 :
@@ -122,19 +122,19 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("DTM_4", "http://www.galtarix.com/2014/edixml"), new seq15_seq_(closure.var27_filter_elements_nodename, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTM_4", "http://www.kofax.com/2014/edixml"), new seq15_seq_(closure.var27_filter_elements_nodename, closure.var16_create_qname));
 								++pos;
 								return true;
 							// Loop1000A and Loop1000B are produced unconditionally, one each, even
 							// when the source values they draw on are absent.
 							case 22 :
 								state = 23;
-								current = Core.CreateElement(Core.CreateQName("Loop1000A", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var28_create_qname, closure.var21_create_qname, closure.var29_first, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Loop1000A", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var28_create_qname, closure.var21_create_qname, closure.var29_first, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
 								++pos;
 								return true;
 							case 23 :
 								state = 24;
-								current = Core.CreateElement(Core.CreateQName("Loop1000B", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var28_create_qname, closure.var21_create_qname, closure.var37_first, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_first));
+								current = Core.CreateElement(Core.CreateQName("Loop1000B", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var28_create_qname, closure.var21_create_qname, closure.var37_first, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_first));
 								++pos;
 								return true;
 							case 24 :
@@ -166,7 +166,7 @@ namespace Mapping {
 								var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var49_first));
 								var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var49_first));
 								var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", var49_first));
-								current = Core.CreateElement(Core.CreateQName("Loop1000C", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var28_create_qname, closure.var21_create_qname, var49_first, var52_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var45_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode));
+								current = Core.CreateElement(Core.CreateQName("Loop1000C", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var28_create_qname, closure.var21_create_qname, var49_first, var52_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var45_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode));
 								++pos;
 								return true;
 							case 26 :
@@ -182,7 +182,7 @@ namespace Mapping {
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("Loop2000A", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var53_filter_elements_nodename, closure.var21_create_qname, closure.var4_create_qname, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2000A", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var53_filter_elements_nodename, closure.var21_create_qname, closure.var4_create_qname, closure.var16_create_qname));
 								++pos;
 								return true;
 							case 30 :
@@ -201,10 +201,10 @@ namespace Mapping {
 								// These qualified names are recreated for every Loop2000B
 								// instance; they are passed to seq42_join together with that
 								// instance's first ENT.
-								var55_create_qname = Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml");
-								var56_create_qname = Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml");
+								var55_create_qname = Core.CreateQName("F67", "http://www.kofax.com/2014/edixml");
+								var56_create_qname = Core.CreateQName("F66", "http://www.kofax.com/2014/edixml");
 								var57_first = Core.First(Core.FilterElements("ENT", var54_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode;
-								current = Core.CreateElement(Core.CreateQName("Loop2000B", "http://www.galtarix.com/2014/edixml"), new seq42_join(var57_first, closure.var21_create_qname, var56_create_qname, var55_create_qname, var54_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode, closure.var4_create_qname, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2000B", "http://www.kofax.com/2014/edixml"), new seq42_join(var57_first, closure.var21_create_qname, var56_create_qname, var55_create_qname, var54_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode, closure.var4_create_qname, closure.var16_create_qname));
 								++pos;
 								return true;
 							case 32 :
@@ -216,7 +216,7 @@ namespace Mapping {
 								// an early Dispose.
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var54_filter_elements_nodename);
 								var54_filter_elements_nodename = null;
-								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq51_seq_(closure.var58_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq51_seq_(closure.var58_first, closure.var2_create_qname));
 								++pos;
 								return true;
 						}
@@ -300,7 +300,7 @@ namespace Mapping {
 							state = 2;
 							// NodeToString runs on the first matching node; the value is taken as
 							// text with no conversion.
-							current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F143", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F143", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 2 :
@@ -310,7 +310,7 @@ namespace Mapping {
 							return true;
 						case 3 :
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F1705", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1705", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F1705", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1705", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 					}
@@ -401,7 +401,7 @@ namespace Mapping {
 					{
 						case 1 :
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F305", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F305", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 2 :
@@ -414,12 +414,12 @@ namespace Mapping {
 							return true;
 						case 3 :
 							state = 4;
-							current = Core.CreateElement(Core.CreateQName("F478", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F478", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F478", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F478", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 4 :
 							state = 5;
-							current = Core.CreateElement(Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F591", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F591", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F591", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 5 :
@@ -433,7 +433,7 @@ namespace Mapping {
 								goto case 8;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F812", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F812", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 8 :
@@ -444,7 +444,7 @@ namespace Mapping {
 								goto case 11;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F506_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 11 :
@@ -455,7 +455,7 @@ namespace Mapping {
 								goto case 14;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F507_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 14 :
@@ -466,7 +466,7 @@ namespace Mapping {
 								goto case 17;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F569_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var6_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F569_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var6_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 17 :
@@ -477,7 +477,7 @@ namespace Mapping {
 								goto case 20;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var7_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var7_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						// var8_create_qname gives the name of the F509 value in the target, and it
@@ -495,7 +495,7 @@ namespace Mapping {
 								goto case 24;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var9_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F510", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var9_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 24 :
@@ -506,7 +506,7 @@ namespace Mapping {
 								goto case 27;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var10_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F506_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var10_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 27 :
@@ -517,7 +517,7 @@ namespace Mapping {
 								goto case 30;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var11_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F507_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var11_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 30 :
@@ -528,7 +528,7 @@ namespace Mapping {
 								goto case 33;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F569_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var12_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F569_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var12_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 33 :
@@ -539,7 +539,7 @@ namespace Mapping {
 								goto case 36;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var13_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var13_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 36 :
@@ -617,12 +617,12 @@ namespace Mapping {
 					{
 						case 1 :
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F481", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F481", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 2 :
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F127_1", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F127_1", closure.var1_first)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 						case 3 :
@@ -647,7 +647,7 @@ namespace Mapping {
 								break;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 					}
@@ -721,7 +721,7 @@ namespace Mapping {
 							return true;
 						case 2 :
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100", Core.First(closure.var2_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+							current = Core.CreateElement(Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100", Core.First(closure.var2_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 							pos += 1;
 							return true;
 					}

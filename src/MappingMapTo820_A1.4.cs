@@ -80,12 +80,12 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						// The state moves on before the element is built. If building it throws,
 						// the next MoveNext continues with the following element.
 						state = 2;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))))));
 						pos++;
 						return true;
 						case 2:
 						state = 0;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F127", closure.var1_current))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F127", closure.var1_current))))))));
 						pos++;
 						return true;
 					}
@@ -158,7 +158,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						state = 2;
 						// Both values come from the first node of the filtered sequence, and both
 						// are written with no existence check.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
@@ -236,7 +236,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 					{
 						case 1:
 						state = 2;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
@@ -309,17 +309,17 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 					{
 						case 1:
 						state = 2;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
 						state = 3;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 3:
 						state = 0;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 					}
@@ -388,7 +388,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 					{
 						case 1:
 						state = 2;
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
@@ -493,7 +493,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						state = 5;
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)))))) { state = 5; goto case 5; }
 						// N2 wraps a single F93, taken from the first node of its source.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))))));
 						pos++;
 						return true;
 						case 5:
@@ -501,13 +501,13 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)))))) { state = 8; goto case 8; }
 						// Unlike N2, N3 can hold many children. seq18_map emits one F166 per
 						// match.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml")), (new seq18_map(closure.var8_filter_elements_nodename)))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml")), (new seq18_map(closure.var8_filter_elements_nodename)))));
 						pos++;
 						return true;
 						case 8:
 						state = 11;
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)))))) { state = 11; goto case 11; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml")), (new seq19_join(closure.var9_filter_elements_nodename)))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml")), (new seq19_join(closure.var9_filter_elements_nodename)))));
 						pos++;
 						return true;
 						case 11:
@@ -515,7 +515,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						// The last optional step ends the sequence directly when its source is
 						// absent. Otherwise the next call finds state 0 and returns false.
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)))))) { state = 0; return false; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("RDM", "http://www.galtarix.com/2014/edixml")), (new seq20_join(closure.var10_filter_elements_nodename)))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("RDM", "http://www.kofax.com/2014/edixml")), (new seq20_join(closure.var10_filter_elements_nodename)))));
 						pos++;
 						return true;
 					}
@@ -601,19 +601,19 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)))))) { state = 5; goto case 5; }
 						// These sequences arrive already filtered by the caller. The first item is
 						// used as the value itself rather than as a parent to search.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 5:
 						state = 8;
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)))))) { state = 8; goto case 8; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 8:
 						state = 0;
 						if (!((((global::Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)))))) { state = 0; return false; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
@@ -693,7 +693,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						// no F166 children, N3 is still written, only empty, because the outer
 						// check in seq16_join tests the source itself and not its children.
 						if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 						pos++;
 						return true;
 						case 3:
@@ -772,7 +772,7 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						state = 2;
 						// F19 is always written. The fields after it are written only when
 						// present.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
@@ -781,25 +781,25 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						// value. Both reads use only the first source node and its first match, so
 						// duplicates after the first are dropped.
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 5; goto case 5; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 5:
 						state = 8;
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 8; goto case 8; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 8:
 						state = 11;
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 11; goto case 11; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 11:
 						state = 0;
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 0; return false; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 					}
@@ -867,19 +867,19 @@ public partial class MappingMapTo820_A1: Dalnezo.TraceProvider
 						case 1:
 						state = 2;
 						// F756 is always written, with no existence check.
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F756", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F756", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 2:
 						state = 5;
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 5; goto case 5; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 						case 5:
 						state = 0;
 						if (!((((global::Dalnezo.Functions.Core.Exists((global::Dalnezo.Functions.Core.FilterElements("F364", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))) { state = 0; return false; }
-						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F364", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
+						current = ((global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml")), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First((global::Dalnezo.Functions.Core.FilterElements("F364", (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))));
 						pos++;
 						return true;
 					}

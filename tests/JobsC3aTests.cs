@@ -38,6 +38,21 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo820_A1CopiesPremiumPayment()
+		{
+			XElement[] messages = Jobs.Run("MapTo820_A1", "820-A1.edi", "Message_820-A1");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-29", Jobs.Values(Jobs.Child(messages[0], "BPR"), "F373").Single());
+			Assert.Equal("20240401-20240430", Jobs.Values(Jobs.Child(messages[0], "DTM_3"), "F1251").Single());
+			Assert.Equal("2024-03-28", Jobs.Values(Jobs.Child(messages[1], "DTM_2"), "F373").Single());
+			Assert.Equal("120", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "Loop2000A"), "Loop2300A"), "F380").Single());
+			XElement[] people = Jobs.Children(messages[0], "Loop2000B");
+			Assert.Equal(new[] { "RIVERA", "CHEN" }, people.Select(p => Jobs.Values(p, "F1035").Single()));
+			Assert.Equal(new[] { "375.25", "400" }, people.Select(p => Jobs.Values(p, "F782_2").Single()));
+			Assert.Equal("OKAFOR", Jobs.Values(Jobs.Child(messages[1], "Loop2000B"), "F1035").Single());
+		}
+
+		[Fact]
 		public void MapTo821CopiesFinancialInformation()
 		{
 			XElement[] messages = Jobs.Run("MapTo821", "821.edi", "Message_821");
