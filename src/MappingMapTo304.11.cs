@@ -39,7 +39,7 @@ namespace Mapping
 		            // LX is written without an existence check, unlike the optional fields further
 		            // down. Its F554 value goes through ParseDecimal and DecimalToString, so the
 		            // output is the decimal's canonical text rather than the raw source text.
-		            current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
+		            current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
 		            pos++;
 		            return true;
 		
@@ -72,7 +72,7 @@ namespace Mapping
 		            // They arrive there as F78, F56, F91, F177, F140, F464, F465, F466, which is a
 		            // different order from the reads above. Reordering them swaps the output
 		            // fields.
-		            current = Core.CreateElement(Core.CreateQName("Y2", "http://www.galtarix.com/2014/edixml"), new seq46_join((IMFNode)var2_filter_elements_nodename.Current, var4_filter_elements_nodename, var5_filter_elements_nodename, var10_filter_elements_nodename, var3_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename));
+		            current = Core.CreateElement(Core.CreateQName("Y2", "http://www.kofax.com/2014/edixml"), new seq46_join((IMFNode)var2_filter_elements_nodename.Current, var4_filter_elements_nodename, var5_filter_elements_nodename, var10_filter_elements_nodename, var3_filter_elements_nodename, var9_filter_elements_nodename, var7_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename));
 		            pos++;
 		            return true;
 		
@@ -125,7 +125,7 @@ namespace Mapping
 		            // The long argument list is positional and must line up with the field order
 		            // declared in seq47_join. The current LoopN7 node is passed in 27th place, as
 		            // var27_current.
-		            current = Core.CreateElement(Core.CreateQName("LoopN7", "http://www.galtarix.com/2014/edixml"), new seq47_join(var25_filter_elements_nodename, var18_first, var29_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var32_filter_elements_nodename, var20_filter_elements_nodename, var35_filter_elements_nodename, var24_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var21_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var19_filter_elements_nodename, var40_filter_elements_nodename, var33_filter_elements_nodename, var22_filter_elements_nodename, var39_filter_elements_nodename, var27_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current, var17_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename));
+		            current = Core.CreateElement(Core.CreateQName("LoopN7", "http://www.kofax.com/2014/edixml"), new seq47_join(var25_filter_elements_nodename, var18_first, var29_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var32_filter_elements_nodename, var20_filter_elements_nodename, var35_filter_elements_nodename, var24_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var21_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var19_filter_elements_nodename, var40_filter_elements_nodename, var33_filter_elements_nodename, var22_filter_elements_nodename, var39_filter_elements_nodename, var27_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, (IMFNode)var11_filter_elements_nodename.Current, var17_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename));
 		            pos++;
 		            return true;
 		
@@ -147,7 +147,7 @@ namespace Mapping
 		            var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var41_filter_elements_nodename.Current));
 		            // The fields are passed in the order F127, F128, F352, which is the reverse of
 		            // the order they were read in. seq75_join depends on this position.
-		            current = Core.CreateElement(Core.CreateQName("L11", "http://www.galtarix.com/2014/edixml"), new seq75_join(var44_filter_elements_nodename, var43_filter_elements_nodename, var42_filter_elements_nodename));
+		            current = Core.CreateElement(Core.CreateQName("L11", "http://www.kofax.com/2014/edixml"), new seq75_join(var44_filter_elements_nodename, var43_filter_elements_nodename, var42_filter_elements_nodename));
 		            pos++;
 		            return true;
 		
@@ -165,7 +165,7 @@ namespace Mapping
 		              goto case 13;
 		            }
 		            // K1 is passed on whole to seq76_map, with no per-field caching.
-		            current = Core.CreateElement(Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), new seq76_map((IMFNode)var45_filter_elements_nodename.Current));
+		            current = Core.CreateElement(Core.CreateQName("K1", "http://www.kofax.com/2014/edixml"), new seq76_map((IMFNode)var45_filter_elements_nodename.Current));
 		            pos++;
 		            return true;
 		
@@ -205,7 +205,7 @@ namespace Mapping
 		            var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F81", var53_first));
 		            // The arguments are positional and must match the constructor of seq77_join.
 		            // Moving any one of them maps a value to the wrong output field.
-		            current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.galtarix.com/2014/edixml"), new seq77_join(var57_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var65_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename));
+		            current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.kofax.com/2014/edixml"), new seq77_join(var57_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var65_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename));
 		            pos++;
 		            return true;
 		
@@ -326,7 +326,7 @@ namespace Mapping
 		            state = 2;
 		            // F95 is always written and normalised through a decimal parse. Unlike the
 		            // optional fields, it has no Exists guard.
-		            current = Core.CreateElement(Core.CreateQName("F95", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F95", closure.var1_current)))))));
+		            current = Core.CreateElement(Core.CreateQName("F95", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F95", closure.var1_current)))))));
 		            pos++;
 		            return true;
 		
@@ -340,7 +340,7 @@ namespace Mapping
 		              goto case 5;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F78", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F78", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -352,7 +352,7 @@ namespace Mapping
 		              goto case 8;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -360,7 +360,7 @@ namespace Mapping
 		            state = 9;
 		            // F24 is mandatory like F95. It sits between F56 and F91 because of the order
 		            // of this chain.
-		            current = Core.CreateElement(Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F24", closure.var1_current)))));
+		            current = Core.CreateElement(Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F24", closure.var1_current)))));
 		            pos++;
 		            return true;
 		
@@ -372,7 +372,7 @@ namespace Mapping
 		              goto case 12;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -384,7 +384,7 @@ namespace Mapping
 		              goto case 15;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F177", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -396,7 +396,7 @@ namespace Mapping
 		              goto case 18;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -408,7 +408,7 @@ namespace Mapping
 		              goto case 21;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F464", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F464", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -420,7 +420,7 @@ namespace Mapping
 		              goto case 24;
 		            }
 		            // create element
-		            current = Core.CreateElement(Core.CreateQName("F465", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+		            current = Core.CreateElement(Core.CreateQName("F465", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 		            pos++;
 		            return true;
 		
@@ -430,7 +430,7 @@ namespace Mapping
 		            state = 0;
 		            if (!Core.Exists(closure.var9_filter_elements_nodename)) return false;
 		            // F466 is normalised as a decimal, the same as F95.
-		            current = Core.CreateElement(Core.CreateQName("F466", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+		            current = Core.CreateElement(Core.CreateQName("F466", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 		            pos++;
 		            return true;
 		        }

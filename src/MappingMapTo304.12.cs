@@ -4,11 +4,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xml.Schema;
 using Dalnezo.Mapforce;
-using Dalnezo.Schemas.W3C;
 using Dalnezo.Functions;
-using Dalnezo.Settings;
 
 namespace Mapping
 {

@@ -1,12 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Json;
 
 namespace Mapping
 {

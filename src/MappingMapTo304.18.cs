@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -44,7 +44,7 @@ namespace Mapping
 							
 							// Only the first matching source node is copied. Any further nodes
 							// with the same name are ignored.
-							current = Core.CreateElement(Core.CreateQName("F215", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F215", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 							
 		
 							// pos counts the elements yielded so far and is what Position reports.
@@ -57,7 +57,7 @@ namespace Mapping
 								goto case 7;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F218", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F218", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -73,7 +73,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F222", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -128,7 +128,7 @@ namespace Mapping
 							
 							// Core.First is applied to the filter result without a preceding
 							// Core.Exists check.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current))))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current))))));
 							
 		
 							pos++;
@@ -138,7 +138,7 @@ namespace Mapping
 							// call return false.
 							state = 0;
 							
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F127", closure.var1_current))))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F127", closure.var1_current))))));
 							
 		
 							pos++;
@@ -196,7 +196,7 @@ namespace Mapping
 							// of from a captured filter.
 							state = 2;
 							
-							current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current))))));
+							current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current))))));
 							
 		
 							pos++;
@@ -214,7 +214,7 @@ namespace Mapping
 								goto case 5;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -226,7 +226,7 @@ namespace Mapping
 								goto case 8;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -238,7 +238,7 @@ namespace Mapping
 								goto case 11;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -250,7 +250,7 @@ namespace Mapping
 								goto case 14;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -264,7 +264,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -317,7 +317,7 @@ namespace Mapping
 								goto case 4;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -329,7 +329,7 @@ namespace Mapping
 								goto case 7;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -341,7 +341,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							
 		
 							pos++;
@@ -406,7 +406,7 @@ namespace Mapping
 							
 							// The text of each output element is the string value of the current
 							// source child.
-							current = Core.CreateElement(Core.CreateQName("F61", "http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+							current = Core.CreateElement(Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 							
 		
 							pos++;

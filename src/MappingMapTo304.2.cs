@@ -2,7 +2,6 @@ namespace Mapping
 {
 	using Dalnezo;
 	using Dalnezo.Types;
-	using DalnezoXML;
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo.Functions;
@@ -10,11 +9,7 @@ namespace Mapping
 	
 	using Functions = Dalnezo.Functions;
 	using Core = Dalnezo.CoreTypes;
-	using Aff = Dalnezo.Mapforce.Functions;
-	using MetaAff = Dalnezo.Mapforce.MetaFunctions;
-	using mff = Dalnezo.Mapforce.Functions;
 	using expath = Dalnezo.Functions;
-	using fn_error = Dalnezo.Functions.Core.Error;
 	
 	public partial class MappingMapTo304 : TraceProvider
 	{
@@ -45,7 +40,7 @@ namespace Mapping
 								// The header fields are not read here. seq5_seq_ is handed the
 								// cached header sequence and reads each field only when the GS
 								// element's children are enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -77,7 +72,7 @@ namespace Mapping
 								// The F329 name is built once per message and passed in as a
 								// value, so the element name does not have to be created again
 								// inside the join.
-								var7_create_qname = Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+								var7_create_qname = Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("G2", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C2", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("G3", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
@@ -117,7 +112,7 @@ namespace Mapping
 								// because most arguments share the IEnumerable type. Swapping two
 								// of them would still compile but would write values under the
 								// wrong output elements.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Message_304", "http://www.galtarix.com/2014/edixml"), new seq6_join(var18_first,var7_create_qname,var31_filter_elements_nodename,var29_filter_elements_nodename,var36_filter_elements_nodename,var24_filter_elements_nodename,var32_filter_elements_nodename,var35_filter_elements_nodename,var23_filter_elements_nodename,var19_first,var30_filter_elements_nodename,var28_filter_elements_nodename,var34_filter_elements_nodename,var22_filter_elements_nodename,var27_filter_elements_nodename,var25_filter_elements_nodename,var33_filter_elements_nodename,var37_filter_elements_nodename,var21_filter_elements_nodename,var20_filter_elements_nodename,var26_filter_elements_nodename,var12_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current,var6_filter_elements_nodename,var8_filter_elements_nodename,var10_filter_elements_nodename,var13_filter_elements_nodename,var14_filter_elements_nodename,var4_filter_elements_nodename,var9_filter_elements_nodename,var15_filter_elements_nodename,var5_filter_elements_nodename,var16_filter_elements_nodename,var11_filter_elements_nodename,var17_first));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Message_304", "http://www.kofax.com/2014/edixml"), new seq6_join(var18_first,var7_create_qname,var31_filter_elements_nodename,var29_filter_elements_nodename,var36_filter_elements_nodename,var24_filter_elements_nodename,var32_filter_elements_nodename,var35_filter_elements_nodename,var23_filter_elements_nodename,var19_first,var30_filter_elements_nodename,var28_filter_elements_nodename,var34_filter_elements_nodename,var22_filter_elements_nodename,var27_filter_elements_nodename,var25_filter_elements_nodename,var33_filter_elements_nodename,var37_filter_elements_nodename,var21_filter_elements_nodename,var20_filter_elements_nodename,var26_filter_elements_nodename,var12_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current,var6_filter_elements_nodename,var8_filter_elements_nodename,var10_filter_elements_nodename,var13_filter_elements_nodename,var14_filter_elements_nodename,var4_filter_elements_nodename,var9_filter_elements_nodename,var15_filter_elements_nodename,var5_filter_elements_nodename,var16_filter_elements_nodename,var11_filter_elements_nodename,var17_first));
 								pos++;
 								return true;
 							
@@ -134,7 +129,7 @@ namespace Mapping
 								// If the source has no group trailer, the sequence ends without a
 								// GE element.
 								if (!(Functions.Core.Exists(closure.var38_filter_elements_nodename))) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq135_seq_(closure.var38_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new seq135_seq_(closure.var38_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -193,19 +188,19 @@ namespace Mapping
 								// Every field is taken from the first header only. If a field is
 								// absent, the first element of the filtered sequence is empty, and
 								// what NodeToString makes of that decides the output.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 3:
 								state = 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -215,7 +210,7 @@ namespace Mapping
 								// output is always in the library's canonical date form, not the
 								// raw source text. Input that cannot be parsed as a date fails the
 								// mapping at this element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.DateToString(Core.ParseDate(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.DateToString(Core.ParseDate(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -224,7 +219,7 @@ namespace Mapping
 								// F337 is normalised the same way through a time value. Source
 								// text that is not a valid time fails here instead of being copied
 								// through.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.TimeToString(Core.ParseTime(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.TimeToString(Core.ParseTime(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -233,13 +228,13 @@ namespace Mapping
 								// F28 goes through a decimal value, so equivalent spellings of the
 								// same number come out in one canonical form. Non-numeric text
 								// fails the conversion.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.DecimalToString(Core.ParseDecimal(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.DecimalToString(Core.ParseDecimal(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							case 7:
 								state = 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -247,7 +242,7 @@ namespace Mapping
 								// This is the last field, so the state goes straight to 0 and the
 								// next MoveNext returns false.
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Core.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

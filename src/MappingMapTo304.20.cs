@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.BuiltIn;
 
 namespace Mapping
 {
@@ -40,7 +39,7 @@ namespace Mapping
 								// L0 is always emitted as the first element, whether or not the
 								// source has data for it. Its fields come from values already
 								// filtered in the closure, not from closure.var13_current.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L0", @"http://www.edi-vendor.example/2014/edixml"), new seq78_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L0", @"http://www.kofax.com/2014/edixml"), new seq78_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -80,7 +79,7 @@ namespace Mapping
 								// were extracted in. The seq79_join constructor binds them by
 								// position, so reordering them here would put values into the
 								// wrong output fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MEA", @"http://www.edi-vendor.example/2014/edixml"), new seq79_join(var15_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MEA", @"http://www.kofax.com/2014/edixml"), new seq79_join(var15_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename));
 								// pos counts the elements yielded so far and goes up once per
 								// `return true`.
 								++pos;
@@ -99,7 +98,7 @@ namespace Mapping
 								// emitted at most once, and only if the closure's pre-filtered
 								// sequence is non-empty. Otherwise nothing is yielded for them.
 								if (!Dalnezo.Functions.Core.Exists(closure.var25_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO4", @"http://www.edi-vendor.example/2014/edixml"), new seq81_join(closure.var25_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO4", @"http://www.kofax.com/2014/edixml"), new seq81_join(closure.var25_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -117,7 +116,7 @@ namespace Mapping
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", (IMFNode)var26_filter_elements_nodename.Current));
 								// The whole QTY source node is passed along with F355, so the
 								// builder can read the other QTY children itself.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.edi-vendor.example/2014/edixml"), new seq82_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.kofax.com/2014/edixml"), new seq82_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -129,14 +128,14 @@ namespace Mapping
 								// Any of these steps can yield, so a single state may both clean
 								// up one group and emit the next.
 								if (!Dalnezo.Functions.Core.Exists(closure.var28_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L4", @"http://www.edi-vendor.example/2014/edixml"), new seq83_join(closure.var28_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L4", @"http://www.kofax.com/2014/edixml"), new seq83_join(closure.var28_filter_elements_nodename));
 								++pos;
 								return true;
 
 							case 14:
 								state = 17;
 								if (!Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LH6", @"http://www.edi-vendor.example/2014/edixml"), new seq84_join(closure.var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LH6", @"http://www.kofax.com/2014/edixml"), new seq84_join(closure.var29_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -176,7 +175,7 @@ namespace Mapping
 								var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F82", var32_first));
 								// The sixteen arguments are in constructor order, not extraction
 								// order. The QTY sequence goes last.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopPAL", @"http://www.edi-vendor.example/2014/edixml"), new seq85_join(var36_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopPAL", @"http://www.kofax.com/2014/edixml"), new seq85_join(var36_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var46_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var31_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -187,7 +186,7 @@ namespace Mapping
 								// CTP is optional and is emitted at most once, after all pallet
 								// loops.
 								if (!Dalnezo.Functions.Core.Exists(closure.var48_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTP", @"http://www.edi-vendor.example/2014/edixml"), new seq88_join(closure.var48_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTP", @"http://www.kofax.com/2014/edixml"), new seq88_join(closure.var48_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -215,7 +214,7 @@ namespace Mapping
 								var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F595", (IMFNode)var49_filter_elements_nodename.Current));
 								var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F87", (IMFNode)var49_filter_elements_nodename.Current));
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F88", (IMFNode)var49_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L5", @"http://www.edi-vendor.example/2014/edixml"), new seq89_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L5", @"http://www.kofax.com/2014/edixml"), new seq89_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var57_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -238,7 +237,7 @@ namespace Mapping
 								var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F592", (IMFNode)var60_filter_elements_nodename.Current));
 								// L12 is built from two fields, and F592 comes before F352 in the
 								// constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L12", @"http://www.edi-vendor.example/2014/edixml"), new seq90_join(var62_filter_elements_nodename, var61_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L12", @"http://www.kofax.com/2014/edixml"), new seq90_join(var62_filter_elements_nodename, var61_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -264,7 +263,7 @@ namespace Mapping
 								var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F373", (IMFNode)var63_filter_elements_nodename.Current));
 								// The N9 node is passed along with its fields, so the builder can
 								// also read children that are not extracted here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N9", @"http://www.edi-vendor.example/2014/edixml"), new seq91_join((IMFNode)var63_filter_elements_nodename.Current, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N9", @"http://www.kofax.com/2014/edixml"), new seq91_join((IMFNode)var63_filter_elements_nodename.Current, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -308,7 +307,7 @@ namespace Mapping
 								var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F58", var71_first));
 								// C3 is the last of the nineteen constructor arguments, after the
 								// eighteen L1 fields in constructor order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopL1", @"http://www.edi-vendor.example/2014/edixml"), new seq92_join(var77_filter_elements_nodename, var81_filter_elements_nodename, var76_filter_elements_nodename, var89_filter_elements_nodename, var84_filter_elements_nodename, var88_filter_elements_nodename, var83_filter_elements_nodename, var75_filter_elements_nodename, var87_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var74_filter_elements_nodename, var86_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var85_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopL1", @"http://www.kofax.com/2014/edixml"), new seq92_join(var77_filter_elements_nodename, var81_filter_elements_nodename, var76_filter_elements_nodename, var89_filter_elements_nodename, var84_filter_elements_nodename, var88_filter_elements_nodename, var83_filter_elements_nodename, var75_filter_elements_nodename, var87_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var74_filter_elements_nodename, var86_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var85_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -319,7 +318,7 @@ namespace Mapping
 								// L7 is emitted at most once, and only when the closure holds data
 								// for it.
 								if (!Dalnezo.Functions.Core.Exists(closure.var90_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L7", @"http://www.edi-vendor.example/2014/edixml"), new seq95_join(closure.var90_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L7", @"http://www.kofax.com/2014/edixml"), new seq95_join(closure.var90_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -349,7 +348,7 @@ namespace Mapping
 								// SAC passes its source node plus twelve fields in constructor
 								// order. The node lets the builder reach values not extracted
 								// here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SAC", @"http://www.edi-vendor.example/2014/edixml"), new seq96_join((IMFNode)var91_filter_elements_nodename.Current, var96_filter_elements_nodename, var94_filter_elements_nodename, var100_filter_elements_nodename, var103_filter_elements_nodename, var93_filter_elements_nodename, var99_filter_elements_nodename, var102_filter_elements_nodename, var101_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SAC", @"http://www.kofax.com/2014/edixml"), new seq96_join((IMFNode)var91_filter_elements_nodename.Current, var96_filter_elements_nodename, var94_filter_elements_nodename, var100_filter_elements_nodename, var103_filter_elements_nodename, var93_filter_elements_nodename, var99_filter_elements_nodename, var102_filter_elements_nodename, var101_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -368,7 +367,7 @@ namespace Mapping
 								}
 								// L9 takes only its source node, so all of its field mapping
 								// happens inside seq97_seq_.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L9", @"http://www.edi-vendor.example/2014/edixml"), new seq97_seq_((IMFNode)var104_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"L9", @"http://www.kofax.com/2014/edixml"), new seq97_seq_((IMFNode)var104_filter_elements_nodename.Current));
 								++pos;
 								return true;
 
@@ -379,7 +378,7 @@ namespace Mapping
 								// X1 is optional and comes between the L9 group and the X2 group
 								// in the output.
 								if (!Dalnezo.Functions.Core.Exists(closure.var105_filter_elements_nodename)) continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"X1", @"http://www.edi-vendor.example/2014/edixml"), new seq98_join(closure.var105_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"X1", @"http://www.kofax.com/2014/edixml"), new seq98_join(closure.var105_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -401,7 +400,7 @@ namespace Mapping
 								var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F68_2", (IMFNode)var106_filter_elements_nodename.Current));
 								// X2 fields with numbered suffixes are passed in constructor
 								// order, not in the _1/_2 pairing order used to extract them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"X2", @"http://www.edi-vendor.example/2014/edixml"), new seq99_join((IMFNode)var106_filter_elements_nodename.Current, var109_filter_elements_nodename, var110_filter_elements_nodename, var107_filter_elements_nodename, var108_filter_elements_nodename, var111_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"X2", @"http://www.kofax.com/2014/edixml"), new seq99_join((IMFNode)var106_filter_elements_nodename.Current, var109_filter_elements_nodename, var110_filter_elements_nodename, var107_filter_elements_nodename, var108_filter_elements_nodename, var111_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -425,7 +424,7 @@ namespace Mapping
 								var114_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F213", var113_first));
 								var115_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F247", var113_first));
 								var116_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F246", var113_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopC8", @"http://www.edi-vendor.example/2014/edixml"), new seq100_join(var114_filter_elements_nodename, var116_filter_elements_nodename, var115_filter_elements_nodename, (IMFNode)var112_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopC8", @"http://www.kofax.com/2014/edixml"), new seq100_join(var114_filter_elements_nodename, var116_filter_elements_nodename, var115_filter_elements_nodename, (IMFNode)var112_filter_elements_nodename.Current));
 								++pos;
 								return true;
 
@@ -452,7 +451,7 @@ namespace Mapping
 								var123_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F64", var118_first));
 								var124_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", var118_first));
 								var125_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F63", var118_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopH1", @"http://www.edi-vendor.example/2014/edixml"), new seq104_join(var118_first, var122_filter_elements_nodename, var120_filter_elements_nodename, var123_filter_elements_nodename, var125_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var124_filter_elements_nodename, (IMFNode)var117_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopH1", @"http://www.kofax.com/2014/edixml"), new seq104_join(var118_first, var122_filter_elements_nodename, var120_filter_elements_nodename, var123_filter_elements_nodename, var125_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var124_filter_elements_nodename, (IMFNode)var117_filter_elements_nodename.Current));
 								++pos;
 								return true;
 
@@ -485,7 +484,7 @@ namespace Mapping
 								// The LH1 node, its nine fields, the loop node and the LH4
 								// sequence are passed in this order. The constructor binds them by
 								// position.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLH1", @"http://www.edi-vendor.example/2014/edixml"), new seq107_join(var128_first, var137_filter_elements_nodename, var136_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var129_filter_elements_nodename, var131_filter_elements_nodename, var133_filter_elements_nodename, var135_filter_elements_nodename, (IMFNode)var126_filter_elements_nodename.Current, var127_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLH1", @"http://www.kofax.com/2014/edixml"), new seq107_join(var128_first, var137_filter_elements_nodename, var136_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var129_filter_elements_nodename, var131_filter_elements_nodename, var133_filter_elements_nodename, var135_filter_elements_nodename, (IMFNode)var126_filter_elements_nodename.Current, var127_filter_elements_nodename));
 								++pos;
 								return true;
 

@@ -2,7 +2,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UserDefinedFunctions;
+using Functions = Dalnezo.Functions;
 
 
 using System.Collections;
@@ -12,10 +12,6 @@ using System.Web;
 using System.Xml;
 using System.Xml.XPath;
 
-using xs = Dalnezo.Xml.XmlSchema;
-using fn = Dalnezo.Xml.XPath.Functions;
-using xdt = Dalnezo.Xml.XmlSchemaDatatypes;
-using xsi = Dalnezo.Xml.XmlSemanticInfo;
 
 namespace Mapping
 {

@@ -1,11 +1,9 @@
 using System.Xml.Xsl;
-using System.Xml.Xpath;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using Dalnezo.Functions;
-using Dalnezo.Node;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsd;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
@@ -472,7 +471,7 @@ namespace Mapping
 		/// Holds the source node for a further field sequence. Its enumerator keeps the same state
 		/// and position fields as the other sequences.
 		/// </summary>
-		class seq123_join : IEnumerable
+		partial class seq123_join : IEnumerable
 		{
 			Dalnezo.Mapforce.IMFNode var1_current;
 			public seq123_join(Dalnezo.Mapforce.IMFNode var1_current)

@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 
-using Dalnezo.TypeSystem;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Functions;

@@ -6,7 +6,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Token;
 
 
 namespace Mapping
@@ -31,7 +30,7 @@ namespace Mapping
                             // F749 is written without an existence check, unlike the fields after
                             // it. Its element is always yielded first, from the first "F749"
                             // child.
-                            current = (Core.CreateElement(Core.CreateQName("F749","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F749", closure.var1_current)))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F749","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F749", closure.var1_current)))))); 
                             pos++;
                             return true;
                             
@@ -43,7 +42,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F246", closure.var1_current))) 
                                 goto case 5;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F246","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F246", closure.var1_current)))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F246","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F246", closure.var1_current)))))); 
                             pos++;
                             return true;
                             
@@ -52,7 +51,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F3", closure.var1_current))) 
                                 goto case 8;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F3","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3", closure.var1_current)))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F3","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3", closure.var1_current)))))); 
                             pos++;
                             return true;
                             
@@ -62,7 +61,7 @@ namespace Mapping
                             state = 0;
                             if (!Core.Exists(Core.FilterElements("F744", closure.var1_current))) 
                                 return false;
-                            current = (Core.CreateElement(Core.CreateQName("F744","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F744", closure.var1_current))))));
+                            current = (Core.CreateElement(Core.CreateQName("F744","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F744", closure.var1_current))))));
                             pos++;
                             return true;
                         
@@ -151,7 +150,7 @@ namespace Mapping
                         // only when the element is built.
                         case 1:
                             state = 2;
-                            current = (Core.CreateElement(Core.CreateQName("L1","http://www.galtarix.com/2014/edixml"), new seq125_join(closure.var1_current)));
+                            current = (Core.CreateElement(Core.CreateQName("L1","http://www.kofax.com/2014/edixml"), new seq125_join(closure.var1_current)));
                             pos++;
                             return true;
 
@@ -163,7 +162,7 @@ namespace Mapping
                                 return false;
                             // The children of "C3" are produced by seq126_join from the same
                             // current node. That class looks up "C3" itself.
-                            current = (Core.CreateElement(Core.CreateQName("C3","http://www.galtarix.com/2014/edixml"), new seq126_join(closure.var1_current)));
+                            current = (Core.CreateElement(Core.CreateQName("C3","http://www.kofax.com/2014/edixml"), new seq126_join(closure.var1_current)));
                             pos++;
                             return true;
 
@@ -243,7 +242,7 @@ namespace Mapping
                             // DecimalToString, so the output holds the decimal's canonical text
                             // rather than the source text. The text must parse as a decimal, or
                             // the parse step decides what happens.
-                            current = (Core.CreateElement(Core.CreateQName("F213","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F213","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -252,7 +251,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 7;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F60","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F60","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F60", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -263,7 +262,7 @@ namespace Mapping
                             
                             // This field is copied as plain text with no decimal round trip,
                             // unlike F213 and F60.
-                            current = (Core.CreateElement(Core.CreateQName("F122_1","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F122_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F122_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F122_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -272,7 +271,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F58", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 13;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F58","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F58", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F58","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F58", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -281,7 +280,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F191", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 16;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F191","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F191", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F191","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F191", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -290,7 +289,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F117", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 19;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F117","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F117", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F117","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F117", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -299,7 +298,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F120", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 22;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F120","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F120", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F120","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F120", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -308,7 +307,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 25;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F150","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F150","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F150", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -317,7 +316,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F121", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 28;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F121","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F121", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F121","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F121", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -326,7 +325,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F39", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 31;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F39","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F39", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F39","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F39", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -335,7 +334,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F16", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 34;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F16","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F16", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F16","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F16", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -344,7 +343,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F276", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 37;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F276","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F276", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F276","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F276", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -353,7 +352,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 40;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F257","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F257","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -362,7 +361,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 43;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F74","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F74","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F74", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -371,7 +370,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 46;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F122_2","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F122_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F122_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -380,7 +379,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F372", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 49;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F372","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F372", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F372","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F372", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -389,7 +388,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F220", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 goto case 52;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F220","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F220", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F220","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F220", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -400,7 +399,7 @@ namespace Mapping
                             state = 0;
                             if (!Core.Exists(Core.FilterElements("F221", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))) 
                                 return false;
-                            current = (Core.CreateElement(Core.CreateQName("F221","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F221", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))))));
+                            current = (Core.CreateElement(Core.CreateQName("F221","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F221", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("L1", closure.var1_current))))))));
                             pos++;
                             return true;
                         
@@ -462,7 +461,7 @@ namespace Mapping
                             state = 2;
                             // F100_1 is the only child of "C3" emitted without an existence check,
                             // so it always comes first. F280 and F100_2 are optional.
-                            current = (Core.CreateElement(Core.CreateQName("F100_1","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current)))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F100_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current)))))))); 
                             pos++;
                             return true;
                             
@@ -473,7 +472,7 @@ namespace Mapping
                             
                             // F280 is normalised through a decimal round trip. The two F100 fields
                             // are copied as text.
-                            current = (Core.CreateElement(Core.CreateQName("F280","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current)))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F280","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F280", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current)))))))))); 
                             pos++;
                             return true;
                             
@@ -481,7 +480,7 @@ namespace Mapping
                             state = 0;
                             if (!Core.Exists(Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current))))) 
                                 return false;
-                            current = (Core.CreateElement(Core.CreateQName("F100_2","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current))))))));
+                            current = (Core.CreateElement(Core.CreateQName("F100_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C3", closure.var1_current))))))));
                             pos++;
                             return true;
                         
@@ -548,7 +547,7 @@ namespace Mapping
                             // F361 is required and always yielded first. It is read from the first
                             // "TDS" under the first item of the captured sequence, and it is
                             // normalised as a decimal.
-                            current = (Core.CreateElement(Core.CreateQName("F361","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F361", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F361","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F361", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
                             pos++;
                             return true;
                             
@@ -559,7 +558,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F390", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                                 goto case 5;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F390","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F390", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F390","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F390", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
                             pos++;
                             return true;
                             
@@ -568,7 +567,7 @@ namespace Mapping
                             if (!Core.Exists(Core.FilterElements("F391", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                                 goto case 8;
                             
-                            current = (Core.CreateElement(Core.CreateQName("F391","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F391", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
+                            current = (Core.CreateElement(Core.CreateQName("F391","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F391", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))); 
                             pos++;
                             return true;
                             
@@ -577,7 +576,7 @@ namespace Mapping
                             state = 0;
                             if (!Core.Exists(Core.FilterElements("F362", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
                                 return false;
-                            current = (Core.CreateElement(Core.CreateQName("F362","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F362", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
+                            current = (Core.CreateElement(Core.CreateQName("F362","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F362", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDS", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))));
                             pos++;
                             return true;
                         

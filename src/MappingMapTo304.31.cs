@@ -9,13 +9,8 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.XmlSec;
-using Dalnezo.Json;
 using System.Linq;
 using Dalnezo.Mapforce;
-using Dalnezo.DataAccess;
-using Dalnezo.ExcelApplication;
 
 
 
@@ -43,7 +38,7 @@ namespace Mapping
 						case 1:
 						state = 2;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F248", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F248", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F248", closure.var1_current)))));
 
@@ -54,7 +49,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F1300", closure.var1_current)))
 								goto case 5;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F1300", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F1300", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F1300", closure.var1_current)))));
 
@@ -65,7 +60,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F559", closure.var1_current)))
 								goto case 8;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F559", closure.var1_current)))));
 
@@ -76,7 +71,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F1301", closure.var1_current)))
 								goto case 11;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F1301", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F1301", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F1301", closure.var1_current)))));
 
@@ -89,7 +84,7 @@ namespace Mapping
 								// Numeric fields go through ParseDecimal and DecimalToString. The
 								// output is the reformatted decimal, not the source text.
 								current = Core.CreateElement(
-							Core.CreateQName(@"F610", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F610", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -102,7 +97,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F378", closure.var1_current)))
 								goto case 17;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F378", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F378", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F378", closure.var1_current)))));
 
@@ -113,7 +108,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F332", closure.var1_current)))
 								goto case 20;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F332", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F332", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -126,7 +121,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F359", closure.var1_current)))
 								goto case 23;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F359", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F359", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -139,7 +134,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F355", closure.var1_current)))
 								goto case 26;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F355", closure.var1_current)))));
 
@@ -165,7 +160,7 @@ namespace Mapping
 						else
 						{
 							current = Core.CreateElement(
-								Core.CreateQName(@"F339", @"http://www.galtarix.com/2014/edixml"), 
+								Core.CreateQName(@"F339", @"http://www.kofax.com/2014/edixml"), 
 								Core.Box(CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
 									CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
@@ -183,7 +178,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F331", closure.var1_current)))
 								goto case 32;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F331", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F331", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F331", closure.var1_current)))));
 
@@ -194,7 +189,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F127", closure.var1_current)))
 								goto case 35;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F127", closure.var1_current)))));
 
@@ -205,7 +200,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F770", closure.var1_current)))
 								goto case 38;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F770", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F770", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F770", closure.var1_current)))));
 
@@ -218,7 +213,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F352", closure.var1_current)))
 								return false;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F352", closure.var1_current)))));
 
@@ -301,7 +296,7 @@ namespace Mapping
 						case 1:
 						state = 2;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F150", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F150", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F150", closure.var1_current)))));
 
@@ -312,7 +307,7 @@ namespace Mapping
 						case 2:
 						state = 0;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F149", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F149", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -389,7 +384,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F382", closure.var1_current)))
 								goto case 4;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F382", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F382", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -402,7 +397,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F355_1", closure.var1_current)))
 								goto case 7;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F355_1", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F355_1", closure.var1_current)))));
 
@@ -413,7 +408,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F81", closure.var1_current)))
 								goto case 10;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F81", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F81", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -426,7 +421,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F355_2", closure.var1_current)))
 								goto case 13;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F355_2", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F355_2", closure.var1_current)))));
 
@@ -437,7 +432,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F183", closure.var1_current)))
 								goto case 16;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F183", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F183", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
 								CoreTypes.NodeToString(
@@ -451,7 +446,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F355_3", closure.var1_current)))
 								return false;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F355_3", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F355_3", closure.var1_current)))));
 
@@ -518,7 +513,7 @@ namespace Mapping
 						case 1:
 						state = 2;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F304", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F304", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F304", closure.var1_current)))));
 
@@ -529,7 +524,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F106", closure.var1_current)))
 								goto case 5;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F106", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F106", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F106", closure.var1_current)))));
 
@@ -542,7 +537,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F373", closure.var1_current)))
 								goto case 8;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.DateToString(
 							CoreTypes.ParseDate(
 								CoreTypes.NodeToString(
@@ -557,7 +552,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F337_1", closure.var1_current)))
 								goto case 11;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F337_1", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F337_1", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.TimeToString(
 							CoreTypes.ParseTime(
 								CoreTypes.NodeToString(
@@ -570,7 +565,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F19", closure.var1_current)))
 								goto case 14;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F19", closure.var1_current)))));
 
@@ -581,7 +576,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F156", closure.var1_current)))
 								goto case 17;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F156", closure.var1_current)))));
 
@@ -592,7 +587,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F26", closure.var1_current)))
 								goto case 20;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F26", closure.var1_current)))));
 
@@ -603,7 +598,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F641", closure.var1_current)))
 								goto case 23;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F641", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F641", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F641", closure.var1_current)))));
 
@@ -614,7 +609,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F154", closure.var1_current)))
 								goto case 26;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F154", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F154", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F154", closure.var1_current)))));
 
@@ -625,7 +620,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F337_2", closure.var1_current)))
 								goto case 29;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F337_2", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F337_2", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.TimeToString(
 							CoreTypes.ParseTime(
 								CoreTypes.NodeToString(
@@ -638,7 +633,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F1274", closure.var1_current)))
 								goto case 32;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F1274", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F1274", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F1274", closure.var1_current)))));
 
@@ -649,7 +644,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F61", closure.var1_current)))
 								goto case 35;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F61", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F61", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F61", closure.var1_current)))));
 
@@ -661,7 +656,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements(@"F623", closure.var1_current)))
 								return false;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(Core.FilterElements(@"F623", closure.var1_current)))));
 
@@ -744,7 +739,7 @@ namespace Mapping
 						else
 						{
 							current = Core.CreateElement(
-								Core.CreateQName(@"F61", @"http://www.galtarix.com/2014/edixml"), 
+								Core.CreateQName(@"F61", @"http://www.kofax.com/2014/edixml"), 
 								Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 
 							pos++;
@@ -839,7 +834,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 
@@ -850,7 +845,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 7;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 
@@ -863,7 +858,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								return false;
 								current = Core.CreateElement(
-							Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), 
+							Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(
 								(IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 

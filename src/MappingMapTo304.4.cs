@@ -2,7 +2,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
 using Core = Dalnezo.Functions.Core;
 
 namespace Mapping

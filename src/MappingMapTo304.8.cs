@@ -7,6 +7,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -73,7 +74,7 @@ namespace Mapping
 								// F374 has no Exists check and is always emitted first, taken from
 								// the first matching child of the current node.
 								state = 2;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F374", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F374", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));pos++;
 								return true;
 							case 2:
 								state = 5;
@@ -86,38 +87,38 @@ namespace Mapping
 								// output uses the runtime's canonical date form rather than the
 								// source text. Only the first node of the source is used, and any
 								// further occurrences are ignored.
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F373", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F373", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))))));pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
 								// The time value is normalized the same way, by parsing it and
 								// formatting it again.
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F337", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F337", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F623", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F623", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
 								// The decimal value is parsed and formatted again, so the output
 								// carries the runtime's decimal form.
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F624", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F624", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))))));pos++;
 								return true;
 							case 14:
 								state = 17;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1250", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1250", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));pos++;
 								return true;
 							case 17:
 								// This is the last step, so state is set to 0 before the check.
 								// The enumeration then ends whether or not F1251 is produced.
 								state = 0;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto EXIT_seq32;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1251", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1251", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}
@@ -211,11 +212,11 @@ namespace Mapping
 								state = 2;
 								// Like F1431 in the next step, this element is emitted without an
 								// existence check.
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F133", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F133", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1431", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1431", closure.var1_current)))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1431", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1431", closure.var1_current)))));pos++;
 								return true;
 							case 3:
 								state = 6;
@@ -223,44 +224,44 @@ namespace Mapping
 								// source is empty, no element is yielded and the enumerator moves
 								// straight to the next step.
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 6;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F91", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F91", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
 								return true;
 							case 6:
 								state = 9;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 9;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F140", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F140", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 							case 9:
 								state = 12;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 12;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F309", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F309", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
 								return true;
 							case 12:
 								state = 15;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 15;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F310", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F310", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));pos++;
 								return true;
 							case 15:
 								state = 18;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 18;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F56", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F56", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));pos++;
 								return true;
 							case 18:
 								state = 21;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 21;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F1", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
 								return true;
 							case 21:
 								state = 24;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 24;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F742", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F742", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));pos++;
 								return true;
 							case 24:
 								// As in the other tails, the state is cleared first, so a missing
 								// F98 still ends the sequence.
 								state = 0;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto EXIT_seq33;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F98", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F98", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}
@@ -352,33 +353,33 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F140", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F140", closure.var1_current)))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F140", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F140", closure.var1_current)))));pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F133", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F133", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));pos++;
 								return true;
 							// From here on, only the first node of each optional source is
 							// emitted, even if the source holds several.
 							case 3:
 								state = 6;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 6;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F19", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F19", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
 								return true;
 							case 6:
 								state = 9;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 9;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F154", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F154", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 							case 9:
 								state = 12;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 12;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F177", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F177", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;
 								return true;
 							case 12:
 								state = 15;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 15;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F91", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F91", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));pos++;
 								return true;
 							case 15:
 								state = 16;
@@ -394,7 +395,7 @@ namespace Mapping
 								// produced.
 								state = 16;
 								if (!var6_filter_elements_nodename.MoveNext()) goto case 17;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F296", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var6_filter_elements_nodename.Current)));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F296", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var6_filter_elements_nodename.Current)));pos++;
 								return true;
 							case 17:
 								state = 21;
@@ -403,29 +404,29 @@ namespace Mapping
 								// a second time.
 								MFEnumerator.Dispose(var6_filter_elements_nodename);var6_filter_elements_nodename = null;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 21;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F76", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F76", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;
 								return true;
 							case 21:
 								state = 24;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 24;
 								// The date is parsed and formatted again, the same way as F373 in
 								// the first segment.
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F373", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F373", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))))));pos++;
 								return true;
 							case 24:
 								state = 27;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto case 27;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F369", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F369", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));pos++;
 								return true;
 							case 27:
 								state = 30;
 								if (!Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 30;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F56", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var10_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F56", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var10_filter_elements_nodename))));pos++;
 								return true;
 							case 30:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var11_filter_elements_nodename)) goto EXIT_seq34;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F742", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var11_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F742", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var11_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}
@@ -527,7 +528,7 @@ namespace Mapping
 								// F61.
 								state = 2;
 								if (!var2_filter_elements_nodename.MoveNext()) goto case 3;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F61", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F61", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));pos++;
 								return true;
 							case 3:
 								state = 0;
@@ -614,19 +615,19 @@ namespace Mapping
 								// When F127 is absent, control skips to F128 without yielding.
 								state = 4;
 								if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F127", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F127", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F128", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F128", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;
 								return true;
 							case 7:
 								// This is the final step, so state is cleared before the check. A
 								// missing F352 ends the sequence with false.
 								state = 0;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto EXIT_seq36;
-								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F352", /* ns-uri */ "http://www.edixml.example/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
+								current = Functions.Core.CreateElement(/* qname */ Functions.Core.CreateQName(/* local-name */ "F352", /* ns-uri */ "http://www.kofax.com/2014/edixml"), /* content */ Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 using Dalnezo.Xml;
 using System.Xml.XPath;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

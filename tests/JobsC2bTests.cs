@@ -36,5 +36,19 @@ namespace Mapping.Tests
 			Assert.Equal("320", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(injury, "Loop2600"), "Loop2610"), "Loop2615"), "F782").Single());
 			Assert.Equal(new[] { "1", "2" }, Jobs.Children(Jobs.Child(messages[1], "Loop2000"), "Loop2500").Select(l => Jobs.Values(l, "F554").Single()));
 		}
+
+		[Fact]
+		public void MapTo304CopiesShippingInstructions()
+		{
+			XElement[] messages = Jobs.Run("MapTo304", "304.edi", "Message_304");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-15", Jobs.Values(Jobs.Child(messages[0], "Y6"), "F275").Single());
+			Assert.Equal(new[] { "2024-03-20", "2024-04-05" }, Jobs.Children(messages[0], "LoopR4").Select(r => Jobs.Values(r, "F373").Single()));
+			XElement item = Jobs.Child(messages[0], "LoopLX");
+			Assert.Equal(new[] { "ML-4471001", "ML-4471002" }, Jobs.Values(Jobs.Child(Jobs.Child(item, "LoopN7"), "M7"), "F225"));
+			Assert.Equal(new[] { "62.5", "58" }, Jobs.Children(item, "LoopL0").Select(l => Jobs.Values(Jobs.Child(l, "L0"), "F183").Single()));
+			Assert.Equal("4850", Jobs.Values(Jobs.Child(messages[0], "LoopL3"), "F58").Single());
+			Assert.Equal("5512990", Jobs.Values(Jobs.Child(messages[1], "LoopLX"), "F207").Single());
+		}
 	}
 }
