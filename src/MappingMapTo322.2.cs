@@ -4,8 +4,6 @@ using System.Security.Permissions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Exceptions;
-using Dalnezo.Serialization;
 
 
 namespace Mapping

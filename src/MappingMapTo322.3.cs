@@ -80,7 +80,7 @@ namespace Mapping {
 							// Both elements of this pair are yielded unconditionally, with no
 							// Exists check. The first is always named F143. The second takes its
 							// name from the caller's qname and its text from the first F329 child.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 2:
@@ -212,7 +212,7 @@ namespace Mapping {
 							}
 							// Only the first element in var1_filter_elements_nodename supplies the
 							// text.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var1_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var1_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						// This element has no Exists check, so it is yielded on every pass whether
@@ -234,7 +234,7 @@ namespace Mapping {
 							// source text verbatim. Nothing here catches an exception ParseDecimal
 							// raises on non-numeric text, so such an exception propagates out of
 							// MoveNext.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var4_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var4_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 8:
@@ -243,7 +243,7 @@ namespace Mapping {
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var5_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var5_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 11:
@@ -252,7 +252,7 @@ namespace Mapping {
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var6_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var6_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 14:
@@ -261,7 +261,7 @@ namespace Mapping {
 								state = 17;
 								goto case 17;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var7_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var7_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 17:
@@ -270,7 +270,7 @@ namespace Mapping {
 								state = 20;
 								goto case 20;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var8_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var8_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 20:
@@ -279,7 +279,7 @@ namespace Mapping {
 								state = 23;
 								goto case 23;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var9_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var9_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 23:
@@ -288,7 +288,7 @@ namespace Mapping {
 								state = 26;
 								goto case 26;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var10_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var10_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 26:
@@ -297,7 +297,7 @@ namespace Mapping {
 								state = 29;
 								goto case 29;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var11_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var11_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 29:
@@ -306,7 +306,7 @@ namespace Mapping {
 								state = 32;
 								goto case 32;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var12_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var12_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 32:
@@ -315,7 +315,7 @@ namespace Mapping {
 								state = 35;
 								goto case 35;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var13_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var13_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 35:
@@ -324,7 +324,7 @@ namespace Mapping {
 								state = 38;
 								goto case 38;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var14_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var14_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 38:
@@ -333,7 +333,7 @@ namespace Mapping {
 								state = 41;
 								goto case 41;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var15_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var15_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 41:
@@ -342,7 +342,7 @@ namespace Mapping {
 								state = 44;
 								goto case 44;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var16_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var16_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 44:
@@ -351,7 +351,7 @@ namespace Mapping {
 								state = 47;
 								goto case 47;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var17_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var17_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 47:
@@ -360,7 +360,7 @@ namespace Mapping {
 								state = 50;
 								goto case 50;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var18_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var18_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 50:
@@ -369,7 +369,7 @@ namespace Mapping {
 								state = 53;
 								goto case 53;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var19_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var19_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 53:
@@ -378,7 +378,7 @@ namespace Mapping {
 								state = 56;
 								goto case 56;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var20_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var20_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 56:
@@ -387,7 +387,7 @@ namespace Mapping {
 								state = 59;
 								goto case 59;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var21_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var21_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 59:
@@ -396,7 +396,7 @@ namespace Mapping {
 								state = 62;
 								goto case 62;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var22_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var22_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 62:
@@ -405,7 +405,7 @@ namespace Mapping {
 								state = 65;
 								goto case 65;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var23_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var23_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						// This is the last field, so there is nothing to jump to. An absent value
@@ -416,7 +416,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var24_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var24_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						}
@@ -481,7 +481,7 @@ namespace Mapping {
 						case 1:
 							state = 2;
 							// F374 has no Exists check and is written on every pass.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 2:
@@ -494,7 +494,7 @@ namespace Mapping {
 							// so the output uses the date's string form rather than the source
 							// text. Any exception from ParseDate on unparsable text leaves
 							// MoveNext uncaught.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var2_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var2_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 5:
@@ -506,7 +506,7 @@ namespace Mapping {
 							// The same applies here for time: the value is reparsed with ParseTime
 							// and rewritten with TimeToString, and a parse exception is not
 							// caught.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var3_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var3_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 8:
@@ -515,7 +515,7 @@ namespace Mapping {
 								state = 11;
 								goto case 11;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var4_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var4_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 11:
@@ -526,7 +526,7 @@ namespace Mapping {
 								state = 14;
 								goto case 14;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var5_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var5_filter_elements_nodename))))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 14:
@@ -535,7 +535,7 @@ namespace Mapping {
 								state = 17;
 								goto case 17;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var6_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var6_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						case 17:
@@ -544,7 +544,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var7_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var7_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						}
@@ -612,7 +612,7 @@ namespace Mapping {
 							}
 							// This copies the text of the current F225, not of the first one,
 							// because this case walks the inner enumerator.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						// The inner enumerator is disposed as soon as it is exhausted, before F98
@@ -628,7 +628,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var3_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string)(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First((global::System.Collections.IEnumerable)(closure.var3_filter_elements_nodename))))))) as Dalnezo.Mapforce.IMFNode;
 							pos++;
 							return true;
 						}

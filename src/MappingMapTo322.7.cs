@@ -130,7 +130,7 @@ namespace Mapping
 
 								// Only the first matching F128 node is read; any further F128
 								// siblings are ignored.
-								current = vc.CreateElement(vc.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F128", closure.var1_current))))));
+								current = vc.CreateElement(vc.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F128", closure.var1_current))))));
 
 								pos++;
 
@@ -156,7 +156,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))));
 
 								pos++;
 
@@ -180,7 +180,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F369", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
 
 								pos++;
 
@@ -206,7 +206,7 @@ namespace Mapping
 
 								// F373 is parsed as a date and formatted again, so the output uses
 								// the runtime's date format rather than the source text.
-								current = vc.CreateElement(vc.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -231,7 +231,7 @@ namespace Mapping
 								}
 
 								// F337 goes through the same round trip as a time value.
-								current = vc.CreateElement(vc.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -257,7 +257,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))));
 
 								pos++;
 
@@ -465,7 +465,7 @@ namespace Mapping
 
 								// L0 is produced with no existence check. Its content comes from
 								// var1 to var12 through seq26_join, and var13 is held back for L5.
-								current = vc.CreateElement(vc.CreateQName(@"L0", @"http://www.kofax.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+								current = vc.CreateElement(vc.CreateQName(@"L0", @"http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 
 								pos++;
 
@@ -487,7 +487,7 @@ namespace Mapping
 
 								// var13 is known to be non-empty at this point, so seq27_join can
 								// always take its first node.
-								current = vc.CreateElement(vc.CreateQName(@"L5", @"http://www.kofax.com/2014/edixml"), new seq27_join(closure.var13_filter_elements_nodename));
+								current = vc.CreateElement(vc.CreateQName(@"L5", @"http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var13_filter_elements_nodename));
 
 								pos++;
 
@@ -541,7 +541,7 @@ namespace Mapping
 								// one they were built in. The order must match seq28_join's
 								// constructor parameters, because they are all IEnumerable and a
 								// swap would still compile.
-								current = vc.CreateElement(vc.CreateQName(@"H1", @"http://www.kofax.com/2014/edixml"), new seq28_join(((IMFNode)var15_filter_elements_nodename.Current), var21_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
+								current = vc.CreateElement(vc.CreateQName(@"H1", @"http://www.galtarix.com/2014/edixml"), new seq28_join(((IMFNode)var15_filter_elements_nodename.Current), var21_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename));
 
 								pos++;
 
@@ -746,7 +746,7 @@ namespace Mapping
 								// F213 is parsed as a decimal and written again in the runtime's
 								// decimal form. F220, F81, F183 and F80 are treated the same way,
 								// while the remaining fields are copied as text.
-								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var1_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -770,7 +770,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F220", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F220", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var2_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -794,7 +794,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F221", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F221", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var3_filter_elements_nodename)))));
 
 								pos++;
 
@@ -818,7 +818,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F81", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F81", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var4_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -842,7 +842,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F187", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F187", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var5_filter_elements_nodename)))));
 
 								pos++;
 
@@ -866,7 +866,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F183", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F183", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var6_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -890,7 +890,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F184", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var7_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F184", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var7_filter_elements_nodename)))));
 
 								pos++;
 
@@ -914,7 +914,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F80", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var8_filter_elements_nodename)))))));
+								current = vc.CreateElement(vc.CreateQName(@"F80", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var8_filter_elements_nodename)))))));
 
 								pos++;
 
@@ -938,7 +938,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F211", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var9_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F211", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var9_filter_elements_nodename)))));
 
 								pos++;
 
@@ -962,7 +962,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F458", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var10_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F458", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var10_filter_elements_nodename)))));
 
 								pos++;
 
@@ -986,7 +986,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F188", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var11_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F188", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var11_filter_elements_nodename)))));
 
 								pos++;
 
@@ -1012,7 +1012,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F56", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var12_filter_elements_nodename)))));
+								current = vc.CreateElement(vc.CreateQName(@"F56", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(closure.var12_filter_elements_nodename)))));
 
 								pos++;
 
@@ -1154,7 +1154,7 @@ namespace Mapping
 
 								// Only F213 gets the decimal round trip in this block; F79 through
 								// F595 are copied as text.
-								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F213", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F213", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F213", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))))));
 
 								pos++;
 
@@ -1178,7 +1178,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F79", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F79", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F79", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F79", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1202,7 +1202,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F22_1", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F22_1", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1226,7 +1226,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F23_1", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F23_1", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_1", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1250,7 +1250,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F103", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F103", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F103", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1274,7 +1274,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F87", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F87", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F87", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F87", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1298,7 +1298,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F88", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F88", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F88", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F88", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1322,7 +1322,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F23_2", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F23_2", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F23_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1346,7 +1346,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F22_2", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F22_2", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F22_2", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 
@@ -1372,7 +1372,7 @@ namespace Mapping
 
 								}
 
-								current = vc.CreateElement(vc.CreateQName(@"F595", @"http://www.kofax.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F595", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
+								current = vc.CreateElement(vc.CreateQName(@"F595", @"http://www.galtarix.com/2014/edixml"), vc.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)vc.First(vc.FilterElements(@"F595", ((IMFNode)vc.First(closure.var1_filter_elements_nodename))))))));
 
 								pos++;
 

@@ -9,8 +9,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Text;
 
 
 namespace Mapping

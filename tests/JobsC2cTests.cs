@@ -88,5 +88,19 @@ namespace Mapping.Tests
 			Assert.Equal("2025-02-28", Jobs.Values(Jobs.Child(agreements[0], "CI"), "F373_2").Single());
 			Assert.Equal(new[] { "RATES PER CONTAINER", "FUEL SURCHARGE EXTRA" }, Jobs.Values(Jobs.Child(agreements[0], "K1"), "F61"));
 		}
+
+		[Fact]
+		public void MapTo322CopiesTerminalOperations()
+		{
+			XElement[] messages = Jobs.Run("MapTo322", "322.edi", "Message_322");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "1234567", "7654321" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "N7"), "F207").Single()));
+			Assert.Equal(new[] { "2024-03-21", "2024-03-21" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Q5"), "F158").Single()));
+			Assert.Equal("21:45:00", Jobs.Values(Jobs.Child(messages[0], "Q5"), "F161").Single());
+			Assert.Equal(new[] { "MSCU12345678", "BKG998877" }, Jobs.Children(messages[0], "NA").Select(n => Jobs.Values(n, "F127").Single()));
+			Assert.Equal(new[] { "INGATE AT RAMP", "CHASSIS OK" }, Jobs.Values(Jobs.Child(messages[0], "K1"), "F61"));
+			Assert.Equal("1263", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopL0"), "H1"), "F62").Single());
+			Assert.Equal("2250.75", Jobs.Values(Jobs.Child(messages[0], "L3"), "F58").Single());
+		}
 	}
 }
