@@ -1,21 +1,10 @@
-using System.Windows.Forms;
 using System.Collections;
-using System.Web.Security;
 using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.XPath20;
-using Dalnezo.Functions.XPath2;
 using Core = Dalnezo.Functions.Core;
-using Exslt.Functions.String;
-using Exslt.Functions.Math;
-using Exslt.Functions.Common;
-using Exslt.Functions.Exsl;
-using Exslt.Functions.Date_And_Time;
-using Exslt.Functions.Set;
-using SqlServer.Functions.Con;
 using ms = Microsoft.SqlServer.Server;
 namespace Mapping
 {

@@ -7,12 +7,7 @@ using Dalnezo.Mapforce;
 
 using m0_ns0 = global::Dalnezo.Types;
 
-using d1_ns1 = global::Data;
 
-using m1_slot1 = global::Dalnezo.TreeData1_slot1;
-using m1_slot2 = global::Dalnezo.TreeData1_slot2;
-using m1_slot3 = global::Dalnezo.TreeData1_slot3;
-using m1_slot4 = global::Dalnezo.TreeData1_slot4;
 
 
 namespace Mapping

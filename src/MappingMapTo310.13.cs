@@ -3,8 +3,6 @@ namespace Mapping {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo.Types;
-	using Dalnezo.MfCg.TargetXml;
-	using Dalnezo.MfCg;
 	using Exception = System.Exception;
 	
 	// Suppress Warning 219: The variable '...' is assigned but its value is never used

@@ -34,7 +34,7 @@ namespace Mapping
 							// F70_1 has no existence check, so every output carries it. Only the
 							// first node of var1_filter_elements_nodename is read, here and in
 							// every later case.
-							current = Core.CreateElement(Core.CreateQName("F70_1", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -45,7 +45,7 @@ namespace Mapping
 							// Dates are parsed and written back out rather than copied, so the
 							// output carries the normalised date form. F68_1, F69_2 and F68_2 are
 							// handled the same way.
-							current = Core.CreateElement(Core.CreateQName("F69_1", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -53,7 +53,7 @@ namespace Mapping
 							state = 8;
 							if (!Core.Exists(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F68_1", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -61,7 +61,7 @@ namespace Mapping
 							state = 11;
 							if (!Core.Exists(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F70_2", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -69,7 +69,7 @@ namespace Mapping
 							state = 14;
 							if (!Core.Exists(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F69_2", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -79,7 +79,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F68_2", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -146,7 +146,7 @@ namespace Mapping
 							state = 2;
 							// F128 is the only child written without an existence check, so the
 							// input is expected to carry it.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -156,7 +156,7 @@ namespace Mapping
 								goto case 5;
 							// Only the first node of each input sequence is used; any further
 							// matches are ignored.
-							current = Core.CreateElement(Core.CreateQName("F127", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -164,7 +164,7 @@ namespace Mapping
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F369", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -173,7 +173,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							// F373 is parsed as a date and written back in normalised form.
-							current = Core.CreateElement(Core.CreateQName("F373", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -182,7 +182,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							// F337 is parsed as a time and written back in normalised form.
-							current = Core.CreateElement(Core.CreateQName("F337", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -192,7 +192,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F623", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -295,7 +295,7 @@ namespace Mapping
 							// H1 is always the first child and is written without an existence
 							// check. Its own children come from seq51_join, built from the fields
 							// captured in the constructor.
-							current = Core.CreateElement(Core.CreateQName("H1", "http://schemas.example/2014/edixml"), new seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("H1", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -322,7 +322,7 @@ namespace Mapping
 							// through First. The SequenceCache wrapper lets both reads work from
 							// one evaluated result for the current H2 node.
 							var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F274", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("H2", "http://schemas.example/2014/edixml"), new seq52_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("H2", "http://www.kofax.com/2014/edixml"), new seq52_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -434,7 +434,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F62 is read directly from var1_first and has no existence check.
-							current = Core.CreateElement(Core.CreateQName("F62", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F62", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F62", closure.var1_first)))));
 							pos++;
 							return true;
 
@@ -442,7 +442,7 @@ namespace Mapping
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F209", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -450,7 +450,7 @@ namespace Mapping
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F208", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -458,7 +458,7 @@ namespace Mapping
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F64", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -466,7 +466,7 @@ namespace Mapping
 							state = 14;
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F63", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -474,7 +474,7 @@ namespace Mapping
 							state = 17;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F200", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -484,7 +484,7 @@ namespace Mapping
 								goto case 20;
 							// F77 is parsed as a decimal and written back in normalised form,
 							// rather than copied as text.
-							current = Core.CreateElement(Core.CreateQName("F77", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -494,7 +494,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F355", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -585,7 +585,7 @@ namespace Mapping
 							state = 2;
 							// F64 is read from the H2 input node passed in as var1_current, not
 							// from any H1 data.
-							current = Core.CreateElement(Core.CreateQName("F64", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F64", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F64", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -595,7 +595,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F274", "http://schemas.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 

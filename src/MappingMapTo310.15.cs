@@ -5,8 +5,7 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo; using Dalnezo.Xml; using Dalnezo.Types; using Dalnezo.Schema; using Dalnezo.Schema.Xsd; using Dalnezo.Mapforce;
-using Dalnezo.Exceptions;
+using Dalnezo; using Dalnezo.Xml; using Dalnezo.Types; using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 
 namespace Mapping

@@ -2,12 +2,7 @@ using System;
 using System.Collections;
 using System.Web;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Types;
-using Dalnezo.Xml.Schema;
-using Dalnezo.XmlSpy.XmlSchema;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Mapforce;
 using SpyFunctions = Dalnezo.Functions;
 

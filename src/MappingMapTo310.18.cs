@@ -36,7 +36,7 @@ namespace Mapping
                 // element is always the first one produced. Every field in this method is read
                 // from the first node of var1_filter_elements_nodename only, and further nodes in
                 // that sequence are never looked at.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F70_1", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F70_1", "http://www.kofax.com/2014/edixml"),
                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F70_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 // pos counts only elements actually returned, so Position is the number produced
                 // so far. If none of the five optional fields exist, it stops at 1.
@@ -49,7 +49,7 @@ namespace Mapping
                 // same holds for F68_1, F69_2 and F68_2, while F70_1 and F70_2 are copied as text.
                 if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F69_1", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F69_1", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                   pos++;
                   return true;
@@ -59,7 +59,7 @@ namespace Mapping
                 state = 8;
                 if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F68_1", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F68_1", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                   pos++;
                   return true;
@@ -69,7 +69,7 @@ namespace Mapping
                 state = 11;
                 if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F70_2", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F70_2", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                   pos++;
                   return true;
@@ -79,7 +79,7 @@ namespace Mapping
                 state = 14;
                 if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F69_2", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F69_2", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                   pos++;
                   return true;
@@ -91,7 +91,7 @@ namespace Mapping
                 state = 0;
                 if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F68_2", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F68_2", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                   pos++;
                   return true;
@@ -175,7 +175,7 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C8", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C8", "http://www.kofax.com/2014/edixml"),
                   new seq63_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
                 pos++;
                 return true;
@@ -193,7 +193,7 @@ namespace Mapping
                   state = 4;
                   break;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C8C", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C8C", "http://www.kofax.com/2014/edixml"),
                   new seq64_map((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
                 pos++;
                 return true;
@@ -282,7 +282,7 @@ namespace Mapping
                   // F213 goes through ParseDecimal and DecimalToString, so it is written in the
                   // runtime's decimal form rather than copied as text. F246 and F247 are copied as
                   // text.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                   pos++;
                   return true;
@@ -292,7 +292,7 @@ namespace Mapping
                 state = 7;
                 if (Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F246", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F246", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -302,7 +302,7 @@ namespace Mapping
                 state = 0;
                 if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F247", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F247", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -381,7 +381,7 @@ namespace Mapping
                   state = 3;
                   break;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F247", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F247", "http://www.kofax.com/2014/edixml"),
                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
@@ -475,7 +475,7 @@ namespace Mapping
                 // The eight captured values are passed on in the order seq66_join expects.
                 // var1_first supplies F62, and var2 to var8 feed F209, F208, F64, F63, F200, F77
                 // and F355 in turn.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H1", "http://www.kofax.com/2014/edixml"),
                   new seq66_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
                 pos++;
                 return true;
@@ -493,7 +493,7 @@ namespace Mapping
                 // F274 children. seq67_join reads this sequence twice, first in Exists and then in
                 // First.
                 var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F274", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H2", "http://www.kofax.com/2014/edixml"),
                   new seq67_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename));
                 pos++;
                 return true;
@@ -582,7 +582,7 @@ namespace Mapping
                 state = 2;
                 // This is not guarded by Exists, so F62 is emitted even when none of the optional
                 // H1 fields are present.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F62", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"),
                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F62", closure.var1_first)))));
                 pos++;
                 return true;
@@ -590,7 +590,7 @@ namespace Mapping
                 state = 5;
                 if (Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -600,7 +600,7 @@ namespace Mapping
                 state = 8;
                 if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -610,7 +610,7 @@ namespace Mapping
                 state = 11;
                 if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -620,7 +620,7 @@ namespace Mapping
                 state = 14;
                 if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F63", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -630,7 +630,7 @@ namespace Mapping
                 state = 17;
                 if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F200", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -642,7 +642,7 @@ namespace Mapping
                 {
                   // F77 is the only field in this group that is parsed and re-rendered through
                   // ParseDecimal and DecimalToString. The others are copied as text.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F77", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
                   pos++;
                   return true;
@@ -652,7 +652,7 @@ namespace Mapping
                 state = 0;
                 if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
                   pos++;
                   return true;
@@ -724,7 +724,7 @@ namespace Mapping
                 state = 2;
                 // F64 is read from the H2 source node itself through FilterElements, not from a
                 // captured sequence, and it is written without an Exists test.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"),
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
                   Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F64", closure.var1_current)))));
                 pos++;
                 return true;
@@ -732,7 +732,7 @@ namespace Mapping
                 state = 0;
                 if (Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F274", "http://www.galtarix.com/2014/edixml"),
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"),
                     Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                   pos++;
                   return true;

@@ -5,8 +5,6 @@ namespace Mapping
 	using Dalnezo.IO;
 	using System.Xml;
 	using xsltTypes=global::Dalnezo.Xml;
-	using op=global::Dalnezo.Xml.Operators;
-	using MfTypes = global::Dalnezo.Xml.MFormsTypes;
 	using Mapping;
 	
 	

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -1,6 +1,6 @@
 namespace Mapping
 {
-	public class MappingMapTo310: Dalnezo.TraceProvider
+	public partial class MappingMapTo310: Dalnezo.TraceProvider
 	{
 		/// <summary>
 		/// Yields one group of output elements lazily, in a fixed order. Output order follows the

@@ -102,7 +102,7 @@ namespace Mapping
 								// would be rewritten in the library's canonical decimal form
 								// rather than copied as is. A value that is not numeric fails in
 								// ParseDecimal.
-								current = Core.CreateElement(Core.CreateQName("F95", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F95", closure.var1_current))))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F95", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F95", closure.var1_current))))))); pos++;
 								return true;
 							
 							case 2:
@@ -112,7 +112,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) {
 									state = 5; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F78", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F78", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 5:
@@ -120,14 +120,14 @@ namespace Mapping
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) {
 									state = 8; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 8:
 								state = 9;
 								// F24 is also emitted unconditionally, like F95. Its text is
 								// copied without any number formatting.
-								current = Core.CreateElement(Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F24", closure.var1_current))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F24", closure.var1_current))))); pos++;
 								return true;
 							
 							case 9:
@@ -135,7 +135,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) {
 									state = 12; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 12:
@@ -143,7 +143,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) {
 									state = 15; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F177", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 15:
@@ -161,7 +161,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var8_filter_elements_nodename)) {
 									state = 21; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F464", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F464", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 21:
@@ -169,7 +169,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var9_filter_elements_nodename)) {
 									state = 24; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F465", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F465", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 24:
@@ -182,7 +182,7 @@ namespace Mapping
 								// F466 gets the same decimal normalisation as F95. Of the optional
 								// fields, it is the only one parsed as a number, so non-numeric
 								// text here fails.
-								current = Core.CreateElement(Core.CreateQName("F466", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F466", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))))); pos++;
 								return true;
 							}
 						}
@@ -263,7 +263,7 @@ namespace Mapping
 								// N1 is always created. Its children come from seq20_join, which
 								// is lazy, so the child fields are only read when the N1 content
 								// is enumerated.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); pos++;
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); pos++;
 								return true;
 							
 							case 2:
@@ -271,7 +271,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) {
 									state = 5; continue;
 								} else {
-									current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq21_map(closure.var7_filter_elements_nodename)); pos++;
+									current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq21_map(closure.var7_filter_elements_nodename)); pos++;
 									return true;
 								}
 							
@@ -291,7 +291,7 @@ namespace Mapping
 								} else {
 									// Each N3 passes only its own source node to seq22_map, so
 									// F166 lines are never mixed between address blocks.
-									current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq22_map((IMFNode)var9_filter_elements_nodename.Current)); pos++;
+									current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq22_map((IMFNode)var9_filter_elements_nodename.Current)); pos++;
 									return true;
 								}
 							
@@ -302,7 +302,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var10_filter_elements_nodename)) {
 									state = 0; return false; 
 								}
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var10_filter_elements_nodename)); pos++;
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var10_filter_elements_nodename)); pos++;
 								return true;
 							}
 						}
@@ -379,7 +379,7 @@ namespace Mapping
 								state = 2;
 								// F98_1 has no Exists check. If the input lacks it, the element is
 								// still created from the empty result of First.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))); pos++;
 								return true;
 							
 							case 2:
@@ -387,7 +387,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) {
 									state = 5; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 5:
@@ -395,7 +395,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) {
 									state = 8; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 8:
@@ -403,7 +403,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) {
 									state = 11; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 11:
@@ -411,7 +411,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) {
 									state = 14; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++;
 								return true;
 							
 							case 14:
@@ -421,7 +421,7 @@ namespace Mapping
 								}
 								// This differs from the earlier cases only in layout. Incrementing
 								// pos on a separate line has the same effect.
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -492,7 +492,7 @@ namespace Mapping
 								{
 									state = 3; continue;
 								} else {
-									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))); pos++;
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))); pos++;
 									return true;
 								}
 							
@@ -569,7 +569,7 @@ namespace Mapping
 								{
 									state = 3; continue;
 								} else {
-									current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))); pos++;
+									current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))); pos++;
 									return true;
 								}
 							
@@ -641,7 +641,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 4; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
 								return true;
 							
 							case 4:
@@ -649,7 +649,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 7; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
 								return true;
 							
 							case 7:
@@ -657,7 +657,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 10; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
 								return true;
 							
 							case 10:
@@ -665,7 +665,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 13; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
 								return true;
 							
 							case 13:
@@ -673,7 +673,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 16; continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); pos++;
 								return true;
 							
 							case 16:
@@ -683,7 +683,7 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 									state = 0; return false; 
 								}
-								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}

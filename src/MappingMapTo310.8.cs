@@ -10,8 +10,6 @@ namespace Mapping
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using ERP;
-	using MappingRuntime;
 
 	public partial class MappingMapTo310 : Dalnezo.TraceProvider
 	{

@@ -1,4 +1,5 @@
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 using Mapping;
 
 namespace Mapping {

@@ -102,5 +102,21 @@ namespace Mapping.Tests
 			Assert.Equal("1263", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopL0"), "H1"), "F62").Single());
 			Assert.Equal("2250.75", Jobs.Values(Jobs.Child(messages[0], "L3"), "F58").Single());
 		}
+
+		[Fact]
+		public void MapTo310CopiesOceanFreightInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo310", "310.edi", "Message_310");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2450.75", "980" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B3"), "F193").Single()));
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "B3"), "F373_1").Single());
+			Assert.Equal(new[] { "SH", "CN" }, Jobs.Children(messages[0], "LoopN1").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F98_1").Single()));
+			Assert.Equal(new[] { "FREIGHT PREPAID", "NO HAZMAT" }, Jobs.Values(Jobs.Child(messages[0], "K1_1"), "F61"));
+			Assert.Equal("PAYABLE IN 30 DAYS", Jobs.Values(Jobs.Child(messages[0], "K1_2"), "F61").Single());
+			XElement container = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopN7");
+			Assert.Equal("22150.5", Jobs.Values(Jobs.Child(container, "N7"), "F81").Single());
+			Assert.Equal(new[] { "2250.75", "200" }, Jobs.Children(container, "LoopL1").Select(l => Jobs.Values(l, "F58").Single()));
+			Assert.Equal("BAF", Jobs.Values(Jobs.Children(container, "LoopL1")[1], "F150").Single());
+		}
 	}
 }
