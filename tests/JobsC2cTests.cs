@@ -88,5 +88,35 @@ namespace Mapping.Tests
 			Assert.Equal("2025-02-28", Jobs.Values(Jobs.Child(agreements[0], "CI"), "F373_2").Single());
 			Assert.Equal(new[] { "RATES PER CONTAINER", "FUEL SURCHARGE EXTRA" }, Jobs.Values(Jobs.Child(agreements[0], "K1"), "F61"));
 		}
+
+		[Fact]
+		public void MapTo322CopiesTerminalOperations()
+		{
+			XElement[] messages = Jobs.Run("MapTo322", "322.edi", "Message_322");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "1234567", "7654321" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "N7"), "F207").Single()));
+			Assert.Equal(new[] { "2024-03-21", "2024-03-21" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Q5"), "F158").Single()));
+			Assert.Equal("21:45:00", Jobs.Values(Jobs.Child(messages[0], "Q5"), "F161").Single());
+			Assert.Equal(new[] { "MSCU12345678", "BKG998877" }, Jobs.Children(messages[0], "NA").Select(n => Jobs.Values(n, "F127").Single()));
+			Assert.Equal(new[] { "INGATE AT RAMP", "CHASSIS OK" }, Jobs.Values(Jobs.Child(messages[0], "K1"), "F61"));
+			Assert.Equal("1263", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopL0"), "H1"), "F62").Single());
+			Assert.Equal("2250.75", Jobs.Values(Jobs.Child(messages[0], "L3"), "F58").Single());
+		}
+
+		[Fact]
+		public void MapTo310CopiesOceanFreightInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo310", "310.edi", "Message_310");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2450.75", "980" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B3"), "F193").Single()));
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "B3"), "F373_1").Single());
+			Assert.Equal(new[] { "SH", "CN" }, Jobs.Children(messages[0], "LoopN1").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F98_1").Single()));
+			Assert.Equal(new[] { "FREIGHT PREPAID", "NO HAZMAT" }, Jobs.Values(Jobs.Child(messages[0], "K1_1"), "F61"));
+			Assert.Equal("PAYABLE IN 30 DAYS", Jobs.Values(Jobs.Child(messages[0], "K1_2"), "F61").Single());
+			XElement container = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopN7");
+			Assert.Equal("22150.5", Jobs.Values(Jobs.Child(container, "N7"), "F81").Single());
+			Assert.Equal(new[] { "2250.75", "200" }, Jobs.Children(container, "LoopL1").Select(l => Jobs.Values(l, "F58").Single()));
+			Assert.Equal("BAF", Jobs.Values(Jobs.Children(container, "LoopL1")[1], "F150").Single());
+		}
 	}
 }
