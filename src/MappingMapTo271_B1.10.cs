@@ -36,7 +36,7 @@ namespace Mapping
 							// F235 has no Exists check, unlike the optional fields below. Keep it
 							// that way only if the source always carries it.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -56,7 +56,7 @@ namespace Mapping
 						case 2:
 							state = 3; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -86,7 +86,7 @@ namespace Mapping
 
 							state = 6; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -113,7 +113,7 @@ namespace Mapping
 
 							state = 9; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -138,7 +138,7 @@ namespace Mapping
 
 							state = 12; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -163,7 +163,7 @@ namespace Mapping
 
 							state = 15; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -193,7 +193,7 @@ namespace Mapping
 							// call reports the end.
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -303,7 +303,7 @@ namespace Mapping
 								// value. The output is the decimal's string form, not a verbatim
 								// copy of the source text.
 								current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F1328", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F1328", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
@@ -414,7 +414,7 @@ namespace Mapping
 
 							state = 4; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -439,7 +439,7 @@ namespace Mapping
 							// F380, F1167 and F616 are re-rendered through decimal parsing. The
 							// others are copied as text.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
@@ -467,7 +467,7 @@ namespace Mapping
 
 							state = 10; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -490,7 +490,7 @@ namespace Mapping
 
 							state = 13; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
@@ -517,7 +517,7 @@ namespace Mapping
 
 							state = 16; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F615", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -540,7 +540,7 @@ namespace Mapping
 
 							state = 19; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F616", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
@@ -567,7 +567,7 @@ namespace Mapping
 
 							state = 22; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F678", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -593,7 +593,7 @@ namespace Mapping
 							// State 0 makes the following call fall to default and return false.
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F679", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -674,7 +674,7 @@ namespace Mapping
 							// F128 and F127 are read without an Exists check, unlike F352.
 							state = 2; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -693,7 +693,7 @@ namespace Mapping
 						case 2:
 							state = 3; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -722,7 +722,7 @@ namespace Mapping
 							// next call.
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -793,7 +793,7 @@ namespace Mapping
 							// first match is used.
 							state = 2; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -812,7 +812,7 @@ namespace Mapping
 						case 2:
 							state = 3; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -833,7 +833,7 @@ namespace Mapping
 							// call returns false.
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -906,7 +906,7 @@ namespace Mapping
 							// cases reorders the output elements.
 							state = 2; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -925,7 +925,7 @@ namespace Mapping
 						case 2:
 							state = 3; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F901", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -946,7 +946,7 @@ namespace Mapping
 							// enumeration.
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F889", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -1030,7 +1030,7 @@ namespace Mapping
 
 							state = 4; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -1053,7 +1053,7 @@ namespace Mapping
 
 							state = 7; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -1076,7 +1076,7 @@ namespace Mapping
 
 							state = 10; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
@@ -1101,7 +1101,7 @@ namespace Mapping
 
 							state = 0; 
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), 
+								Dalnezo.Functions.Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), 
 								
 								Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(

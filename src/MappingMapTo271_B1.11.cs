@@ -50,7 +50,7 @@ namespace Mapping
 								// seq59_map then reads only the first of those nodes.
 								if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 5; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), 
 					new Mapping.MappingMapTo271_B1.seq59_map(
 						closure.var15_filter_elements_nodename)
 				);
@@ -60,7 +60,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 8; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), 
 					new Mapping.MappingMapTo271_B1.seq60_join(
 						closure.var16_filter_elements_nodename)
 				);
@@ -106,7 +106,7 @@ namespace Mapping
 								// place. Swapping two arguments writes one field's value under the
 								// other field's name.
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), 
 					new Mapping.MappingMapTo271_B1.seq61_join(
 						(Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, 
 						var19_filter_elements_nodename, 
@@ -130,7 +130,7 @@ namespace Mapping
 								// directly because nothing follows.
 								if (!Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename)) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), 
 					new Mapping.MappingMapTo271_B1.seq62_join(
 						closure.var26_filter_elements_nodename)
 				);
@@ -251,7 +251,7 @@ namespace Mapping
 								state = 9;
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 9; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 				);
 								pos++;
@@ -260,7 +260,7 @@ namespace Mapping
 								state = 12;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 12; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 				);
 								pos++;
@@ -269,7 +269,7 @@ namespace Mapping
 								state = 15;
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 15; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
 				);
 								pos++;
@@ -298,7 +298,7 @@ namespace Mapping
 								// directly.
 								if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))
 				);
 								pos++;
@@ -365,7 +365,7 @@ namespace Mapping
 								// ends the sequence.
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 3; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 				);
 								pos++;
@@ -430,7 +430,7 @@ namespace Mapping
 								state = 2;
 								// F19 is written without an Exists check, so N4 always carries it.
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -441,7 +441,7 @@ namespace Mapping
 								// to test that it exists and once to read its value.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -450,7 +450,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 8; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -459,7 +459,7 @@ namespace Mapping
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 11; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -468,7 +468,7 @@ namespace Mapping
 								state = 14;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 14; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -477,7 +477,7 @@ namespace Mapping
 								state = 17;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 17; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -488,7 +488,7 @@ namespace Mapping
 								// directly.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -559,7 +559,7 @@ namespace Mapping
 								// F366 is written without an Exists check, so every PER carries
 								// it.
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))
 				);
 								pos++;
@@ -571,7 +571,7 @@ namespace Mapping
 								// field are dropped.
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 				);
 								pos++;
@@ -580,7 +580,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 				);
 								pos++;
@@ -589,7 +589,7 @@ namespace Mapping
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 				);
 								pos++;
@@ -598,7 +598,7 @@ namespace Mapping
 								state = 14;
 								if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 				);
 								pos++;
@@ -607,7 +607,7 @@ namespace Mapping
 								state = 17;
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 				);
 								pos++;
@@ -616,7 +616,7 @@ namespace Mapping
 								state = 20;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F365_3", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 				);
 								pos++;
@@ -627,7 +627,7 @@ namespace Mapping
 								// directly.
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F364_3", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
 				);
 								pos++;
@@ -683,7 +683,7 @@ namespace Mapping
 								// F1221 is written without an Exists check, so PRV always carries
 								// it.
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F1221", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F1221", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1221", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -692,7 +692,7 @@ namespace Mapping
 								state = 5;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; break; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;
@@ -703,7 +703,7 @@ namespace Mapping
 								// directly.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
 								current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
+					Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
 					Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 				);
 								pos++;

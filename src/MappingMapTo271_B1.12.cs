@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Mapping;
 
 namespace Mapping
 {
@@ -150,7 +149,7 @@ namespace Mapping
 								// then reads First, and the cache keeps those two passes from
 								// filtering the source node twice.
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -161,7 +160,7 @@ namespace Mapping
 							// emitted, even when there were no TRN elements.
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 							var8_filter_elements_nodename = null;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.kofax.com/2014/edixml"), new seq66_join(closure.var10_create_qname, closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_first, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_create_qname, closure.var28_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100D", "http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var10_create_qname, closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_first, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_create_qname, closure.var28_create_qname));
 							pos++;
 							return true;
 						}
@@ -314,17 +313,17 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", closure.var1_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F509", closure.var1_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F509", closure.var1_current)))));
 							pos++;
 							return true;
 						case 4:
@@ -338,7 +337,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -479,7 +478,7 @@ namespace Mapping
 								// As with TRN, the F352 children are cached once for each REF so
 								// seq68_join can test them and read them without filtering again.
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq68_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq68_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -498,7 +497,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq69_map(closure.var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq69_map(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -511,7 +510,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq70_join(closure.var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -531,7 +530,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq71_seq_((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq71_seq_((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -546,7 +545,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new seq72_join(closure.var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq72_join(closure.var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -559,7 +558,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.var17_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var17_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -572,7 +571,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.kofax.com/2014/edixml"), new seq74_join(closure.var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -585,7 +584,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.kofax.com/2014/edixml"), new seq75_join(closure.var19_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -602,7 +601,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq84_seq_((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq84_seq_((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -620,7 +619,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MPI", "http://www.kofax.com/2014/edixml"), new seq85_join(closure.var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MPI", "http://www.galtarix.com/2014/edixml"), new seq85_join(closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -666,7 +665,7 @@ namespace Mapping
 								// and does not follow the order in which the caches were built
 								// above, so reordering either side without the other will put
 								// values into the wrong EB fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2110D", "http://www.kofax.com/2014/edixml"), new seq86_join(var25_first, var37_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var38_create_qname, closure.var39_create_qname, var24_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2110D", "http://www.galtarix.com/2014/edixml"), new seq86_join(var25_first, var37_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var38_create_qname, closure.var39_create_qname, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							}

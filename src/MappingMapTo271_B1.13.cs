@@ -142,7 +142,7 @@ namespace Mapping
 							}
 							// Only the first matching node is copied, and any further nodes with
 							// the same name are dropped.
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1036", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1036", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -152,7 +152,7 @@ namespace Mapping
 								state = 12;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1037", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1037", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -166,7 +166,7 @@ namespace Mapping
 								// without yielding another element.
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1039", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1039", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -251,13 +251,13 @@ namespace Mapping
 							state = 2;
 							// The element name matches the filter name, so the source field is
 							// copied under the same local name in the target namespace.
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F128", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F128", closure.var1_current ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F128", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F128", closure.var1_current ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F127", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F127", closure.var1_current ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F127", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F127", closure.var1_current ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -267,7 +267,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F352", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F352", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -362,7 +362,7 @@ namespace Mapping
 							else {
 								// Every match is copied as text, and repeated values are kept,
 								// unlike the First-based fields elsewhere that copy only one node.
-								current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F166", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( var2_filter_elements_nodename.Current ) ) ) ) ));
+								current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F166", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( var2_filter_elements_nodename.Current ) ) ) ) ));
 								pos++;
 								return true;
 							}
@@ -453,7 +453,7 @@ namespace Mapping
 							// First(var1) is evaluated again in every case, so each step
 							// enumerates var1 afresh. Each optional field is also filtered twice,
 							// once for Exists and once for its value.
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F19", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F19", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F19", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F19", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -465,7 +465,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F156", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F156", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F156", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F156", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -475,7 +475,7 @@ namespace Mapping
 								state = 8;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F116", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F116", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F116", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F116", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -485,7 +485,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F26", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F26", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F26", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F26", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -495,7 +495,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1715", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1715", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1715", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1715", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -570,13 +570,13 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1073", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1073", closure.var1_current ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1073", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1073", closure.var1_current ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F901", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F901", closure.var1_current ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F901", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F901", closure.var1_current ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -584,7 +584,7 @@ namespace Mapping
 							// State 0 is set before the last yield, so this sequence always has
 							// exactly three elements.
 							state = 0;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F889", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F889", closure.var1_current ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F889", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F889", closure.var1_current ) ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -659,7 +659,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1221", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1221", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1221", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1221", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -669,7 +669,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F128", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F128", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F128", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F128", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -679,7 +679,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F127", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F127", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F127", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F127", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -758,7 +758,7 @@ namespace Mapping
 								state = 4;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1250", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1250", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1250", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1250", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -768,7 +768,7 @@ namespace Mapping
 								state = 7;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1251", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1251", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1251", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1251", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -778,7 +778,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1068", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1068", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1068", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1068", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 					}
@@ -853,13 +853,13 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1073", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1073", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1073", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1073", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
 						case 2:
 							state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1069", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1069", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1069", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1069", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -869,7 +869,7 @@ namespace Mapping
 								state = 6;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F875", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F875", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F875", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F875", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -879,7 +879,7 @@ namespace Mapping
 								state = 9;
 								continue;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1203", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1203", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1203", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1203", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 
@@ -892,7 +892,7 @@ namespace Mapping
 							// F1470 is not copied verbatim. Its text is parsed as a decimal and
 							// formatted back, so the output holds the decimal's string form rather
 							// than the source characters.
-							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1470", @"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1470", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) ) ));
+							current = (Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( @"F1470", @"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( (Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( @"F1470", ( Dalnezo.Mapforce.IMFNode )( Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) ) ));
 							pos++;
 							return true;
 					}

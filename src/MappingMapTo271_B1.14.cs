@@ -31,7 +31,7 @@ namespace Mapping
 								// C022_1 is emitted without any existence check. Its element, with
 								// F1270 and F1271 children, is produced on every enumeration. Only
 								// C022_2 through C022_8 are optional.
-								current = CreateElement(CreateQName("C022_1","http://www.kofax.com/2014/edixml"),new seq76_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_1","http://www.galtarix.com/2014/edixml"),new seq76_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -57,7 +57,7 @@ namespace Mapping
 								// Every element here uses the same namespace URI. A differing URI
 								// would give an element with the same local name but a different
 								// qualified name.
-								current = CreateElement(CreateQName("C022_2","http://www.kofax.com/2014/edixml"),new seq77_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_2","http://www.galtarix.com/2014/edixml"),new seq77_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -68,7 +68,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("C022_3","http://www.kofax.com/2014/edixml"),new seq78_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_3","http://www.galtarix.com/2014/edixml"),new seq78_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -79,7 +79,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("C022_4","http://www.kofax.com/2014/edixml"),new seq79_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_4","http://www.galtarix.com/2014/edixml"),new seq79_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -90,7 +90,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("C022_5","http://www.kofax.com/2014/edixml"),new seq80_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_5","http://www.galtarix.com/2014/edixml"),new seq80_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -101,7 +101,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("C022_6","http://www.kofax.com/2014/edixml"),new seq81_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_6","http://www.galtarix.com/2014/edixml"),new seq81_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -112,7 +112,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("C022_7","http://www.kofax.com/2014/edixml"),new seq82_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_7","http://www.galtarix.com/2014/edixml"),new seq82_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -127,7 +127,7 @@ namespace Mapping
 								
 								// State is already 0 here, so the call after this item returns
 								// false.
-								current = CreateElement(CreateQName("C022_8","http://www.kofax.com/2014/edixml"),new seq83_seq_(closure.var1_filter_elements_nodename));
+								current = CreateElement(CreateQName("C022_8","http://www.galtarix.com/2014/edixml"),new seq83_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -214,14 +214,14 @@ namespace Mapping
 								state = 2; 
 								// Both fields are always emitted, in this order, with no existence
 								// check of their own.
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								// F1271 is the last field, so state 0 ends the sequence after this
 								// item.
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -290,12 +290,12 @@ namespace Mapping
 								state = 2; 
 								// The group name here must stay C022_2 in both lookups to match
 								// the element this sequence fills.
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -362,12 +362,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_3", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_3", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_3", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_3", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -434,12 +434,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_4", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_4", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_4", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_4", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -506,12 +506,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_5", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_5", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_5", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_5", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -578,12 +578,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_6", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_6", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_6", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_6", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -650,12 +650,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_7", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_7", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_7", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_7", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -722,12 +722,12 @@ namespace Mapping
 				        switch (state) {
 							case 1:
 								state = 2; 
-								current = CreateElement(CreateQName("F1270","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_8", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1270", (IMFNode)First(FilterElements("C022_8", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0; 
-								current = CreateElement(CreateQName("F1271","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_8", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F1271","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1271", (IMFNode)First(FilterElements("C022_8", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -798,19 +798,19 @@ namespace Mapping
 								// All three fields are always emitted in this fixed order, with no
 								// existence check. Reordering the cases changes the output element
 								// order.
-								current = CreateElement(CreateQName("F374","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current)))));
+								current = CreateElement(CreateQName("F374","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3; 
-								current = CreateElement(CreateQName("F1250","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current)))));
+								current = CreateElement(CreateQName("F1250","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								// F1251 is the last field, so state 0 ends the sequence after this
 								// item.
 								state = 0; 
-								current = CreateElement(CreateQName("F1251","http://www.kofax.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current)))));
+								current = CreateElement(CreateQName("F1251","http://www.galtarix.com/2014/edixml"),Box(CoreTypes.NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current)))));
 								pos++;
 								return true;
 						}

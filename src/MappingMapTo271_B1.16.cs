@@ -38,7 +38,7 @@ namespace Mapping {
 							// Unlike the optional elements after it, F1390 is emitted without
 							// checking that the source holds an F1390, so it is always the first
 							// child.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1390", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1390", closure.var1_first)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1390", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1390", closure.var1_first)))));
 							++pos;
 							return true;
 						
@@ -50,7 +50,7 @@ namespace Mapping {
 							// Emitted only when this sequence has a node. Only its first node is
 							// used, and any further ones are dropped.
 							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1207", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1207", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -69,7 +69,7 @@ namespace Mapping {
 							// Each true result leaves state at 6, so the next call asks the same
 							// enumerator for another node.
 							if (var3_filter_elements_nodename.MoveNext( )) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1365", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) var3_filter_elements_nodename.Current)));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) var3_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							}
@@ -88,7 +88,7 @@ namespace Mapping {
 							
 							// when empty
 							if (DalnezoMappingFunctions.Core.Exists(closure.var4_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1336", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1336", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -98,7 +98,7 @@ namespace Mapping {
 							// when empty
 							state = 14;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var5_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1204", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1204", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -108,7 +108,7 @@ namespace Mapping {
 							// when empty
 							state = 17;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var6_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -122,7 +122,7 @@ namespace Mapping {
 								// value, so the output holds the decimal's own text rather than
 								// the source text copied verbatim. F954 and F380 below are handled
 								// the same way.
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -132,7 +132,7 @@ namespace Mapping {
 							// when empty
 							state = 23;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var8_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -142,7 +142,7 @@ namespace Mapping {
 							// when empty
 							state = 26;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var9_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var9_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -152,7 +152,7 @@ namespace Mapping {
 							// when empty
 							state = 29;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var10_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var10_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var10_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -162,7 +162,7 @@ namespace Mapping {
 							// when empty
 							state = 32;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var11_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var11_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var11_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -172,7 +172,7 @@ namespace Mapping {
 							// when empty
 							state = 35;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var12_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var12_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var12_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -184,7 +184,7 @@ namespace Mapping {
 							if (DalnezoMappingFunctions.Core.Exists(closure.var13_filter_elements_nodename)) {
 								// The children of the C003 composite come lazily from seq88_join,
 								// which reads only the first node of this sequence.
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq88_join(( closure.var13_filter_elements_nodename)));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq88_join(( closure.var13_filter_elements_nodename)));
 								++pos;
 								return true;
 							}
@@ -194,7 +194,7 @@ namespace Mapping {
 							// when empty
 							state = 0;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var14_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C004", "http://www.kofax.com/2014/edixml"), new seq89_map(( closure.var14_filter_elements_nodename)));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("C004", "http://www.galtarix.com/2014/edixml"), new seq89_map(( closure.var14_filter_elements_nodename)));
 								++pos;
 								return true;
 							}
@@ -252,13 +252,13 @@ namespace Mapping {
 							// Every step re-evaluates the first node of the stored sequence, so
 							// that sequence must give the same first node each time it is
 							// enumerated.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F235", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F235", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 						
@@ -268,7 +268,7 @@ namespace Mapping {
 							// The presence check and the emitted value both filter the same first
 							// node, so they always look at the same child.
 							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_1", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -278,7 +278,7 @@ namespace Mapping {
 							// when empty
 							state = 9;
 							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -288,7 +288,7 @@ namespace Mapping {
 							// when empty
 							state = 12;
 							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_3", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_3", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_3", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -298,7 +298,7 @@ namespace Mapping {
 							// when empty
 							state = 15;
 							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F1339_4", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_4", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1339_4", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -308,7 +308,7 @@ namespace Mapping {
 							// when empty
 							state = 0;
 							if (DalnezoMappingFunctions.Core.Exists(DalnezoMappingFunctions.Core.FilterElements("F234_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename)))) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F234_2", (IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -377,7 +377,7 @@ namespace Mapping {
 						
 						case 2:
 							if (var2_filter_elements_nodename.MoveNext( )) {
-								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1328", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))));
+								current = DalnezoMappingFunctions.Core.CreateElement( DalnezoMappingFunctions.Core.CreateQName("F1328", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))));
 								++pos;
 								return true;
 							}
@@ -448,7 +448,7 @@ namespace Mapping {
 							// when empty
 							state = 4;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var1_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -458,7 +458,7 @@ namespace Mapping {
 							// when empty
 							state = 7;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -468,7 +468,7 @@ namespace Mapping {
 							// when empty
 							state = 10;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var3_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var3_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -478,7 +478,7 @@ namespace Mapping {
 							// when empty
 							state = 13;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var4_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -488,7 +488,7 @@ namespace Mapping {
 							// when empty
 							state = 16;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var5_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -498,7 +498,7 @@ namespace Mapping {
 							// when empty
 							state = 19;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var6_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F616", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -508,7 +508,7 @@ namespace Mapping {
 							// when empty
 							state = 22;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var7_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F678", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -518,7 +518,7 @@ namespace Mapping {
 							// when empty
 							state = 0;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var8_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F679", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -593,13 +593,13 @@ namespace Mapping {
 							state = 2;
 							// No presence check is made here, so F128 is always the first element,
 							// followed by F127.
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F128", closure.var1_current)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F128", closure.var1_current)))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F127", closure.var1_current)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F127", closure.var1_current)))));
 							++pos;
 							return true;
 						
@@ -607,7 +607,7 @@ namespace Mapping {
 							// when empty
 							state = 0;
 							if (DalnezoMappingFunctions.Core.Exists(closure.var2_filter_elements_nodename)) {
-								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
+								current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -667,13 +667,13 @@ namespace Mapping {
 						switch (state) {
 						case 1:
 							state = 2;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F374", closure.var1_current)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F374", closure.var1_current)))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1250", closure.var1_current)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1250", closure.var1_current)))));
 							++pos;
 							return true;
 						
@@ -681,7 +681,7 @@ namespace Mapping {
 							// The last element is still returned with state already 0, so the next
 							// call returns false.
 							state = 0;
-							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1251", closure.var1_current)))));
+							current = DalnezoMappingFunctions.Core.CreateElement(DalnezoMappingFunctions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), DalnezoMappingFunctions.Core.Box(CoreTypes.NodeToString((IMFNode) DalnezoMappingFunctions.Core.First(DalnezoMappingFunctions.Core.FilterElements("F1251", closure.var1_current)))));
 							++pos;
 							return true;
 						}

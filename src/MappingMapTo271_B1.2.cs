@@ -42,12 +42,12 @@ namespace Mapping
                             // Loop2000A per source Loop2000A, and SE last. Consumers that write
                             // the elements out keep this order, so a new state must slot in where
                             // its segment belongs.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
                             pos++;
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename));
                             pos++;
                             return true;
                         case 3:
@@ -69,16 +69,16 @@ namespace Mapping
                             // These names are rebuilt for every Loop2000A. They are passed down so
                             // that each nested sequence builds its child elements under the same
                             // namespace as the rest of the document.
-                            var7_create_qname = Dalnezo.Functions.Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml");
-                            var8_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.kofax.com/2014/edixml");
-                            var9_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.kofax.com/2014/edixml");
-                            var10_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml");
-                            var11_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.kofax.com/2014/edixml");
-                            var12_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml");
-                            var13_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml");
-                            var14_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.kofax.com/2014/edixml");
-                            var15_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml");
-                            var16_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml");
+                            var7_create_qname = Dalnezo.Functions.Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml");
+                            var8_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml");
+                            var9_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml");
+                            var10_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml");
+                            var11_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml");
+                            var12_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml");
+                            var13_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml");
+                            var14_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml");
+                            var15_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml");
+                            var16_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml");
                             // Only the first Loop2100A, HL and NM1 under the current Loop2000A are
                             // used. Any further occurrences in the source are ignored.
                             var17_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2100A", (Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current)));
@@ -94,7 +94,7 @@ namespace Mapping
                             // The arguments are read positionally by seq9_join's constructor.
                             // Their order must match its parameter list exactly, or fields end up
                             // with the wrong element names or source nodes.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.kofax.com/2014/edixml"), new seq9_join(var12_create_qname, var9_create_qname, var18_first, var14_create_qname, var8_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current, var13_create_qname, var10_create_qname, var19_first, var11_create_qname, var7_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var15_create_qname, var16_create_qname, var17_first));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.galtarix.com/2014/edixml"), new seq9_join(var12_create_qname, var9_create_qname, var18_first, var14_create_qname, var8_create_qname, (Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current, var13_create_qname, var10_create_qname, var19_first, var11_create_qname, var7_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var15_create_qname, var16_create_qname, var17_first));
                             pos++;
                             return true;
                         // The Loop2000A enumerator is released before SE is yielded. Setting the
@@ -105,7 +105,7 @@ namespace Mapping
                             var6_filter_elements_nodename = null;
                             // SE gets the same QName instance as ST's second field, so both
                             // segments carry that element under the same name.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq101_seq_(closure.var23_first, closure.var2_create_qname));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq101_seq_(closure.var23_first, closure.var2_create_qname));
                             pos++;
                             return true;
                         }
@@ -213,7 +213,7 @@ namespace Mapping
                         {
                         case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first))))));
                             pos++;
                             return true;
                         case 2:
@@ -225,7 +225,7 @@ namespace Mapping
                             return true;
                         case 3:
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first))))));
                             pos++;
                             return true;
                         }
@@ -297,12 +297,12 @@ namespace Mapping
                         {
                         case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first))))));
                             pos++;
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first))))));
                             pos++;
                             return true;
                         case 3:
@@ -316,7 +316,7 @@ namespace Mapping
                                 state = 6;
                                 goto case 6;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
                             pos++;
                             return true;
                         case 6:
@@ -324,14 +324,14 @@ namespace Mapping
                             // The source text is parsed as a date and formatted again, so the
                             // output carries the library's normalized date form rather than the
                             // raw text. The text must be in a form ParseDate accepts.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", closure.var1_first))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", closure.var1_first))))))));
                             pos++;
                             return true;
                         case 7:
                             state = 0;
                             // The same round trip as above, but for time, using ParseTime and
                             // TimeToString.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first))))))));
                             pos++;
                             return true;
                         }
@@ -422,7 +422,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq11_seq_((Dalnezo.Mapforce.IMFNode) var7_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq11_seq_((Dalnezo.Mapforce.IMFNode) var7_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         case 4:
@@ -434,7 +434,7 @@ namespace Mapping
                             var7_filter_elements_nodename = null;
                             // Loop2100A is always produced once. It is built from the first source
                             // Loop2100A and its NM1, which the caller resolved.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100A", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var8_create_qname, closure.var9_create_qname, closure.var10_first, closure.var11_create_qname, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var18_first));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100A", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var8_create_qname, closure.var9_create_qname, closure.var10_first, closure.var11_create_qname, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var18_first));
                             pos++;
                             return true;
                         case 6:
@@ -450,7 +450,7 @@ namespace Mapping
                             }
                             // The name and node lookups are redone for each source Loop2000B. Only
                             // the first Loop2100B, HL and NM1 under it are used.
-                            var20_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.kofax.com/2014/edixml");
+                            var20_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml");
                             var21_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2100B", (Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current)));
                             var22_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", (Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current)));
                             // N3, PRV, N4 and the NM1 name parts are cached for the same reason as
@@ -467,7 +467,7 @@ namespace Mapping
                             // Many of the element names are reused from the enclosing Loop2000A.
                             // This lets both loops build their HL and NM1 fields under identical
                             // QNames. The argument order must match seq16_join's constructor.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000B", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, var20_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname, closure.var9_create_qname, var26_first, closure.var11_create_qname, var30_filter_elements_nodename, closure.var12_create_qname, var28_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, var21_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000B", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, var20_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname, closure.var9_create_qname, var26_first, closure.var11_create_qname, var30_filter_elements_nodename, closure.var12_create_qname, var28_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, var21_first, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current));
                             pos++;
                             return true;
                         // This sequence ends on the last Loop2000B without a trailing element.
@@ -686,17 +686,17 @@ namespace Mapping
                         {
                         case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current))))));
                             pos++;
                             return true;
                         case 2:
                             state = 3;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F901", closure.var1_current))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F901", closure.var1_current))))));
                             pos++;
                             return true;
                         case 3:
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F889", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F889", closure.var1_current))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F889", closure.var1_current))))));
                             pos++;
                             return true;
                         }

@@ -7,10 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using StringCollection = Dalnezo.Types.SchemaStringCollection;
 using QName = Dalnezo.Types.QName;
-using XSLT2 = Dalnezo.Xslt2CoreLib;
-using XSLT3 = Dalnezo.Xslt3CoreLib;
 using MapForce = Dalnezo.Mapforce;
 namespace Mapping
 {

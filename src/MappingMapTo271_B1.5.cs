@@ -7,6 +7,8 @@ using System.Xml.Schema;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using DalnezoXML = Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
+using Dalnezo;
 
 namespace Mapping
 {
@@ -155,7 +157,7 @@ namespace Mapping
 									// Each output TRN element is paired with its own source TRN
 									// node and that node's cached F127_2 values. This way the
 									// output fields always come from the same source TRN element.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq27_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq27_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 									++pos;
 									return true;
 								case 4:
@@ -175,7 +177,7 @@ namespace Mapping
 									// Exactly one Loop2100C element is produced, and it always
 									// comes after all TRN elements. Every value it uses was
 									// prepared by the caller and passed in through the closure.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var10_create_qname, closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_create_qname, closure.var21_filter_elements_nodename, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100C", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var10_create_qname, closure.var11_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_create_qname, closure.var21_filter_elements_nodename, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
 									++pos;
 									return true;
 								case 6:
@@ -226,7 +228,7 @@ namespace Mapping
 									// for the receiver, but the source nodes here are per
 									// dependent. The HL and NM1 nodes of this dependent stand
 									// where the receiver's nodes stood.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), new seq63_join(closure.var1_create_qname, closure.var2_create_qname, var33_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, (IMFNode)var31_filter_elements_nodename.Current, closure.var10_create_qname, closure.var11_create_qname, var41_first, closure.var13_create_qname, var45_filter_elements_nodename, closure.var15_create_qname, var44_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var32_first, var35_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, closure.var20_create_qname, closure.var22_create_qname));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000D", "http://www.galtarix.com/2014/edixml"), new seq63_join(closure.var1_create_qname, closure.var2_create_qname, var33_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, (IMFNode)var31_filter_elements_nodename.Current, closure.var10_create_qname, closure.var11_create_qname, var41_first, closure.var13_create_qname, var45_filter_elements_nodename, closure.var15_create_qname, var44_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var32_first, var35_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, closure.var20_create_qname, closure.var22_create_qname));
 									++pos;
 									return true;
 								case 8:
@@ -477,17 +479,17 @@ namespace Mapping
 								// matching child of the source TRN.
 								case 1:
 									state = 2;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F481", closure.var1_current)))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F481", closure.var1_current)))));
 									++pos;
 									return true;
 								case 2:
 									state = 3;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127_1", closure.var1_current)))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127_1", closure.var1_current)))));
 									++pos;
 									return true;
 								case 3:
 									state = 4;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F509", closure.var1_current)))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F509", closure.var1_current)))));
 									++pos;
 									return true;
 								case 4:
@@ -502,7 +504,7 @@ namespace Mapping
 									}
 									// Only the first F127_2 value is written, even if the source
 									// TRN holds several.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 									++pos;
 									return true;
 

@@ -56,7 +56,7 @@ namespace Mapping
 								// that they exist and then reads the first one, and the cache
 								// keeps that from filtering the REF twice.
 								var16_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F352", (IMFNode) var15_filter_elements_nodename.Current));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq30_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -75,7 +75,7 @@ namespace Mapping
 									state = 8; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq31_map(closure.var17_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq31_map(closure.var17_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -86,7 +86,7 @@ namespace Mapping
 									state = 11; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var18_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -102,7 +102,7 @@ namespace Mapping
 									state = 13; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq33_seq_((IMFNode) var19_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq33_seq_((IMFNode) var19_filter_elements_nodename.Current));
 								pos++;
 								return true;
 								
@@ -117,7 +117,7 @@ namespace Mapping
 									state = 17; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new seq34_join(closure.var20_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -128,7 +128,7 @@ namespace Mapping
 									state = 20; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var21_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -139,7 +139,7 @@ namespace Mapping
 									state = 23; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("INS", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var22_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -150,7 +150,7 @@ namespace Mapping
 									state = 26; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HI", "http://www.kofax.com/2014/edixml"), new seq37_join(closure.var23_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HI", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 28; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq46_seq_((IMFNode) var24_filter_elements_nodename.Current));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode) var24_filter_elements_nodename.Current));
 								pos++;
 								return true;
 								
@@ -179,7 +179,7 @@ namespace Mapping
 									state = 32; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MPI", "http://www.kofax.com/2014/edixml"), new seq47_join(closure.var25_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MPI", "http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var25_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -218,7 +218,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1073_1", var29_first));
 								var40_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F615", var29_first));
 								var41_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F1207", var29_first));
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110C", "http://www.kofax.com/2014/edixml"), new seq48_join(var29_first, var41_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var11_create_qname, closure.var13_create_qname, var28_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2110C", "http://www.galtarix.com/2014/edixml"), new seq48_join(var29_first, var41_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, (IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, closure.var4_create_qname, closure.var6_create_qname, closure.var11_create_qname, closure.var13_create_qname, var28_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -391,7 +391,7 @@ namespace Mapping
 									state = Mapping_state.state_9; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -402,7 +402,7 @@ namespace Mapping
 									state = Mapping_state.state_12; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -413,7 +413,7 @@ namespace Mapping
 									state = Mapping_state.state_15; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var8_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -510,13 +510,13 @@ namespace Mapping
 						{
 							case Mapping_state.state_1:
 								state = Mapping_state.state_2; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F128", closure.var1_current)))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 								
 							case Mapping_state.state_2:
 								state = Mapping_state.state_3; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F127", closure.var1_current)))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F127", closure.var1_current)))));
 								pos++;
 								return true;
 								
@@ -527,7 +527,7 @@ namespace Mapping
 									state = Mapping_state.TERMINATED; 
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -612,7 +612,7 @@ namespace Mapping
 									state = Mapping_state.state_3; 
 									break;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 								
@@ -701,7 +701,7 @@ namespace Mapping
 						{
 							case Mapping_state.state_1:
 								state = Mapping_state.state_2; 
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -712,7 +712,7 @@ namespace Mapping
 									state = Mapping_state.state_5; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -723,7 +723,7 @@ namespace Mapping
 									state = Mapping_state.state_8; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -734,7 +734,7 @@ namespace Mapping
 									state = Mapping_state.state_11; 
 									continue;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -745,7 +745,7 @@ namespace Mapping
 									state = Mapping_state.TERMINATED; 
 									return false;
 								}
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1715", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1715", (IMFNode) CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -817,19 +817,19 @@ namespace Mapping
 					{
 						case Mapping_state.state_1:
 							state = Mapping_state.state_2; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1073", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F1073", closure.var1_current)))));
 							pos++;
 							return true;
 							
 						case Mapping_state.state_2:
 							state = Mapping_state.state_3; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F901", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F901", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F901", closure.var1_current)))));
 							pos++;
 							return true;
 							
 						case Mapping_state.state_3:
 							state = Mapping_state.TERMINATED; 
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F889", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F889", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode) CoreFunctions.First(CoreFunctions.FilterElements("F889", closure.var1_current)))));
 							pos++;
 							return true;
 					}

@@ -9,10 +9,6 @@ using System.Xml.Xsl;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Xml.XSLT11;
-using Dalnezo.Xml.XSLT20;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -40,5 +40,21 @@ namespace Mapping.Tests
 			Assert.Equal("NGUYEN", Jobs.Values(Jobs.Child(Jobs.Child(eb[2], "LoopNM1"), "NM1"), "F1035").Single());
 			Assert.Equal(new[] { "2120", "2120" }, new[] { "LS", "LE" }.Select(n => Jobs.Values(Jobs.Child(eb[2], n), "F447").Single()));
 		}
+
+		[Fact]
+		public void MapTo271_B1CopiesEligibilityBenefitResponse()
+		{
+			XElement[] messages = Jobs.Run("MapTo271_B1", "271-B1.edi", "Message_271-B1");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-15", "09:45:12" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BHT"), n).Single()));
+			XElement subscriber = Jobs.Child(Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "Loop2000A"), "Loop2000B"), "Loop2000C"), "Loop2100C");
+			Assert.Equal(new[] { "J45909", "E119" }, Jobs.Values(Jobs.Child(subscriber, "HI"), "F1271"));
+			XElement[] eb = Jobs.Children(subscriber, "Loop2110C");
+			Assert.Equal(new[] { "30", "1", "33" }, Jobs.Values(Jobs.Child(eb[0], "EB"), "F1365"));
+			Assert.Equal("500", Jobs.Values(Jobs.Child(eb[1], "EB"), "F782").Single());
+			Assert.Equal(new[] { "99213", "99215" }, new[] { "F234_1", "F234_2" }.Select(n => Jobs.Values(Jobs.Child(eb[2], "EB"), n).Single()));
+			Assert.Equal("NGUYEN", Jobs.Values(Jobs.Child(Jobs.Child(eb[2], "Loop2120C"), "NM1"), "F1035").Single());
+			Assert.Equal("EMMA", Jobs.Values(Jobs.Child(Jobs.Child(subscriber.Parent, "Loop2000D"), "Loop2100D"), "F1036").Single());
+		}
 	}
 }
