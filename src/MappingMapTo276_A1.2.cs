@@ -213,7 +213,7 @@ namespace Mapping
 								// The QName is built here rather than passed in. The output name
 								// F1036 is fixed to the edixml namespace, whatever names the
 								// caller supplies.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -225,7 +225,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -368,7 +368,7 @@ namespace Mapping
 								// the F1035 sequence, goes in the first optional slot, ahead of
 								// F1036, F1037 and F1039, and that slot order becomes the output
 								// element order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var14_create_qname, (System.Collections.IEnumerable)new seq17_join(closure.var15_create_qname, var9_first, closure.var16_create_qname, var13_filter_elements_nodename, closure.var17_create_qname, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100C", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var14_create_qname, (System.Collections.IEnumerable)new seq17_join(closure.var15_create_qname, var9_first, closure.var16_create_qname, var13_filter_elements_nodename, closure.var17_create_qname, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname))));
 								pos++;
 								return true;
 
@@ -403,7 +403,7 @@ namespace Mapping
 								// var22_first, the HL node, goes in the seq18_join slot that seq15
 								// uses for its own header node var3_first. So each Loop2000D gets
 								// a header built the same way, from its own HL.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000D", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, var21_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var23_first, closure.var16_create_qname, closure.var17_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var27_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000D", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq18_join(closure.var1_create_qname, closure.var2_create_qname, var22_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, var21_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var23_first, closure.var16_create_qname, closure.var17_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, closure.var27_create_qname));
 								pos++;
 								return true;
 
@@ -655,7 +655,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -667,7 +667,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -684,7 +684,7 @@ namespace Mapping
 								// Output names F1036, F1037 and F1039 are fixed in the edixml
 								// namespace. Only the first optional field, F1035 as passed by
 								// seq15_join, uses a caller-supplied name.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -6,7 +6,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsdt;
 
 using Functions = Dalnezo.Functions;
 
@@ -113,7 +112,7 @@ int state = 1;
                                 state = 2;
                                 // This is the text of the first F481 child of var1_first, written
                                 // under the same local name in the edixml namespace.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F481", closure.var1_first)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F481", closure.var1_first)))));
                                 // pos counts the elements yielded so far. Position is 1 after the
                                 // first element and 2 after the second.
                                 pos++;
@@ -211,7 +210,7 @@ int state = 1;
                                 // First is applied to the sequence again at each step. Both
                                 // elements read the same node only while the sequence yields the
                                 // same first item on every enumeration.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -299,7 +298,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -385,7 +384,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -471,7 +470,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -557,7 +556,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -643,7 +642,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -729,7 +728,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -813,7 +812,7 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -822,7 +821,7 @@ int state = 1;
                                 // F782 is round-tripped through a decimal, as in seq34_join. Its
                                 // text may differ from the source while keeping the numeric value.
                                 // F522 beside it is copied as plain text.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
 
@@ -900,19 +899,19 @@ int state = 1;
                         {
                             case 1:
                                 state = 2;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 3;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
                             case 3:
                                 state = 0;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
 
@@ -1022,7 +1021,7 @@ int state = 1;
                                 // SVC is always the first child. Its content comes from seq34_join
                                 // using var1 to var8. var9 to var11 stay in this closure for REF
                                 // and DTP.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("SVC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq34_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("SVC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq34_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -1045,7 +1044,7 @@ int state = 1;
 
                                 // REF's children come from seq36_seq_, built on the same sequence
                                 // just tested for existence and on var10_create_qname.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq36_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq36_seq_(closure.var9_filter_elements_nodename, closure.var10_create_qname));
                                 pos++;
                                 return true;
 
@@ -1053,7 +1052,7 @@ int state = 1;
                             // on var11_first.
                             case 5:
                                 state = 0;
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq37_seq_(closure.var11_first));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq37_seq_(closure.var11_first));
                                 pos++;
                                 return true;
 
@@ -1153,7 +1152,7 @@ int state = 1;
                                 // C003 is first. seq35_join gets var1 to var6 together with the
                                 // shared qualified name. var7 and var8 stay here for F782, the
                                 // optional element and F380.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq35_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq35_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -1163,7 +1162,7 @@ int state = 1;
                                 // output therefore carries the decimal's string form, not the
                                 // source characters. Text that does not parse as a decimal cannot
                                 // pass through this step unchanged.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", closure.var7_first)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", closure.var7_first)))))));
                                 pos++;
                                 return true;
 
@@ -1194,7 +1193,7 @@ int state = 1;
                                 // F380 goes through the same decimal round trip as F782 and is
                                 // read from the same var7_first node. It is always the last child
                                 // of SVC, whether or not the optional element was written.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", closure.var7_first)))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", closure.var7_first)))))));
                                 pos++;
                                 return true;
 

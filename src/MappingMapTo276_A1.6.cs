@@ -99,7 +99,7 @@ namespace Mapping
 								// TRN is the only entry produced without an Exists check, so it is
 								// always the first item of the sequence. Its children are read
 								// from var1_first, and no null guard is made here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq43_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq43_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -118,7 +118,7 @@ namespace Mapping
 								// no call to MoveNext.
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq44_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq44_seq_(closure.var3_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -127,7 +127,7 @@ namespace Mapping
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq45_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq45_seq_(closure.var4_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -136,7 +136,7 @@ namespace Mapping
 								state = 11;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq46_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq46_seq_(closure.var5_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -145,7 +145,7 @@ namespace Mapping
 								state = 14;
 								if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq47_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq47_seq_(closure.var6_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -154,7 +154,7 @@ namespace Mapping
 								state = 17;
 								if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq48_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq48_seq_(closure.var7_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -163,7 +163,7 @@ namespace Mapping
 								state = 20;
 								if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq49_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq49_seq_(closure.var8_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -172,7 +172,7 @@ namespace Mapping
 								state = 23;
 								if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq50_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq50_seq_(closure.var9_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -181,7 +181,7 @@ namespace Mapping
 								state = 26;
 								if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq51_seq_(closure.var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq51_seq_(closure.var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -190,7 +190,7 @@ namespace Mapping
 								state = 29;
 								if (Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq52_seq_(closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq52_seq_(closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname));
 									pos++;
 									return true;
 								}
@@ -217,7 +217,7 @@ namespace Mapping
 								// overwritten on the next iteration, but the element already
 								// yielded keeps the references it was given.
 								IMFNode loopNode = (IMFNode)var15_filter_elements_nodename.Current;
-								var16_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
+								var16_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml");
 								// The child sequences are wrapped in SequenceCache because
 								// seq53_join receives them as IEnumerable and may read them more
 								// than once, for example an Exists check followed by First.
@@ -236,7 +236,7 @@ namespace Mapping
 								// closure.var2_create_qname, var12 and var13 are passed through
 								// unchanged, so every loop entry uses the same element names as
 								// the top-level TRN, REF and DTP entries.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210E", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq53_join(var21_first, var16_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var18_first, var20_filter_elements_nodename, var17_filter_elements_nodename, closure.var2_create_qname, var19_first, closure.var12_create_qname, closure.var13_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2210E", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq53_join(var21_first, var16_create_qname, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var18_first, var20_filter_elements_nodename, var17_filter_elements_nodename, closure.var2_create_qname, var19_first, closure.var12_create_qname, closure.var13_create_qname));
 								pos++;
 								return true;
 							// This is the normal end of the sequence. The enumerator is disposed,
@@ -325,7 +325,7 @@ namespace Mapping
 								// The element is always produced, even when no F481 node is found.
 								// What it holds in that case depends on NodeToString applied to
 								// the result of First.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -404,7 +404,7 @@ namespace Mapping
 								// First is evaluated again in state 2 rather than stored. Because
 								// of this, the sequence passed in must give the same first node on
 								// each read.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -479,7 +479,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -553,7 +553,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -627,7 +627,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -701,7 +701,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -775,7 +775,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -849,7 +849,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -924,7 +924,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -932,7 +932,7 @@ namespace Mapping
 								// Parsing happens lazily, on the second call to MoveNext for this
 								// AMT element. A bad amount therefore surfaces while the output is
 								// being serialized, not when the AMT entry is created.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -56,5 +56,21 @@ namespace Mapping.Tests
 			Assert.Equal("NGUYEN", Jobs.Values(Jobs.Child(Jobs.Child(eb[2], "Loop2120C"), "NM1"), "F1035").Single());
 			Assert.Equal("EMMA", Jobs.Values(Jobs.Child(Jobs.Child(subscriber.Parent, "Loop2000D"), "Loop2100D"), "F1036").Single());
 		}
+
+		[Fact]
+		public void MapTo276_A1CopiesClaimStatusRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo276_A1", "276-A1.edi", "Message_276-A1");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-18", "2024-03-18" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BHT"), "F373").Single()));
+			XElement[] subscribers = messages[0].Descendants().Where(e => e.Name.LocalName == "Loop2000D").ToArray();
+			XElement claim = Jobs.Child(subscribers[0], "Loop2200D");
+			Assert.Equal(new[] { "2024061000123", "111", "PCN-77812" }, new[] { "REF_1", "REF_2", "REF_5" }.Select(n => Jobs.Values(Jobs.Child(claim, n), "F127").Single()));
+			Assert.Equal("1250.75", Jobs.Values(Jobs.Child(claim, "AMT"), "F782").Single());
+			Assert.Equal(new[] { "150", "35.5" }, Jobs.Children(claim, "Loop2210D").Select(l => Jobs.Values(Jobs.Child(l, "SVC"), "F782").Single()));
+			XElement dependent = Jobs.Child(subscribers[1], "Loop2000E");
+			Assert.Equal("MARIA", Jobs.Values(Jobs.Child(dependent, "Loop2100E"), "F1036").Single());
+			Assert.Equal(new[] { "GRP4471", "CLH-55512" }, new[] { "REF_4", "REF_7" }.Select(n => Jobs.Values(Jobs.Child(Jobs.Child(dependent, "Loop2200E"), n), "F127").Single()));
+		}
 	}
 }
