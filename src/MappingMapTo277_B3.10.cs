@@ -5,7 +5,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Standard;
 
 namespace Mapping
 {

@@ -33,7 +33,7 @@ namespace Mapping {
                                 {
                                     // The GS children are built lazily by seq5_seq_ from the first
                                     // element of this input.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq5_seq_(closure.var1_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq5_seq_(closure.var1_filter_elements_nodename));
                                     // Position counts elements already yielded, so the first
                                     // element gives 1.
                                     pos++;
@@ -61,25 +61,25 @@ namespace Mapping {
                                     // down. The nested sequences use one shared name object for an
                                     // element that several segments write, such as F373 in both
                                     // the group header and BHT.
-                                    var4_create_qname = Dalnezo.Functions.Core.CreateQName("TRN", "http://www.edixml.example/2014/edixml");
-                                    var5_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.edixml.example/2014/edixml");
-                                    var6_create_qname = Dalnezo.Functions.Core.CreateQName("F127", "http://www.edixml.example/2014/edixml");
-                                    var7_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.edixml.example/2014/edixml");
-                                    var8_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml.example/2014/edixml");
-                                    var9_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.edixml.example/2014/edixml");
-                                    var10_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.edixml.example/2014/edixml");
-                                    var11_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.edixml.example/2014/edixml");
-                                    var12_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.edixml.example/2014/edixml");
-                                    var13_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.edixml.example/2014/edixml");
-                                    var14_create_qname = Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml.example/2014/edixml");
-                                    var15_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.edixml.example/2014/edixml");
-                                    var16_create_qname = Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml.example/2014/edixml");
-                                    var17_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.edixml.example/2014/edixml");
-                                    var18_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.edixml.example/2014/edixml");
-                                    var19_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.edixml.example/2014/edixml");
-                                    var20_create_qname = Dalnezo.Functions.Core.CreateQName("F481", "http://www.edixml.example/2014/edixml");
-                                    var21_create_qname = Dalnezo.Functions.Core.CreateQName("F1035", "http://www.edixml.example/2014/edixml");
-                                    var22_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.edixml.example/2014/edixml");
+                                    var4_create_qname = Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml");
+                                    var5_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.kofax.com/2014/edixml");
+                                    var6_create_qname = Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml");
+                                    var7_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.kofax.com/2014/edixml");
+                                    var8_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml");
+                                    var9_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml");
+                                    var10_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.kofax.com/2014/edixml");
+                                    var11_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.kofax.com/2014/edixml");
+                                    var12_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml");
+                                    var13_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
+                                    var14_create_qname = Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml");
+                                    var15_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.kofax.com/2014/edixml");
+                                    var16_create_qname = Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml");
+                                    var17_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml");
+                                    var18_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml");
+                                    var19_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.kofax.com/2014/edixml");
+                                    var20_create_qname = Dalnezo.Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml");
+                                    var21_create_qname = Dalnezo.Functions.Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml");
+                                    var22_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml");
                                     // First keeps only the first matching child. A message with
                                     // repeated SE, BHT, ST or loop elements contributes only its
                                     // first one; the rest are ignored.
@@ -125,7 +125,7 @@ namespace Mapping {
                                     // exactly. Every argument of type QName or IMFNode is
                                     // interchangeable to the compiler, so a swap still builds but
                                     // writes values under the wrong names.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_277-B3", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq6_seq_(var25_first, var13_create_qname, var24_first, var6_create_qname, var18_create_qname, var12_create_qname, var19_create_qname, var28_first, var10_create_qname, var15_create_qname, var7_create_qname, var17_create_qname, var33_first, var5_create_qname, var21_create_qname, var9_create_qname, var22_create_qname, var4_create_qname, var20_create_qname, var35_first, var8_create_qname, var32_first, var14_create_qname, var16_create_qname, var34_first, var30_first, var11_create_qname, var41_first, var42_filter_elements_nodename, var43_filter_elements_nodename, var40_first, var31_first, var37_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var29_first, var23_first));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_277-B3", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq6_seq_(var25_first, var13_create_qname, var24_first, var6_create_qname, var18_create_qname, var12_create_qname, var19_create_qname, var28_first, var10_create_qname, var15_create_qname, var7_create_qname, var17_create_qname, var33_first, var5_create_qname, var21_create_qname, var9_create_qname, var22_create_qname, var4_create_qname, var20_create_qname, var35_first, var8_create_qname, var32_first, var14_create_qname, var16_create_qname, var34_first, var30_first, var11_create_qname, var41_first, var42_filter_elements_nodename, var43_filter_elements_nodename, var40_first, var31_first, var37_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var29_first, var23_first));
                                     pos++;
                                     // The enumerator stays in state 5 and is not released, so the
                                     // next call continues with the following message.
@@ -152,7 +152,7 @@ namespace Mapping {
                                 {
                                     // seq67_seq_ builds the GE children from the trailer input, as
                                     // seq5_seq_ does for GS.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq67_seq_(closure.var44_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq67_seq_(closure.var44_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -253,17 +253,17 @@ namespace Mapping {
                                 // Each case yields an element even when the source field is
                                 // missing. Whatever NodeToString gives for the missing node
                                 // becomes the content.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 4;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             case 4:
@@ -271,14 +271,14 @@ namespace Mapping {
                                 // The date is parsed and written again with DateToString, not
                                 // copied as text. The output therefore follows the runtime's date
                                 // format, not the source spelling.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 5:
                                 state = 6;
                                 // The time is parsed and reformatted in the same way as the date
                                 // in F373.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 6:
@@ -286,19 +286,19 @@ namespace Mapping {
                                 // The amount is parsed as a decimal and written back with
                                 // DecimalToString. The output takes the runtime's decimal form,
                                 // not the source text.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 pos++;
                                 return true;
                             case 7:
                                 state = 8;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             case 8:
                                 // This is the last field. State 0 makes the next MoveNext return
                                 // false.
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             default:
@@ -463,14 +463,14 @@ namespace Mapping {
                                 state = 2;
                                 // ST gets the ST node and the shared F329 name. seq7_seq_ writes
                                 // its F329 field under that name.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq7_seq_(closure.var1_first, closure.var2_create_qname));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
                                 // BHT gets the F127 and F373 names. seq8_seq_ uses them for its
                                 // third and fourth fields.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq8_seq_(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq8_seq_(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname));
                                 pos++;
                                 return true;
                             case 3:
@@ -479,7 +479,7 @@ namespace Mapping {
                                 // BHT names F127 and F373, here var4 and var5, at two separate
                                 // positions, so those positions must stay in step with seq9_seq_'s
                                 // constructor.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq9_seq_(closure.var6_create_qname, closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_create_qname, closure.var16_create_qname, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname, closure.var20_first, closure.var4_create_qname, closure.var21_create_qname, closure.var22_first, closure.var23_create_qname, closure.var24_create_qname, closure.var25_first, closure.var26_first, closure.var27_create_qname, closure.var28_first, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_first, closure.var32_first, closure.var5_create_qname, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename, closure.var37_first));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq9_seq_(closure.var6_create_qname, closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_create_qname, closure.var16_create_qname, closure.var17_create_qname, closure.var18_create_qname, closure.var19_create_qname, closure.var20_first, closure.var4_create_qname, closure.var21_create_qname, closure.var22_first, closure.var23_create_qname, closure.var24_create_qname, closure.var25_first, closure.var26_first, closure.var27_create_qname, closure.var28_first, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_first, closure.var32_first, closure.var5_create_qname, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename, closure.var37_first));
                                 pos++;
                                 return true;
                             case 4:
@@ -488,7 +488,7 @@ namespace Mapping {
                                 state = 0;
                                 // SE gets the SE node and the same F329 name that ST used, so both
                                 // segments write that field under one name object.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.edixml.example/2014/edixml"), new MappingMapTo277_B3.seq66_seq_(closure.var38_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new MappingMapTo277_B3.seq66_seq_(closure.var38_first, closure.var2_create_qname));
                                 pos++;
                                 return true;
                             default:
@@ -565,7 +565,7 @@ namespace Mapping {
                         {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
                                 pos++;
                                 return true;
                             case 2:
@@ -580,7 +580,7 @@ namespace Mapping {
                             case 3:
                                 state = 0;
                                 // This is the last ST field. State 0 ends the sequence.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
                                 pos++;
                                 return true;
                             default:
@@ -660,12 +660,12 @@ namespace Mapping {
                         {
                             case 1:
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first)))));
                                 pos++;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
                                 pos++;
                                 return true;
                             case 3:
@@ -686,13 +686,13 @@ namespace Mapping {
                                 state = 6;
                                 // The time is parsed and reformatted. Unlike F127 and F373, its
                                 // name is created locally.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first)))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first)))))));
                                 pos++;
                                 return true;
                             case 6:
                                 state = 0;
                                 // This is the last BHT field. State 0 ends the sequence.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
                                 pos++;
                                 return true;
                             default:

@@ -4,10 +4,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.IO.Compression;
 using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
-using System.Runtime.Remoting.Services;
 using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -18,6 +14,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -130,7 +127,7 @@ namespace Mapping
 								// Loop2100A gets exactly one child, the var6 element, whose five
 								// children come from seq11_seq_. Box wraps that single element so
 								// it can be passed where element content is expected.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100A", "http://www.galtarix.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2100A", "http://www.kofax.com/2014/edixml"),
 								                                       Functions.Core.Box(Functions.Core.CreateElement(closure.var6_create_qname,
 								               new seq11_seq_(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var12_create_qname))));
 								++pos;
@@ -140,7 +137,7 @@ namespace Mapping
 								// Unlike Loop2100A, Loop2200A takes the seq12_seq_ sequence
 								// directly, giving it three children: the var13 element and the
 								// DTP_1 and DTP_2 date sections.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2200A", "http://www.galtarix.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2200A", "http://www.kofax.com/2014/edixml"),
 								                                       new seq12_seq_(closure.var13_create_qname, closure.var14_create_qname, closure.var15_first, closure.var16_create_qname, closure.var17_create_qname, closure.var18_first, closure.var19_create_qname, closure.var20_create_qname, closure.var21_first));
 								++pos;
 								return true;
@@ -157,7 +154,7 @@ namespace Mapping
 								// argument as a QName, IMFNode or IEnumerable, so a swapped
 								// position still compiles and only shows up as wrong values in the
 								// output.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000B", "http://www.galtarix.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000B", "http://www.kofax.com/2014/edixml"),
 								                                       new seq16_join(closure.var1_create_qname, closure.var2_create_qname, closure.var22_first, closure.var23_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var24_first, closure.var9_create_qname, closure.var10_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var11_create_qname, closure.var12_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var27_first, closure.var16_create_qname, closure.var28_first, closure.var29_create_qname, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_first, closure.var17_create_qname, closure.var19_create_qname, closure.var20_create_qname));
 								++pos;
 								return true;
@@ -426,7 +423,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								// DTP_1 reads its values from var6_first.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP_1", "http://www.galtarix.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"),
 								                                       new seq14_seq_(closure.var5_create_qname, closure.var6_first, closure.var7_create_qname, closure.var8_create_qname));
 								++pos;
 								return true;
@@ -436,7 +433,7 @@ namespace Mapping
 								// var9_first. The two sections differ only in their source node.
 								// seq15_seq_ is used here instead of seq14_seq_, although the two
 								// read the same fields.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP_2", "http://www.galtarix.com/2014/edixml"),
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"),
 								                                       new seq15_seq_(closure.var5_create_qname, closure.var9_first, closure.var7_create_qname, closure.var8_create_qname));
 								++pos;
 								return true;

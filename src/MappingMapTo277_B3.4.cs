@@ -39,7 +39,7 @@ namespace Mapping
 							state = 3;
 							// Loop2100B always holds exactly one child element, built by
 							// seq18_join from var9_first.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, new seq18_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, new seq18_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
 							pos++;
 							return true;
 						case 3:
@@ -48,7 +48,7 @@ namespace Mapping
 							// seq22_join as the name for C043_1's optional F98 field. In the state
 							// above, seq18_join uses it for its own F98 field. Renaming it changes
 							// both outputs.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B","http://www.galtarix.com/2014/edixml"), new seq19_join(closure.var16_create_qname, closure.var17_create_qname, closure.var18_first, closure.var19_create_qname, closure.var20_first, closure.var8_create_qname, closure.var21_create_qname, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B","http://www.kofax.com/2014/edixml"), new seq19_join(closure.var16_create_qname, closure.var17_create_qname, closure.var18_first, closure.var19_create_qname, closure.var20_first, closure.var8_create_qname, closure.var21_create_qname, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -79,7 +79,7 @@ namespace Mapping
 							// Loop2200B sections, so Loop2000C fields get the same element names.
 							// Only the source nodes change per item: the HL node, the NM1 node,
 							// the Loop2200C sequence and the item itself.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000C","http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var1_create_qname, closure.var2_create_qname, var29_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, var30_first, closure.var10_create_qname, closure.var11_create_qname, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var28_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var21_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var36_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000C","http://www.kofax.com/2014/edixml"), new seq29_join(closure.var1_create_qname, closure.var2_create_qname, var29_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, var30_first, closure.var10_create_qname, closure.var11_create_qname, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, var28_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var21_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var36_create_qname));
 							pos++;
 							return true;
 						case 6:
@@ -272,13 +272,13 @@ namespace Mapping
 							// sequence then breaks straight to state 7 without yielding, so the
 							// element is left out rather than written empty.
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) break;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) break;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -386,15 +386,15 @@ namespace Mapping
 							// Per STC item, only the first C043_1 is read, and F98 inside it is
 							// optional. C043_2 and C043_3 are kept as cached sequences and emitted
 							// only when present.
-							var7_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_1","http://www.galtarix.com/2014/edixml");
+							var7_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_1","http://www.kofax.com/2014/edixml");
 							var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C043_3",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-							var9_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_2","http://www.galtarix.com/2014/edixml");
+							var9_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_2","http://www.kofax.com/2014/edixml");
 							var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C043_2",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 							var11_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C043_1",(Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98",var11_first));
 							// One STC element is emitted per source STC, in source order. All of
 							// them come before any QTY or AMT element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.galtarix.com/2014/edixml"), new seq21_join(var7_create_qname, var11_first, var9_create_qname, var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var10_filter_elements_nodename, var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.kofax.com/2014/edixml"), new seq21_join(var7_create_qname, var11_first, var9_create_qname, var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var10_filter_elements_nodename, var8_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -405,19 +405,19 @@ namespace Mapping
 							// QTY_1, QTY_2, AMT_1 and AMT_2 follow in that fixed order. Each is
 							// written only when its source sequence is non-empty, and an absent
 							// one is skipped without a placeholder.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY_1","http://www.galtarix.com/2014/edixml"), new seq25_seq_(closure.var15_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY_1","http://www.kofax.com/2014/edixml"), new seq25_seq_(closure.var15_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename)) break;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY_2","http://www.galtarix.com/2014/edixml"), new seq26_seq_(closure.var16_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY_2","http://www.kofax.com/2014/edixml"), new seq26_seq_(closure.var16_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename)) break;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1","http://www.galtarix.com/2014/edixml"), new seq27_seq_(closure.var17_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1","http://www.kofax.com/2014/edixml"), new seq27_seq_(closure.var17_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -426,7 +426,7 @@ namespace Mapping
 							// false ends the sequence immediately; there is no state left to fall
 							// through to.
 							if (!Dalnezo.Functions.Core.Exists(closure.var18_filter_elements_nodename)) return false;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2","http://www.galtarix.com/2014/edixml"), new seq28_seq_(closure.var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2","http://www.kofax.com/2014/edixml"), new seq28_seq_(closure.var18_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -565,7 +565,7 @@ namespace Mapping
 							// C043_1 is always emitted first, even when its source is missing.
 							// After it come the date, F306 and F782, then the optional C043_2 and
 							// C043_3.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.kofax.com/2014/edixml"), new seq22_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -578,14 +578,14 @@ namespace Mapping
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F306","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F306",closure.var7_current)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F306","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F306",closure.var7_current)))));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
 							// F782 goes through ParseDecimal and DecimalToString. The written
 							// amount is the formatted decimal, not the source characters.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782",closure.var7_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782",closure.var7_current)))))));
 							pos++;
 							return true;
 						case 5:
@@ -594,13 +594,13 @@ namespace Mapping
 							// C043_2 and C043_3 reuse the three QNames built for C043_1 (F1271_1,
 							// F1271_2 and the F98 name). All three composites therefore share
 							// their child element names, so changing one name changes all three.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var1_create_qname, closure.var8_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.kofax.com/2014/edixml"), new seq23_join(closure.var1_create_qname, closure.var8_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname));
 							pos++;
 							return true;
 						case 8:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) return false;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.galtarix.com/2014/edixml"), new seq24_join(closure.var1_create_qname, closure.var9_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.kofax.com/2014/edixml"), new seq24_join(closure.var1_create_qname, closure.var9_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname));
 							pos++;
 							return true;
 						}

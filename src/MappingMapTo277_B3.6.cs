@@ -50,7 +50,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var5_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var5_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 7:
@@ -60,7 +60,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var6_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var6_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 10:
@@ -70,7 +70,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var7_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(closure.var7_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 13:
@@ -186,7 +186,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("STC", @"http://www.galtarix.com/2014/edixml"), new seq34_join( var5_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode,  closure.var6_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("STC", @"http://www.kofax.com/2014/edixml"), new seq34_join( var5_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode,  closure.var6_create_qname));
 								pos++;
 								return true;
 							case 4:
@@ -210,7 +210,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq38_seq_( var7_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode,  closure.var4_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq38_seq_( var7_filter_elements_nodename.Current as Dalnezo.Mapforce.IMFNode,  closure.var4_create_qname));
 								pos++;
 								return true;
 							case 7:
@@ -228,7 +228,7 @@ namespace Mapping
 								// The child sequence receives the whole source sequence and looks
 								// up QTY_1 again inside it, so it reads the same first node that
 								// was checked here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY_1", @"http://www.galtarix.com/2014/edixml"), new seq39_seq_( closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY_1", @"http://www.kofax.com/2014/edixml"), new seq39_seq_( closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -238,7 +238,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY_2", @"http://www.galtarix.com/2014/edixml"), new seq40_seq_( closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY_2", @"http://www.kofax.com/2014/edixml"), new seq40_seq_( closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -248,7 +248,7 @@ namespace Mapping
 									state = 17;
 									goto case 17;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT_1", @"http://www.galtarix.com/2014/edixml"), new seq41_seq_( closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT_1", @"http://www.kofax.com/2014/edixml"), new seq41_seq_( closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -260,7 +260,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT_2", @"http://www.galtarix.com/2014/edixml"), new seq42_seq_( closure.var3_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT_2", @"http://www.kofax.com/2014/edixml"), new seq42_seq_( closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 				        }
@@ -403,12 +403,12 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_1", @"http://www.galtarix.com/2014/edixml"), new seq35_join( closure.var1_current,  closure.var2_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_1", @"http://www.kofax.com/2014/edixml"), new seq35_join( closure.var1_current,  closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F306", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F306", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F306", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F306", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 3:
@@ -416,7 +416,7 @@ namespace Mapping
 								// F782 is read as a decimal and written back out as a decimal. The
 								// output therefore holds the decimal's own text form instead of a
 								// straight copy of the source text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F782", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F782", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)))));
 								pos++;
 								return true;
 							case 4:
@@ -427,7 +427,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_2", @"http://www.galtarix.com/2014/edixml"), new seq36_join( closure.var1_current,  closure.var2_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_2", @"http://www.kofax.com/2014/edixml"), new seq36_join( closure.var1_current,  closure.var2_create_qname));
 								pos++;
 								return true;
 							case 7:
@@ -439,7 +439,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_3", @"http://www.galtarix.com/2014/edixml"), new seq37_join( closure.var1_current,  closure.var2_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C043_3", @"http://www.kofax.com/2014/edixml"), new seq37_join( closure.var1_current,  closure.var2_create_qname));
 								pos++;
 								return true;
 				        }
@@ -504,12 +504,12 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_1", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_1", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_1", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_1", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 3:
@@ -587,12 +587,12 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_2", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_2", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_2", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_2", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 3:
@@ -666,12 +666,12 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_3", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_1", Functions.Core.First(Functions.Core.FilterElements("C043_3", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_3", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271_2", Functions.Core.First(Functions.Core.FilterElements("C043_3", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 3:
@@ -745,7 +745,7 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 2:
@@ -812,14 +812,14 @@ namespace Mapping
 				        {
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F673", Functions.Core.First(Functions.Core.FilterElements("QTY_1", Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F673", Functions.Core.First(Functions.Core.FilterElements("QTY_1", Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
 								// F380 is read as a decimal and written back out in decimal form,
 								// the same way as F782.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F380", Functions.Core.First(Functions.Core.FilterElements("QTY_1", Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F380", Functions.Core.First(Functions.Core.FilterElements("QTY_1", Functions.Core.First(closure.var1_filter_elements_nodename) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode)))));
 								pos++;
 								return true;
 				        }

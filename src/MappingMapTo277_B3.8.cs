@@ -73,7 +73,7 @@ namespace Mapping
                 }
                  // These lookups are recomputed for each source STC. They must be built here, not
                  // hoisted, because they depend on the element currently under the enumerator.
-                 var7_create_qname = Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml");
+                 var7_create_qname = Core.CreateQName("F1271_1", "http://www.kofax.com/2014/edixml");
                  // Wrapping the filters in SequenceCache lets the child sequence read the same
                  // node set several times, for an existence test and then for First, without
                  // filtering again.
@@ -81,7 +81,7 @@ namespace Mapping
                   "F933", (IMFNode)var6_filter_elements_nodename.Current));
                  var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(
                   "C043_3", (IMFNode)var6_filter_elements_nodename.Current));
-                 var10_create_qname = Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml");
+                 var10_create_qname = Core.CreateQName("F1271_2", "http://www.kofax.com/2014/edixml");
                  var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(
                   "C043_2", (IMFNode)var6_filter_elements_nodename.Current));
                  // C043_1 is taken as a single node, and only its first occurrence is used. F98 is
@@ -94,7 +94,7 @@ namespace Mapping
                 // parameters share types, so a swapped argument compiles silently and maps the
                 // wrong field.
                 current = Core.CreateElement(
-                  Core.CreateQName("STC", "http://www.galtarix.com/2014/edixml"), (new seq48_join(
+                  Core.CreateQName("STC", "http://www.kofax.com/2014/edixml"), (new seq48_join(
                   var7_create_qname, 
                   var12_first, 
                   var10_create_qname, 
@@ -118,7 +118,7 @@ namespace Mapping
                 // never an empty one.
                 if (!Core.Exists(closure.var16_filter_elements_nodename)) { state = 8; goto case 8; }
                 current = Core.CreateElement(
-                  Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), (new seq52_seq_(
+                  Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), (new seq52_seq_(
                   closure.var16_filter_elements_nodename, 
                   closure.var4_create_qname)));
                 pos++;
@@ -131,7 +131,7 @@ namespace Mapping
                 state = 11;
                 if (!Core.Exists(closure.var17_filter_elements_nodename)) { state = 11; goto case 11; }
                 current = Core.CreateElement(
-                  Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), (new seq53_seq_(
+                  Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), (new seq53_seq_(
                   closure.var17_filter_elements_nodename, 
                   closure.var4_create_qname)));
                 pos++;
@@ -141,7 +141,7 @@ namespace Mapping
                 state = 14;
                 if (!Core.Exists(closure.var18_filter_elements_nodename)) { state = 14; goto case 14; }
                 current = Core.CreateElement(
-                  Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), (new seq54_seq_(
+                  Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), (new seq54_seq_(
                   closure.var18_filter_elements_nodename, 
                   closure.var4_create_qname)));
                 pos++;
@@ -175,10 +175,10 @@ namespace Mapping
                   state = 17;
                   goto case 17;
                 }
-                 var25_create_qname = Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
+                 var25_create_qname = Core.CreateQName("F234", "http://www.kofax.com/2014/edixml");
                  var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(
                   "REF_2", (IMFNode)var24_filter_elements_nodename.Current));
-                 var27_create_qname = Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml");
+                 var27_create_qname = Core.CreateQName("F128", "http://www.kofax.com/2014/edixml");
                  var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(
                   "DTP", (IMFNode)var24_filter_elements_nodename.Current));
                  var29_first = (IMFNode)Core.First(Core.FilterElements(
@@ -207,7 +207,7 @@ namespace Mapping
                 // constructor. Four of the qualified names are passed through from the closure so
                 // that nested elements reuse the names already created.
                 current = Core.CreateElement(
-                  Core.CreateQName("Loop2220D", "http://www.galtarix.com/2014/edixml"), (new seq56_join(
+                  Core.CreateQName("Loop2220D", "http://www.kofax.com/2014/edixml"), (new seq56_join(
                   var33_first, 
                   var25_create_qname, 
                   var35_filter_elements_nodename, 
@@ -439,7 +439,7 @@ namespace Mapping
                 case 1:
                   state = 2;
                   current = Core.CreateElement(
-                    Core.CreateQName("C043_1", "http://www.galtarix.com/2014/edixml"), (new seq49_join(
+                    Core.CreateQName("C043_1", "http://www.kofax.com/2014/edixml"), (new seq49_join(
                     closure.var1_create_qname, 
                     closure.var2_first, 
                     closure.var3_create_qname, 
@@ -464,7 +464,7 @@ namespace Mapping
                 case 3:                                            
                   state = 4;
                   current = Core.CreateElement(
-                    Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), 
+                    Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), 
                     Core.Box(CoreTypes.NodeToString(
                       (IMFNode)Core.First(Core.FilterElements(
                       "F306", closure.var7_current)))));
@@ -476,7 +476,7 @@ namespace Mapping
                 case 4:                                            
                   state = 5;
                   current = Core.CreateElement(
-                    Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), 
+                    Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), 
                     Core.Box(CoreTypes.DecimalToString(
                       CoreTypes.ParseDecimal(CoreTypes.NodeToString(
                       (IMFNode)Core.First(Core.FilterElements(
@@ -491,7 +491,7 @@ namespace Mapping
                   state = 8;
                   if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 8; goto case 8; }
                   current = Core.CreateElement(
-                    Core.CreateQName("C043_2", "http://www.galtarix.com/2014/edixml"), (new seq50_join(
+                    Core.CreateQName("C043_2", "http://www.kofax.com/2014/edixml"), (new seq50_join(
                     closure.var1_create_qname, 
                     closure.var8_filter_elements_nodename, 
                     closure.var3_create_qname, 
@@ -503,7 +503,7 @@ namespace Mapping
                   state = 11;
                   if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 11; goto case 11; }
                   current = Core.CreateElement(
-                    Core.CreateQName("C043_3", "http://www.galtarix.com/2014/edixml"), (new seq51_join(
+                    Core.CreateQName("C043_3", "http://www.kofax.com/2014/edixml"), (new seq51_join(
                     closure.var1_create_qname, 
                     closure.var9_filter_elements_nodename, 
                     closure.var3_create_qname, 
@@ -517,7 +517,7 @@ namespace Mapping
                   state = 0;
                   if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false;}
                   current = Core.CreateElement(
-                    Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), 
+                    Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), 
                     Core.Box(CoreTypes.NodeToString(
                       (IMFNode)Core.First(closure.var10_filter_elements_nodename))));
                   pos++;
@@ -919,7 +919,7 @@ namespace Mapping
                 case 1:
                   state = 2;
                   current = Core.CreateElement(
-                    Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
+                    Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
                     Core.Box(CoreTypes.NodeToString(
                       (IMFNode)Core.First(Core.FilterElements(
                       "F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
@@ -1006,7 +1006,7 @@ namespace Mapping
                 case 1:
                   state = 2;
                   current = Core.CreateElement(
-                    Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
+                    Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
                     Core.Box(CoreTypes.NodeToString(
                       (IMFNode)Core.First(Core.FilterElements(
                       "F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));

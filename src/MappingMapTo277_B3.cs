@@ -10,7 +10,6 @@ using Dalnezo;
 using Dalnezo.IO;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using X12_Envelope;

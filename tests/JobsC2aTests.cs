@@ -72,5 +72,20 @@ namespace Mapping.Tests
 			Assert.Equal("MARIA", Jobs.Values(Jobs.Child(dependent, "Loop2100E"), "F1036").Single());
 			Assert.Equal(new[] { "GRP4471", "CLH-55512" }, new[] { "REF_4", "REF_7" }.Select(n => Jobs.Values(Jobs.Child(Jobs.Child(dependent, "Loop2200E"), n), "F127").Single()));
 		}
+
+		[Fact]
+		public void MapTo277_B3CopiesClaimAcknowledgment()
+		{
+			XElement[] messages = Jobs.Run("MapTo277_B3", "277-B3.edi", "Message_277-B3");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "20240319", "20240320" }, new[] { "DTP_1", "DTP_2" }.Select(n => Jobs.Values(Jobs.Child(messages[0].Descendants().Single(e => e.Name.LocalName == "Loop2200A"), n), "F1251").Single()));
+			XElement receiver = messages[0].Descendants().Single(e => e.Name.LocalName == "Loop2200B");
+			Assert.Equal(new[] { "2024-03-20", "1670.75" }, new[] { "F373", "F782" }.Select(n => Jobs.Values(Jobs.Child(receiver, "STC"), n).Single()));
+			Assert.Equal(new[] { "1250.75", "420" }, new[] { "AMT_1", "AMT_2" }.Select(n => Jobs.Values(Jobs.Child(receiver, n), "F782").Single()));
+			XElement[] claims = messages[0].Descendants().Where(e => e.Name.LocalName == "Loop2200D").ToArray();
+			Assert.Equal(new[] { "LINE1", "LINE2" }, Jobs.Children(claims[0], "Loop2220D").Select(l => Jobs.Values(Jobs.Child(l, "REF_1"), "F127").Single()));
+			Assert.Equal(new[] { "21", "164" }, Jobs.Children(claims[1], "STC").Select(s => Jobs.Values(Jobs.Child(s, "C043_1"), "F1271_2").Single()));
+			Assert.Equal("BILLING PROVIDER NPI INVALID", Jobs.Values(claims[1], "F933").Single());
+		}
 	}
 }
