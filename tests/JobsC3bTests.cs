@@ -58,5 +58,17 @@ namespace Mapping.Tests
 			Assert.Equal("42", Jobs.Values(Jobs.Child(messages[0], "PI"), "F173").Single());
 			Assert.Equal("18.2", Jobs.Values(Jobs.Child(messages[1], "PR2"), "F624").Single());
 		}
+
+		[Fact]
+		public void MapTo468CopiesRateDocketJournalLog()
+		{
+			XElement[] messages = Jobs.Run("MapTo468", "468.edi", "Message_468");
+			Assert.Equal(2, messages.Length);
+			XElement[] loops = Jobs.Children(messages[0], "Loop0100");
+			Assert.Equal(new[] { "09:15:00", "14:40:00", "08:00:00" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "JL"), "F337").Single()));
+			Assert.Equal("2024-03-19", Jobs.Values(Jobs.Child(loops[1], "JL"), "F373").Single());
+			Assert.Equal(new[] { "DOCKET OPENED BY PRICING", "REF 4022-A", "SHIPPER NOTIFIED" }, Jobs.Children(loops[0], "K1").SelectMany(k => Jobs.Values(k, "F61")));
+			Assert.Equal("14", Jobs.Values(Jobs.Child(messages[0], "DK"), "F691").Single());
+		}
 	}
 }
