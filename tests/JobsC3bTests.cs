@@ -70,5 +70,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "DOCKET OPENED BY PRICING", "REF 4022-A", "SHIPPER NOTIFIED" }, Jobs.Children(loops[0], "K1").SelectMany(k => Jobs.Values(k, "F61")));
 			Assert.Equal("14", Jobs.Values(Jobs.Child(messages[0], "DK"), "F691").Single());
 		}
+
+		[Fact]
+		public void MapTo490CopiesRateGroupDefinition()
+		{
+			XElement[] messages = Jobs.Run("MapTo490", "490.edi", "Message_490");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-04-01", Jobs.Values(Jobs.Child(messages[0], "GH"), "F255").Single());
+			Assert.Equal(new[] { "340010000", "340020000" }, Jobs.Values(Jobs.Child(messages[0], "GY"), "F310"));
+			Assert.Equal("2.5", Jobs.Values(Jobs.Child(messages[0], "CD"), "F554").Single());
+			XElement[] loops = Jobs.Children(messages[0], "LoopPT");
+			Assert.Equal(new[] { "PRICING DESK", "RATE CLERK" }, Jobs.Children(loops[0], "PER").Select(p => Jobs.Values(p, "F93").Single()));
+			Assert.Equal("JACKSONVILLE", Jobs.Values(Jobs.Child(loops[0], "N4"), "F19").Single());
+			Assert.Equal("MARY ANN LEE", Jobs.Values(Jobs.Child(loops[1], "PER"), "F93").Single());
+		}
 	}
 }
