@@ -84,5 +84,18 @@ namespace Mapping.Tests
 			Assert.Equal("JACKSONVILLE", Jobs.Values(Jobs.Child(loops[0], "N4"), "F19").Single());
 			Assert.Equal("MARY ANN LEE", Jobs.Values(Jobs.Child(loops[1], "PER"), "F93").Single());
 		}
+
+		[Fact]
+		public void MapTo492CopiesMiscellaneousRates()
+		{
+			XElement[] messages = Jobs.Run("MapTo492", "492.edi", "Message_492");
+			Assert.Equal(2, messages.Length);
+			XElement dm = Jobs.Child(messages[0], "DM");
+			Assert.Equal(new[] { "08:00:00", "125.5", "2.75" }, new[] { "F337", "F118_1", "F118_2" }.Select(n => Jobs.Values(dm, n).Single()));
+			XElement[] loops = Jobs.Children(messages[0], "Loop0100");
+			Assert.Equal(new[] { "45", "60.5", "0" }, loops.Select(l => Jobs.Values(Jobs.Child(l, "SC"), "F554").Single()));
+			Assert.Equal("200", Jobs.Values(Jobs.Child(loops[0], "DM"), "F118_5").Single());
+			Assert.Equal("ZN", Jobs.Values(Jobs.Child(messages[1], "PRI"), "F171").Single());
+		}
 	}
 }
