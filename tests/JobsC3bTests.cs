@@ -97,5 +97,17 @@ namespace Mapping.Tests
 			Assert.Equal("200", Jobs.Values(Jobs.Child(loops[0], "DM"), "F118_5").Single());
 			Assert.Equal("ZN", Jobs.Values(Jobs.Child(messages[1], "PRI"), "F171").Single());
 		}
+
+		[Fact]
+		public void MapTo494CopiesRailScaleRates()
+		{
+			XElement[] messages = Jobs.Run("MapTo494", "494.edi", "Message_494");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "A", "B", "C", "D" }, Jobs.Values(Jobs.Child(messages[0], "SRC"), "F320"));
+			XElement[] rows = Jobs.Children(messages[0], "SRD");
+			Assert.Equal(new[] { "100", "200", "300" }, rows.Select(r => Jobs.Values(r, "F119_2").Single()));
+			Assert.Equal(new[] { "18.4", "21", "24.1", "27.35" }, Jobs.Values(rows[1], "F60"));
+			Assert.Equal("9.5", Jobs.Values(Jobs.Child(messages[1], "SRD"), "F60").Single());
+		}
 	}
 }
