@@ -4,10 +4,8 @@ namespace Mapping
 	using System.Collections;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xslt;
 	using DalnezoXML = Dalnezo.Xml;
 	using Dalnezo;
-	using Dalnezo.Schema.XmlSchema;
 	using Dalnezo.Mapforce;
 	using F = Dalnezo.Functions.Core;
 	
@@ -353,6 +351,10 @@ namespace Mapping
 			
 			private partial class Enumerator : IMFEnumerator
 			{
+				private object current;
+				private int pos;
+				private seq31_join closure;
+				private int state;
 				/// <summary>
 				/// Starts at state 1, the first field of the sequence, matching the other
 				/// enumerators in this class.

@@ -4,9 +4,6 @@ using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Dom;
-using Dalnezo.Exceptions;
-using IndicatorTypes = Dalnezo.IndicatorTypes;
 
 namespace Mapping
 {

@@ -5,10 +5,9 @@ using System.Linq;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Functions.Core;
+using Dalnezo.Functions;
 
 namespace Mapping
 {

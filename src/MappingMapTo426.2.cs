@@ -6,7 +6,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 
 using Dalnezo.Functions;
-using Dalnezo.Typing;
 
 namespace Mapping
 {
@@ -33,50 +32,50 @@ namespace Mapping
 								// Each case looks up the first captured node again and takes its
 								// named child. A case yields one element whatever that child
 								// holds.
-								current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
 								// The value is parsed as a date and then formatted back, so the
 								// output uses the library's date form rather than the source text.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
 								// The value goes through a time parse and format here, in the same
 								// way as F373 does as a date.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
 								// F28 is run through a decimal parse and back to a string, which
 								// normalizes the number's text form.
-								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								// State 0 is set on the last item, so the following call returns
 								// false.
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -180,12 +179,12 @@ namespace Mapping
 								state = 2;
 								// State 1 is the start. Each case sets the next state before it
 								// returns, so the following call resumes at the next segment.
-								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("ZR", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ZR", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -215,7 +214,7 @@ namespace Mapping
 									// The arguments are not in the order the caches were built:
 									// current5 (F623) goes last. seq9_join reads them by position,
 									// so the order here must match its constructor.
-									current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq9_join((IMFNode)loop5.Current, current3, current4, current6, current7, current5));
+									current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq9_join((IMFNode)loop5.Current, current3, current4, current6, current7, current5));
 									pos++;
 									return true;
 								}
@@ -246,7 +245,7 @@ namespace Mapping
 									// seq10_join also takes its caches in a different order from
 									// the one in which they were filtered. Keep this argument list
 									// in step with that constructor.
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq10_join((IMFNode)loop8.Current, current13, current15, current12, current10, current14, current11));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq10_join((IMFNode)loop8.Current, current13, current15, current12, current10, current14, current11));
 									pos++;
 									return true;
 								}
@@ -262,7 +261,7 @@ namespace Mapping
 									break;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var28_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var28_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -280,7 +279,7 @@ namespace Mapping
 								else
 								{
 									current21 = new Core.SequenceCache(Core.FilterElements("F363", (IMFNode)loop18.Current));
-									current = Core.CreateElement(Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq12_join(current21, (IMFNode)loop18.Current));
+									current = Core.CreateElement(Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq12_join(current21, (IMFNode)loop18.Current));
 									pos++;
 									return true;
 								}
@@ -306,7 +305,7 @@ namespace Mapping
 									current29 = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)loop22.Current));
 									// The PER caches are passed as F93, F365_1, F364_1, F365_2,
 									// F364_2. This positional order must match seq13_join.
-									current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq13_join((IMFNode)loop22.Current, current25, current27, current29, current26, current28));
+									current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq13_join((IMFNode)loop22.Current, current25, current27, current29, current26, current28));
 									pos++;
 									return true;
 								}
@@ -321,7 +320,7 @@ namespace Mapping
 									break;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("BX", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var37_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("BX", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var37_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -334,7 +333,7 @@ namespace Mapping
 									break;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("Loop1000", "http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var38_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop1000", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var38_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
 									pos++;
 									return true;
 								}
@@ -346,7 +345,7 @@ namespace Mapping
 								state = 0;
 								// SE gets var2_create_qname, the same name ST uses for its second
 								// field, so both envelope segments name that field alike.
-								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq41_seq_(closure.var39_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq41_seq_(closure.var39_first, closure.var2_create_qname));
 								pos++;
 								return true;
 						}
@@ -447,7 +446,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:

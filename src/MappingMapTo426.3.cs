@@ -2,9 +2,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Csharp;
 using System.Collections;
-using Dalnezo.Xslt;
 using System.Linq;
 
 using x = Dalnezo.Functions.Core;

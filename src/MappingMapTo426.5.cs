@@ -6,7 +6,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Xslt;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -1,6 +1,6 @@
 namespace Mapping {
     public partial class MappingMapTo426 : Dalnezo.TraceProvider {
-        private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
+        private const string EdiNamespace = "http://www.kofax.com/2014/edixml";
 
         /// <summary>
         /// A field counts as present if at least one child element with that name exists.

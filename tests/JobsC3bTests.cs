@@ -109,5 +109,22 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "18.4", "21", "24.1", "27.35" }, Jobs.Values(rows[1], "F60"));
 			Assert.Equal("9.5", Jobs.Values(Jobs.Child(messages[1], "SRD"), "F60").Single());
 		}
+
+		[Fact]
+		public void MapTo426CopiesRailRevenueWaybill()
+		{
+			XElement[] messages = Jobs.Run("MapTo426", "426.edi", "Message_426");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-13", Jobs.Values(Jobs.Child(messages[0], "ZR"), "F373_2").Single());
+			Assert.Equal("1.3425", Jobs.Values(Jobs.Child(messages[0], "CUR"), "F280").Single());
+			XElement loop = Jobs.Child(messages[0], "Loop1000");
+			XElement[] cars = Jobs.Children(loop, "Loop1100");
+			Assert.Equal(new[] { "52000", "48250.5" }, cars.Select(c => Jobs.Values(Jobs.Child(c, "N7"), "F81").Single()));
+			Assert.Equal(new[] { "A3", "A4" }, Jobs.Children(cars[0], "VC").Select(v => Jobs.Values(v, "F839").Single()));
+			Assert.Equal(new[] { "SEAL441", "SEAL442", "SEAL443", "SEAL444" }, Jobs.Values(Jobs.Child(cars[0], "M7"), "F225"));
+			Assert.Equal("06:15:00", Jobs.Values(Jobs.Child(loop, "V9"), "F337_2").Single());
+			Assert.Equal(new[] { "CARGILL GRAIN", "ADM MILLING" }, Jobs.Children(loop, "Loop1200").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F93").Single()));
+			Assert.Equal("OMAHA", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "Loop1000"), "D9"), "F19_1").Single());
+		}
 	}
 }
