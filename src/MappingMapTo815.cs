@@ -15,7 +15,7 @@ using Dalnezo.Types;
 
 
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Converters;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -21,5 +21,17 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "4400 S KEDZIE AVE", "DOCK 3" }, Jobs.Values(Jobs.Children(loops[0], "LoopN1")[0], "F166"));
 			Assert.Equal("15:45:00", Jobs.Values(Jobs.Child(loops[0], "Q5"), "F161").Single());
 		}
+
+		[Fact]
+		public void MapTo815CopiesCryptographicServiceMessage()
+		{
+			XElement[] messages = Jobs.Run("MapTo815", "815.edi", "Message_815");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-18", Jobs.Values(messages[0].Parent, "F373").First());
+			Assert.Equal(new[] { "RSM", "KSM" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "CSM"), "F987").Single()));
+			Assert.Equal(new[] { "KD", "MAC", "ERR" }, Jobs.Children(messages[0], "CSB").Select(c => Jobs.Values(c, "F988").Single()));
+			Assert.Equal("A41C09E7", Jobs.Values(Jobs.Children(messages[0], "CSB")[1], "F989").Single());
+			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
+		}
 	}
 }
