@@ -20,7 +20,7 @@ namespace Mapping
 							// F1171 is written without an Exists check, so this element is always
 							// emitted. It holds the text of the first F1171 child of the current
 							// node. Every later field is optional.
-							current = Core.CreateElement(Core.CreateQName("F1171", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1171", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1171", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1171", closure.var1_current)))));
 							++pos;
 							return true;
 						case 2:
@@ -29,13 +29,13 @@ namespace Mapping
 							// call, so no empty element is yielded for it.
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 5:
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 8:
@@ -51,7 +51,7 @@ namespace Mapping
 						case 11:
 							state = 14;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 14:
@@ -59,13 +59,13 @@ namespace Mapping
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) goto case 17;
 							// F373_2 goes through the same date parse and reformat as the field
 							// under the precomputed name.
-							current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 17:
 							state = 20;
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) goto case 20;
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 20:
@@ -73,25 +73,25 @@ namespace Mapping
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) goto case 23;
 							// F380 is parsed as a decimal and written back out, so the source text
 							// is normalised before it is copied.
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 							++pos;
 							return true;
 						case 23:
 							state = 26;
 							if (!Core.Exists(closure.var10_filter_elements_nodename)) goto case 26;
-							current = Core.CreateElement(Core.CreateQName("F1297", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1297", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 26:
 							state = 29;
 							if (!Core.Exists(closure.var11_filter_elements_nodename)) goto case 29;
-							current = Core.CreateElement(Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 29:
 							state = 32;
 							if (!Core.Exists(closure.var12_filter_elements_nodename)) goto case 32;
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 32:
@@ -99,7 +99,7 @@ namespace Mapping
 							// is the last item, and any later MoveNext call returns false.
 							state = 0;
 							if (!Core.Exists(closure.var13_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							++pos;
 							return true;
 					}
@@ -172,7 +172,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 							++pos;
 							return true;
 						case 2:
@@ -180,7 +180,7 @@ namespace Mapping
 							// If F934 is absent, the enumeration ends here with only F933
 							// produced.
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F934", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 					}
@@ -292,7 +292,7 @@ namespace Mapping
 								// so the output order is fixed: N1, then N2, N3 and N4 if present,
 								// then every PER, then every DTM. Changing the case order changes
 								// the output layout.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
@@ -301,19 +301,19 @@ namespace Mapping
 								// not on what it contains. If the sequence is non-empty, N2 is
 								// written even when none of its entries has F93 children.
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) goto case 5;
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq26_map(closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq26_map(closure.var7_filter_elements_nodename));
 								++pos;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(closure.var8_filter_elements_nodename)) goto case 8;
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq27_map(closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq27_map(closure.var8_filter_elements_nodename));
 								++pos;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.var9_filter_elements_nodename)) goto case 11;
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq28_join(closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq28_join(closure.var9_filter_elements_nodename));
 								++pos;
 								return true;
 							case 11:
@@ -338,7 +338,7 @@ namespace Mapping
 								// expects: F93, F365_1, F364_1, F365_2, F364_2. This differs from
 								// the order of the lookups above. Match by field name, not by
 								// variable number.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq29_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq29_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var15_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename));
 								++pos;
 								return true;
 							case 13:
@@ -364,7 +364,7 @@ namespace Mapping
 								// seq30_join receives the cached lookups in the order F373, F337,
 								// F623, F624, F1250, F1251. That is not the order in which they
 								// are built above.
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo806.seq30_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo806.seq30_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
 								++pos;
 								return true;
 							case 16:
@@ -452,31 +452,31 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 							++pos;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 5:
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 8:
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 11:
 							state = 14;
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							++pos;
 							return true;
 						case 14:
@@ -484,7 +484,7 @@ namespace Mapping
 							// If F98_2 is absent, the sequence ends after the last field that was
 							// present.
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							++pos;
 							return true;
 					}
@@ -564,7 +564,7 @@ namespace Mapping
 							case 2:
 								state = 2;
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -653,7 +653,7 @@ namespace Mapping
 							case 2:
 								state = 2;
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:

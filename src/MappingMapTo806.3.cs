@@ -31,7 +31,7 @@ namespace Mapping
 								// F353, F373_1 and F1164 are always emitted, even if the source
 								// has no such child. Only the fields from F367 onward are skipped
 								// when absent.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
 								++pos;
 								return true;
 							}
@@ -48,7 +48,7 @@ namespace Mapping
 							case 3:
 							{
 								state = 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1164", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1164", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1164", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1164", closure.var1_first)))));
 								++pos;
 								return true;
 							}
@@ -63,7 +63,7 @@ namespace Mapping
 								// tries that field in the same call.
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -72,7 +72,7 @@ namespace Mapping
 								state = 10;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -81,7 +81,7 @@ namespace Mapping
 								state = 13;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -91,7 +91,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									continue;
 								// This is the same parse-and-format date normalization as F373_1.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -100,7 +100,7 @@ namespace Mapping
 								state = 19;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -109,7 +109,7 @@ namespace Mapping
 								state = 22;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -118,7 +118,7 @@ namespace Mapping
 								state = 25;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -128,7 +128,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var10_filter_elements_nodename))
 									continue;
 								// This is the same parse-and-format date normalization as F373_1.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
 								++pos;
 								return true;
 							}
@@ -137,7 +137,7 @@ namespace Mapping
 								state = 31;
 								if (!Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -149,7 +149,7 @@ namespace Mapping
 								state = 0;
 								if (!Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F786", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F786", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -239,7 +239,7 @@ namespace Mapping
 								state = 2;
 								// F128 is always emitted, taken from the first F128 child of the
 								// current node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							}
@@ -248,7 +248,7 @@ namespace Mapping
 								state = 5;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -259,7 +259,7 @@ namespace Mapping
 								state = 0;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -396,7 +396,7 @@ namespace Mapping
 								state = 2;
 								// The CAL content is a lazy sequence, so its fields are read only
 								// when the element's children are enumerated, not here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CAL", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CAL", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -421,7 +421,7 @@ namespace Mapping
 								// join can test for the field and then read it without filtering
 								// the node again.
 								var19_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F355", (IMFNode)var18_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq12_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq12_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -455,7 +455,7 @@ namespace Mapping
 								// expects (F373, F337, F623, F624, F1250, F1251), not in the order
 								// they were filtered above. Reordering them would put values into
 								// the wrong output fields.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq13_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq13_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename));
 								++pos;
 								return true;
 							}

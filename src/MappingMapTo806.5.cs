@@ -33,7 +33,7 @@ namespace Mapping
 							// The TID header is built from closure.var1_first and the eight
 							// prepared field sequences. It is always the first child, whatever
 							// segments follow.
-							current = Core.CreateElement(Core.CreateQName("TID", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("TID", "http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -61,7 +61,7 @@ namespace Mapping
 							// with Core.First.
 							var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq16_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq16_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -93,7 +93,7 @@ namespace Mapping
 							// F623, F624, F1250, F1251) must match seq17_join's constructor
 							// parameters, not the order they were built in. Swapping two of them
 							// would put one field's value under another field's name.
-							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq17_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq17_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -113,7 +113,7 @@ namespace Mapping
 								goto case 10;
 							}
 							var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq18_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq18_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -134,7 +134,7 @@ namespace Mapping
 							}
 							// AMT and PCT need no prepared field sequences. Their seq19_seq_ and
 							// seq20_seq_ take only the segment node.
-							current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq19_seq_((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq19_seq_((Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -153,7 +153,7 @@ namespace Mapping
 								state = 16;
 								goto case 16;
 							}
-							current = Core.CreateElement(Core.CreateQName("PCT", "http://www.kofax.com/2014/edixml"), new seq20_seq_((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("PCT", "http://www.galtarix.com/2014/edixml"), new seq20_seq_((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 							pos++;
 							return true;
 
@@ -196,7 +196,7 @@ namespace Mapping
 							// order the sequences were built in above. closure.var46_create_qname
 							// is shared with the MIL branch. Any added field must go in at the
 							// same position here and in seq21_join.
-							current = Core.CreateElement(Core.CreateQName("RES", "http://www.kofax.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var45_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var29_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, closure.var46_create_qname, var41_filter_elements_nodename, var27_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("RES", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var45_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var29_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, closure.var46_create_qname, var41_filter_elements_nodename, var27_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -228,7 +228,7 @@ namespace Mapping
 							var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
 							// As with RES, the positions here must line up with seq22_join's
 							// parameters. closure.var46_create_qname is passed here as well.
-							current = Core.CreateElement(Core.CreateQName("MIL", "http://www.kofax.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var51_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, closure.var46_create_qname, var53_filter_elements_nodename, var55_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("MIL", "http://www.galtarix.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var51_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, closure.var46_create_qname, var53_filter_elements_nodename, var55_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -248,7 +248,7 @@ namespace Mapping
 								goto case 25;
 							}
 							var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -363,7 +363,7 @@ namespace Mapping
 							state = 2;
 							// F1173 is emitted without a Core.Exists check, unlike every later
 							// field, so one F1173 element is produced on every pass.
-							current = Core.CreateElement(Core.CreateQName("F1173", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1173", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F1173", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1173", closure.var1_first)))));
 							pos++;
 							return true;
 
@@ -376,7 +376,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
 							// Only the first node of each sequence is copied, converted to its
 							// string value. Any further occurrences are ignored.
-							current = Core.CreateElement(Core.CreateQName("F1174", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1174", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -384,7 +384,7 @@ namespace Mapping
 
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F1175", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1175", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -392,7 +392,7 @@ namespace Mapping
 
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -400,7 +400,7 @@ namespace Mapping
 
 							state = 14;
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F1297", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1297", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -408,7 +408,7 @@ namespace Mapping
 
 							state = 17;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -416,7 +416,7 @@ namespace Mapping
 
 							state = 20;
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
-							current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -424,7 +424,7 @@ namespace Mapping
 
 							state = 23;
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
-							current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -434,7 +434,7 @@ namespace Mapping
 							// On the last field the state is set to 0 first, so whether or not
 							// F1178 is emitted, the next call ends the sequence.
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("F1178", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1178", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -499,7 +499,7 @@ namespace Mapping
 							state = 2;
 							// F128 is read straight from the segment node with no Core.Exists
 							// check, so it is emitted on every REF.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 
@@ -509,7 +509,7 @@ namespace Mapping
 							// F127 is copied only if present. With no F127 and no F352 the REF
 							// element holds just F128.
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -517,7 +517,7 @@ namespace Mapping
 
 							state = 0;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

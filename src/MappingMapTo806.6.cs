@@ -11,6 +11,7 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapTo806 : TraceProvider
 	{

@@ -33,5 +33,20 @@ namespace Mapping.Tests
 			Assert.Equal("A41C09E7", Jobs.Values(Jobs.Children(messages[0], "CSB")[1], "F989").Single());
 			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
 		}
+
+		[Fact]
+		public void MapTo806CopiesProjectScheduleReporting()
+		{
+			XElement[] messages = Jobs.Run("MapTo806", "806.edi", "Message_806");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(messages[0], "BPP"), "F373_3").Single());
+			Assert.Equal("17:00:00", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopCAL"), "CAL"), "F337_2").Single());
+			XElement[] tids = Jobs.Children(messages[0], "LoopTID");
+			Assert.Equal(new[] { "125400.75", "98000" }, Jobs.Children(tids[0], "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal("2024-04-16", Jobs.Values(Jobs.Child(tids[0], "MIL"), "F373_2").Single());
+			Assert.Equal(new[] { "A-1001", "A-1002" }, tids.Select(t => Jobs.Values(Jobs.Child(t, "TID"), "F1174").Single()));
+			Assert.Equal(new[] { "PROGRAM OFFICE PMS 400", "CODE 05" }, Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopN1")[0], "N2"), "F93"));
+			Assert.Equal("40.25", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopTID"), "QTY"), "F380").Single());
+		}
 	}
 }
