@@ -119,7 +119,7 @@ namespace Mapping
 									// This yields one element for each source F633, so the output
 									// keeps the source count and order, including zero elements
 									// when there is none.
-									current = core.CreateElement(core.CreateQName("F633", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = core.CreateElement(core.CreateQName("F633", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -219,13 +219,13 @@ namespace Mapping
 								state = 2;
 								// F295_1 is always emitted, using the first matching child. There
 								// is no existence check on this value, unlike F295_2 and F119_2.
-								current = core.CreateElement(core.CreateQName("F295_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", closure.var1_current)))));
+								current = core.CreateElement(core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", closure.var1_current)))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F119_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", closure.var1_current)))));
+								current = core.CreateElement(core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -241,7 +241,7 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F295_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = core.CreateElement(core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -255,7 +255,7 @@ namespace Mapping
 									state = 9;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F119_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = core.CreateElement(core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -268,7 +268,7 @@ namespace Mapping
 							case 10:
 								if (var4_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)))));
+									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -360,7 +360,7 @@ namespace Mapping
 							case 2:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -458,7 +458,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+								current = core.CreateElement(core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -469,7 +469,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
+								current = core.CreateElement(core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -480,7 +480,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
+								current = core.CreateElement(core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -493,7 +493,7 @@ namespace Mapping
 								}
 								// The F373 date is parsed and written back, so its output text
 								// follows the runtime's date form and not the source spelling.
-								current = core.CreateElement(core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -506,7 +506,7 @@ namespace Mapping
 								}
 								// The F337 time gets the same parse-and-write treatment as the
 								// F373 date, using the time form.
-								current = core.CreateElement(core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -520,7 +520,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = core.CreateElement(core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
+								current = core.CreateElement(core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -604,7 +604,7 @@ namespace Mapping
 								// F554 is read from the first LX child of the current node and
 								// rebuilt inside a new LX element. Only that one field is carried
 								// across from LX.
-								current = core.CreateElement(core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), core.Box(core.CreateElement(core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("LX", closure.var1_current)))))))))));
+								current = core.CreateElement(core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), core.Box(core.CreateElement(core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
 								return true;
 
@@ -618,7 +618,7 @@ namespace Mapping
 									state = 5;
 								} else
 								{
-									current = core.CreateElement(core.CreateQName("SRD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo602.seq45_join(closure.var2_filter_elements_nodename));
+									current = core.CreateElement(core.CreateQName("SRD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq45_join(closure.var2_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -634,7 +634,7 @@ namespace Mapping
 							case 6:
 								if (var3_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("Loop0322", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo602.seq46_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
+									current = core.CreateElement(core.CreateQName("Loop0322", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq46_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								} else
@@ -725,13 +725,13 @@ namespace Mapping
 								// First is applied to the stored sequence again on every step.
 								// Each step therefore re-filters that sequence, and all the steps
 								// read the same first node.
-								current = core.CreateElement(core.CreateQName("F295_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F295_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = core.CreateElement(core.CreateQName("F119_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F119_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_1", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -745,7 +745,7 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F295_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F295_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F295_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -756,7 +756,7 @@ namespace Mapping
 									state = 9;
 									break;
 								}
-								current = core.CreateElement(core.CreateQName("F119_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+								current = core.CreateElement(core.CreateQName("F119_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F119_2", (Dalnezo.Mapforce.IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -769,7 +769,7 @@ namespace Mapping
 							case 10:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -859,7 +859,7 @@ namespace Mapping
 								state = 2;
 								// SRM is always emitted, even when the source has no SRM child.
 								// Its content comes from seq47_map, which reads the first SRM.
-								current = core.CreateElement(core.CreateQName("SRM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo602.seq47_map(closure.var1_current));
+								current = core.CreateElement(core.CreateQName("SRM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq47_map(closure.var1_current));
 								pos++;
 								return true;
 
@@ -870,7 +870,7 @@ namespace Mapping
 							case 3:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("SRA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo602.seq48_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+									current = core.CreateElement(core.CreateQName("SRA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo602.seq48_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								} else
@@ -963,7 +963,7 @@ namespace Mapping
 							case 2:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = core.CreateElement(core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
+									current = core.CreateElement(core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								} else
@@ -1050,7 +1050,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = core.CreateElement(core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355", closure.var1_current)))));
+								current = core.CreateElement(core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F355", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -1058,7 +1058,7 @@ namespace Mapping
 								// Finishing here with state 0 makes the next MoveNext skip the
 								// loop and return false.
 								state = 0;
-								current = core.CreateElement(core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F739", closure.var1_current)))))));
+								current = core.CreateElement(core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)core.First(core.FilterElements("F739", closure.var1_current)))))));
 								pos++;
 								return true;
 						}

@@ -33,44 +33,44 @@ namespace Mapping {
 								// the given name. That child's text goes into a new element with
 								// the same name in the edixml namespace. This step copies the text
 								// as it is.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F479",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F479",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
 								pos++;	return true;
 							case 2:
 								state = 3;
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F142",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F142",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
 								pos++;	return true;
 							case 3:
 								state = 4;
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F124",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F124",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
 								pos++;	return true;
 							case 4:
 								state = 5;
 								// F373 is parsed as a date and written back out, so only its
 								// normalised date form reaches the output rather than the source
 								// text.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.DateToString((global::Dalnezo.CoreTypes.ParseDate((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F373",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.DateToString((global::Dalnezo.CoreTypes.ParseDate((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F373",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
 								pos++;	return true;
 							case 5:
 								state = 6;
 								// F337 goes through the same parse-and-write round trip as a time
 								// value.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.TimeToString((global::Dalnezo.CoreTypes.ParseTime((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F337",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.TimeToString((global::Dalnezo.CoreTypes.ParseTime((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F337",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
 								pos++;	return true;
 							case 6:
 								state = 7;
 								// F28 goes through the same round trip as a decimal, so the amount
 								// is written in its normalised decimal form.
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.DecimalToString((global::Dalnezo.CoreTypes.ParseDecimal((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F28",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.DecimalToString((global::Dalnezo.CoreTypes.ParseDecimal((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F28",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))))))));								
 								pos++;	return true;
 							case 7:
 								state = 8;
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F455",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F455",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
 								pos++;	return true;
 							case 8:
 								// Setting state 0 here, before returning the last item, makes the
 								// next call end the sequence. After all eight items, pos is 8.
 								state = 0;
-								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F480",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
+								current = ((Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml")),(Dalnezo.Functions.Core.Box((String)((global::Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F480",((IMFNode)(Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))))))))))));								
 								pos++;	return true;
 						}
 					}

@@ -92,7 +92,7 @@ namespace Mapping
 				state = 2;
 				// F128 is the only field here with no existence check, so it is always emitted
 				// first. Its text is copied as is.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))));
 				++pos;
 				return true;
 
@@ -107,7 +107,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
 				// eval element
 				state = 5;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -117,7 +117,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
 				// eval element
 				state = 8;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -130,7 +130,7 @@ namespace Mapping
 				// The text is parsed as a date and written back out. This normalises the value in
 				// the output rather than copying it, so input that does not parse as a date cannot
 				// be passed through.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DateToString((Dalnezo.CoreTypes.ParseDate((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.DateToString((Dalnezo.CoreTypes.ParseDate((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))));
 				++pos;
 				return true;
 
@@ -142,7 +142,7 @@ namespace Mapping
 				state = 14;
 				// Same as the date field: the text goes through ParseTime and TimeToString, so it
 				// must be a parseable time.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.TimeToString((Dalnezo.CoreTypes.ParseTime((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.TimeToString((Dalnezo.CoreTypes.ParseTime((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))));
 				++pos;
 				return true;
 
@@ -154,7 +154,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
 				// eval element
 				state = 0;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -236,7 +236,7 @@ namespace Mapping
 				state = 2;
 				// F366 is mandatory and always comes first. It is read directly from the current
 				// node, not from a passed-in sequence.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))));
 				++pos;
 				return true;
 
@@ -246,7 +246,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
 				// eval element
 				state = 5;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -256,7 +256,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
 				// eval element
 				state = 8;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -266,7 +266,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
 				// eval element
 				state = 11;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -276,7 +276,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
 				// eval element
 				state = 14;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -287,7 +287,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
 				// eval element
 				state = 0;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -394,7 +394,7 @@ namespace Mapping
 				state = 2;
 				// PR is always emitted exactly once, before any NTE or CD. Its children are
 				// produced lazily by seq22_join from the same inputs.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PR", "http://www.galtarix.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PR", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
 				++pos;
 				return true;
 
@@ -416,7 +416,7 @@ namespace Mapping
 				state = 3;
 				// The source NTE node is also passed so that seq23_join can read F3 from it
 				// directly.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq23_join((System.Collections.IEnumerable)var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq23_join((System.Collections.IEnumerable)var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 				++pos;
 				return true;
 
@@ -448,7 +448,7 @@ namespace Mapping
 				// seq24_join takes these in a different order from the one they were built in:
 				// F498, F554, F259, F140, then F697, F690 and F260, paired with the passed-in
 				// QNames. Swapping any argument places a value under the wrong element.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD", "http://www.galtarix.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq24_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, (System.Collections.IEnumerable)var17_filter_elements_nodename, (System.Collections.IEnumerable)var19_filter_elements_nodename, (System.Collections.IEnumerable)var20_filter_elements_nodename, (System.Collections.IEnumerable)var21_filter_elements_nodename, closure.var5_create_qname, (System.Collections.IEnumerable)var16_filter_elements_nodename, closure.var7_create_qname, (System.Collections.IEnumerable)var18_filter_elements_nodename, closure.var9_create_qname, (System.Collections.IEnumerable)var15_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD", "http://www.kofax.com/2014/edixml") , (System.Collections.IEnumerable)new Mapping.MappingMapTo602.seq24_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, (System.Collections.IEnumerable)var17_filter_elements_nodename, (System.Collections.IEnumerable)var19_filter_elements_nodename, (System.Collections.IEnumerable)var20_filter_elements_nodename, (System.Collections.IEnumerable)var21_filter_elements_nodename, closure.var5_create_qname, (System.Collections.IEnumerable)var16_filter_elements_nodename, closure.var7_create_qname, (System.Collections.IEnumerable)var18_filter_elements_nodename, closure.var9_create_qname, (System.Collections.IEnumerable)var15_filter_elements_nodename));
 				++pos;
 				return true;
 
@@ -555,7 +555,7 @@ namespace Mapping
 				// eval element
 				state = 2;
 				// F699 is mandatory and always comes first. It is read from var1_first itself.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F699", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F699", closure.var1_first))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F699", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F699", closure.var1_first))))));
 				++pos;
 				return true;
 
@@ -565,7 +565,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
 				// eval element
 				state = 5;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -582,7 +582,7 @@ namespace Mapping
 				if (!var3_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; }
 				// eval element
 				state = 6;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current))));
 				++pos;
 				return true;
 
@@ -598,7 +598,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
 				// eval element
 				state = 11;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F259", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F259", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -641,7 +641,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 0; return false; }
 				// eval element
 				state = 0;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F260", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F260", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -721,7 +721,7 @@ namespace Mapping
 				if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
 				// eval element
 				state = 4;
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 				++pos;
 				return true;
 
@@ -730,7 +730,7 @@ namespace Mapping
 				state = 0;
 				// F3 is always emitted last, with no existence check. After it the state is 0, so
 				// each NTE has one or two children.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", closure.var2_current))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml") , Dalnezo.Functions.Core.Box((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3", closure.var2_current))))));
 				++pos;
 				return true;
 

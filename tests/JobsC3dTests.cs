@@ -48,5 +48,18 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "PROGRAM OFFICE PMS 400", "CODE 05" }, Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopN1")[0], "N2"), "F93"));
 			Assert.Equal("40.25", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopTID"), "QTY"), "F380").Single());
 		}
+
+		[Fact]
+		public void MapTo602CopiesTransportationServicesTender()
+		{
+			XElement[] messages = Jobs.Run("MapTo602", "602.edi", "Message_602");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-15", "2024-04-30" }, Jobs.Values(Jobs.Child(messages[0], "SS"), "F373_2"));
+			XElement loop0310 = Jobs.Child(Jobs.Child(messages[0], "Loop0300"), "Loop0310");
+			Assert.Equal("1250.5", Jobs.Values(Jobs.Child(Jobs.Child(loop0310, "Loop0311"), "RB"), "F60").Single());
+			Assert.Equal(new[] { "PC", "TN" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "Loop0300"), "Loop0320"), "F355"));
+			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(messages[0], "DM"), "F337").Single());
+			Assert.Equal(new[] { "BNSF", "BNSF" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "DK"), "F140").Single()));
+		}
 	}
 }
