@@ -1,19 +1,7 @@
-using Dalnezo.TypeSystem;
 using Dalnezo.Xml;
-using Dalnezo.Schema.XmlSchema;
-using Dalnezo.Schema.XmlSchema.Resolver;
 using Dalnezo.Mapforce;
-using Dalnezo.Diagnostics;
 using System.Collections;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.Regex;
-using Dalnezo.Functions.Xml;
-using Dalnezo.Functions.Text;
-using Dalnezo.Functions.Datetime;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.Logical;
-using Dalnezo.Functions.Numeric;
 
 namespace Mapping
 {

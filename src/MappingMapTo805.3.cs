@@ -1,10 +1,7 @@
 using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Mapforce.Execution;
-using Dalnezo.Web.HttpServer;
 using Dalnezo.Mapforce;
-using Mapping.mapTo810;
 
 namespace Mapping
 {

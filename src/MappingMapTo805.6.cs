@@ -29,7 +29,7 @@ namespace Mapping
 							state = 2;
 							// F98_1 is emitted unconditionally, unlike the later fields, so the
 							// output always has at least this one element.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -45,7 +45,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -57,7 +57,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -69,7 +69,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -81,7 +81,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -95,7 +95,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -191,7 +191,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -287,7 +287,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -380,7 +380,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -392,7 +392,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -404,7 +404,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -416,7 +416,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -428,7 +428,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -442,7 +442,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -533,7 +533,7 @@ namespace Mapping
 							state = 2;
 							// Emitted without an Exists check, so F374 always appears first in the
 							// output.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -547,7 +547,7 @@ namespace Mapping
 								// F373 is parsed as a date and written back out. This normalises
 								// the text to the library's canonical date form rather than
 								// copying it as is.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -561,7 +561,7 @@ namespace Mapping
 							{
 								// F337 is parsed as a time and reformatted the same way, so input
 								// in another accepted time form comes out in the canonical form.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -573,7 +573,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -588,7 +588,7 @@ namespace Mapping
 								// F624 goes through a decimal parse and back, normalising its
 								// numeric text. For example, a value with redundant zeros is
 								// written in the library's canonical decimal form.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -600,7 +600,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -612,7 +612,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -694,14 +694,14 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F366", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F366", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F366", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							// This uses the next consecutive state because both leading fields are
 							// mandatory and neither can be skipped.
 							state = 3;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F93", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F93", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
@@ -712,7 +712,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F365", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F365", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -724,7 +724,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F364", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -736,7 +736,7 @@ namespace Mapping
 								continue;
 							} else
 							{
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F443", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F443", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -829,7 +829,7 @@ namespace Mapping
 							state = 2;
 							// CBS is always produced. Its first child takes its name from
 							// var1_create_qname rather than a fixed literal.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("CBS", "http://www.galtarix.com/2014/edixml"), new seq21_seq_(closure.var1_create_qname, closure.var2_first));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("CBS", "http://www.kofax.com/2014/edixml"), new seq21_seq_(closure.var1_create_qname, closure.var2_first));
 							pos++;
 							return true;
 						case 2:
@@ -842,7 +842,7 @@ namespace Mapping
 							{
 								// JIL is emitted once, wrapping the whole filtered sequence, and
 								// only when that sequence has at least one item.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("JIL", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("JIL", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname));
 								pos++;
 								return true;
 							}
@@ -856,7 +856,7 @@ namespace Mapping
 							{
 								// LIN reuses var1_create_qname, the same name given to CBS's first
 								// child, so both children carry the same element name.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var6_filter_elements_nodename, closure.var1_create_qname));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var6_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							}
@@ -880,7 +880,7 @@ namespace Mapping
 								var9_filter_elements_nodename = new CoreFunctions.SequenceCache(CoreFunctions.FilterElements("F934", (IMFNode)var8_filter_elements_nodename.Current));
 								// A new cache is made for each MSG, so each output MSG only sees
 								// the F934 children of its own source MSG.
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq24_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq24_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -974,12 +974,12 @@ namespace Mapping
 							state = 3;
 							// Parsing then reformatting F380 gives a canonical decimal text
 							// instead of the raw source string.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F380", closure.var2_first)))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F380", closure.var2_first)))))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F355", closure.var2_first)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F355", closure.var2_first)))));
 							pos++;
 							return true;
 						default:

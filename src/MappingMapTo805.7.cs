@@ -4,8 +4,6 @@ using System.Xml.Schema;
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Mapforce.Xslt;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -28,7 +28,7 @@ namespace Mapping
 								// First then yields nothing and the element gets whatever
 								// NodeToString makes of that, so this field is treated as
 								// mandatory.
-								current = CreateElement(CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F933", closure.var1_current))))));
+								current = CreateElement(CreateQName("F933", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F933", closure.var1_current))))));
 								pos++;
 								return true;
 							}
@@ -42,7 +42,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F934", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -141,7 +141,7 @@ namespace Mapping
 								// CB1 comes first and once per source node, built from the node
 								// passed in as var1_first plus an optional follow-on value; its
 								// children are produced lazily by seq26_join.
-								current = CreateElement(CreateQName("CB1", "http://www.galtarix.com/2014/edixml"), (new seq26_join(closure.var1_first, closure.var2_filter_elements_nodename)));
+								current = CreateElement(CreateQName("CB1", "http://www.kofax.com/2014/edixml"), (new seq26_join(closure.var1_first, closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -173,7 +173,7 @@ namespace Mapping
 									// it; the cache lets both see the same items without filtering
 									// the MSG node twice.
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(FilterElements("F934", (IMFNode) var4_filter_elements_nodename.Current));
-									current = CreateElement(CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), (new seq27_join((IMFNode) var4_filter_elements_nodename.Current, var5_filter_elements_nodename)));
+									current = CreateElement(CreateQName("MSG", "http://www.kofax.com/2014/edixml"), (new seq27_join((IMFNode) var4_filter_elements_nodename.Current, var5_filter_elements_nodename)));
 									pos++;
 								}
 								return true;
@@ -209,7 +209,7 @@ namespace Mapping
 									// The argument order must match the seq28_join constructor:
 									// F127 goes to slot 3 and F623 to slot 8, so F623 is written
 									// last even though it is filtered second.
-									current = CreateElement(CreateQName("N9", "http://www.galtarix.com/2014/edixml"), (new seq28_join(closure.var12_create_qname, (IMFNode) var6_filter_elements_nodename.Current, var7_filter_elements_nodename, closure.var13_create_qname, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename)));
+									current = CreateElement(CreateQName("N9", "http://www.kofax.com/2014/edixml"), (new seq28_join(closure.var12_create_qname, (IMFNode) var6_filter_elements_nodename.Current, var7_filter_elements_nodename, closure.var13_create_qname, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename)));
 									pos++;
 								}
 								return true;
@@ -249,7 +249,7 @@ namespace Mapping
 									// seq29_join receives the N1 fields in the order F93, F66,
 									// F67, F706, F98_2, which is the order seq30_join expects;
 									// they are not in the order they were filtered above.
-									current = CreateElement(CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (new seq29_join(var17_first, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode) var14_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename)));
+									current = CreateElement(CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (new seq29_join(var17_first, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, (IMFNode) var14_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename)));
 									pos++;
 								}
 								return true;
@@ -337,7 +337,7 @@ namespace Mapping
 								state = 2;
 								// F1309 is always written; F1310 below is written only when
 								// present, so CB1 holds one or two children.
-								current = CreateElement(CreateQName("F1309", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F1309", closure.var1_first))))));
+								current = CreateElement(CreateQName("F1309", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F1309", closure.var1_first))))));
 								pos++;
 								return true;
 							}
@@ -351,7 +351,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F1310", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F1310", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -425,7 +425,7 @@ namespace Mapping
 								state = 2;
 								// Same shape as the CB1 content: F933 always, F934 only when the
 								// MSG node has one.
-								current = CreateElement(CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F933", closure.var1_current))))));
+								current = CreateElement(CreateQName("F933", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First((FilterElements("F933", closure.var1_current))))));
 								pos++;
 								return true;
 							}
@@ -437,7 +437,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F934", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -551,7 +551,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = CreateElement(CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F369", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -566,7 +566,7 @@ namespace Mapping
 								// F373 is parsed as a date and written back as a date string,
 								// which normalizes its format; a value ParseDate cannot read fails
 								// the whole mapping at this point.
-								current = CreateElement(CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) First(closure.var6_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F373", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -580,7 +580,7 @@ namespace Mapping
 								}
 								// F337 goes through ParseTime and TimeToString the same way, so an
 								// unparseable time also stops the mapping here.
-								current = CreateElement(CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) First(closure.var7_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F337", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -594,7 +594,7 @@ namespace Mapping
 								}
 								// F623 is the last field; whether or not it exists the sequence
 								// ends after this state.
-								current = CreateElement(CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var8_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F623", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -692,7 +692,7 @@ namespace Mapping
 								state = 2;
 								// N1 is emitted exactly once per LoopN1 and always first, even
 								// when the loop held no N1 node.
-								current = CreateElement(CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)));
+								current = CreateElement(CreateQName("N1", "http://www.kofax.com/2014/edixml"), (new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -714,7 +714,7 @@ namespace Mapping
 								{
 									// Every N2 and N3 under the loop node is repeated in source
 									// order, each mapped through its own seq*_map helper.
-									current = CreateElement(CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (new seq31_map((IMFNode) var8_filter_elements_nodename.Current)));
+									current = CreateElement(CreateQName("N2", "http://www.kofax.com/2014/edixml"), (new seq31_map((IMFNode) var8_filter_elements_nodename.Current)));
 									pos++;
 								}
 								return true;
@@ -736,7 +736,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = CreateElement(CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (new seq32_map((IMFNode) var9_filter_elements_nodename.Current)));
+									current = CreateElement(CreateQName("N3", "http://www.kofax.com/2014/edixml"), (new seq32_map((IMFNode) var9_filter_elements_nodename.Current)));
 									pos++;
 								}
 								return true;
@@ -754,7 +754,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = CreateElement(CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (new seq33_join(closure.var10_filter_elements_nodename)));
+									current = CreateElement(CreateQName("N4", "http://www.kofax.com/2014/edixml"), (new seq33_join(closure.var10_filter_elements_nodename)));
 									pos++;
 								}
 								return true;
@@ -784,7 +784,7 @@ namespace Mapping
 									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(FilterElements("F1251", (IMFNode) var11_filter_elements_nodename.Current));
 									var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(FilterElements("F623", (IMFNode) var11_filter_elements_nodename.Current));
 									var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(FilterElements("F1250", (IMFNode) var11_filter_elements_nodename.Current));
-									current = CreateElement(CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (new seq34_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename)));
+									current = CreateElement(CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (new seq34_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename)));
 									pos++;
 								}
 								return true;
@@ -802,7 +802,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("G61", "http://www.galtarix.com/2014/edixml"), (new seq35_join(closure.var18_filter_elements_nodename)));
+								current = CreateElement(CreateQName("G61", "http://www.kofax.com/2014/edixml"), (new seq35_join(closure.var18_filter_elements_nodename)));
 								pos++;
 								return true;
 							}

@@ -37,7 +37,7 @@ namespace Mapping
 								// F98_1 is written without a presence check and takes the first
 								// F98_1 child of var1_first. Every later field in this sequence is
 								// optional.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F98_1", this.closure.var1_first)))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_1","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F98_1", this.closure.var1_first)))));
 								this.pos++;
 								return true;
 							case 2: 
@@ -50,7 +50,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 5: 
@@ -60,7 +60,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F66","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F66","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8: 
@@ -70,7 +70,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F67","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F67","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 11: 
@@ -80,7 +80,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F706","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F706","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 14: 
@@ -92,7 +92,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F98_2","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 						}
@@ -143,7 +143,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								// pos counts the elements yielded so far, so Position is 1 while
 								// the first element is current.
 								this.pos++;
@@ -231,7 +231,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F166","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F166","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 3: 
@@ -312,7 +312,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F19","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F19", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F19","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F19", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 4: 
@@ -322,7 +322,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F156","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F156", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F156","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F156", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 7: 
@@ -332,7 +332,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F116","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F116", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F116","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F116", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 10: 
@@ -342,7 +342,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F26","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F26", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F26","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F26", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 13: 
@@ -352,7 +352,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F309","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F309", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F309","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F309", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 16: 
@@ -363,7 +363,7 @@ namespace Mapping
 									// F310 is the last field, so absence ends the sequence here.
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F310","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F310", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F310","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F310", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -448,7 +448,7 @@ namespace Mapping
 							case 1: 
 								state = 2;
 								// F374 is written with no presence check.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F374","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F374", this.closure.var1_current)))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F374","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F374", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 2: 
@@ -461,7 +461,7 @@ namespace Mapping
 								// The value is parsed as a date and serialised again, so the
 								// output holds the CoreTypes date form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F373","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F373","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 5: 
@@ -474,7 +474,7 @@ namespace Mapping
 								// The value is parsed as a time and serialised again, so the
 								// output holds the CoreTypes time form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F337","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F337","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 8: 
@@ -484,7 +484,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F623","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F623","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var4_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 11: 
@@ -497,7 +497,7 @@ namespace Mapping
 								// The value is parsed as a decimal and serialised again, so the
 								// output holds the CoreTypes decimal form rather than the source
 								// text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F624","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F624","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var5_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 14: 
@@ -507,7 +507,7 @@ namespace Mapping
 									state = 17;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1250","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 17: 
@@ -517,7 +517,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var7_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1251","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var7_filter_elements_nodename))));
 								this.pos++;
 								return true;
 						}
@@ -584,12 +584,12 @@ namespace Mapping
 								state = 2;
 								// F366 and F93 are emitted even though they are never tested with
 								// Exists.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F366","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F366", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F366","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F366", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 3;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 3: 
@@ -599,7 +599,7 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F365","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F365", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F365","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F365", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 6: 
@@ -609,7 +609,7 @@ namespace Mapping
 									state = 9;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F364","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F364", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F364","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F364", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 9: 
@@ -619,7 +619,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F443","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F443", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F443","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F443", (IMFNode)FunctionCore.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -690,22 +690,22 @@ namespace Mapping
 								state = 2;
 								// F554 is parsed as a decimal and serialised again, so the output
 								// holds the CoreTypes decimal form rather than the source text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F554","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F554", this.closure.var1_current)))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F554","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F554", this.closure.var1_current)))))));
 								this.pos++;
 								return true;
 							case 2: 
 								state = 3;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F355","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F355", this.closure.var1_current)))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F355","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F355", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 3: 
 								state = 4;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", this.closure.var1_current)))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F93","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F93", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 4: 
 								state = 5;
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1311","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F1311", this.closure.var1_current)))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F1311","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(FunctionCore.FilterElements("F1311", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 5: 
@@ -715,7 +715,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F352","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F352","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var2_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8: 
@@ -727,7 +727,7 @@ namespace Mapping
 								}
 								// F609 is parsed as a decimal and serialised again, so the output
 								// holds the CoreTypes decimal form rather than the source text.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F609","http://www.galtarix.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("F609","http://www.kofax.com/2014/edixml"), FunctionCore.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)FunctionCore.First(this.closure.var3_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -805,7 +805,7 @@ namespace Mapping
 								state = 2;
 								// HL has no presence check. Its content is built from var1_first
 								// together with the var2 and var3 sequences.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("HL","http://www.galtarix.com/2014/edixml"), new seq38_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("HL","http://www.kofax.com/2014/edixml"), new seq38_join(this.closure.var1_first, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 2: 
@@ -820,7 +820,7 @@ namespace Mapping
 								// The var4 sequence that was just tested is passed on whole. The
 								// two QNames keep their argument order around it: var5, then var4,
 								// then var6.
-								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq39_join(this.closure.var5_create_qname, this.closure.var4_filter_elements_nodename, this.closure.var6_create_qname));
+								this.current = FunctionCore.CreateElement(FunctionCore.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq39_join(this.closure.var5_create_qname, this.closure.var4_filter_elements_nodename, this.closure.var6_create_qname));
 								this.pos++;
 								return true;
 						}

@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using X12_Envelope;

@@ -61,5 +61,20 @@ namespace Mapping.Tests
 			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(messages[0], "DM"), "F337").Single());
 			Assert.Equal(new[] { "BNSF", "BNSF" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "DK"), "F140").Single()));
 		}
+
+		[Fact]
+		public void MapTo805CopiesContractPricingProposal()
+		{
+			XElement[] messages = Jobs.Run("MapTo805", "805.edi", "Message_805");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("12:00:00", Jobs.Values(Jobs.Child(messages[0], "BCP"), "F337").Single());
+			Assert.Equal("1.0825", Jobs.Values(Jobs.Child(messages[0], "CUR"), "F280").Single());
+			Assert.Equal(new[] { "R JOHNSON", "L CHEN" }, Jobs.Children(Jobs.Children(messages[0], "LoopN1")[0], "G61").Select(g => Jobs.Values(g, "F93").Single()));
+			Assert.Equal("A-2201", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopCBS"), "LIN"), "F234_02").Single());
+			XElement pd = Jobs.Child(messages[0], "LoopPD");
+			Assert.Equal("2024-02-01", Jobs.Values(Jobs.Child(pd, "PD"), "F373").Single());
+			Assert.Equal(new[] { "1250", "300" }, Jobs.Children(pd, "PDD").Select(d => Jobs.Values(d, "F380").Single()));
+			Assert.Equal(new[] { "1250000", "82500" }, Jobs.Values(Jobs.Child(messages[0], "LoopLX"), "F782"));
+		}
 	}
 }
