@@ -9,7 +9,6 @@ namespace Mapping
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
-    using RootType = Dalnezo.Xml.Node;
 
     public partial class MappingMapTo813 : Dalnezo.TraceProvider
     {

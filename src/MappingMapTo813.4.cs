@@ -1,5 +1,4 @@
 namespace Mapping {
-    using Dalnezo.TypeInfo;
     using System.Collections;
     using System.Collections.Generic;
     using System.Web;
@@ -10,7 +9,6 @@ namespace Mapping {
     using Dalnezo.Mapforce;
     using Dalnezo.Types;
     using Core = Dalnezo.Functions.Core;
-    using Auto = Dalnezo.Functions.Auto;
 
 
     public partial class MappingMapTo813 : global::Dalnezo.TraceProvider
@@ -40,7 +38,7 @@ namespace Mapping {
                             // N1 is always written, even when every optional party field is
                             // absent. The fields passed here were prepared by the enclosing
                             // closure and are shared, not rebuilt per call.
-                            current = Core.CreateElement( Core.CreateQName( "N1", "http://www.kofax.com/2014/edixml" ), new seq14_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                            current = Core.CreateElement( Core.CreateQName( "N1", "http://www.galtarix.com/2014/edixml" ), new seq14_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                             pos++;
                             return true;
 
@@ -61,7 +59,7 @@ namespace Mapping {
                             }
                             // Each N2 source node becomes one target N2, so repeated N2 entries
                             // stay repeated and keep their source order.
-                            current = Core.CreateElement( Core.CreateQName( "N2", "http://www.kofax.com/2014/edixml" ), new seq15_map((global::Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
+                            current = Core.CreateElement( Core.CreateQName( "N2", "http://www.galtarix.com/2014/edixml" ), new seq15_map((global::Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
                             pos++;
                             return true;
 
@@ -85,7 +83,7 @@ namespace Mapping {
                             }
                             // Each IN2 always gets exactly two children, F1104 and F93, from
                             // seq16_seq_.
-                            current = Core.CreateElement( Core.CreateQName( "IN2", "http://www.kofax.com/2014/edixml" ), new seq16_seq_((global::Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                            current = Core.CreateElement( Core.CreateQName( "IN2", "http://www.galtarix.com/2014/edixml" ), new seq16_seq_((global::Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
                             pos++;
                             return true;
 
@@ -102,7 +100,7 @@ namespace Mapping {
                                 state = 10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement( Core.CreateQName( "N3", "http://www.kofax.com/2014/edixml" ), new seq17_map((global::Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
+                            current = Core.CreateElement( Core.CreateQName( "N3", "http://www.galtarix.com/2014/edixml" ), new seq17_map((global::Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
                             pos++;
                             return true;
 
@@ -120,7 +118,7 @@ namespace Mapping {
                                 state = 14;
                                 goto case 14; // skip then
                             }
-                            current = Core.CreateElement( Core.CreateQName( "N4", "http://www.kofax.com/2014/edixml" ), new seq18_join(closure.var11_filter_elements_nodename));
+                            current = Core.CreateElement( Core.CreateQName( "N4", "http://www.galtarix.com/2014/edixml" ), new seq18_join(closure.var11_filter_elements_nodename));
                             pos++;
                             return true;
 
@@ -147,7 +145,7 @@ namespace Mapping {
                             // The argument order sets the output order, not the creation order
                             // above. seq19_join writes F93, F365_1, F364_1, F365_2, F364_2, so
                             // var16, var14, var17, var15, var13 must stay in this sequence.
-                            current = Core.CreateElement( Core.CreateQName( "PER", "http://www.kofax.com/2014/edixml" ), new seq19_join((global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current,var16_filter_elements_nodename,var14_filter_elements_nodename,var17_filter_elements_nodename,var15_filter_elements_nodename,var13_filter_elements_nodename));
+                            current = Core.CreateElement( Core.CreateQName( "PER", "http://www.galtarix.com/2014/edixml" ), new seq19_join((global::Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current,var16_filter_elements_nodename,var14_filter_elements_nodename,var17_filter_elements_nodename,var15_filter_elements_nodename,var13_filter_elements_nodename));
                             pos++;
                             return true;
 
@@ -244,7 +242,7 @@ namespace Mapping {
                             state = 2;
                             // F98_1 is written without an existence check, unlike every later
                             // field in this element.
-                            current = Core.CreateElement( Core.CreateQName( "F98_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F98_1", closure.var1_first ) ) )));
+                            current = Core.CreateElement( Core.CreateQName( "F98_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F98_1", closure.var1_first ) ) )));
                             pos++;
                             return true;
 
@@ -265,7 +263,7 @@ namespace Mapping {
 
                         case 4: // if_then
                             state = 5;
-                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -281,7 +279,7 @@ namespace Mapping {
 
                         case 7: // if_then
                             state = 8;
-                            current = Core.CreateElement( Core.CreateQName( "F66", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F66", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -297,7 +295,7 @@ namespace Mapping {
 
                         case 10: // if_then
                             state = 11;
-                            current = Core.CreateElement( Core.CreateQName( "F67", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F67", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -313,7 +311,7 @@ namespace Mapping {
 
                         case 13: // if_then
                             state = 14;
-                            current = Core.CreateElement( Core.CreateQName( "F706", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F706", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -328,7 +326,7 @@ namespace Mapping {
 
                         case 15: // if_then
                             state = 0; // end of generator
-                            current = Core.CreateElement( Core.CreateQName( "F98_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F98_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -393,7 +391,7 @@ namespace Mapping {
                                 state = 3;
                                 goto case 3;
                             }
-                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                             pos++;
                             return true;
 
@@ -455,13 +453,13 @@ namespace Mapping {
                             state = 2;
                             // Only the first F1104 is used. Further F1104 siblings in the source
                             // are ignored.
-                            current = Core.CreateElement( Core.CreateQName( "F1104", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F1104", closure.var1_current ) ) )));
+                            current = Core.CreateElement( Core.CreateQName( "F1104", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F1104", closure.var1_current ) ) )));
                             pos++;
                             return true;
 
                         case 2: // next
                             state = 0; // end of generator
-                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F93", closure.var1_current ) ) )));
+                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F93", closure.var1_current ) ) )));
                             pos++;
                             return true;
                         }
@@ -524,7 +522,7 @@ namespace Mapping {
                                 state = 3;
                                 goto case 3;
                             }
-                            current = Core.CreateElement( Core.CreateQName( "F166", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                            current = Core.CreateElement( Core.CreateQName( "F166", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                             pos++;
                             return true;
 
@@ -599,7 +597,7 @@ namespace Mapping {
 
                         case 3: // if_then
                             state = 4;
-                            current = Core.CreateElement( Core.CreateQName( "F19", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F19", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F19", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F19", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -615,7 +613,7 @@ namespace Mapping {
 
                         case 6: // if_then
                             state = 7;
-                            current = Core.CreateElement( Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F156", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F156", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -631,7 +629,7 @@ namespace Mapping {
 
                         case 9: // if_then
                             state = 10;
-                            current = Core.CreateElement( Core.CreateQName( "F116", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F116", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F116", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -647,7 +645,7 @@ namespace Mapping {
 
                         case 12: // if_then
                             state = 13;
-                            current = Core.CreateElement( Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F26", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F26", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -663,7 +661,7 @@ namespace Mapping {
 
                         case 15: // if_then
                             state = 16;
-                            current = Core.CreateElement( Core.CreateQName( "F309", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F309", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F309", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F309", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -681,7 +679,7 @@ namespace Mapping {
 
                         case 18: // if_then
                             state = 0; // end of generator
-                            current = Core.CreateElement( Core.CreateQName( "F310", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F310", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Core.CreateElement( Core.CreateQName( "F310", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements( "F310", (global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         }
@@ -746,7 +744,7 @@ namespace Mapping {
                             state = 2;
                             // F366 is the only PER field written unconditionally. It comes from
                             // the source node directly, not from a cached sequence.
-                            current = Core.CreateElement( Core.CreateQName( "F366", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F366", closure.var1_current ) ) )));
+                            current = Core.CreateElement( Core.CreateQName( "F366", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First( Core.FilterElements( "F366", closure.var1_current ) ) )));
                             pos++;
                             return true;
 
@@ -762,7 +760,7 @@ namespace Mapping {
 
                         case 4: // if_then
                             state = 5;
-                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -778,7 +776,7 @@ namespace Mapping {
 
                         case 7: // if_then
                             state = 8;
-                            current = Core.CreateElement( Core.CreateQName( "F365_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -794,7 +792,7 @@ namespace Mapping {
 
                         case 10: // if_then
                             state = 11;
-                            current = Core.CreateElement( Core.CreateQName( "F364_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -810,7 +808,7 @@ namespace Mapping {
 
                         case 13: // if_then
                             state = 14;
-                            current = Core.CreateElement( Core.CreateQName( "F365_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -828,7 +826,7 @@ namespace Mapping {
 
                         case 16: // if_then
                             state = 0; // end of generator
-                            current = Core.CreateElement( Core.CreateQName( "F364_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+                            current = Core.CreateElement( Core.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
                         }

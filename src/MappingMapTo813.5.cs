@@ -4,7 +4,6 @@ namespace Mapping
     using System.Xml.Schema;
     using System.Collections;
     using Dalnezo.Xml;   
-    using Dalnezo.Xml.XPath;
     using System.Xml.XPath;
     using Dalnezo.Types;
     using Dalnezo;

@@ -34,7 +34,7 @@ namespace Mapping
                             // The FGS element reuses the QNames that the outer mapping built (var3
                             // and var5). The same QName objects are also passed to every REF
                             // below, so both element kinds name their fields the same way.
-                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FGS", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname)); pos++; return true;
+                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FGS", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq32_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname)); pos++; return true;
                         // After FGS has been emitted, control falls through to start the REF loop.
                         case 2: break;
 
@@ -74,7 +74,7 @@ namespace Mapping
                         // with var5_create_qname. The REF node itself supplies F128, which is
                         // named with var3_create_qname. F352 becomes seq33's var5. Keep this order
                         // in step with the seq33_join constructor.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq33_join(closure.var3_create_qname, (IMFNode)var7_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var5_create_qname, var8_filter_elements_nodename)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq33_join(closure.var3_create_qname, (IMFNode)var7_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var5_create_qname, var8_filter_elements_nodename)); pos++; return true;
                     }
 
                     // Each source enumerator is disposed and nulled before the next one opens. The
@@ -103,7 +103,7 @@ namespace Mapping
                         var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", (IMFNode)var10_filter_elements_nodename.Current));
                         var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (IMFNode)var10_filter_elements_nodename.Current));
                         var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (IMFNode)var10_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq34_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq34_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)); pos++; return true;
                     }
 
                     join7:
@@ -135,7 +135,7 @@ namespace Mapping
                         // The arguments are positional and match seq35_join's var1..var6, then the
                         // loop node, then the N4 list. F93 goes in as var2, F66 as var3, F67 as
                         // var4, F706 as var5 and F98_2 as var6.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq35_join(var19_first, var24_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq35_join(var19_first, var24_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename)); pos++; return true;
                     }
 
                     join10:
@@ -161,7 +161,7 @@ namespace Mapping
                         var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_1", var26_first));
                         var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", var26_first));
                         var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F449", var26_first));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopTIA", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq41_join(var26_first, var30_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopTIA", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq41_join(var26_first, var30_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current)); pos++; return true;
                     }
 
                     // Final cleanup sets state 0, so any further MoveNext returns false.
@@ -236,7 +236,7 @@ namespace Mapping
                         case 1:
                             // F350 is emitted unconditionally, even when the source node has no
                             // F350 child. The optional fields below check Exists first.
-                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F350", closure.var1_first))))); pos++; return true;
+                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F350", closure.var1_first))))); pos++; return true;
 
                         // If the optional field is absent, the enumerator jumps straight to the
                         // next field within the same call. This way a missing value never yields
@@ -321,7 +321,7 @@ namespace Mapping
                         case 2: state = 5; if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 5; current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))); pos++; return true;
                         // F352 is the final field. When it is absent, the REF element ends after
                         // F128 and, if present, F127.
-                        case 5: state = 0; if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) return false; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
+                        case 5: state = 0; if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) return false; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
                     }
                     return false;
                 }
@@ -393,21 +393,21 @@ namespace Mapping
                     {
                         case 1:
                             // F374 is read straight from the DTM node and has no existence check.
-                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current))))); pos++; return true;
+                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current))))); pos++; return true;
 
                         // The date is parsed and written back in canonical form, so the output
                         // text can differ from the source text for the same date.
-                        case 2: state = 5; if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
+                        case 2: state = 5; if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); pos++; return true;
                         // The time is normalised the same way through ParseTime and TimeToString.
-                        case 5: state = 8; if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))); pos++; return true;
-                        case 8: state = 11; if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
+                        case 5: state = 8; if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))); pos++; return true;
+                        case 8: state = 11; if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))); pos++; return true;
                         // F624 goes through ParseDecimal and DecimalToString, so its text is
                         // rewritten in canonical decimal form.
-                        case 11: state = 14; if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); pos++; return true;
-                        case 14: state = 17; if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
+                        case 11: state = 14; if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); pos++; return true;
+                        case 14: state = 17; if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
                         // F1251 is the last field. If it is absent, the sequence ends without
                         // another call.
-                        case 17: state = 0; if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) return false; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
+                        case 17: state = 0; if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) return false; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
                     }
                     return false;
                 }
@@ -491,7 +491,7 @@ namespace Mapping
                         case 1:
                             // The N1 element is built from the first N1 segment and its five
                             // cached fields, in the argument order fixed by the caller.
-                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq36_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); pos++; return true;
+                            state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq36_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); pos++; return true;
                         case 2: break;
 
                         case 3: goto loop3;
@@ -516,7 +516,7 @@ namespace Mapping
                     }
                     else
                     {
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq37_map((IMFNode)var8_filter_elements_nodename.Current)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq37_map((IMFNode)var8_filter_elements_nodename.Current)); pos++; return true;
                     }
 
                     join4:
@@ -535,7 +535,7 @@ namespace Mapping
                     }
                     else
                     {
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IN2", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq38_seq_((IMFNode)var9_filter_elements_nodename.Current)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IN2", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq38_seq_((IMFNode)var9_filter_elements_nodename.Current)); pos++; return true;
                     }
 
                     join7:
@@ -552,7 +552,7 @@ namespace Mapping
                     }
                     else
                     {
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq39_map((IMFNode)var10_filter_elements_nodename.Current)); pos++; return true;
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq39_map((IMFNode)var10_filter_elements_nodename.Current)); pos++; return true;
                     }
 
                     // State 0 is set before the optional N4, so after N4 is yielded the next call
@@ -564,7 +564,7 @@ namespace Mapping
                     // N4 is wrapped once for the whole list. Without any N4 segments, no wrapper
                     // is emitted.
                     if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) return false;
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (sequence)new MappingMapTo813.seq40_join(closure.var11_filter_elements_nodename)); pos++; return true;
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (sequence)new MappingMapTo813.seq40_join(closure.var11_filter_elements_nodename)); pos++; return true;
                 }
 
                 /// <summary>

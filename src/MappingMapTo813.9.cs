@@ -7,12 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Web;
-using Dalnezo.Xml.XmlSpy;
-using Dalnezo.Json;
-using Dalnezo.Zip;
-using Dalnezo.Text;
 using Dalnezo.Mapforce;
 
 

@@ -7,12 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Web;
-using Dalnezo.Xml.XmlSpy;
-using Dalnezo.Json;
-using Dalnezo.Zip;
-using Dalnezo.Text;
 using Dalnezo.Mapforce;
 
 
@@ -40,7 +34,7 @@ namespace Mapping  {
 							state = 2;
 							// F374 is always yielded, with no existence check. Only the first
 							// matching child is read.
-							current = Core.CreateElement(Core.CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;;
 							return true;
 
@@ -53,7 +47,7 @@ namespace Mapping  {
 
 							// The date is parsed and written out again, so the output uses the
 							// normalised date form rather than the source text.
-							current = Core.CreateElement(Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;;
 							return true;
 
@@ -62,7 +56,7 @@ namespace Mapping  {
 							if(!Core.Exists(closure.var3_filter_elements_nodename))
 								break;
 
-							current = Core.CreateElement(Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;;
 							return true;
 
@@ -71,7 +65,7 @@ namespace Mapping  {
 							if(!Core.Exists(closure.var4_filter_elements_nodename))
 								break;
 
-							current = Core.CreateElement(Core.CreateQName("F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename))));
 							pos++;;
 							return true;
 
@@ -82,7 +76,7 @@ namespace Mapping  {
 
 							// The amount goes through ParseDecimal and DecimalToString, so it is
 							// normalised rather than copied verbatim.
-							current = Core.CreateElement(Core.CreateQName("F624", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F624", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;;
 							return true;
 
@@ -91,7 +85,7 @@ namespace Mapping  {
 							if(!Core.Exists(closure.var6_filter_elements_nodename))
 								break;
 
-							current = Core.CreateElement(Core.CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var6_filter_elements_nodename))));
 							pos++;;
 							return true;
 
@@ -102,7 +96,7 @@ namespace Mapping  {
 							if(!Core.Exists(closure.var7_filter_elements_nodename))
 								return false;
 
-							current = Core.CreateElement(Core.CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var7_filter_elements_nodename))));
 							pos++;;
 							return true;
 						}

@@ -7,12 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Web;
-using Dalnezo.Xml.XmlSpy;
-using Dalnezo.Json;
-using Dalnezo.Zip;
-using Dalnezo.Text;
 using Dalnezo.Mapforce;
 
 
@@ -87,7 +81,7 @@ namespace Mapping  {
 							state = 2;
 							// F933 is always yielded and comes from the first matching child of
 							// the current node.
-							current = Core.CreateElement(Core.CreateQName("F933", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F933", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F933", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F933", closure.var1_current)))));
 							pos++;;
 							return true;
 
@@ -98,7 +92,7 @@ namespace Mapping  {
 							if(!Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
 
-							current = Core.CreateElement(Core.CreateQName("F934", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F934", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var2_filter_elements_nodename))));
 							pos++;;
 							return true;
 						}

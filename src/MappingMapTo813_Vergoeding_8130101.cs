@@ -7,12 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Web;
-using Dalnezo.Xml.XmlSpy;
-using Dalnezo.Json;
-using Dalnezo.Zip;
-using Dalnezo.Text;
 using Dalnezo.Mapforce;
 
 
@@ -88,7 +82,7 @@ namespace Mapping  {
 							state = 2;
 							// F96 is parsed and reformatted as a decimal, so equal amounts written
 							// differently in the source come out in the same form.
-							current = Core.CreateElement(Core.CreateQName("F96", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F96", closure.var1_first)))))));
+							current = Core.CreateElement(Core.CreateQName("F96", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 							pos++;;
 							return true;
 
@@ -177,13 +171,13 @@ namespace Mapping  {
 							state = 2;
 							// Core.First picks the parent element first, and only then is F97
 							// looked up inside it.
-							current = Core.CreateElement(Core.CreateQName("F97", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F97", Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F97", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F97", Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;;
 							return true;
 
 						case 2:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F28", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F28", Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F28", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F28", Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;;
 							return true;
 						}
@@ -263,13 +257,13 @@ namespace Mapping  {
 							state = 2;
 							// FI16 is yielded before FI12. The order here is the order of the
 							// output elements.
-							current = Core.CreateElement(Core.CreateQName("FI16", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI16", Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("FI16", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI16", Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;;
 							return true;
 
 						case 2:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("FI12", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI12", Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("FI12", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI12", Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;;
 							return true;
 						}

@@ -76,5 +76,18 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "1250", "300" }, Jobs.Children(pd, "PDD").Select(d => Jobs.Values(d, "F380").Single()));
 			Assert.Equal(new[] { "1250000", "82500" }, Jobs.Values(Jobs.Child(messages[0], "LoopLX"), "F782"));
 		}
+
+		[Fact]
+		public void MapTo813CopiesTaxReturnData()
+		{
+			XElement[] messages = Jobs.Run("MapTo813", "813.edi", "Message_813");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-15", "2024-04-16" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BTI"), "F373").Single()));
+			Assert.Equal("22:05:00", Jobs.Values(Jobs.Children(messages[0], "DTM")[1], "F337").Single());
+			Assert.Equal(new[] { "MARGARET", "HARRINGTON" }, Jobs.Children(Jobs.Child(messages[0], "LoopN1"), "IN2").Select(i => Jobs.Values(i, "F93").Single()));
+			XElement[] fgs = Jobs.Children(Jobs.Child(messages[0], "LoopTFS"), "LoopFGS");
+			Assert.Equal(new[] { "48200.5", "964.01" }, Jobs.Children(fgs[0], "LoopTIA").Select(t => Jobs.Values(Jobs.Child(t, "TIA"), "F782_1").Single()));
+			Assert.Equal("MTA", Jobs.Values(Jobs.Child(fgs[1], "FGS"), "F127").Single());
+		}
 	}
 }
