@@ -1,7 +1,7 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -32,7 +32,7 @@ namespace Mapping
 						// SEQ is always emitted, even when both closure sequences are empty. In
 						// that case seq30_join yields nothing and the SEQ element has no children.
 						case 1: state = 2;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq30_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq30_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 						default: continue;
@@ -63,7 +63,7 @@ namespace Mapping
 						// Arguments are matched by position to seq32_join's constructor. F3397
 						// (var9) is passed before F1229 (var8) because seq32_join emits F3397 in
 						// its fourth optional slot and F1229 last.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq32_join(((global::Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current), var5_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PNA", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq32_join(((global::Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current), var5_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename));
 						pos++;
 						return true;
 						case 4: 
@@ -89,7 +89,7 @@ namespace Mapping
 						// Argument order is C206, C082, F4405, F1222, C240, matched by position to
 						// seq36_join's constructor. It differs from the order the caches were
 						// built in.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq36_join(((global::Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current), var13_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq36_join(((global::Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current), var13_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename));
 						pos++;
 						return true;
 						case 7: 
@@ -109,7 +109,7 @@ namespace Mapping
 						var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C844", ((global::Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current)));
 						// One target SPR per source SPR, carrying only its F3079 and C844
 						// children.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SPR", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq41_join(((global::Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current), var17_filter_elements_nodename, var18_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SPR", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq41_join(((global::Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current), var17_filter_elements_nodename, var18_filter_elements_nodename));
 						pos++;
 						return true;
 						case 10: 
@@ -127,7 +127,7 @@ namespace Mapping
 						}
 						var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("C950", ((global::Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current)));
 						// One target QUA per source QUA, carrying only its C950 children.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QUA", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq43_join(((global::Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current), var20_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QUA", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq43_join(((global::Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current), var20_filter_elements_nodename));
 						pos++;
 						return true;
 						case 13: 
@@ -144,7 +144,7 @@ namespace Mapping
 							state = 17;
 							goto case 17;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EMP", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq45_join(closure.var21_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EMP", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq45_join(closure.var21_filter_elements_nodename));
 						pos++;
 						return true;
 						case 17: 
@@ -154,7 +154,7 @@ namespace Mapping
 							state = 20;
 							goto case 20;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq49_join(closure.var22_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ADR", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq49_join(closure.var22_filter_elements_nodename));
 						pos++;
 						return true;
 						case 20: 
@@ -170,7 +170,7 @@ namespace Mapping
 						}
 						// COM children are built by seq54_map from the whole source COM node. No
 						// cached sub-sequences are passed.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new seq54_map(((global::Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("COM", "http://www.edi.example/2014/edixml"), new seq54_map(((global::Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 						case 22: 
@@ -184,7 +184,7 @@ namespace Mapping
 						}
 						// RFF always wraps exactly one C506 element. That C506 is built from the
 						// closure's sequence.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq56_join(closure.var24_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RFF", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C506", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq56_join(closure.var24_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 26: 
@@ -215,7 +215,7 @@ namespace Mapping
 						var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3055", var32_first));
 						// Arguments are matched by position to seq57_join: F1001, F1131, F3055,
 						// F1000, C503, F3153, F1220, F1218, then the SG2's COM children.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG2", "http://www.kofax.com/2014/edixml"), new seq57_join(var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG2", "http://www.edi.example/2014/edixml"), new seq57_join(var34_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename));
 						pos++;
 						return true;
 						case 28: 
@@ -331,7 +331,7 @@ namespace Mapping
 						}
 						// Only the first F1229 is used, converted to its string value. Any further
 						// occurrences are dropped.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 4: 
@@ -343,7 +343,7 @@ namespace Mapping
 						}
 						// C286 children come from seq31_join, which reads only the first node of
 						// this sequence.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C286", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq31_join(closure.var2_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C286", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq31_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 						default: continue; 
@@ -420,7 +420,7 @@ namespace Mapping
 						state = 2;
 						// F1050 is unconditional, with no Exists check. The target element is
 						// produced even if the source has no F1050 child.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1050", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1050", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1050", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						case 2: 
@@ -433,7 +433,7 @@ namespace Mapping
 							state = 5;
 							goto case 5;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1159", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1159", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1159", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1159", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						case 5: 
@@ -443,7 +443,7 @@ namespace Mapping
 							state = 8;
 							goto case 8;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						case 8: 
@@ -453,7 +453,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						default: continue; 
@@ -551,7 +551,7 @@ namespace Mapping
 						state = 2;
 						// F3035 has no presence check, so a PNA always starts with an F3035
 						// element.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3035", closure.var1_current)))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3035", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3035", closure.var1_current)))));
 						pos++;
 						return true;
 						case 2: 
@@ -563,7 +563,7 @@ namespace Mapping
 						}
 						// C206 and C082 are emitted at most once each, even if the source repeats
 						// them. The child joins read only the first node.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq33_join(closure.var2_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C206", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq33_join(closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 						case 5: 
@@ -573,7 +573,7 @@ namespace Mapping
 							state = 8;
 							goto case 8;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq34_join(closure.var3_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C082", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq34_join(closure.var3_filter_elements_nodename));
 						pos++;
 						return true;
 						case 8: 
@@ -585,7 +585,7 @@ namespace Mapping
 						}
 						// Scalar fields take the string value of the first matching node. Repeats
 						// are discarded.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3403", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3403", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 11: 
@@ -595,7 +595,7 @@ namespace Mapping
 							state = 14;
 							goto case 14;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3397", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3397", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 14: 
@@ -616,7 +616,7 @@ namespace Mapping
 						var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3398", ((global::Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current)));
 						var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3401", ((global::Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current)));
 						var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements("F3295", ((global::Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current)));
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq35_join(((global::Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current), var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C816", "http://www.edi.example/2014/edixml"), new global::Mapping.MappingMapToMEDPRE.seq35_join(((global::Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current), var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
 						pos++;
 						return true;
 						case 16: 
@@ -632,7 +632,7 @@ namespace Mapping
 						}
 						// F1229 is placed last in PNA, after all C816 elements, even though it was
 						// read alongside the other PNA fields.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 						pos++;
 						return true;
 						default: continue; 
@@ -710,7 +710,7 @@ namespace Mapping
 						case 1: 
 						state = 2;
 						// F7402 is unconditional, so C206 always carries an F7402 element.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7402", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7402", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7402", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						case 2: 
@@ -720,7 +720,7 @@ namespace Mapping
 							state = 5;
 							goto case 5;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7405", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7405", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7405", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						case 5: 
@@ -732,7 +732,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4405", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4405", ((global::Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 						pos++;
 						return true;
 						default: continue; 

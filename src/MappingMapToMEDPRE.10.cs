@@ -8,12 +8,10 @@ namespace Mapping
 	
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Internal;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	
 	using Dalnezo;
-	using Dalnezo.TypeSystem;
 	
 	public partial class MappingMapToMEDPRE
 	:
@@ -68,7 +66,7 @@ namespace Mapping
 								// always produced here even when the input has no F3035; its text
 								// then comes from whatever Core.First returns for an empty
 								// sequence.
-								this.current = Core.CreateElement(Core.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3035", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3035", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3035", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -83,7 +81,7 @@ namespace Mapping
 								// The C206 content is built lazily by seq68_join from the same
 								// parent node, so its fields are read only when this child element
 								// is itself enumerated.
-								this.current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq68_join(closure.var1_current));
+								this.current = Core.CreateElement(Core.CreateQName("C206", "http://www.edi.example/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq68_join(closure.var1_current));
 								pos++;
 								return true;
 							case 5:
@@ -92,7 +90,7 @@ namespace Mapping
 									this.state = 8;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq69_join(closure.var1_current));
+								this.current = Core.CreateElement(Core.CreateQName("C082", "http://www.edi.example/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq69_join(closure.var1_current));
 								pos++;
 								return true;
 							case 8:
@@ -101,7 +99,7 @@ namespace Mapping
 									this.state = 11;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3403", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3403", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3403", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3403", closure.var1_current)))));
 								pos++;
 								return true;
 							case 11:
@@ -110,7 +108,7 @@ namespace Mapping
 									this.state = 14;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3397", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3397", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3397", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3397", closure.var1_current)))));
 								pos++;
 								return true;
 							// C816 is the only repeating group in this sequence. This state opens
@@ -131,7 +129,7 @@ namespace Mapping
 								}
 								// Each C816 element gets its own seq70_join bound to that one
 								// input node, so repeated groups do not share field values.
-								this.current = Core.CreateElement(Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq70_join((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
+								this.current = Core.CreateElement(Core.CreateQName("C816", "http://www.edi.example/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq70_join((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 16:
@@ -145,7 +143,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1229", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1229", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -206,7 +204,7 @@ namespace Mapping
 								// Every field lookup starts again from the parent and takes the
 								// first C206, so this class relies on C206 existing. seq67_join
 								// only creates it after checking for that.
-								this.current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F7402", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -215,7 +213,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F7405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 5:
@@ -224,7 +222,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C206", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -276,7 +274,7 @@ namespace Mapping
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3039", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -285,7 +283,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 5:
@@ -294,7 +292,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C082", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -346,7 +344,7 @@ namespace Mapping
 						switch (this.state) {
 							case 1:
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F3405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3405", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3405", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -355,7 +353,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3398", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3398", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3398", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3398", closure.var1_current)))));
 								pos++;
 								return true;
 							case 5:
@@ -364,7 +362,7 @@ namespace Mapping
 									this.state = 8;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3401", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3401", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3401", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3401", closure.var1_current)))));
 								pos++;
 								return true;
 							case 8:
@@ -373,7 +371,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3295", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3295", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F3295", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3295", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -436,7 +434,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3499", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3499", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3499", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3499", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4:
@@ -448,7 +446,7 @@ namespace Mapping
 								// The nested sequences receive the original sequence, not the PDI
 								// node, and each one walks first node, then PDI, then its group on
 								// every field access.
-								this.current = Core.CreateElement(Core.CreateQName("C085", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq72_join(closure.var1_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C085", "http://www.edi.example/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq72_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -457,7 +455,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("C101", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq73_join(closure.var1_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("C101", "http://www.edi.example/2014/edixml"), new Mapping.MappingMapToMEDPRE.seq73_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -514,7 +512,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3479", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3479", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3479", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 4:
@@ -523,7 +521,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 7:
@@ -532,7 +530,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 10:
@@ -541,7 +539,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3478", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3478", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3478", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3478", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C085", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}
@@ -597,7 +595,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3483", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3483", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3483", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3483", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 4:
@@ -606,7 +604,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 7:
@@ -615,7 +613,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 10:
@@ -624,7 +622,7 @@ namespace Mapping
 									this.state = 0;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F3482", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3482", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F3482", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F3482", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("C101", (Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("PDI", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}

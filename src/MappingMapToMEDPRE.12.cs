@@ -37,19 +37,19 @@ namespace Mapping
 								// The source text is copied as a string into an element of the
 								// same name in the edixml namespace. No conversion or validation
 								// is done here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3293", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3293", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3293", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3293", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 7; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 10; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 10:
@@ -57,7 +57,7 @@ namespace Mapping
 								// After it, MoveNext returns false.
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F3292", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))))) { state = 0; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3292", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3292", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3292", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3292", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C042", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NAT", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}
@@ -134,13 +134,13 @@ namespace Mapping
 								// The C543 children are a lazy sequence over the same source node.
 								// They are built only when the created element's content is
 								// enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C543", "http://www.kofax.com/2014/edixml"), new seq83_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C543", "http://www.edi.example/2014/edixml"), new seq83_join(closure.var1_current));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F9419", closure.var1_current))) { state = 0; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9419", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9419", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9419", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9419", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -208,31 +208,31 @@ namespace Mapping
 								// Any state not handled by a case would loop forever, because the
 								// while loop only exits at 0.
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7431", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7431", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7431", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7431", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F7433", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current))))) { state = 5; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7433", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7433", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7433", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7433", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current))))) { state = 8; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current))))) { state = 11; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 11:
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F7434", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current))))) { state = 0; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7434", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7434", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7434", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7434", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C543", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -295,7 +295,7 @@ namespace Mapping
 							case 1:
 								state = 4;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F7059", closure.var1_current))) { state = 4; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7059", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7059", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7059", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7059", closure.var1_current)))));
 								pos++;
 								return true;
 							case 4:
@@ -304,7 +304,7 @@ namespace Mapping
 								// The C502 content is delegated to seq85_join with the parent
 								// node, not the C502 node. That class does its own lookup of the
 								// first C502.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C502", "http://www.kofax.com/2014/edixml"), new seq85_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C502", "http://www.edi.example/2014/edixml"), new seq85_join(closure.var1_current));
 								pos++;
 								return true;
 							case 7:
@@ -312,13 +312,13 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("C240", closure.var1_current))) { state = 10; break; }
 								// seq86_join reads C240 without checking for it, so this existence
 								// check is what keeps it from running on a node with no C240.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new seq86_join(closure.var1_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C240", "http://www.edi.example/2014/edixml"), new seq86_join(closure.var1_current));
 								pos++;
 								return true;
 							case 10:
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F4051", closure.var1_current))) { state = 0; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4051", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4051", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4051", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F4051", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -381,25 +381,25 @@ namespace Mapping
 							case 1:
 								state = 4;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F6313", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current))))) { state = 4; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6313", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6313", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6313", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6313", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F6321", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current))))) { state = 7; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6321", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6321", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6321", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F6155", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current))))) { state = 10; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6155", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6155", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6155", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F6154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current))))) { state = 0; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F6154", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F6154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C502", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -468,13 +468,13 @@ namespace Mapping
 								state = 2;
 								// F7037 is emitted unconditionally and depends on the caller
 								// having checked that C240 exists.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7037", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7037", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7037", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F7037", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current))))) { state = 5; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 5:
@@ -483,7 +483,7 @@ namespace Mapping
 									state = 8;
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C240", closure.var1_current)))))));
 									pos++;
 									return true;
 								}
@@ -507,7 +507,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7036", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7036", "http://www.edi.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 10:
@@ -591,13 +591,13 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("C601", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("STS", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) { state = 4; break; }
 								// seq88_join is given the outer sequence, not the STS or C601
 								// node, so its lookups must start again from the first node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C601", "http://www.kofax.com/2014/edixml"), new seq88_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C601", "http://www.edi.example/2014/edixml"), new seq88_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("C555", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("STS", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))) { state = 7; break; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C555", "http://www.kofax.com/2014/edixml"), new seq89_join(closure.var1_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C555", "http://www.edi.example/2014/edixml"), new seq89_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -618,7 +618,7 @@ namespace Mapping
 								// Unlike C601 and C555, each C556 builder is passed the matching
 								// source C556 node itself, so every output C556 reflects its own
 								// source element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C556", "http://www.kofax.com/2014/edixml"), new seq90_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C556", "http://www.edi.example/2014/edixml"), new seq90_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 9:

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using Dalnezo.Mapping;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
@@ -33,7 +32,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 					case 1:
 						state = 2;
 						current = Core.CreateElement(
-							Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename))
 							)))
@@ -48,7 +47,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						 { state = 5; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))
 							)))
@@ -63,7 +62,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						return false;
 						current = Core.CreateElement(
-							Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))
 							)))
@@ -153,7 +152,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							break;
 						}
 						current = Core.CreateElement(
-							Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 						);
 					
@@ -241,7 +240,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						// F2005 is emitted without an existence check. F2380 and F2379 after it
 						// are optional.
 						current = Core.CreateElement(
-							Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F2005", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F2005", closure.var1_first)
 							)))
@@ -256,7 +255,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(closure.var2_filter_elements_nodename))
 						 { state = 5; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F2380", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								closure.var2_filter_elements_nodename
 							)))
@@ -269,7 +268,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(closure.var3_filter_elements_nodename))
 						return false;
 						current = Core.CreateElement(
-							Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F2379", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								closure.var3_filter_elements_nodename
 							)))
@@ -338,7 +337,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						// ADR is always emitted, whatever the source holds. Its children are built
 						// by seq106_join only when the output element is enumerated.
 						current = Core.CreateElement(
-							Core.CreateQName("ADR", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("ADR", "http://www.edi.example/2014/edixml"),
 							new seq106_join(closure.var1_current)
 						);
 					pos++;
@@ -354,7 +353,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							break;
 						}
 						current = Core.CreateElement(
-							Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("COM", "http://www.edi.example/2014/edixml"),
 							new seq111_map((IMFNode)var2_filter_elements_nodename.Current)
 						);
 					
@@ -440,7 +439,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						// seq107_join gets the parent node, not the ADR node, and finds ADR and
 						// C817 again itself. Both must therefore receive the same parent node.
 						current = Core.CreateElement(
-							Core.CreateQName("C817", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("C817", "http://www.edi.example/2014/edixml"),
 							new seq107_join(closure.var1_current)
 						);
 					pos++;
@@ -453,7 +452,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							))))
 						 { state = 7; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("C090", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("C090", "http://www.edi.example/2014/edixml"),
 							new seq108_join(closure.var1_current)
 						);
 					pos++;
@@ -466,7 +465,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							))))
 						 { state = 10; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3164", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3164", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3164", (IMFNode)Core.First(
 									Core.FilterElements("ADR", closure.var1_current)
@@ -483,7 +482,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							))))
 						 { state = 13; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3251", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3251", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3251", (IMFNode)Core.First(
 									Core.FilterElements("ADR", closure.var1_current)
@@ -500,7 +499,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							))))
 						 { state = 16; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3207", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3207", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3207", (IMFNode)Core.First(
 									Core.FilterElements("ADR", closure.var1_current)
@@ -523,7 +522,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							break;
 						}
 						current = Core.CreateElement(
-							Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("C819", "http://www.edi.example/2014/edixml"),
 							new seq109_join((IMFNode)var2_filter_elements_nodename.Current)
 						);
 					
@@ -548,7 +547,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							break;
 						}
 						current = Core.CreateElement(
-							Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("C517", "http://www.edi.example/2014/edixml"),
 							new seq110_join((IMFNode)var3_filter_elements_nodename.Current)
 						);
 					
@@ -637,7 +636,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 								))))
 						 { state = 4; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3299", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3299", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3299", (IMFNode)Core.First(
 									Core.FilterElements("C817", (IMFNode)Core.First(
@@ -658,7 +657,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 								))))
 						 { state = 7; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3131", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3131", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3131", (IMFNode)Core.First(
 									Core.FilterElements("C817", (IMFNode)Core.First(
@@ -681,7 +680,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 								))))
 						return false;
 						current = Core.CreateElement(
-							Core.CreateQName("F3475", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3475", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3475", (IMFNode)Core.First(
 									Core.FilterElements("C817", (IMFNode)Core.First(
@@ -754,7 +753,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						// F3477 comes first and is emitted without an existence check. The
 						// repeated F3286 values follow it.
 						current = Core.CreateElement(
-							Core.CreateQName("F3477", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3477", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3477", (IMFNode)Core.First(
 									Core.FilterElements("C090", (IMFNode)Core.First(
@@ -780,7 +779,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 							break;
 						}
 						current = Core.CreateElement(
-							Core.CreateQName("F3286", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3286", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 						);
 					
@@ -860,7 +859,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F3229", closure.var1_current)))
 						 { state = 4; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3229", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3229", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3229", closure.var1_current)
 							)))
@@ -873,7 +872,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F1131", closure.var1_current)))
 						 { state = 7; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F1131", closure.var1_current)
 							)))
@@ -886,7 +885,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F3055", closure.var1_current)))
 						 { state = 10; break; }
 						current = Core.CreateElement(
-							Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3055", closure.var1_current)
 							)))
@@ -901,7 +900,7 @@ public partial class MappingMapToMEDPRE : TraceProvider
 						if (!Core.Exists(Core.FilterElements("F3228", closure.var1_current)))
 						return false;
 						current = Core.CreateElement(
-							Core.CreateQName("F3228", "http://www.kofax.com/2014/edixml"),
+							Core.CreateQName("F3228", "http://www.edi.example/2014/edixml"),
 							Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(
 								Core.FilterElements("F3228", closure.var1_current)
 							)))

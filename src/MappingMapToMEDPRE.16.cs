@@ -21,21 +21,21 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 								goto case 4;
 							// Only the first F3225 child is copied; any further occurrences in the
 							// source are ignored.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3225","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3225", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3225","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3225", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Dalnezo.Functions.Core.Exists((((Dalnezo.Functions.Core.FilterElements("F1131", closure.var1_current))))))
 								goto case 7;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F1131", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F1131", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists((((Dalnezo.Functions.Core.FilterElements("F3055", closure.var1_current))))))
 								goto case 10;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3055","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3055", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3055","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3055", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 10:
@@ -45,7 +45,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists((((Dalnezo.Functions.Core.FilterElements("F3224", closure.var1_current))))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3224","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3224", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3224","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((((Dalnezo.Functions.Core.FilterElements("F3224", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 					}
@@ -106,7 +106,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					else {
 						// The child sequence is lazy. The F3148 and F3155 children are read from
 						// this C076 node only when the created element's content is enumerated.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C076","http://www.kofax.com/2014/edixml")),(new seq112_seq_(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C076","http://www.edi.example/2014/edixml")),(new seq112_seq_(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
 						pos++;
 						return true;
 					}
@@ -155,12 +155,12 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3148","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3148", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3148","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3148", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3155","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3155", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3155","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3155", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 					}
@@ -208,7 +208,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							// REL is created even if the source has no REL. Its content,
 							// seq114_join, then reads fields through First of a possibly empty
 							// selection.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("REL","http://www.kofax.com/2014/edixml")),(new seq114_join(closure.var1_current)));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("REL","http://www.edi.example/2014/edixml")),(new seq114_join(closure.var1_current)));
 							pos++;
 							return true;
 						case 2: break; 
@@ -230,7 +230,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state = 4;
 					}
 					else {
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PNA","http://www.kofax.com/2014/edixml")),(new seq116_join(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PNA","http://www.edi.example/2014/edixml")),(new seq116_join(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
 						pos++;
 						return true;
 					}
@@ -245,7 +245,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						// PDI, ADR, LAN and C889 get the group node itself, not a child. Their
 						// content sequences look up the child segment again, so only the first
 						// occurrence of each is used.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PDI","http://www.kofax.com/2014/edixml")),(new seq120_join(closure.var1_current)));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PDI","http://www.edi.example/2014/edixml")),(new seq120_join(closure.var1_current)));
 						pos++;
 						return true;
 					}
@@ -255,7 +255,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state = 11;
 					}
 					else {
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("ADR","http://www.kofax.com/2014/edixml")),(new seq123_join(closure.var1_current)));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("ADR","http://www.edi.example/2014/edixml")),(new seq123_join(closure.var1_current)));
 						pos++;
 						return true;
 					}
@@ -270,7 +270,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state = 13;
 					}
 					else {
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("COM","http://www.kofax.com/2014/edixml")),(new seq128_map(((var3_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("COM","http://www.edi.example/2014/edixml")),(new seq128_map(((var3_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
 						pos++;
 						return true;
 					}
@@ -284,7 +284,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state = 17;
 					}
 					else {
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LAN","http://www.kofax.com/2014/edixml")),(new seq130_join(closure.var1_current)));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LAN","http://www.edi.example/2014/edixml")),(new seq130_join(closure.var1_current)));
 						pos++;
 						return true;
 					}
@@ -294,7 +294,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						return false;
 					// CAV gets exactly one C889 child, built from the group node, and only when a
 					// CAV segment exists.
-					current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("CAV","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C889","http://www.kofax.com/2014/edixml")),(new seq132_join(closure.var1_current)))));
+					current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("CAV","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C889","http://www.edi.example/2014/edixml")),(new seq132_join(closure.var1_current)))));
 					pos++;
 					return true;
 				}
@@ -344,14 +344,14 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state = 2;
 							// This has no existence test, so a missing REL or F9141 still produces
 							// an F9141 element from an empty selection.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9141","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9141", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9141","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9141", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C941","http://www.kofax.com/2014/edixml")),(new seq115_join(closure.var1_current)));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C941","http://www.edi.example/2014/edixml")),(new seq115_join(closure.var1_current)));
 							pos++;
 							return true;
 					}
@@ -397,28 +397,28 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							// each field costs two full lookups.
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F9143", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))))
 								goto case 4;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9143","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9143", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9143","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9143", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))))
 								goto case 7;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))))
 								goto case 10;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3055","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3055","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 10:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F9142", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9142","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9142", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F9142","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F9142", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C941", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("REL", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 					}
@@ -460,7 +460,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					switch (state) {
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3035","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3035", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3035","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3035", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 2:
@@ -469,28 +469,28 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							// next case in the same call.
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current))))
 								goto case 5;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C206","http://www.kofax.com/2014/edixml")),(new seq117_join(closure.var1_current)));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C206","http://www.edi.example/2014/edixml")),(new seq117_join(closure.var1_current)));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("C082", closure.var1_current))))
 								goto case 8;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C082","http://www.kofax.com/2014/edixml")),(new seq118_join(closure.var1_current)));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C082","http://www.edi.example/2014/edixml")),(new seq118_join(closure.var1_current)));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F3403", closure.var1_current))))
 								goto case 11;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3403","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3403", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3403","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3403", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F3397", closure.var1_current))))
 								goto case 14;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3397","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3397", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F3397","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F3397", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						// State 14 breaks out of the switch to create the C816 iterator. States 15
@@ -507,7 +507,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state = 16;
 					}
 					else {
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C816","http://www.kofax.com/2014/edixml")),(new seq119_join(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("C816","http://www.edi.example/2014/edixml")),(new seq119_join(((var2_filter_elements_nodename.Current) as Dalnezo.Mapforce.IMFNode))));
 						pos++;
 						return true;
 					}
@@ -517,7 +517,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					var2_filter_elements_nodename = null;
 					if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F1229", closure.var1_current))))
 						return false;
-					current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1229","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1229", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
+					current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1229","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F1229", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))));
 					pos++;
 					return true;
 				}
@@ -560,21 +560,21 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state = 2;
 							// This has no existence test, so F7402 is created even when C206 or
 							// F7402 is absent.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F7402","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F7402", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F7402","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F7402", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F7405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))))
 								goto case 5;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F7405","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F7405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F7405","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F7405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists((Dalnezo.Functions.Core.FilterElements("F4405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F4405","http://www.kofax.com/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F4405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F4405","http://www.edi.example/2014/edixml")),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("F4405", (Dalnezo.Functions.Core.First((Dalnezo.Functions.Core.FilterElements("C206", closure.var1_current)))) as Dalnezo.Mapforce.IMFNode)))) as Dalnezo.Mapforce.IMFNode))));
 							pos++;
 							return true;
 					}

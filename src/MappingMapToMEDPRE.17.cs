@@ -17,7 +17,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					switch (state) {
 					case 1:
 						state=2;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3039", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3039", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3039", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C082", closure.var1_current)))))));
 						pos++;
 						return true;
@@ -25,7 +25,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=5;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C082", closure.var1_current))))) {
 							state=5; goto case 5; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C082", closure.var1_current)))))));
 						pos++;
 						return true;
@@ -33,7 +33,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=0;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C082", closure.var1_current))))) {
 							state=0; return false; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C082", closure.var1_current)))))));
 						pos++;
 						return true;
@@ -94,7 +94,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 					switch (state) {
 					case 1:
 						state=2;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3405", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3405", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3405", closure.var1_current)))));
 						pos++;
 						return true;
@@ -105,7 +105,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						// call.
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3398", closure.var1_current))) {
 							state=5; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3398", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3398", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3398", closure.var1_current)))));
 						pos++;
 						return true;
@@ -113,7 +113,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=8;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3401", closure.var1_current))) {
 							state=8; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3401", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3401", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3401", closure.var1_current)))));
 						pos++;
 						return true;
@@ -123,7 +123,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						// not, the following call finds state 0 and returns false.
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3295", closure.var1_current))) {
 							state=0; return false; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3295", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3295", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3295", closure.var1_current)))));
 						pos++;
 						return true;
@@ -171,7 +171,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=4;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3499", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))) {
 							state=4; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3499", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3499", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3499", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))));
 						pos++;
 						return true;
@@ -182,7 +182,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						// seq121_join receives the outer node and navigates to PDI and C085 again
 						// itself. Handing it the C085 node instead would break its lookups, which
 						// always start from PDI.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C085", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C085", @"http://www.edi.example/2014/edixml"), 
 							new seq121_join(closure.var1_current));
 						pos++;
 						return true;
@@ -192,7 +192,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state=0; break; }
 						// Like C085, C101 is passed the outer node. seq122_join resolves the path
 						// PDI, C101 again on every step.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C101", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C101", @"http://www.edi.example/2014/edixml"), 
 							new seq122_join(closure.var1_current));
 						pos++;
 						return true;
@@ -240,7 +240,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=4;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=4; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3479", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3479", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -248,7 +248,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=7;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=7; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -256,7 +256,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=10;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=10; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -264,7 +264,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=0;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3478", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=0; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3478", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3478", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3478", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C085", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -312,7 +312,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=4;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3483", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=4; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3483", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3483", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3483", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -320,7 +320,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=7;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=7; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1131", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -328,7 +328,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=10;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=10; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3055", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -336,7 +336,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=0;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3482", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current))))))) {
 							state=0; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3482", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3482", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3482", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"C101", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PDI", closure.var1_current)))))))));
 						pos++;
 						return true;
@@ -393,7 +393,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state=4; break; }
 						// C817 and C090 are groups built from the outer node. Their nested
 						// sequences locate ADR again on their own.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C817", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C817", @"http://www.edi.example/2014/edixml"), 
 							new seq124_join(closure.var1_current));
 						pos++;
 						return true;
@@ -401,7 +401,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=7;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"C090", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))) {
 							state=7; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C090", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C090", @"http://www.edi.example/2014/edixml"), 
 							new seq125_join(closure.var1_current));
 						pos++;
 						return true;
@@ -409,7 +409,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=10;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3164", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))) {
 							state=10; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3164", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3164", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3164", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))))
 						);
 						pos++;
@@ -418,7 +418,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=13;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))) {
 							state=13; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3251", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3251", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))))
 						);
 						pos++;
@@ -427,7 +427,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						state=16;
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F3207", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))) {
 							state=16; break; }
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3207", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F3207", @"http://www.edi.example/2014/edixml"), 
 							Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3207", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"ADR", closure.var1_current))))))
 						);
 						pos++;
@@ -448,7 +448,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 							state=18; break; }
 						// Each C819 child becomes the source node for its own seq126_join, so
 						// nested fields are read per occurrence and not from the first C819 only.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C819", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C819", @"http://www.edi.example/2014/edixml"), 
 							new seq126_join((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
 						pos++;
 						return true;
@@ -466,7 +466,7 @@ public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 						if (!var3_filter_elements_nodename.MoveNext()) {
 							state=21; break; }
 						// Likewise, each C517 occurrence is passed alone to seq127_join.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C517", @"http://www.kofax.com/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"C517", @"http://www.edi.example/2014/edixml"), 
 							new seq127_join((Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 						pos++;
 						return true;

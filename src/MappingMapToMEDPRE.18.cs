@@ -40,7 +40,7 @@ namespace Mapping
 								// The namespace string must match the one used by every other
 								// emitted element, or the output element would not be recognised
 								// under the same schema.
-								current = Core.CreateElement(Core.CreateQName("F3299", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3299", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3299", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3299", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -48,7 +48,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F3131", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3131", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3131", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -58,7 +58,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3475", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F3475", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3475", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3475", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3475", (IMFNode)Core.First(Core.FilterElements("C817", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -127,7 +127,7 @@ namespace Mapping
 								state = 2;
 								// F3477 is emitted without an existence check, so the output
 								// always contains this element, even when the source has no F3477.
-								current = Core.CreateElement(Core.CreateQName("F3477", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3477", (IMFNode)Core.First(Core.FilterElements("C090", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3477", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3477", (IMFNode)Core.First(Core.FilterElements("C090", (IMFNode)Core.First(Core.FilterElements("ADR", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -145,7 +145,7 @@ namespace Mapping
 								state = 3;
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = Core.CreateElement(Core.CreateQName("F3286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+									current = Core.CreateElement(Core.CreateQName("F3286", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}
@@ -234,7 +234,7 @@ namespace Mapping
 								// F1131, F3055, F3228 with gaps closed up.
 								if (!Core.Exists(Core.FilterElements("F3229", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3229", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3229", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3229", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -242,7 +242,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -250,7 +250,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -258,7 +258,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3228", closure.var1_current)))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3228", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3228", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3228", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -328,7 +328,7 @@ namespace Mapping
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F3225", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3225", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3225", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -336,7 +336,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -344,7 +344,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -352,7 +352,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3224", closure.var1_current)))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3224", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3224", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -431,7 +431,7 @@ namespace Mapping
 									// The children are built lazily by seq129_seq_ from this
 									// particular C076 node. Each output element therefore reads
 									// only its own source node.
-									current = Core.CreateElement(Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), new seq129_seq_(((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("C076", "http://www.edi.example/2014/edixml"), new seq129_seq_(((IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -511,7 +511,7 @@ namespace Mapping
 							// C076 always holds exactly F3148 then F3155.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F3148", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3148", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3148", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3148", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -519,7 +519,7 @@ namespace Mapping
 								// State 0 is set before returning, so the next call to MoveNext
 								// ends the sequence after these two items.
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F3155", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3155", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3155", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3155", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -586,7 +586,7 @@ namespace Mapping
 								state = 2;
 								// F3455 under the first LAN is emitted unconditionally and always
 								// comes first.
-								current = Core.CreateElement(Core.CreateQName("F3455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F3455", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))));
 								pos++;
 								return true;
 
@@ -599,7 +599,7 @@ namespace Mapping
 								// seq131_join receives the original node, not the C508 node, and
 								// navigates LAN/C508 again itself. Both paths must therefore keep
 								// pointing at the same first LAN.
-								current = Core.CreateElement(Core.CreateQName("C508", "http://www.kofax.com/2014/edixml"), new seq131_join(closure.var1_current));
+								current = Core.CreateElement(Core.CreateQName("C508", "http://www.edi.example/2014/edixml"), new seq131_join(closure.var1_current));
 								pos++;
 								return true;
 						}
@@ -668,7 +668,7 @@ namespace Mapping
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -676,7 +676,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F3452", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3452", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(Core.FilterElements("LAN", closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -748,7 +748,7 @@ namespace Mapping
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F7111", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F7111", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7111", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F7111", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7111", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -756,7 +756,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -764,7 +764,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C889", (IMFNode)Core.First(Core.FilterElements("CAV", closure.var1_current)))))))));
 								pos++;
 								return true;
 
@@ -782,7 +782,7 @@ namespace Mapping
 								state = 11;
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = Core.CreateElement(Core.CreateQName("F7110", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+									current = Core.CreateElement(Core.CreateQName("F7110", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}

@@ -39,7 +39,7 @@ namespace Mapping
 				case 1:
 					// element LIN
 					state = 2; current = Core.CreateElement(
-						Core.CreateQName((string) ("LIN"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("LIN"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq134_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -56,7 +56,7 @@ namespace Mapping
 					state = 3; if (!var2_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
 
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("CIN"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("CIN"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq137_join((IMFNode) var2_filter_elements_nodename.Current)
 					); pos++; return true; 
 
@@ -85,10 +85,10 @@ namespace Mapping
 				 	// Every output DTM wraps exactly one C507, whether or not the source DTM had
 				 	// one.
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("DTM"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("DTM"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 						Core.CreateElement(
-						Core.CreateQName((string) ("C507"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("C507"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq140_join(var4_first, var6_filter_elements_nodename, var5_filter_elements_nodename)
 			)
 					)
@@ -104,7 +104,7 @@ namespace Mapping
 					state = 9; if (!var7_filter_elements_nodename.MoveNext()) { state = 10; goto case 10; }
 
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("PNA"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("PNA"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq141_join((IMFNode) var7_filter_elements_nodename.Current)
 					); pos++; return true; 
 
@@ -118,7 +118,7 @@ namespace Mapping
 					if(!Core.Exists(Core.FilterElements((string) ("LAN"), closure.var1_current))) { state = 14; goto case 14; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("LAN"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("LAN"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq145_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -144,7 +144,7 @@ namespace Mapping
 					var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements((string) ("C108"), (IMFNode) var8_filter_elements_nodename.Current));
 
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("FTX"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("FTX"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq147_join((IMFNode) var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename)
 					); pos++; return true; 
 
@@ -155,7 +155,7 @@ namespace Mapping
 					if(!Core.Exists(Core.FilterElements((string) ("RSL"), closure.var1_current))) { state = 20; goto case 20; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("RSL"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("RSL"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq150_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -168,7 +168,7 @@ namespace Mapping
 					state = 21; if (!var14_filter_elements_nodename.MoveNext()) { state = 22; goto case 22; }
 
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("CLI"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("CLI"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq153_join((IMFNode) var14_filter_elements_nodename.Current)
 					); pos++; return true; 
 
@@ -182,7 +182,7 @@ namespace Mapping
 					state = 24; if (!var15_filter_elements_nodename.MoveNext()) { state = 25; goto case 25; }
 
 				 	current = Core.CreateElement(
-						Core.CreateQName((string) ("CCI"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("CCI"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq155_join((IMFNode) var15_filter_elements_nodename.Current)
 					); pos++; return true; 
 
@@ -194,7 +194,7 @@ namespace Mapping
 					if(!Core.Exists(Core.FilterElements((string) ("SG8"), closure.var1_current))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("SG8"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("SG8"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq158_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -284,7 +284,7 @@ private class seq134_join : System.Collections.IEnumerable
 					state = 4; if(!Core.Exists(Core.FilterElements((string) ("F1082"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))) { state = 4; goto case 4; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1082"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1082"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F1082"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))
@@ -296,7 +296,7 @@ private class seq134_join : System.Collections.IEnumerable
 					state = 7; if(!Core.Exists(Core.FilterElements((string) ("F1229"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))) { state = 7; goto case 7; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1229"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1229"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F1229"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))
@@ -308,7 +308,7 @@ private class seq134_join : System.Collections.IEnumerable
 					state = 10; if(!Core.Exists(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))) { state = 10; goto case 10; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("C212"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("C212"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq135_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -317,7 +317,7 @@ private class seq134_join : System.Collections.IEnumerable
 					state = 13; if(!Core.Exists(Core.FilterElements((string) ("C829"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))) { state = 13; goto case 13; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("C829"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("C829"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq136_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -329,7 +329,7 @@ private class seq134_join : System.Collections.IEnumerable
 					// again, so its value is normalised; text that cannot be parsed as a decimal
 					// fails here instead of being copied as it stands.
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1222"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1222"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.DecimalToString(
 							CoreTypes.ParseDecimal(
@@ -343,7 +343,7 @@ private class seq134_join : System.Collections.IEnumerable
 					state = 0; if(!Core.Exists(Core.FilterElements((string) ("F7083"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F7083"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F7083"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F7083"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))
@@ -423,7 +423,7 @@ private class seq135_join : System.Collections.IEnumerable
 					state = 4; if(!Core.Exists(Core.FilterElements((string) ("F7140"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 4; goto case 4; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F7140"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F7140"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F7140"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -435,7 +435,7 @@ private class seq135_join : System.Collections.IEnumerable
 					state = 7; if(!Core.Exists(Core.FilterElements((string) ("F7143"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 7; goto case 7; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F7143"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F7143"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F7143"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -447,7 +447,7 @@ private class seq135_join : System.Collections.IEnumerable
 					state = 10; if(!Core.Exists(Core.FilterElements((string) ("F1131"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 10; goto case 10; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1131"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1131"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F1131"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -459,7 +459,7 @@ private class seq135_join : System.Collections.IEnumerable
 					state = 0; if(!Core.Exists(Core.FilterElements((string) ("F3055"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F3055"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F3055"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F3055"), (IMFNode) Core.First(Core.FilterElements((string) ("C212"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -539,7 +539,7 @@ private class seq136_join : System.Collections.IEnumerable
 					state = 4; if(!Core.Exists(Core.FilterElements((string) ("F5495"), (IMFNode) Core.First(Core.FilterElements((string) ("C829"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 4; goto case 4; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F5495"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F5495"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F5495"), (IMFNode) Core.First(Core.FilterElements((string) ("C829"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -551,7 +551,7 @@ private class seq136_join : System.Collections.IEnumerable
 					state = 0; if(!Core.Exists(Core.FilterElements((string) ("F1082"), (IMFNode) Core.First(Core.FilterElements((string) ("C829"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current))))))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1082"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1082"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F1082"), (IMFNode) Core.First(Core.FilterElements((string) ("C829"), (IMFNode) Core.First(Core.FilterElements((string) ("LIN"), closure.var1_current)))))))
@@ -629,7 +629,7 @@ private class seq137_join : System.Collections.IEnumerable
 				case 1:
 					// element F6415
 					state = 2; current = Core.CreateElement(
-						Core.CreateQName((string) ("F6415"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F6415"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F6415"), closure.var1_current)))
@@ -641,7 +641,7 @@ private class seq137_join : System.Collections.IEnumerable
 					state = 5; if(!Core.Exists(Core.FilterElements((string) ("C836"), closure.var1_current))) { state = 5; goto case 5; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("C836"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("C836"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq138_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -650,7 +650,7 @@ private class seq137_join : System.Collections.IEnumerable
 					state = 0; if(!Core.Exists(Core.FilterElements((string) ("C837"), closure.var1_current))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("C837"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("C837"), (string) ("http://www.edi.example/2014/edixml")), 
 						new seq139_join(closure.var1_current)
 					); pos++; return true; 
 
@@ -727,7 +727,7 @@ private class seq138_join : System.Collections.IEnumerable
 					state = 4; if(!Core.Exists(Core.FilterElements((string) ("F6413"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current))))) { state = 4; goto case 4; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F6413"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F6413"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F6413"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current)))))
@@ -739,7 +739,7 @@ private class seq138_join : System.Collections.IEnumerable
 					state = 7; if(!Core.Exists(Core.FilterElements((string) ("F1131"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current))))) { state = 7; goto case 7; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F1131"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F1131"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F1131"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current)))))
@@ -751,7 +751,7 @@ private class seq138_join : System.Collections.IEnumerable
 					state = 10; if(!Core.Exists(Core.FilterElements((string) ("F3055"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current))))) { state = 10; goto case 10; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F3055"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F3055"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F3055"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current)))))
@@ -763,7 +763,7 @@ private class seq138_join : System.Collections.IEnumerable
 					state = 0; if(!Core.Exists(Core.FilterElements((string) ("F6412"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current))))) { state = 0; return false; }
 
 					current = Core.CreateElement(
-						Core.CreateQName((string) ("F6412"), (string) ("http://www.kofax.com/2014/edixml")), 
+						Core.CreateQName((string) ("F6412"), (string) ("http://www.edi.example/2014/edixml")), 
 						Core.Box(
 							CoreTypes.NodeToString(
 							(IMFNode) Core.First(Core.FilterElements((string) ("F6412"), (IMFNode) Core.First(Core.FilterElements((string) ("C836"), closure.var1_current)))))

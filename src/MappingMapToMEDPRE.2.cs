@@ -29,7 +29,7 @@ namespace Mapping
 						// this element and it always comes first.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F0010", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0010", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F0010", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0010", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 						// F0007 is optional. When it is absent the code goes straight to case 5,
@@ -42,7 +42,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0007", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0007", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0007", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0007", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						// Output order is fixed at F0010, F0007, F0014, F0046. Reordering the
@@ -54,7 +54,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0014", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0014", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0014", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0014", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						// This is the last field. Setting state to 0 before the check means the
@@ -66,7 +66,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0046", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0046", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0046", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0046", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S003", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 3:
@@ -144,12 +144,12 @@ namespace Mapping
 						// "7". The source text must therefore be a valid decimal.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F0017", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0017", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))); 
+							current = Core.CreateElement(Core.CreateQName("F0017", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0017", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))); 
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F0019", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0019", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F0019", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0019", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S004", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						}
@@ -213,7 +213,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F0022", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0022", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S005", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
+							current = Core.CreateElement(Core.CreateQName("F0022", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0022", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S005", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))); 
 							pos++;
 							return true;
 						case 2:
@@ -224,7 +224,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0025", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0025", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S005", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0025", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0025", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S005", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -342,7 +342,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("UNG", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("UNG", "http://www.edi.example/2014/edixml"), new seq10_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -374,8 +374,8 @@ L0:
 						}
 						else
 						{
-							var4_create_qname = Core.CreateQName("F0062", "http://www.kofax.com/2014/edixml");
-							var5_create_qname = Core.CreateQName("F0051", "http://www.kofax.com/2014/edixml");
+							var4_create_qname = Core.CreateQName("F0062", "http://www.edi.example/2014/edixml");
+							var5_create_qname = Core.CreateQName("F0051", "http://www.edi.example/2014/edixml");
 							// Each lookup is wrapped in a SequenceCache so the nested builders,
 							// which may read the same sequence several times, do not run the
 							// filter again on each read.
@@ -417,7 +417,7 @@ L0:
 							// The argument order must match the seq15_join constructor parameter
 							// by parameter. Each argument is a value resolved for the current
 							// message only.
-							current = Core.CreateElement(Core.CreateQName("Message_MEDPRE", "http://www.kofax.com/2014/edixml"), new seq15_join(var4_create_qname, var8_first, var28_first, var5_create_qname, var30_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var23_filter_elements_nodename, var14_filter_elements_nodename, var25_filter_elements_nodename, var12_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var6_filter_elements_nodename, var29_first, var31_filter_elements_nodename, var33_filter_elements_nodename, var11_first, var27_filter_elements_nodename, var26_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var7_filter_elements_nodename, var10_first));
+							current = Core.CreateElement(Core.CreateQName("Message_MEDPRE", "http://www.edi.example/2014/edixml"), new seq15_join(var4_create_qname, var8_first, var28_first, var5_create_qname, var30_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var23_filter_elements_nodename, var14_filter_elements_nodename, var25_filter_elements_nodename, var12_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var6_filter_elements_nodename, var29_first, var31_filter_elements_nodename, var33_filter_elements_nodename, var11_first, var27_filter_elements_nodename, var26_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var7_filter_elements_nodename, var10_first));
 							pos++;
 							return true;
 						}
@@ -439,7 +439,7 @@ L1:
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("UNE", "http://www.kofax.com/2014/edixml"), new seq383_seq_(closure.var35_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("UNE", "http://www.edi.example/2014/edixml"), new seq383_seq_(closure.var35_filter_elements_nodename));
 						pos++;
 						return true;
 					}
@@ -518,7 +518,7 @@ L1:
 								state = 4;
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0038", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0038", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
+							current = Core.CreateElement(Core.CreateQName("F0038", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0038", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))); 
 							pos++;
 							return true;
 						case 4:
@@ -528,7 +528,7 @@ L1:
 								state = 7;
 								goto case 7;
 							}
-							current = Core.CreateElement(Core.CreateQName("S006", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("S006", "http://www.edi.example/2014/edixml"), new seq11_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -538,7 +538,7 @@ L1:
 								state = 10;
 								goto case 10;
 							}
-							current = Core.CreateElement(Core.CreateQName("S007", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("S007", "http://www.edi.example/2014/edixml"), new seq12_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 10:
@@ -548,14 +548,14 @@ L1:
 								state = 13;
 								goto case 13;
 							}
-							current = Core.CreateElement(Core.CreateQName("S004", "http://www.kofax.com/2014/edixml"), new seq13_seq_(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("S004", "http://www.edi.example/2014/edixml"), new seq13_seq_(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						// F0048 has no existence check and is always emitted in this position,
 						// even when it is missing from the source.
 						case 13:
 							state = 14;
-							current = Core.CreateElement(Core.CreateQName("F0048", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0048", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F0048", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0048", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
@@ -565,7 +565,7 @@ L1:
 								state = 17;
 								goto case 17;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0051", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0051", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F0051", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0051", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 17:
@@ -575,7 +575,7 @@ L1:
 								state = 20;
 								goto case 20;
 							}
-							current = Core.CreateElement(Core.CreateQName("S008", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("S008", "http://www.edi.example/2014/edixml"), new seq14_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						// This is the final UNG child. An absent F0058 ends the sequence without
@@ -587,7 +587,7 @@ L1:
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0058", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0058", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F0058", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0058", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -651,7 +651,7 @@ L1:
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F0040", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0040", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S006", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0040", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0040", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S006", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
@@ -661,7 +661,7 @@ L1:
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F0007", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0007", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S006", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F0007", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F0007", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("S006", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}

@@ -4,13 +4,6 @@ using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using CoreFunctions = Dalnezo.Functions.Core;
-using MathFunctions = Dalnezo.Functions.Math;
-using DateTimeFunctions = Dalnezo.Functions.DateTime;
-using StringFunctions = Dalnezo.Functions.String;
-using XSLTFunctions = Dalnezo.Functions.XSLT;
-using EDIFunctions = Dalnezo.Functions.EDI;
-using XBRLFunctions = Dalnezo.Functions.XBRL;
-using FinancialFunctions = Dalnezo.Functions.Financial;
 using UserDefinedFunctions = Mapping.UserDefinedFunctions;
 namespace Mapping
 {
@@ -37,7 +30,7 @@ namespace Mapping
 							// always emitted first, even when var1_current holds no F4451 child.
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", this.closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", this.closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -50,7 +43,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -63,7 +56,7 @@ namespace Mapping
 								// The C107 content is a seq148_join built over the filtered nodes.
 								// It is evaluated lazily when the element's children are
 								// enumerated, not here.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq148_join(closure.var3_filter_elements_nodename));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq148_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -75,7 +68,7 @@ namespace Mapping
 								}
 								// C108 uses seq149_map, which emits one F4440 per source
 								// repetition instead of only the first.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq149_map(closure.var4_filter_elements_nodename));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq149_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -85,7 +78,7 @@ namespace Mapping
 									this.state = 14;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							// This is the last case. Setting state 0 before the check means a
@@ -98,7 +91,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -171,7 +164,7 @@ namespace Mapping
 								this.state = 2;
 								// F4441 is emitted with no Exists check, so an empty F4441 element
 								// is still written when the source composite lacks it.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -184,7 +177,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -194,7 +187,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -271,7 +264,7 @@ namespace Mapping
 									this.state = 3;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							// Releases the inner enumerator as soon as it is exhausted, and nulls
@@ -345,7 +338,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6087", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6087", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6087", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6087", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -359,7 +352,7 @@ namespace Mapping
 								}
 								else
 								{
-									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6077", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6077", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+									this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6077", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6077", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
 									pos++;
 									return true;
 								}
@@ -379,7 +372,7 @@ namespace Mapping
 								}
 								// Each C831 repetition gets its own seq151_join bound to that
 								// node, so the optional fields are read per repetition.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C831", "http://www.kofax.com/2014/edixml"), new seq151_join((IMFNode)(var2_filter_elements_nodename.Current)));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C831", "http://www.edi.example/2014/edixml"), new seq151_join((IMFNode)(var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 7:
@@ -397,7 +390,7 @@ namespace Mapping
 								// seq152_join receives var1_current, not the C848 node, and
 								// navigates RSL and C848 again itself. Any change to the path here
 								// must be matched there.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C848", "http://www.kofax.com/2014/edixml"), new seq152_join(closure.var1_current));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C848", "http://www.edi.example/2014/edixml"), new seq152_join(closure.var1_current));
 								pos++;
 								return true;
 							case 11:
@@ -407,7 +400,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6079", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6079", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6079", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6079", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -476,7 +469,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6314", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6314", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6314", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6314", closure.var1_current)))));
 								pos++;
 								return true;
 							case 4:
@@ -486,7 +479,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6321", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6321", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6321", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6321", closure.var1_current)))));
 								pos++;
 								return true;
 							case 7:
@@ -496,7 +489,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6155", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6155", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6155", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6155", closure.var1_current)))));
 								pos++;
 								return true;
 							case 10:
@@ -506,7 +499,7 @@ namespace Mapping
 									this.state = 13;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", closure.var1_current)))));
 								pos++;
 								return true;
 							case 13:
@@ -516,7 +509,7 @@ namespace Mapping
 									this.state = 16;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", closure.var1_current)))));
 								pos++;
 								return true;
 							case 16:
@@ -526,7 +519,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6154", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6154", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6154", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6154", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -593,7 +586,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6411", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 4:
@@ -603,7 +596,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 7:
@@ -613,7 +606,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 10:
@@ -623,7 +616,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6410", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6410", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6410", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6410", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C848", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("RSL", closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -682,7 +675,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9441", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9441", closure.var1_current)))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9441", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -694,7 +687,7 @@ namespace Mapping
 								}
 								// seq154_join gets the parent node and finds C828 itself, reading
 								// only its first occurrence.
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C828", "http://www.kofax.com/2014/edixml"), new seq154_join(closure.var1_current));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C828", "http://www.edi.example/2014/edixml"), new seq154_join(closure.var1_current));
 								pos++;
 								return true;
 						}
@@ -758,7 +751,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9437", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9437", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9437", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9437", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
@@ -768,7 +761,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 7:
@@ -778,7 +771,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
@@ -788,7 +781,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9436", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9436", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
+								this.current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F9436", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F9436", (IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("C828", closure.var1_current)))))));
 								pos++;
 								return true;
 						}

@@ -1,10 +1,10 @@
 using System;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Collections.Generic;
 
 
@@ -69,17 +69,17 @@ namespace Mapping
 								// All target elements use the same namespace URI. A changed URI
 								// must be changed in every CreateQName call, or the output will
 								// mix namespaces.
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C849","http://www.kofax.com/2014/edixml"),new seq169_join(closure.var1_current));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C849","http://www.edi.example/2014/edixml"),new seq169_join(closure.var1_current));
 								pos++;
 								return true;
 							case 4:
 								state=7;if(!Functions.Core.Exists(Functions.Core.FilterElements("C522",closure.var1_current))) goto case 7;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C522","http://www.kofax.com/2014/edixml"),new seq170_join(closure.var1_current));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C522","http://www.edi.example/2014/edixml"),new seq170_join(closure.var1_current));
 								pos++;
 								return true;
 							case 7:
 								state=10;if(!Functions.Core.Exists(Functions.Core.FilterElements("C850",closure.var1_current))) goto case 10;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C850","http://www.kofax.com/2014/edixml"),new seq171_join(closure.var1_current));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C850","http://www.edi.example/2014/edixml"),new seq171_join(closure.var1_current));
 								pos++;
 								return true;
 							case 10:
@@ -87,7 +87,7 @@ namespace Mapping
 								// here instead of jumping on. It also copies only the first
 								// matching source value, as text.
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F1229",closure.var1_current))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1229","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1229",closure.var1_current))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1229","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1229",closure.var1_current))))));
 								pos++;
 								return true;
 	}
@@ -151,14 +151,14 @@ namespace Mapping
 							// whatever the first C849 holds.
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3301","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3301",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C849",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3301","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3301",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C849",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 2:
 								// The optional F3285 comes last, so when it is missing the
 								// sequence ends at once.
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F3285",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C849",closure.var1_current))))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3285","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3285",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C849",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3285","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3285",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C849",closure.var1_current))))))));
 								pos++;
 								return true;
 	}
@@ -223,27 +223,27 @@ namespace Mapping
 							// target order intact.
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4403","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4403",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4403","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4403",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 2:
 								state=5;if(!Functions.Core.Exists(Functions.Core.FilterElements("F4401",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))) goto case 5;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4401","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4401",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4401","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4401",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 5:
 								state=8;if(!Functions.Core.Exists(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))) goto case 8;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1131","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 8:
 								state=11;if(!Functions.Core.Exists(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))) goto case 11;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3055","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 11:
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F4400",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4400","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4400",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4400","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4400",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C522",closure.var1_current))))))));
 								pos++;
 								return true;
 	}
@@ -305,12 +305,12 @@ namespace Mapping
 						{
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4405","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4405",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C850",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4405","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4405",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C850",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 2:
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F3036",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C850",closure.var1_current))))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3036","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3036",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C850",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3036","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3036",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C850",closure.var1_current))))))));
 								pos++;
 								return true;
 	}
@@ -385,38 +385,38 @@ namespace Mapping
 							// not come through the pre-filtered sequences.
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4451","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4451",closure.var1_current))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4451","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4451",closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
 								state=5;if(!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4453","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4453","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 5:
 								// C107 is created only when its source sequence is not empty.
 								// seq173_join then uses the first item of that sequence.
 								state=8;if(!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C107","http://www.kofax.com/2014/edixml"),new seq173_join(closure.var3_filter_elements_nodename));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C107","http://www.edi.example/2014/edixml"),new seq173_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
 								// C108 is created only when its source sequence is not empty. Its
 								// content repeats F4440 for each entry, built in seq174_map.
 								state=11;if(!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C108","http://www.kofax.com/2014/edixml"),new seq174_map(closure.var4_filter_elements_nodename));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C108","http://www.edi.example/2014/edixml"),new seq174_map(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
 								state=14;if(!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3453","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3453","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 14:
 								// F4447 is the last field, so when it is absent the enumeration
 								// ends instead of jumping on.
 								state=0;if(!Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4447","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4447","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 	}
@@ -478,17 +478,17 @@ namespace Mapping
 						{
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4441","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4441",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4441","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4441",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 2:
 								state=5;if(!Functions.Core.Exists(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F1131","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F1131",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 5:
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F3055","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F3055",(IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 	}
@@ -565,7 +565,7 @@ namespace Mapping
 									state=3;
 									goto case 3;
 								}
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4440","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4440","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							// At the end the inner enumerator is disposed and cleared. A second
@@ -642,19 +642,19 @@ namespace Mapping
 						{
 							case 1:
 								state=2;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4017","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4017",closure.var1_current))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4017","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4017",closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
 								state=5;if(!Functions.Core.Exists(Functions.Core.FilterElements("F4493",closure.var1_current))) goto case 5;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4493","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4493",closure.var1_current))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F4493","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F4493",closure.var1_current))))));
 								pos++;
 								return true;
 							case 5:
 								// C329 is last, and its content comes from seq176_join, which
 								// reads only the first C329 child.
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("C329",closure.var1_current))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C329","http://www.kofax.com/2014/edixml"),new seq176_join(closure.var1_current));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("C329","http://www.edi.example/2014/edixml"),new seq176_join(closure.var1_current));
 								pos++;
 								return true;
 	}
@@ -718,17 +718,17 @@ namespace Mapping
 							// so missing F2013 moves straight on to F2015 within the same call.
 							case 1:
 								state=4;if(!Functions.Core.Exists(Functions.Core.FilterElements("F2013",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))) goto case 4;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2013","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2013",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2013","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2013",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 4:
 								state=7;if(!Functions.Core.Exists(Functions.Core.FilterElements("F2015",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))) goto case 7;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2015","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2015",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2015","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2015",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
 								pos++;
 								return true;
 							case 7:
 								state=0;if(!Functions.Core.Exists(Functions.Core.FilterElements("F2017",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))) return false;
-								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2017","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2017",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
+								current=Functions.Core.CreateElement(Functions.Core.CreateQName("F2017","http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F2017",(IMFNode)Functions.Core.First(Functions.Core.FilterElements("C329",closure.var1_current))))))));
 								pos++;
 								return true;
 	}

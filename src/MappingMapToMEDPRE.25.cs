@@ -32,12 +32,12 @@ namespace Mapping
 							// C186 is looked up again from the current node on every step rather
 							// than cached. Each emitted value comes from the first C186 and the
 							// first matching child only.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6063", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6063", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6063", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6060", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6060", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6060", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 3:
@@ -52,7 +52,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6411", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C186", closure.var1_current)))))));
 							// pos counts only elements actually returned. Position therefore
 							// equals the number of children emitted so far.
 							pos++;
@@ -208,7 +208,7 @@ namespace Mapping
 							state = 2;
 							// GEI is always emitted as the first child, even when the source
 							// fields it draws on are missing.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.kofax.com/2014/edixml"), new seq179_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GEI", "http://www.edi.example/2014/edixml"), new seq179_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -238,7 +238,7 @@ namespace Mapping
 								// The constructor arguments follow seq181_join's parameter order,
 								// not the order in which the caches were built above. Keep both in
 								// step when adding a field.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), new seq181_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"), new seq181_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -264,7 +264,7 @@ namespace Mapping
 								var12_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C507", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2379", var12_first));
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F2380", var12_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), new seq186_join(var12_first, var14_filter_elements_nodename, var13_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"), new seq186_join(var12_first, var14_filter_elements_nodename, var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -285,7 +285,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTY", "http://www.kofax.com/2014/edixml"), new seq187_join(closure.var15_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTY", "http://www.edi.example/2014/edixml"), new seq187_join(closure.var15_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -298,7 +298,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AGR", "http://www.kofax.com/2014/edixml"), new seq189_join(closure.var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AGR", "http://www.edi.example/2014/edixml"), new seq189_join(closure.var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -311,7 +311,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.kofax.com/2014/edixml"), new seq191_join(closure.var17_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.edi.example/2014/edixml"), new seq191_join(closure.var17_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -324,7 +324,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STS", "http://www.kofax.com/2014/edixml"), new seq193_join(closure.var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STS", "http://www.edi.example/2014/edixml"), new seq193_join(closure.var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -349,7 +349,7 @@ namespace Mapping
 								var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4447", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C108", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq197_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"), new seq197_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -386,7 +386,7 @@ namespace Mapping
 								// The arguments are passed in seq200_join's parameter order, which
 								// differs from the order in which they were built. Changing either
 								// order silently swaps output fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.kofax.com/2014/edixml"), new seq200_join(var35_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG10", "http://www.edi.example/2014/edixml"), new seq200_join(var35_filter_elements_nodename, var36_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -404,7 +404,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.kofax.com/2014/edixml"), new seq210_join(closure.var38_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG11", "http://www.edi.example/2014/edixml"), new seq210_join(closure.var38_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -423,12 +423,12 @@ namespace Mapping
 							{
 								// The same QName is built again for every SG12. It is passed down
 								// so the nested join can name its F4471 element.
-								var40_create_qname = Dalnezo.Functions.Core.CreateQName("F4471", "http://www.kofax.com/2014/edixml");
+								var40_create_qname = Dalnezo.Functions.Core.CreateQName("F4471", "http://www.edi.example/2014/edixml");
 								// Only the first FCA in each SG12 is used. Its C878 children are
 								// cached for the nested join.
 								var41_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FCA", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C878", var41_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.kofax.com/2014/edixml"), new seq242_join(var40_create_qname, var41_first, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG12", "http://www.edi.example/2014/edixml"), new seq242_join(var40_create_qname, var41_first, var42_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -450,7 +450,7 @@ namespace Mapping
 								var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("EQN", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 								var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PAC", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
 								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("STS", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-								var47_create_qname = Dalnezo.Functions.Core.CreateQName("IMD", "http://www.kofax.com/2014/edixml");
+								var47_create_qname = Dalnezo.Functions.Core.CreateQName("IMD", "http://www.edi.example/2014/edixml");
 								// IMD and LIN are each taken as the first occurrence within the
 								// SG14. Their fields are cached, while EQN, PAC and STS are passed
 								// on as whole sequences.
@@ -468,7 +468,7 @@ namespace Mapping
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1222", var49_first));
 								// Fifteen arguments are passed positionally to seq272_join. Their
 								// order must match that constructor exactly.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.kofax.com/2014/edixml"), new seq272_join(var52_filter_elements_nodename, var55_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename, var59_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current, var47_create_qname, var51_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var45_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SG14", "http://www.edi.example/2014/edixml"), new seq272_join(var52_filter_elements_nodename, var55_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename, var59_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current, var47_create_qname, var51_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var45_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -567,7 +567,7 @@ namespace Mapping
 							state = 2;
 							// F9649 is emitted even when the source has no such element. Its value
 							// comes from the first match only.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9649", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F9649", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9649", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F9649", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -582,7 +582,7 @@ namespace Mapping
 							}
 							// One C012 wrapper holds the whole supplied sequence, built through
 							// seq180_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.kofax.com/2014/edixml"), new seq180_join(closure.var2_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C012", "http://www.edi.example/2014/edixml"), new seq180_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -596,7 +596,7 @@ namespace Mapping
 							}
 							// Only the first item of the F7187 sequence is used. Any further items
 							// are ignored.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7187", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F7187", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

@@ -2,11 +2,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Csv;
-using Dalnezo.Dat;
-using Dalnezo.Fixedfile;
-using Dalnezo.Json;
-using Dalnezo.Structure;
 
 namespace Mapping
 {
@@ -28,7 +23,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F4037", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("F4037", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4037", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F4037", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4037", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							// pos counts the elements emitted so far and is exposed as Position.
 							// It is not an index into the input.
 							pos++;
@@ -38,7 +33,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 7;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 7:
@@ -46,7 +41,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 10;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 10:
@@ -57,7 +52,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F4036", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4036", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F4036", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4036", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -132,7 +127,7 @@ namespace Mapping
 							// The C543 content is passed as a lazy seq190_join over the same
 							// input. Its fields are read only when the element's children are
 							// enumerated, not here.
-							current = Core.CreateElement(Core.CreateQName("C543", "http://www.kofax.com/2014/edixml"), new seq190_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C543", "http://www.edi.example/2014/edixml"), new seq190_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -141,7 +136,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F9419", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9419", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F9419", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9419", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -202,7 +197,7 @@ namespace Mapping
 							// This required field is read from the first C543 under the first
 							// input node. Later cases repeat the same lookup, because no node is
 							// cached between calls.
-							current = Core.CreateElement(Core.CreateQName("F7431", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7431", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7431", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7431", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
@@ -210,7 +205,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F7433", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("F7433", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7433", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7433", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7433", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -218,7 +213,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 8;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
@@ -226,7 +221,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 11;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 11:
@@ -237,7 +232,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F7434", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7434", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7434", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7434", (IMFNode)Core.First(Core.FilterElements("C543", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -295,7 +290,7 @@ namespace Mapping
 						case 1:
 							this.state = 2;
 							// F3455 has no Exists check and is always emitted first.
-							current = Core.CreateElement(Core.CreateQName("F3455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3455", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -307,7 +302,7 @@ namespace Mapping
 							}
 							// The C508 content is built lazily by seq192_join from the same first
 							// input node.
-							current = Core.CreateElement(Core.CreateQName("C508", "http://www.kofax.com/2014/edixml"), new seq192_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C508", "http://www.edi.example/2014/edixml"), new seq192_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -368,7 +363,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 4:
@@ -377,7 +372,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3452", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3452", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -439,7 +434,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) {
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("C601", "http://www.kofax.com/2014/edixml"), new seq194_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C601", "http://www.edi.example/2014/edixml"), new seq194_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -450,7 +445,7 @@ namespace Mapping
 								goto case 7;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("C555", "http://www.kofax.com/2014/edixml"), new seq195_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C555", "http://www.edi.example/2014/edixml"), new seq195_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -473,7 +468,7 @@ namespace Mapping
 								// Each C556 element gets its own seq196_join over that one
 								// occurrence, not over the whole input, so its fields come from
 								// the matching repetition.
-								current = Core.CreateElement(Core.CreateQName("C556", "http://www.kofax.com/2014/edixml"), new seq196_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("C556", "http://www.edi.example/2014/edixml"), new seq196_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -543,7 +538,7 @@ namespace Mapping
 						switch (this.state) {
 						case 1:
 							this.state = 2;
-							current = Core.CreateElement(Core.CreateQName("F9015", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9015", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F9015", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F9015", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
@@ -551,7 +546,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -560,7 +555,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C601", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -618,7 +613,7 @@ namespace Mapping
 						case 1:
 							this.state = 2;
 							// This lookup reads only the first C555 under the first input node.
-							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4405", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
@@ -626,7 +621,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 5;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -634,7 +629,7 @@ namespace Mapping
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) {
 								goto case 8;
 							}
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
@@ -643,7 +638,7 @@ namespace Mapping
 								this.state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F4404", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4404", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F4404", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4404", (IMFNode)Core.First(Core.FilterElements("C555", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}

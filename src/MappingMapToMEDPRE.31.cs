@@ -8,10 +8,6 @@ namespace Mapping {
 
 	using IXPathNavigable = System.Xml.XPath.IXPathNavigable;
 	using Core = Dalnezo.Functions.Core;
-	using CoreExt = Dalnezo.Functions.CoreExt;
-	using Math = Dalnezo.Functions.Math;
-	using Fn = Dalnezo.Functions.Fn;
-	using Local = Dalnezo.Functions.Local;
 	using Dalnezo;
 	
 	public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider{
@@ -35,7 +31,7 @@ namespace Mapping {
 									goto case 4;
 								// The output element takes the same local name as the source
 								// sub-field and holds its text value.
-								current =  Core.CreateElement(Core.CreateQName("F8067","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8067","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8067",Core.First(Core.FilterElements("C220",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								// pos counts only the elements actually yielded, not the steps
@@ -49,7 +45,7 @@ namespace Mapping {
 								// instead of jumping to a later state.
 								if (!Core.Exists(Core.FilterElements("F8066",Core.First(Core.FilterElements("C220",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current =  Core.CreateElement(Core.CreateQName("F8066","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8066","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8066",Core.First(Core.FilterElements("C220",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -139,7 +135,7 @@ namespace Mapping {
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F8179",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 4;
-								current =  Core.CreateElement(Core.CreateQName("F8179","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8179","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8179",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -148,7 +144,7 @@ namespace Mapping {
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 7;
-								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F1131",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -157,7 +153,7 @@ namespace Mapping {
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 10;
-								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F3055",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -166,7 +162,7 @@ namespace Mapping {
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F8178",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current =  Core.CreateElement(Core.CreateQName("F8178","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8178","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8178",Core.First(Core.FilterElements("C001",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -233,7 +229,7 @@ namespace Mapping {
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F3127",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 4;
-								current =  Core.CreateElement(Core.CreateQName("F3127","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F3127","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F3127",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -242,7 +238,7 @@ namespace Mapping {
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 7;
-								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F1131",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -251,7 +247,7 @@ namespace Mapping {
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 10;
-								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F3055",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -260,7 +256,7 @@ namespace Mapping {
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F3126",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current =  Core.CreateElement(Core.CreateQName("F3126","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F3126","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F3126",Core.First(Core.FilterElements("C040",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -330,14 +326,14 @@ namespace Mapping {
 								state = 2;
 								// The state moves to 2 unconditionally, so the following call
 								// always produces F8459 next.
-								current =  Core.CreateElement(Core.CreateQName("F8457","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8457","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8457",Core.First(Core.FilterElements("C401",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current =  Core.CreateElement(Core.CreateQName("F8459","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8459","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8459",Core.First(Core.FilterElements("C401",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -346,7 +342,7 @@ namespace Mapping {
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F7130",Core.First(Core.FilterElements("C401",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current =  Core.CreateElement(Core.CreateQName("F7130","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F7130","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F7130",Core.First(Core.FilterElements("C401",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -415,7 +411,7 @@ namespace Mapping {
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F8213",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 4;
-								current =  Core.CreateElement(Core.CreateQName("F8213","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8213","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8213",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -424,7 +420,7 @@ namespace Mapping {
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 7;
-								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F1131","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F1131",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -433,7 +429,7 @@ namespace Mapping {
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 10;
-								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F3055","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F3055",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -442,7 +438,7 @@ namespace Mapping {
 								state = 13;
 								if (!Core.Exists(Core.FilterElements("F8212",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									goto case 13;
-								current =  Core.CreateElement(Core.CreateQName("F8212","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8212","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8212",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;
@@ -451,7 +447,7 @@ namespace Mapping {
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F8453",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current =  Core.CreateElement(Core.CreateQName("F8453","http://www.kofax.com/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
+								current =  Core.CreateElement(Core.CreateQName("F8453","http://www.edi.example/2014/edixml"),Core.Box( Dalnezo.CoreTypes.NodeToString(
 							Core.First(Core.FilterElements("F8453",Core.First(Core.FilterElements("C222",Core.First(Core.FilterElements("TDT",Core.First(closure.var1_filter_elements_nodename)))))))
 						)));
 								pos++;

@@ -62,7 +62,7 @@ namespace Mapping
 					}
 					// Output order is fixed by the step order: F7041, F1131, F3055, F7040. Each is
 					// emitted only if present, so with none present the sequence is empty.
-					current = Core.CreateElement(Core.CreateQName("F7041", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F7041", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7041", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDT", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))
 		      ;
 					pos++;
@@ -74,7 +74,7 @@ namespace Mapping
 						state = 7;
 						goto _3;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDT", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))
 		      ;
 					pos++;
@@ -86,7 +86,7 @@ namespace Mapping
 						state = 10;
 						goto _4;
 					}
-					current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDT", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))
 		      ;
 					pos++;
@@ -98,7 +98,7 @@ namespace Mapping
 						state = 0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F7040", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F7040", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7040", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("TDT", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))))
 		      ;
 					pos++;
@@ -202,7 +202,7 @@ namespace Mapping
 					state = 2;
 					// F4451 is emitted with no Exists check, unlike every other child here, so
 					// this element is always the first output.
-					current = Core.CreateElement(Core.CreateQName("F4451", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4451", (global::Dalnezo.Mapforce.IMFNode)closure.var1_current)))))
 		      ;
 					pos++;
@@ -216,7 +216,7 @@ namespace Mapping
 						state = 5;
 						goto _3;
 					}
-					current = Core.CreateElement(Core.CreateQName("F4453", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 		      ;
 					pos++;
@@ -230,7 +230,7 @@ namespace Mapping
 					}
 					// The C107 element gets a seq221_join over the same sequence. Its children are
 					// produced only when that element's content is enumerated.
-					current = Core.CreateElement(Core.CreateQName("C107", "http://www.galtarix.com/2014/edixml"), new seq221_join(closure.var3_filter_elements_nodename))
+					current = Core.CreateElement(Core.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq221_join(closure.var3_filter_elements_nodename))
 		      ;
 					pos++;
 					return true;
@@ -243,7 +243,7 @@ namespace Mapping
 					}
 					// C108 content comes from seq222_map, which repeats once for each F4440 under
 					// the first node.
-					current = Core.CreateElement(Core.CreateQName("C108", "http://www.galtarix.com/2014/edixml"), new seq222_map(closure.var4_filter_elements_nodename))
+					current = Core.CreateElement(Core.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq222_map(closure.var4_filter_elements_nodename))
 		      ;
 					pos++;
 					return true;
@@ -254,7 +254,7 @@ namespace Mapping
 						state = 14;
 						goto _6;
 					}
-					current = Core.CreateElement(Core.CreateQName("F3453", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))
 		      ;
 					pos++;
@@ -266,7 +266,7 @@ namespace Mapping
 						state = 0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F4447", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))
 		      ;
 					pos++;
@@ -341,7 +341,7 @@ namespace Mapping
 					
 					state = 2;
 					// No presence check, so this element is always the first child of C107.
-					current = Core.CreateElement(Core.CreateQName("F4441", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4441", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 		      ;
 					pos++;
@@ -353,7 +353,7 @@ namespace Mapping
 						state = 5;
 						goto _3;
 					}
-					current = Core.CreateElement(Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 		      ;
 					pos++;
@@ -365,7 +365,7 @@ namespace Mapping
 						state = 0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F3055", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 		      ;
 					pos++;
@@ -454,7 +454,7 @@ namespace Mapping
 					}
 					else
 					{
-						current = Core.CreateElement(Core.CreateQName("F4440", "http://www.galtarix.com/2014/edixml"), 
+						current = Core.CreateElement(Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)))
 		      ;
 						pos++;
@@ -545,7 +545,7 @@ namespace Mapping
 					
 					state = 2;
 					// No presence check, so F2005 is always the first child.
-					current = Core.CreateElement(Core.CreateQName("F2005", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F2005", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F2005", (global::Dalnezo.Mapforce.IMFNode)closure.var1_first)))))
 		      ;
 					pos++;
@@ -557,7 +557,7 @@ namespace Mapping
 						state = 5;
 						goto _3;
 					}
-					current = Core.CreateElement(Core.CreateQName("F2380", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F2380", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 		      ;
 					pos++;
@@ -569,7 +569,7 @@ namespace Mapping
 						state = 0;
 						return false;
 					}
-					current = Core.CreateElement(Core.CreateQName("F2379", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F2379", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))
 		      ;
 					pos++;
@@ -662,7 +662,7 @@ namespace Mapping
 					}
 					// C817 content gets the whole sequence this object was given, not the ADR
 					// node.
-					current = Core.CreateElement(Core.CreateQName("C817", "http://www.galtarix.com/2014/edixml"), new seq225_join(closure.var1_filter_elements_nodename))
+					current = Core.CreateElement(Core.CreateQName("C817", "http://www.edi.example/2014/edixml"), new seq225_join(closure.var1_filter_elements_nodename))
 		      ;
 					pos++;
 					return true;
@@ -673,7 +673,7 @@ namespace Mapping
 						state = 7;
 						goto _3;
 					}
-					current = Core.CreateElement(Core.CreateQName("C090", "http://www.galtarix.com/2014/edixml"), new seq226_join(closure.var1_filter_elements_nodename))
+					current = Core.CreateElement(Core.CreateQName("C090", "http://www.edi.example/2014/edixml"), new seq226_join(closure.var1_filter_elements_nodename))
 		      ;
 					pos++;
 					return true;
@@ -684,7 +684,7 @@ namespace Mapping
 						state = 10;
 						goto _4;
 					}
-					current = Core.CreateElement(Core.CreateQName("F3164", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F3164", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3164", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ADR", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 		      ;
 					pos++;
@@ -696,7 +696,7 @@ namespace Mapping
 						state = 13;
 						goto _5;
 					}
-					current = Core.CreateElement(Core.CreateQName("F3251", "http://www.galtarix.com/2014/edixml"), 
+					current = Core.CreateElement(Core.CreateQName("F3251", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3251", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ADR", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 		      ;
 					pos++;
@@ -712,7 +712,7 @@ namespace Mapping
 					}
 					else
 					{
-						current = Core.CreateElement(Core.CreateQName("F3207", "http://www.galtarix.com/2014/edixml"), 
+						current = Core.CreateElement(Core.CreateQName("F3207", "http://www.edi.example/2014/edixml"), 
 		        Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3207", (global::Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("ADR", (global::Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 		      ;
 						pos++;
@@ -736,7 +736,7 @@ namespace Mapping
 					{
 						// One C819 element is created for each source C819. Each gets its own
 						// seq227_join over that occurrence.
-						current = Core.CreateElement(Core.CreateQName("C819", "http://www.galtarix.com/2014/edixml"), new seq227_join((IMFNode)var2_filter_elements_nodename.Current))
+						current = Core.CreateElement(Core.CreateQName("C819", "http://www.edi.example/2014/edixml"), new seq227_join((IMFNode)var2_filter_elements_nodename.Current))
 		      ;
 						pos++;
 						return true;
@@ -759,7 +759,7 @@ namespace Mapping
 					{
 						// One C517 element is created for each source C517, built from that
 						// occurrence.
-						current = Core.CreateElement(Core.CreateQName("C517", "http://www.galtarix.com/2014/edixml"), new seq228_join((IMFNode)var3_filter_elements_nodename.Current))
+						current = Core.CreateElement(Core.CreateQName("C517", "http://www.edi.example/2014/edixml"), new seq228_join((IMFNode)var3_filter_elements_nodename.Current))
 		      ;
 						pos++;
 						return true;

@@ -6,8 +6,6 @@ namespace Mapping {
 	using System.Collections.Generic;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.XQuery;
-	using Dalnezo.Mapforce.UDFLib;
 
 	public partial class MappingMapToMEDPRE : Dalnezo.TraceProvider {
 		/// <summary>
@@ -53,7 +51,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3299", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -114,7 +112,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3131", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -170,7 +168,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3475", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -281,7 +279,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F3477", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString(
@@ -336,7 +334,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3286", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
@@ -431,7 +429,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3229", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3229", closure.var1_current)))
@@ -451,7 +449,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F1131", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", closure.var1_current)))
@@ -471,7 +469,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3055", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", closure.var1_current)))
@@ -491,7 +489,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3228", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3228", closure.var1_current)))
@@ -567,7 +565,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3225", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3225", closure.var1_current)))
@@ -587,7 +585,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F1131", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", closure.var1_current)))
@@ -607,7 +605,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3055", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", closure.var1_current)))
@@ -627,7 +625,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3224", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3224", closure.var1_current)))
@@ -715,7 +713,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"C076", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										new seq230_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
 									);
@@ -797,7 +795,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F3148", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3148", closure.var1_current)))
@@ -811,7 +809,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F3155", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3155", closure.var1_current)))
@@ -883,7 +881,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F3035", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3035", closure.var1_current)))
@@ -901,7 +899,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"C206", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										new seq232_join(closure.var1_current)
 									);
@@ -921,7 +919,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"C082", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										new seq233_join(closure.var1_current)
 									);
@@ -939,7 +937,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3403", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3403", closure.var1_current)))
@@ -959,7 +957,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3397", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3397", closure.var1_current)))
@@ -988,7 +986,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"C816", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										new seq234_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
 									);
@@ -1013,7 +1011,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F1229", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1229", closure.var1_current)))
@@ -1093,7 +1091,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F7402", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString(
@@ -1124,7 +1122,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F7405", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -1158,7 +1156,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F4405", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -1241,7 +1239,7 @@ namespace Mapping {
 								current = Dalnezo.Functions.Core.CreateElement(
 									Dalnezo.Functions.Core.CreateQName(
 										"F3039", 
-										"http://www.kofax.com/2014/edixml"
+										"http://www.edi.example/2014/edixml"
 									), 
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString(
@@ -1272,7 +1270,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F1131", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
@@ -1306,7 +1304,7 @@ namespace Mapping {
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName(
 											"F3055", 
-											"http://www.kofax.com/2014/edixml"
+											"http://www.edi.example/2014/edixml"
 										), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(

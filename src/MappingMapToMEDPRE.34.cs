@@ -31,7 +31,7 @@ namespace Mapping
 								// child; if the source lacks F3405, First yields no node and the
 								// element is built from whatever NodeToString returns for that.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F3405", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3405", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3405", closure.var1_current)))));
 								pos++;
 								return true;
@@ -42,7 +42,7 @@ namespace Mapping
 								// so the loop moves on and F3401 and F3295 can still be emitted.
 								if (!Core.Exists(Core.FilterElements("F3398", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3398", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3398", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3398", closure.var1_current)))));
 								pos++;
 								return true;
@@ -51,7 +51,7 @@ namespace Mapping
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F3401", closure.var1_current)))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3401", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3401", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3401", closure.var1_current)))));
 								pos++;
 								return true;
@@ -64,7 +64,7 @@ namespace Mapping
 								// instead of continue, because no state follows it.
 								if (!Core.Exists(Core.FilterElements("F3295", closure.var1_current)))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F3295", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3295", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3295", closure.var1_current)))));
 								pos++;
 								return true;
@@ -152,7 +152,7 @@ namespace Mapping
 								state = 2;
 								// F4035 is emitted without an existence check, so the mapping
 								// takes it as always present in PTY.
-								current = Core.CreateElement(Core.CreateQName("F4035", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F4035", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4035", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
@@ -163,7 +163,7 @@ namespace Mapping
 								// empty C585 element appears in the output.
 								if (!Core.Exists(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("C585", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("C585", "http://www.edi.example/2014/edixml"),
 									new seq236_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -237,7 +237,7 @@ namespace Mapping
 								// C585; the path is re-evaluated for each element, not cached.
 								if (!Core.Exists(Core.FilterElements("F4037", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F4037", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F4037", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4037", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -246,7 +246,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -255,7 +255,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -264,7 +264,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F4036", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F4036", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F4036", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4036", (IMFNode)Core.First(Core.FilterElements("C585", (IMFNode)Core.First(Core.FilterElements("PTY", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -340,7 +340,7 @@ namespace Mapping
 								// fails at this parse.
 								if (!Core.Exists(Core.FilterElements("F7224", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F7224", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7224", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7224", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -351,7 +351,7 @@ namespace Mapping
 									continue;
 								// Each composite group hands its children to its own join class,
 								// all reading from the same PAC source.
-								current = Core.CreateElement(Core.CreateQName("C531", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("C531", "http://www.edi.example/2014/edixml"),
 									new seq238_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -360,7 +360,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("C202", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("C202", "http://www.edi.example/2014/edixml"),
 									new seq239_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -369,7 +369,7 @@ namespace Mapping
 								state = 13;
 								if (!Core.Exists(Core.FilterElements("C402", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("C402", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("C402", "http://www.edi.example/2014/edixml"),
 									new seq240_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -380,7 +380,7 @@ namespace Mapping
 								// return false.
 								if (!Core.Exists(Core.FilterElements("C532", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("C532", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("C532", "http://www.edi.example/2014/edixml"),
 									new seq241_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
@@ -453,7 +453,7 @@ namespace Mapping
 								// earlier one is absent.
 								if (!Core.Exists(Core.FilterElements("F7075", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F7075", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7075", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7075", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -462,7 +462,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F7233", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F7233", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7233", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7233", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -473,7 +473,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F7073", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F7073", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7073", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7073", (IMFNode)Core.First(Core.FilterElements("C531", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -548,7 +548,7 @@ namespace Mapping
 								// PTY/C585.
 								if (!Core.Exists(Core.FilterElements("F7065", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F7065", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7065", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7065", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -557,7 +557,7 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -566,7 +566,7 @@ namespace Mapping
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									continue;
-								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
@@ -577,7 +577,7 @@ namespace Mapping
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F7064", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F7064", "http://www.kofax.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F7064", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7064", (IMFNode)Core.First(Core.FilterElements("C202", (IMFNode)Core.First(Core.FilterElements("PAC", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Xml.Schema;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
-using Dalnezo.UserDefinedFunctions;
 
 namespace Mapping
 {
@@ -32,12 +30,12 @@ namespace Mapping
 						// source has them.
 						case 1: // generate-item
 							state = 2;
-							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7077", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7077", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7077", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7077", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++; 
 							return true; // new item & position is available
 						case 2: // generate-item
 							state = 3;
-							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7064_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7064_1", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7064_1", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7064_1", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++; 
 							return true; // new item & position is available
 						// The next state is set before the test, so a missing F7143_1 falls
@@ -50,7 +48,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7143_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7143_1", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7143_1", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7143_1", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -65,7 +63,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7064_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7064_2", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7064_2", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7064_2", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -80,7 +78,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7143_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7143_2", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F7143_2", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F7143_2", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C402", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -173,7 +171,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F8395", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8395", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C532", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F8395", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8395", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C532", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -187,7 +185,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F8393", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8393", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C532", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F8393", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F8393", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("C532", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PAC", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -310,7 +308,7 @@ namespace Mapping
 							// or SG13 element, so it leads the output sequence. Its element name
 							// comes from the caller through var1_create_qname rather than being
 							// fixed here.
-							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("FCA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq243_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename)));
+							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("FCA", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq243_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename)));
 							pos++; 
 							return true; // new item & position is available
 						case 2: // for-each
@@ -338,7 +336,7 @@ namespace Mapping
 								// seq245_join takes its arguments by position. The F3397 cache
 								// (var10) is passed before the F1229 cache (var9), so swapping
 								// them would map each field into the wrong output slot.
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq245_join((global::Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename)));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("PNA", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq245_join((global::Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename)));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -366,7 +364,7 @@ namespace Mapping
 								// The argument order differs from the order of the fields above:
 								// C206 and C082 go first, then F4405, F1222 and C240. The
 								// constructor binds these by position.
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq249_join((global::Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename)));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq249_join((global::Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename)));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -387,7 +385,7 @@ namespace Mapping
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("C550", (global::Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1229", (global::Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F3207", (global::Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("RCS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq254_join((global::Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename)));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("RCS", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq254_join((global::Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename)));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -422,7 +420,7 @@ namespace Mapping
 								// This call passes ten positional arguments mixed from both
 								// composites. Their order must match the seq256_join constructor
 								// exactly.
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("SG13", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq256_join(var25_first, var26_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var24_first, (global::Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var1_create_qname, var22_filter_elements_nodename)));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("SG13", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq256_join(var25_first, var26_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var24_first, (global::Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var1_create_qname, var22_filter_elements_nodename)));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -535,7 +533,7 @@ namespace Mapping
 							{
 								// seq244_join receives the same sequence that was just tested, so
 								// its First calls operate on a non-empty input.
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("C878", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new seq244_join(closure.var3_filter_elements_nodename)));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("C878", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)(new seq244_join(closure.var3_filter_elements_nodename)));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -615,7 +613,7 @@ namespace Mapping
 						// only if present, always in this fixed order.
 						case 1: // generate-item
 							state = 2;
-							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3434", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3434", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3434", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3434", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++; 
 							return true; // new item & position is available
 						// Only the first node of the sequence is inspected for each field.
@@ -628,7 +626,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F1131", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F1131", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -641,7 +639,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3055", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3055", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -654,7 +652,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3194", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3194", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F3194", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3194", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; 
 								return true; // new item & position is available
 							}
@@ -669,7 +667,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F6345", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F6345", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = global::Dalnezo.Functions.Core.CreateElement((global::Dalnezo.Types.QName)global::Dalnezo.Functions.Core.CreateQName("F6345", "http://www.edi.example/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F6345", (global::Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++; 
 								return true; // new item & position is available
 							}

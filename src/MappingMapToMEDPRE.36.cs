@@ -8,7 +8,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.__DalnezoStandardLibrary__;
 
 namespace Mapping
 {
@@ -35,7 +34,7 @@ namespace Mapping
 								state = 2;
 								// F3035 is written with no presence check. The fields after it are
 								// written only when their source sequence holds at least one node.
-								current = ((Core.CreateElement(Core.CreateQName("F3035", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3035", closure.var1_current))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3035", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3035", closure.var1_current))))))
 									)));
 								pos++;
 								return true;
@@ -50,7 +49,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq246_join(closure.var2_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C206", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq246_join(closure.var2_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -62,7 +61,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq247_join(closure.var3_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C082", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq247_join(closure.var3_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -74,7 +73,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3403", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename))))
+								current = ((Core.CreateElement(Core.CreateQName("F3403", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename))))
 									)));
 								pos++;
 								return true;
@@ -86,7 +85,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3397", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename))))
+								current = ((Core.CreateElement(Core.CreateQName("F3397", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename))))
 									)));
 								pos++;
 								return true;
@@ -115,7 +114,7 @@ namespace Mapping
 								var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3398", ((IMFNode) var6_filter_elements_nodename.Current)));
 								var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3401", ((IMFNode) var6_filter_elements_nodename.Current)));
 								var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F3295", ((IMFNode) var6_filter_elements_nodename.Current)));
-								current = ((Core.CreateElement(Core.CreateQName("C816", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq248_join(((IMFNode) var6_filter_elements_nodename.Current), var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C816", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq248_join(((IMFNode) var6_filter_elements_nodename.Current), var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -134,7 +133,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var10_filter_elements_nodename))))
+								current = ((Core.CreateElement(Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var10_filter_elements_nodename))))
 									)));
 								pos++;
 								return true;
@@ -224,7 +223,7 @@ namespace Mapping
 								state = 2;
 								// F7402 is taken without a Core.Exists check, unlike the two
 								// fields after it.
-								current = ((Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7402", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F7402", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7402", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -236,7 +235,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F7405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -250,7 +249,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F4405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F4405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -318,7 +317,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = ((Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3039", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3039", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3039", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -330,7 +329,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F1131", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F1131", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -342,7 +341,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3055", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3055", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -417,7 +416,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = ((Core.CreateElement(Core.CreateQName("F3405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3405", closure.var1_current)))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3405", closure.var1_current)))))))
 									));
 								pos++;
 								return true;
@@ -429,7 +428,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3398", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3398", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename))))))
 									);
 								pos++;
 								return true;
@@ -441,7 +440,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3401", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3401", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename))))))
 									);
 								pos++;
 								return true;
@@ -455,7 +454,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3295", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
+								current = ((Core.CreateElement(Core.CreateQName("F3295", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -536,7 +535,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = ((Core.CreateElement(Core.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F7495", closure.var1_current)))))))
+								current = ((Core.CreateElement(Core.CreateQName("F7495", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F7495", closure.var1_current)))))))
 									);
 								pos++;
 								return true;
@@ -548,7 +547,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq250_join(closure.var2_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C206", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq250_join(closure.var2_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -560,7 +559,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq251_join(closure.var3_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C082", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq251_join(closure.var3_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -572,7 +571,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename))))))
+								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename))))))
 									);
 								pos++;
 								return true;
@@ -588,7 +587,7 @@ namespace Mapping
 								// than copied. The written form is therefore whatever
 								// DecimalToString makes of the parsed number, not necessarily the
 								// source text.
-								current = ((Core.CreateElement(Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))))))
+								current = ((Core.CreateElement(Core.CreateQName("F1222", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))))))
 									)
 								);
 								pos++;
@@ -617,7 +616,7 @@ namespace Mapping
 								// The two sequences are passed in swapped order because
 								// seq252_join writes its first argument first. The output order is
 								// F7164 then F1050, whatever their order in the source.
-								current = ((Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq252_join(var8_filter_elements_nodename, var7_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C778", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq252_join(var8_filter_elements_nodename, var7_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -633,7 +632,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq253_join(closure.var9_filter_elements_nodename))
+								current = ((Core.CreateElement(Core.CreateQName("C240", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq253_join(closure.var9_filter_elements_nodename))
 									));
 								pos++;
 								return true;
@@ -707,7 +706,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = ((Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7402", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F7402", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7402", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -719,7 +718,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F7405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F7405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -731,7 +730,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F4405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F4405", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -799,7 +798,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = ((Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3039", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3039", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3039", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -811,7 +810,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F1131", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F1131", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -823,7 +822,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3055", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
+								current = ((Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First((Core.FilterElements("F3055", ((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))))))
 									));
 								pos++;
 								return true;
@@ -900,7 +899,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))
+								current = ((Core.CreateElement(Core.CreateQName("F7164", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))
 									));
 								pos++;
 								return true;
@@ -912,7 +911,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = ((Core.CreateElement(Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))))
+								current = ((Core.CreateElement(Core.CreateQName("F1050", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))))
 									));
 								pos++;
 								return true;

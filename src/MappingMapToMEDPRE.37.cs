@@ -10,39 +10,11 @@ using System.Linq;
 using System.Diagnostics;
 using System.Windows;
 using System;
-using System.Web.UI;
 using Qname=System.Xml.XmlQualifiedName;
 using System.Xml;
 using Dalnezo.Mapforce;
-using DalnezoXML;
-using Dalnezo.Mapforce.Debugger;
 
-using Debugger = Dalnezo.Mapforce.Debugger.Debugger;
-using NetDebugger = Dalnezo.Mapforce.Debugger.NetDebugger;
 using CoreFunctionLibrary = Dalnezo.Functions.Core;
-using CoreFunctionLibrary_Impl = Dalnezo.Functions.Core.Impl;
-using DurationParsingFunctions = Dalnezo.Functions.Core.DurationParsing;
-using DurationParsingFunctions_Impl = Dalnezo.Functions.Core.DurationParsing.Impl;
-using QNameFunctions = Dalnezo.Functions.Core.QNameFunctions;
-using QNameFunctions_Impl = Dalnezo.Functions.Core.QNameFunctions.Impl;
-using DateTimeExtensions = Dalnezo.Functions.Core.DateTimeExtensions;
-using DateTimeExtensions_Impl = Dalnezo.Functions.Core.DateTimeExtensions.Impl;
-using MathFunctions = Dalnezo.Functions.Core.MathFunctions;
-using MathFunctions_Impl = Dalnezo.Functions.Core.MathFunctions.Impl;
-using UriFunctions = Dalnezo.Functions.Core.URI;
-using UriFunctions_Impl = Dalnezo.Functions.Core.URI.Impl;
-using AuthenticationFunctions = Dalnezo.Functions.Core.Authentication;
-using AuthenticationFunctions_Impl = Dalnezo.Functions.Core.Authentication.Impl;
-using MailFunctions = Dalnezo.Functions.Core.Mail;
-using MailFunctions_Impl = Dalnezo.Functions.Core.Mail.Impl;
-using CoreExtensionFunctionLibrary = Dalnezo.Functions.CoreExtension;
-using CoreExtensionFunctionLibrary_Impl = Dalnezo.Functions.CoreExtension.Impl;
-using XMLFunctions = Dalnezo.Functions.XmlSupport;
-using XMLFunctions_Impl = Dalnezo.Functions.XmlSupport.Impl;
-using Functx = Dalnezo.Functions.Functx;
-using Functx_Impl = Dalnezo.Functions.Functx.Impl;
-using PhoneticAlgorithm = Dalnezo.Functions.PhoneticAlgorithm;
-using PhoneticAlgorithm_Impl = Dalnezo.Functions.PhoneticAlgorithm.Impl;
 using DynamicContext = System.Dynamic.DynamicObject;
 
 namespace Mapping
@@ -134,7 +106,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7037')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7037", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7037", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7037", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7037", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// The next state is stored before the existence test, so both the
@@ -153,7 +125,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 5:
@@ -162,7 +134,7 @@ namespace Mapping
 								state = 8;
 								// <xsl:if test="('F3055')"> 
 								if(!(CoreFunctionLibrary.Exists(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))) { state = 8; goto case 8; }// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// F7036 is repeatable, so it gets its own iterator rather than a
@@ -181,7 +153,7 @@ namespace Mapping
 								
 								if(!var2_filter_elements_nodename.MoveNext()) { state = 10; goto case 10; }
 								// <xsl:copy-of select="('F7036')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7036", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7036", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));pos++;
 								return true;
 
 							// The iterator is disposed before returning false so it is not held
@@ -294,7 +266,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7293')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7293", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7293", closure.var1_current)))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7293", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7293", closure.var1_current)))));pos++;
 								return true;
 
 							// C550 is a composite. Its children come lazily from seq255_join over
@@ -311,7 +283,7 @@ namespace Mapping
 								}
 
 								// Call function seq255_join.xslt template seq255_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C550", "http://www.kofax.com/2014/edixml"),new seq255_join(closure.var2_filter_elements_nodename));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C550", "http://www.edi.example/2014/edixml"),new seq255_join(closure.var2_filter_elements_nodename));pos++;
 								return true;
 
 							case 5:
@@ -326,7 +298,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F1229')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1229", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1229", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 
 							// State is set to 0 before the last test. Whether or not F3207 is
@@ -341,7 +313,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F3207')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3207", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3207", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var4_filter_elements_nodename))));pos++;
 								return true;
 							// No transition ever sets state 3 or 4. If one did, this break would
 							// leave only the switch, and the while loop would come back to the
@@ -441,7 +413,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F7295')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7295", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7295", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7295", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7295", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 2:
@@ -456,7 +428,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F1131", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							case 5:
@@ -471,7 +443,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F3055", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 
 							// State is set to 0 before the F7294 test, so this is the final
@@ -486,7 +458,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F7294')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7294", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7294", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F7294", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F7294", (IMFNode)CoreFunctionLibrary.First(closure.var1_filter_elements_nodename))))));pos++;
 								return true;
 							// As in seq254_join, states 3 and 4 are never assigned here. A break
 							// would spin the while loop if they were.
@@ -627,7 +599,7 @@ namespace Mapping
 								
 								state = 2;
 								// Call function seq257_seq_.xslt template seq257_seq_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ICD", "http://www.kofax.com/2014/edixml"),new seq257_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ICD", "http://www.edi.example/2014/edixml"),new seq257_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
 								return true;
 
 							case 2:
@@ -656,7 +628,7 @@ namespace Mapping
 								// <xsl:with-param name="var13_filter_elements_nodename" as="element()*" tunnel="yes" select="(C214)[self::*]"/> 
 								var13_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C214", (IMFNode)var9_filter_elements_nodename.Current));
 								// <xsl:copy-of select="('ALC')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ALC", "http://www.kofax.com/2014/edixml"),new seq260_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, closure.var14_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("ALC", "http://www.edi.example/2014/edixml"),new seq260_join((IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, closure.var14_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename));pos++;
 								return true;
 
 							// The ALC iterator is released before PCD is tested. PCD is a single
@@ -674,7 +646,7 @@ namespace Mapping
 								}
 
 								// Call function seq263_join.xslt template seq263_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("PCD", "http://www.kofax.com/2014/edixml"),new seq263_join(closure.var15_filter_elements_nodename));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("PCD", "http://www.edi.example/2014/edixml"),new seq263_join(closure.var15_filter_elements_nodename));pos++;
 								return true;
 
 							case 8:
@@ -705,7 +677,7 @@ namespace Mapping
 								// <xsl:with-param name="var21_filter_elements_nodename" as="element()*" tunnel="yes" select="($var17_first)/F4405"/> 
 								var21_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F4405", var17_first));
 								// <xsl:copy-of select="('MOA')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("MOA", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C516", "http://www.kofax.com/2014/edixml"),new seq265_join(var17_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("MOA", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C516", "http://www.edi.example/2014/edixml"),new seq265_join(var17_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename))));pos++;
 								return true;
 
 							// Cleanup of the MOA loop and setup of the IDE loop share one step, so
@@ -736,7 +708,7 @@ namespace Mapping
 								// <xsl:with-param name="var27_filter_elements_nodename" as="element()*" tunnel="yes" select="(C240)[self::*]"/> 
 								var27_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("C240", (IMFNode)var22_filter_elements_nodename.Current));
 								// <xsl:copy-of select="('IDE')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("IDE", "http://www.kofax.com/2014/edixml"),new seq266_join((IMFNode)var22_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("IDE", "http://www.edi.example/2014/edixml"),new seq266_join((IMFNode)var22_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));pos++;
 								return true;
 
 							// Same handover as state 10: the IDE iterator is released just before
@@ -762,7 +734,7 @@ namespace Mapping
 								// <xsl:with-param name="var31_filter_elements_nodename" as="element()*" tunnel="yes" select="($var29_first)/F2380"/> 
 								var31_filter_elements_nodename = new CoreFunctionLibrary.SequenceCache(CoreFunctionLibrary.FilterElements("F2380", var29_first));
 								// <xsl:copy-of select="('DTM')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("DTM", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C507", "http://www.kofax.com/2014/edixml"),new seq271_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("DTM", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C507", "http://www.edi.example/2014/edixml"),new seq271_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename))));pos++;
 								return true;
 
 							case 16:
@@ -881,7 +853,7 @@ namespace Mapping
 								
 								state = 2;
 								// Call function seq258_join.xslt template seq258_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C330", "http://www.kofax.com/2014/edixml"),new seq258_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C330", "http://www.edi.example/2014/edixml"),new seq258_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));pos++;
 								return true;
 
 							case 2:
@@ -889,7 +861,7 @@ namespace Mapping
 								
 								state = 0;
 								// Call function seq259_join.xslt template seq259_call 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C331", "http://www.kofax.com/2014/edixml"),new seq259_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("C331", "http://www.edi.example/2014/edixml"),new seq259_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first));pos++;
 								return true;
 						}
 					}
@@ -984,7 +956,7 @@ namespace Mapping
 								
 								state = 2;
 								// <xsl:copy-of select="('F4497')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F4497", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F4497", closure.var1_first)))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F4497", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(CoreFunctionLibrary.FilterElements("F4497", closure.var1_first)))));pos++;
 								return true;
 
 							case 2:
@@ -999,7 +971,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F1131')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F1131", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var2_filter_elements_nodename))));pos++;
 								return true;
 
 							case 5:
@@ -1014,7 +986,7 @@ namespace Mapping
 								}
 
 								// <xsl:copy-of select="('F3055')/X102"/> 
-								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
+								current = CoreFunctionLibrary.CreateElement(CoreFunctionLibrary.CreateQName("F3055", "http://www.edi.example/2014/edixml"),CoreFunctionLibrary.Box(CoreTypes.NodeToString((IMFNode)CoreFunctionLibrary.First(closure.var3_filter_elements_nodename))));pos++;
 								return true;
 						}
 					}

@@ -2,6 +2,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Collections;
 using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 using System.Collections.Generic;
 
 namespace Mapping {
@@ -33,7 +34,7 @@ namespace Mapping {
 					// S009 is always emitted. Its children come from seq17, which reads var3_first
 					// and the three optional filter lists in this order.
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("S009", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+					Functions.Core.CreateQName("S009", "http://www.edi.example/2014/edixml"), new seq17_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 					;
 					pos++;
 					return true;
@@ -43,7 +44,7 @@ namespace Mapping {
 					// S010 check on the next loop pass. Only the first matching node is used.
 					if(!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0068", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0068", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -54,7 +55,7 @@ namespace Mapping {
 					if(!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								break;
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("S010", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var9_filter_elements_nodename));
+					Functions.Core.CreateQName("S010", "http://www.edi.example/2014/edixml"), new seq18_join(closure.var9_filter_elements_nodename));
 					;
 					pos++;
 					return true;
@@ -65,7 +66,7 @@ namespace Mapping {
 					if(!Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								break;
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("S016", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
+					Functions.Core.CreateQName("S016", "http://www.edi.example/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename, closure.var4_create_qname));
 					;
 					pos++;
 					return true;
@@ -74,7 +75,7 @@ namespace Mapping {
 					if(!Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								break;
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("S017", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
+					Functions.Core.CreateQName("S017", "http://www.edi.example/2014/edixml"), new seq20_join(closure.var11_filter_elements_nodename, closure.var4_create_qname));
 					;
 					pos++;
 					return true;
@@ -86,7 +87,7 @@ namespace Mapping {
 					if(!Functions.Core.Exists(closure.var12_filter_elements_nodename))
 								return false;
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("S018", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
+					Functions.Core.CreateQName("S018", "http://www.edi.example/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename, closure.var4_create_qname));
 					;
 					pos++;
 					return true;
@@ -170,19 +171,19 @@ namespace Mapping {
 					return false;
 				case 1:
 				state = 2;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0065", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0065", closure.var1_first)))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0065", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0065", closure.var1_first)))));
 					;
 					pos++;
 					return true;
 				case 2:
 				state = 3;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0052", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0052", closure.var1_first)))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0052", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0052", closure.var1_first)))));
 					;
 					pos++;
 					return true;
 				case 3:
 				state = 4;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0054", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0054", closure.var1_first)))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0054", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0054", closure.var1_first)))));
 					;
 					pos++;
 					return true;
@@ -200,7 +201,7 @@ namespace Mapping {
 					// on to F0110.
 					if(!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0057", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0057", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -208,7 +209,7 @@ namespace Mapping {
 				state = 11;
 					if(!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0110", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0110", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -218,7 +219,7 @@ namespace Mapping {
 					// here with no further element.
 					if(!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								return false;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0113", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0113", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -287,7 +288,7 @@ namespace Mapping {
 					// F0070 goes through a decimal parse and back to text instead of being copied,
 					// so the source must hold numeric text. The output is the reformatted decimal,
 					// not the original characters.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0070", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.DecimalToString(CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0070", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0070", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.DecimalToString(CoreTypes.ParseDecimal((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0070", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 					;
 					pos++;
 					return true;
@@ -297,7 +298,7 @@ namespace Mapping {
 					// S010 holds only F0070.
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0073", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0073", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -366,7 +367,7 @@ namespace Mapping {
 					return false;
 				case 1:
 				state = 2;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0115", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0115", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0115", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0115", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -376,7 +377,7 @@ namespace Mapping {
 					// goes on to F0118.
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0116", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0116", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0116", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -384,7 +385,7 @@ namespace Mapping {
 				state = 8;
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0118", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0118", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0118", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -462,7 +463,7 @@ namespace Mapping {
 					return false;
 				case 1:
 				state = 2;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0121", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0121", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0121", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0121", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -470,7 +471,7 @@ namespace Mapping {
 				state = 5;
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0122", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0122", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -478,7 +479,7 @@ namespace Mapping {
 				state = 8;
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0124", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0124", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0124", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -554,7 +555,7 @@ namespace Mapping {
 					return false;
 				case 1:
 				state = 2;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0127", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0127", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0127", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -562,7 +563,7 @@ namespace Mapping {
 				state = 5;
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0128", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0128", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -570,7 +571,7 @@ namespace Mapping {
 				state = 8;
 					if(!Functions.Core.Exists(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0130", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F0130", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F0130", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					;
 					pos++;
 					return true;
@@ -661,7 +662,7 @@ namespace Mapping {
 					// C002 is a composite whose children seq23 builds from the same filtered list.
 					// It is emitted only when that list is non-empty.
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var1_filter_elements_nodename));
+					Functions.Core.CreateQName("C002", "http://www.edi.example/2014/edixml"), new seq23_join(closure.var1_filter_elements_nodename));
 					;
 					pos++;
 					return true;
@@ -672,7 +673,7 @@ namespace Mapping {
 					// C106 is built by seq24 from its own list, under the same non-empty rule as
 					// C002.
 					current = Functions.Core.CreateElement(
-					Functions.Core.CreateQName("C106", "http://www.kofax.com/2014/edixml"), new seq24_join(closure.var2_filter_elements_nodename));
+					Functions.Core.CreateQName("C106", "http://www.edi.example/2014/edixml"), new seq24_join(closure.var2_filter_elements_nodename));
 					;
 					pos++;
 					return true;
@@ -682,7 +683,7 @@ namespace Mapping {
 								break;
 					// Simple fields in this group take the text of the first node in their list.
 					// Any further nodes are not mapped.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1225", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1225", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -690,7 +691,7 @@ namespace Mapping {
 				state = 13;
 					if(!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4343", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F4343", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -698,7 +699,7 @@ namespace Mapping {
 				state = 16;
 					if(!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								break;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 					;
 					pos++;
 					return true;
@@ -708,7 +709,7 @@ namespace Mapping {
 					// state follows it.
 					if(!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Functions.Core.Box((string)CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 					;
 					pos++;
 					return true;

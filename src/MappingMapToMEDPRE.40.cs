@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using Dalnezo.Types;
-using Dalnezo.SpyTraceApi;
 using Dalnezo.Mapforce;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -37,7 +37,7 @@ namespace Mapping
 								// LIN is always written, even when every source field is missing.
 								// In that case seq273_join yields nothing and LIN comes out as an
 								// empty element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"),new seq273_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIN", "http://www.edi.example/2014/edixml"),new seq273_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -59,7 +59,7 @@ namespace Mapping
 							// may enumerate it more than once. The cache avoids filtering the
 							// source node again each time.
 							var9_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C838", (IMFNode)var8_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DSG", "http://www.kofax.com/2014/edixml"),new seq276_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DSG", "http://www.edi.example/2014/edixml"),new seq276_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 							pos++;
 							return true;
 							case 4:
@@ -96,7 +96,7 @@ namespace Mapping
 							var17_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F6411", var16_first));
 							// Box wraps the single C186 element so it can serve as the child
 							// sequence of QTY.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"),new seq281_join(var16_first, var17_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.edi.example/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C186", "http://www.edi.example/2014/edixml"),new seq281_join(var16_first, var17_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 8:
@@ -112,7 +112,7 @@ namespace Mapping
 								goto case 11;
 							}
 							var19_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C288", (IMFNode)var18_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PGI", "http://www.kofax.com/2014/edixml"),new seq282_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PGI", "http://www.edi.example/2014/edixml"),new seq282_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 							pos++;
 							return true;
 							case 11:
@@ -135,7 +135,7 @@ namespace Mapping
 							// The arguments here are not in field order: var25 (F3397) is passed
 							// before var24 (F1229). Match this order to seq284_join's constructor
 							// before changing either list.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PNA", "http://www.kofax.com/2014/edixml"),new seq284_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PNA", "http://www.edi.example/2014/edixml"),new seq284_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename));
 							pos++;
 							return true;
 							case 14:
@@ -151,7 +151,7 @@ namespace Mapping
 							}
 							// Flow continues at case 18 on the next call, because state was
 							// already set to 18 above.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAC", "http://www.kofax.com/2014/edixml"),new seq288_join(closure.var26_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAC", "http://www.edi.example/2014/edixml"),new seq288_join(closure.var26_filter_elements_nodename));
 							pos++;
 							return true;
 							case 18:
@@ -171,7 +171,7 @@ namespace Mapping
 							var32_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C240", (IMFNode)var27_filter_elements_nodename.Current));
 							// The argument order follows seq293_join's constructor (C206, C082,
 							// F4405, F1222, C240), not the order of the filters above.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"),new seq293_join((IMFNode)var27_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"),new seq293_join((IMFNode)var27_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename));
 							pos++;
 							return true;
 							case 20:
@@ -193,7 +193,7 @@ namespace Mapping
 							// DLM does not receive the DLM node itself, only its four child
 							// sequences. The argument order (F4455, C522, C214, F4457) must match
 							// seq298_join.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DLM", "http://www.kofax.com/2014/edixml"),new seq298_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DLM", "http://www.edi.example/2014/edixml"),new seq298_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename));
 							pos++;
 							return true;
 							case 23:
@@ -206,7 +206,7 @@ namespace Mapping
 								state = 27;
 								goto case 27;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("EQN", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C523", "http://www.kofax.com/2014/edixml"),new seq301_join(closure.var38_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("EQN", "http://www.edi.example/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C523", "http://www.edi.example/2014/edixml"),new seq301_join(closure.var38_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 27:
@@ -221,7 +221,7 @@ namespace Mapping
 							}
 							var40_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C830", (IMFNode)var39_filter_elements_nodename.Current));
 							var41_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C242", (IMFNode)var39_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRC", "http://www.kofax.com/2014/edixml"),new seq302_join(var41_filter_elements_nodename, var40_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRC", "http://www.edi.example/2014/edixml"),new seq302_join(var41_filter_elements_nodename, var40_filter_elements_nodename));
 							pos++;
 							return true;
 							case 29:
@@ -241,7 +241,7 @@ namespace Mapping
 							var43_first = (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C507", (IMFNode)var42_filter_elements_nodename.Current));
 							var44_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F2379", var43_first));
 							var45_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F2380", var43_first));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"),new seq305_join(var43_first, var45_filter_elements_nodename, var44_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"),Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"),new seq305_join(var43_first, var45_filter_elements_nodename, var44_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 32:
@@ -254,7 +254,7 @@ namespace Mapping
 								state = 36;
 								goto case 36;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("STS", "http://www.kofax.com/2014/edixml"),new seq306_join(closure.var46_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("STS", "http://www.edi.example/2014/edixml"),new seq306_join(closure.var46_filter_elements_nodename));
 							pos++;
 							return true;
 							case 36:
@@ -269,7 +269,7 @@ namespace Mapping
 							}
 							var48_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C836", (IMFNode)var47_filter_elements_nodename.Current));
 							var49_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C837", (IMFNode)var47_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("CIN", "http://www.kofax.com/2014/edixml"),new seq310_join((IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("CIN", "http://www.edi.example/2014/edixml"),new seq310_join((IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, var49_filter_elements_nodename));
 							pos++;
 							return true;
 							case 38:
@@ -289,7 +289,7 @@ namespace Mapping
 							var53_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F3453", (IMFNode)var50_filter_elements_nodename.Current));
 							var54_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F4447", (IMFNode)var50_filter_elements_nodename.Current));
 							var55_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C108", (IMFNode)var50_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"),new seq313_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"),new seq313_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var54_filter_elements_nodename));
 							pos++;
 							return true;
 							case 41:
@@ -318,7 +318,7 @@ namespace Mapping
 							var65_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F3055", var62_first));
 							// The closure qname var10_create_qname is shared with the element
 							// written at state 4, so changing it affects both places.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG15", "http://www.kofax.com/2014/edixml"),new seq316_join(var63_filter_elements_nodename, var64_filter_elements_nodename, var65_filter_elements_nodename, var62_first, closure.var10_create_qname, var58_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, (IMFNode)var56_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG15", "http://www.edi.example/2014/edixml"),new seq316_join(var63_filter_elements_nodename, var64_filter_elements_nodename, var65_filter_elements_nodename, var62_first, closure.var10_create_qname, var58_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, (IMFNode)var56_filter_elements_nodename.Current));
 							pos++;
 							return true;
 							case 44:
@@ -338,7 +338,7 @@ namespace Mapping
 							var68_first = (IMFNode)Functions.Core.First(Functions.Core.FilterElements("SEQ", (IMFNode)var66_filter_elements_nodename.Current));
 							var69_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1229", var68_first));
 							var70_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C286", var68_first));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG16", "http://www.kofax.com/2014/edixml"),new seq325_join(var69_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode)var66_filter_elements_nodename.Current, var67_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG16", "http://www.edi.example/2014/edixml"),new seq325_join(var69_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode)var66_filter_elements_nodename.Current, var67_filter_elements_nodename));
 							pos++;
 							return true;
 							case 47:
@@ -355,11 +355,11 @@ namespace Mapping
 							}
 							// The F4471 qname is rebuilt for every SG17. It is passed in so
 							// seq351_join can name that child.
-							var72_create_qname = Functions.Core.CreateQName("F4471", "http://www.kofax.com/2014/edixml");
+							var72_create_qname = Functions.Core.CreateQName("F4471", "http://www.edi.example/2014/edixml");
 							// Only the first FCA of each SG17 is read.
 							var73_first = (IMFNode)Functions.Core.First(Functions.Core.FilterElements("FCA", (IMFNode)var71_filter_elements_nodename.Current));
 							var74_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("C878", var73_first));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG17", "http://www.kofax.com/2014/edixml"),new seq351_join(var72_create_qname, var73_first, var74_filter_elements_nodename, (IMFNode)var71_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("SG17", "http://www.edi.example/2014/edixml"),new seq351_join(var72_create_qname, var73_first, var74_filter_elements_nodename, (IMFNode)var71_filter_elements_nodename.Current));
 							pos++;
 							return true;
 							case 50:
@@ -483,7 +483,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1082", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1082", "http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 4:
@@ -492,7 +492,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 7:
@@ -501,7 +501,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("C212", "http://www.kofax.com/2014/edixml"),new seq274_join(closure.var3_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("C212", "http://www.edi.example/2014/edixml"),new seq274_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 10:
@@ -510,7 +510,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("C829", "http://www.kofax.com/2014/edixml"),new seq275_join(closure.var4_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("C829", "http://www.edi.example/2014/edixml"),new seq275_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 							case 13:
@@ -523,7 +523,7 @@ namespace Mapping
 							// out, so a source value such as "05.0" is written in canonical form.
 							// A value that is not numeric makes ParseDecimal fail, and this line
 							// then throws.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1222", "http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 16:
@@ -534,7 +534,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7083", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F7083", "http://www.edi.example/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

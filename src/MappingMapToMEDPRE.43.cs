@@ -44,7 +44,7 @@ namespace Mapping
 							// All output elements share this namespace URI. Changing it on one
 							// element gives that element a different qualified name from its
 							// siblings.
-							this.@current = Core.CreateElement(Core.CreateQName("F7065", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7065", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							this.@current = Core.CreateElement(Core.CreateQName("F7065", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7065", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							// Position counts only yielded elements, so a skipped optional field
 							// does not advance it.
 							this.pos++;
@@ -53,14 +53,14 @@ namespace Mapping
 							state = 7;
 							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 7;
-							this.@current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							this.@current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 10;
-							this.@current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							this.@current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						case 10:
@@ -69,7 +69,7 @@ namespace Mapping
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F7064", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								return false;
-							this.@current = Core.CreateElement(Core.CreateQName("F7064", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							this.@current = Core.CreateElement(Core.CreateQName("F7064", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C202", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						}
@@ -141,33 +141,33 @@ namespace Mapping
 						// element is always emitted.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F7077", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7077", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7077", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F7064_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7064_1", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 3:
 							state = 6;
 							if (!Core.Exists(Core.FilterElements("F7143_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 6;
-							current = Core.CreateElement(Core.CreateQName("F7143_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7143_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7143_1", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7143_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 6:
 							state = 9;
 							if (!Core.Exists(Core.FilterElements("F7064_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 9;
-							current = Core.CreateElement(Core.CreateQName("F7064_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7064_2", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7064_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 9:
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F7143_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F7143_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7143_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F7143_2", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7143_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -233,14 +233,14 @@ namespace Mapping
 							state = 4;
 							if (!Core.Exists(Core.FilterElements("F8395", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F8395", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F8395", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F8395", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F8395", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F8393", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F8393", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F8393", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F8393", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F8393", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C532", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -318,7 +318,7 @@ namespace Mapping
 							state = 2;
 							// F7495 is always written, and it is read straight from the current
 							// node rather than from a pre-filtered sequence.
-							current = Core.CreateElement(Core.CreateQName("F7495", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7495", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F7495", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7495", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -327,14 +327,14 @@ namespace Mapping
 								goto case 5;
 							// C206, C082 and C240 become nested elements whose children are
 							// produced by their own join sequences.
-							current = Core.CreateElement(Core.CreateQName("C206", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq294_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C206", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq294_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = Core.CreateElement(Core.CreateQName("C082", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq295_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C082", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq295_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -342,7 +342,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							// Only the first F4405 in the sequence is used.
-							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -352,7 +352,7 @@ namespace Mapping
 							// F1222 is parsed as a decimal and then written back out. The output
 							// therefore carries the runtime's decimal text form, not the source
 							// text.
-							current = Core.CreateElement(Core.CreateQName("F1222", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1222", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
@@ -374,7 +374,7 @@ namespace Mapping
 							var8_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F7164", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 							// The arguments are swapped relative to the filtering order. F7164 is
 							// passed first, so seq296 emits F7164 before F1050.
-							current = Core.CreateElement(Core.CreateQName("C778", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq296_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C778", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq296_join(var8_filter_elements_nodename, var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 16:
@@ -385,7 +385,7 @@ namespace Mapping
 							var6_filter_elements_nodename = null;
 							if (!Core.Exists(closure.var9_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("C240", "http://www.kofax.com/2014/edixml"), new MappingMapToMEDPRE.seq297_join(closure.var9_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C240", "http://www.edi.example/2014/edixml"), new MappingMapToMEDPRE.seq297_join(closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -457,21 +457,21 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F7402", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7402", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7402", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F7405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F7405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4405", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -539,21 +539,21 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F3039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3039", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3039", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -625,14 +625,14 @@ namespace Mapping
 							// children.
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F7164", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F7164", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1050", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

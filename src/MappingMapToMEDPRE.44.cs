@@ -28,7 +28,7 @@ namespace Mapping {
 								// F7037 is emitted without an existence check, unlike the optional
 								// elements after it. Every source segment handled here is expected
 								// to carry it.
-								current = Core.CreateElement(Core.CreateQName(@"F7037", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7037", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F7037", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7037", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -39,13 +39,13 @@ namespace Mapping {
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
 								// The filter runs again here to read the value. The check above
 								// only decides whether the element appears.
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -62,7 +62,7 @@ namespace Mapping {
 									state = 10;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F7036", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F7036", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 10:
@@ -147,7 +147,7 @@ namespace Mapping {
 								// Only the first node of the input is used, even if the sequence
 								// holds more.
 								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F4455", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F4455", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -156,7 +156,7 @@ namespace Mapping {
 								// C522's children are produced by seq299_join from the same input
 								// sequence. seq299_join picks out the fields of that sequence's
 								// first node.
-								current = Core.CreateElement(Core.CreateQName(@"C522", @"http://www.kofax.com/2014/edixml"), (IEnumerable) new seq299_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C522", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq299_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -164,7 +164,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
 								// C214's children come from seq300_join, following the same
 								// pattern as C522.
-								current = Core.CreateElement(Core.CreateQName(@"C214", @"http://www.kofax.com/2014/edixml"), (IEnumerable) new seq300_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C214", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq300_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -172,7 +172,7 @@ namespace Mapping {
 								// This is the last element, so when it is absent the sequence ends
 								// here instead of continuing to another state.
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName(@"F4457", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName(@"F4457", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						default:
@@ -228,25 +228,25 @@ namespace Mapping {
 								state = 2;
 								// F4403 has no existence check, which makes it the one mandatory
 								// field of this composite.
-								current = Core.CreateElement(Core.CreateQName(@"F4403", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4403", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F4403", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4403", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Core.Exists(Core.FilterElements("F4401", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F4401", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4401", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F4401", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4401", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -254,7 +254,7 @@ namespace Mapping {
 								// When F4400 is absent the sequence ends, because it is the last
 								// field.
 								if (!Core.Exists(Core.FilterElements("F4400", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName(@"F4400", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4400", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F4400", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F4400", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						default:
@@ -307,19 +307,19 @@ namespace Mapping {
 							case 1:
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F7161", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F7161", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7161", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F7161", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7161", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -333,7 +333,7 @@ namespace Mapping {
 									state = 12;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F7160", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F7160", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 12:
@@ -401,13 +401,13 @@ namespace Mapping {
 								// carries the normalised decimal text rather than the source
 								// spelling; for example, "0012" comes out as "12". F6353 below is
 								// copied as text unchanged.
-								current = Core.CreateElement(Core.CreateQName(@"F6350", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F6350", (IMFNode) Core.First(Core.FilterElements("C523", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F6350", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F6350", (IMFNode) Core.First(Core.FilterElements("C523", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F6353", (IMFNode) Core.First(Core.FilterElements("C523", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))))) return false;
-								current = Core.CreateElement(Core.CreateQName(@"F6353", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F6353", (IMFNode) Core.First(Core.FilterElements("C523", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F6353", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F6353", (IMFNode) Core.First(Core.FilterElements("C523", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						default:
@@ -462,7 +462,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var1_filter_elements_nodename)) continue;
 								// C242's children come from seq303_join over the first input
 								// sequence.
-								current = Core.CreateElement(Core.CreateQName(@"C242", @"http://www.kofax.com/2014/edixml"), (IEnumerable) new seq303_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C242", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq303_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -470,7 +470,7 @@ namespace Mapping {
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) return false;
 								// C830's children come from seq304_join over the second input
 								// sequence.
-								current = Core.CreateElement(Core.CreateQName(@"C830", @"http://www.kofax.com/2014/edixml"), (IEnumerable) new seq304_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C830", @"http://www.edi.example/2014/edixml"), (IEnumerable) new seq304_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 						default:
@@ -524,19 +524,19 @@ namespace Mapping {
 								state = 2;
 								// F7187 is emitted unconditionally, like the leading field in the
 								// other mandatory-first composites.
-								current = Core.CreateElement(Core.CreateQName(@"F7187", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7187", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F7187", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7187", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -550,7 +550,7 @@ namespace Mapping {
 									state = 10;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F7186", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName(@"F7186", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 10:
@@ -609,26 +609,26 @@ namespace Mapping {
 							case 1:
 								state = 4;
 								if (!Core.Exists(Core.FilterElements("F7191", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F7191", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7191", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F7191", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7191", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1131", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1131", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F3055", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F3055", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 0;
 								// If F7190 is absent the sequence ends with no element for it.
 								if (!Core.Exists(Core.FilterElements("F7190", (IMFNode) Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName(@"F7190", @"http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7190", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName(@"F7190", @"http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F7190", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						default:

@@ -33,7 +33,7 @@ namespace Mapping
 								// F4451 has no Core.Exists check, unlike every later step. It is
 								// always emitted, filled from the first F4451 of the current
 								// segment.
-								current = (object)(Core.CreateElement(Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F4451", closure.var1_current)))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F4451", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -48,7 +48,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -60,7 +60,7 @@ namespace Mapping
 								}
 								// C107 gets its children from seq314_join, which reads only the
 								// first node of this sequence.
-								current = (object)(Core.CreateElement(Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq314_join(closure.var3_filter_elements_nodename)));
+								current = (object)(Core.CreateElement(Core.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq314_join(closure.var3_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 8:
@@ -72,7 +72,7 @@ namespace Mapping
 								}
 								// C108 gets its children from seq315_map, which copies every F4440
 								// of the first C108 node, not just the first.
-								current = (object)(Core.CreateElement(Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq315_map(closure.var4_filter_elements_nodename)));
+								current = (object)(Core.CreateElement(Core.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq315_map(closure.var4_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 11:
@@ -82,7 +82,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -94,7 +94,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -174,7 +174,7 @@ namespace Mapping
 								state = 2;
 								// F4441 is emitted without an existence check, so C107 always has
 								// it as its first child.
-								current = (object)(Core.CreateElement(Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 2:
@@ -186,7 +186,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 5:
@@ -196,7 +196,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}
@@ -279,7 +279,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = (object)(Core.CreateElement(Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)))));
+									current = (object)(Core.CreateElement(Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								}
@@ -398,7 +398,7 @@ namespace Mapping
 								// CAV is always emitted with a single C889 child. The presence
 								// checks happen inside seq317_join, so an empty source still
 								// yields an empty C889 here.
-								current = (object)(Core.CreateElement(Core.CreateQName("CAV", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C889", "http://www.kofax.com/2014/edixml"), new seq317_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first)))));
+								current = (object)(Core.CreateElement(Core.CreateQName("CAV", "http://www.edi.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C889", "http://www.edi.example/2014/edixml"), new seq317_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -431,7 +431,7 @@ namespace Mapping
 									// F6411 is filtered once per QTY and passed to seq321_join
 									// together with the C186 node it came from.
 									var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F6411", var12_first));
-									current = (object)(Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), new seq321_join(var12_first, var13_filter_elements_nodename)))));
+									current = (object)(Core.CreateElement(Core.CreateQName("QTY", "http://www.edi.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("C186", "http://www.edi.example/2014/edixml"), new seq321_join(var12_first, var13_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -466,7 +466,7 @@ namespace Mapping
 									// Arguments are passed in output order: F4453, C107, C108,
 									// F3453, F4447. This is why var19 (C108) comes before var17
 									// (F3453) even though it is built later.
-									current = (object)(Core.CreateElement(Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq322_join((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename)));
+									current = (object)(Core.CreateElement(Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"), new seq322_join((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -563,7 +563,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F7111", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F7111", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -573,7 +573,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -583,7 +583,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -604,7 +604,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = (object)(Core.CreateElement(Core.CreateQName("F7110", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current)))));
+									current = (object)(Core.CreateElement(Core.CreateQName("F7110", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(var5_filter_elements_nodename.Current)))));
 									pos++;
 									return true;
 								}
@@ -695,7 +695,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F7077", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F7077", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -707,7 +707,7 @@ namespace Mapping
 								}
 								// C272 takes its children from seq319_join, which reads only the
 								// first node of this sequence.
-								current = (object)(Core.CreateElement(Core.CreateQName("C272", "http://www.kofax.com/2014/edixml"), new seq319_join(closure.var2_filter_elements_nodename)));
+								current = (object)(Core.CreateElement(Core.CreateQName("C272", "http://www.edi.example/2014/edixml"), new seq319_join(closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 7:
@@ -718,7 +718,7 @@ namespace Mapping
 									goto case 10;
 								}
 								// C273 takes its children from seq320_join over this sequence.
-								current = (object)(Core.CreateElement(Core.CreateQName("C273", "http://www.kofax.com/2014/edixml"), new seq320_join(closure.var3_filter_elements_nodename)));
+								current = (object)(Core.CreateElement(Core.CreateQName("C273", "http://www.edi.example/2014/edixml"), new seq320_join(closure.var3_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 10:
@@ -728,7 +728,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F7383", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F7383", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -802,7 +802,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F7081", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F7081", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F7081", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F7081", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 4:
@@ -812,7 +812,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 7:
@@ -822,7 +822,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
+								current = (object)(Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}

@@ -2,14 +2,10 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection.Emit;
-using System.Web.UI;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsi;
-using Dalnezo.Mapping;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Extensions;
 using CoreTypes = Dalnezo.CoreTypes;
 using CoreFunctions = Dalnezo.Functions.Core;
 using Dalnezo;
@@ -43,7 +39,7 @@ namespace Mapping
 							}
 							// Only the first matching source child is copied. Duplicates in the
 							// source produce a single target element.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7009", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7009", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7009", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F7009", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -53,7 +49,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -62,7 +58,7 @@ namespace Mapping
 							if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
 								goto case 10;
 							else {
-								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -82,7 +78,7 @@ namespace Mapping
 								state = 12;
 								goto case 12;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7008", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F7008", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 12:
@@ -99,7 +95,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3453", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3453", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -172,12 +168,12 @@ namespace Mapping
 						// in this order, before any optional field.
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6063", closure.var1_first)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6063", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6063", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6060", closure.var1_first)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6060", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F6060", closure.var1_first)))));
 							pos++;
 							return true;
 						case 3:
@@ -188,7 +184,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F6411", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -253,7 +249,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", closure.var1_current)))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4451", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4451", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -263,7 +259,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -275,7 +271,7 @@ namespace Mapping
 							}
 							// C107 is written only when its source exists. Its children come from
 							// seq323_join, which reads the first source node.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq323_join(closure.var3_filter_elements_nodename));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq323_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -287,7 +283,7 @@ namespace Mapping
 							}
 							// C108 is created whenever its source sequence is non-empty. If that
 							// node has no F4440 children, the C108 element is written empty.
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq324_map(closure.var4_filter_elements_nodename));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq324_map(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -297,7 +293,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3453", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
@@ -307,7 +303,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4447", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -361,7 +357,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4441", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F4441", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -371,7 +367,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1131", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F1131", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -381,7 +377,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F3055", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F3055", (IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -449,7 +445,7 @@ namespace Mapping
 								state = 3;
 								goto case 3;
 							}
-							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F4440", "http://www.edi.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						// The enumerator is released when the children run out. Dispose covers an

@@ -5,10 +5,7 @@ using System.Web;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Dalnezo.XmlSec;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
-using Dalnezo.Functions.DateTime;
 
 namespace Mapping
 {
@@ -46,7 +43,7 @@ namespace Mapping
 								// The SEQ element is always the first item, even when both of its
 								// source sequences are empty. In that case it is emitted with no
 								// children.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.kofax.com/2014/edixml"), new seq326_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SEQ", "http://www.edi.example/2014/edixml"), new seq326_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -80,7 +77,7 @@ namespace Mapping
 								// tests it for existence and then reads its first item. Both must
 								// see the same sequence.
 								var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C838", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DSG", "http://www.kofax.com/2014/edixml"), new seq328_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DSG", "http://www.edi.example/2014/edixml"), new seq328_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -112,7 +109,7 @@ namespace Mapping
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F6411", var7_first));
 								// The composite is boxed as the single child of QTY, so every QTY
 								// in the output holds exactly one C186.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.kofax.com/2014/edixml"), (new seq330_join(var7_first, var8_filter_elements_nodename))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C186", "http://www.edi.example/2014/edixml"), (new seq330_join(var7_first, var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 										
@@ -141,7 +138,7 @@ namespace Mapping
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C522", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C850", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1229", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.kofax.com/2014/edixml"), new seq331_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INP", "http://www.edi.example/2014/edixml"), new seq331_join(var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -171,7 +168,7 @@ namespace Mapping
 								// F2380 is passed ahead of F2379 here. The argument order must
 								// match the seq335_join constructor, not the order the fields were
 								// filtered in.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"), (new seq335_join(var15_first, var17_filter_elements_nodename, var16_filter_elements_nodename))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"), (new seq335_join(var15_first, var17_filter_elements_nodename, var16_filter_elements_nodename))))));
 								pos++;
 								return true;
 										
@@ -202,7 +199,7 @@ namespace Mapping
 								// The FTX node itself is passed along with its cached parts, so
 								// the child join can read fields that are not pre-filtered. Note
 								// that C108 is passed before F3453 and F4447.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.kofax.com/2014/edixml"), new seq336_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FTX", "http://www.edi.example/2014/edixml"), new seq336_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -227,7 +224,7 @@ namespace Mapping
 								}
 								var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4493", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C329", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCC", "http://www.kofax.com/2014/edixml"), new seq339_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCC", "http://www.edi.example/2014/edixml"), new seq339_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -252,7 +249,7 @@ namespace Mapping
 								}
 								var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C836", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C837", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIN", "http://www.kofax.com/2014/edixml"), new seq341_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIN", "http://www.edi.example/2014/edixml"), new seq341_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -281,7 +278,7 @@ namespace Mapping
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F4233", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// F4233 is passed first, ahead of C210. Keep this order in step
 								// with the seq344_join constructor.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCI", "http://www.kofax.com/2014/edixml"), new seq344_join(var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PCI", "http://www.edi.example/2014/edixml"), new seq344_join(var34_filter_elements_nodename, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -302,7 +299,7 @@ namespace Mapping
 									state = 29;
 									break;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.kofax.com/2014/edixml"), new seq347_join(closure.var35_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LAN", "http://www.edi.example/2014/edixml"), new seq347_join(closure.var35_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -324,7 +321,7 @@ namespace Mapping
 									break;
 								}
 								var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C237", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQA", "http://www.kofax.com/2014/edixml"), new seq349_join((Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EQA", "http://www.edi.example/2014/edixml"), new seq349_join((Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -445,7 +442,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 										
@@ -461,7 +458,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C286", "http://www.kofax.com/2014/edixml"), new seq327_join(closure.var2_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C286", "http://www.edi.example/2014/edixml"), new seq327_join(closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -538,7 +535,7 @@ namespace Mapping
 								state = 2;
 								// F1050 is emitted unconditionally. If the source lacks it, the
 								// element is still created from whatever the first lookup yields.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1050", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1050", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1050", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1050", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -555,7 +552,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1159", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1159", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1159", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1159", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -569,7 +566,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -583,7 +580,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -662,7 +659,7 @@ namespace Mapping
 								state = 2;
 								// F6085 is written even when the DSG node carries none, so every
 								// DSG output has this child first.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6085", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6085", closure.var1_current))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6085", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6085", closure.var1_current))))));
 								pos++;
 								return true;
 										
@@ -676,7 +673,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C838", "http://www.kofax.com/2014/edixml"), new seq329_join(closure.var2_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C838", "http://www.edi.example/2014/edixml"), new seq329_join(closure.var2_filter_elements_nodename)));
 								pos++;
 								return true;
 										
@@ -758,7 +755,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6083", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6083", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6083", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6083", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -772,7 +769,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -786,7 +783,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -800,7 +797,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6082", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6082", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6082", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6082", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 										
@@ -879,7 +876,7 @@ namespace Mapping
 								state = 2;
 								// F6063 and F6060 come from the first C186 taken by the caller.
 								// They are emitted without an existence check.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6063", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6063", closure.var1_first))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6063", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6063", closure.var1_first))))));
 								pos++;
 								return true;
 										
@@ -888,7 +885,7 @@ namespace Mapping
 							case 2: 
 							{
 								state = 3;
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6060", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6060", closure.var1_first))))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6060", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F6060", closure.var1_first))))));
 								pos++;
 								return true;
 										
@@ -904,7 +901,7 @@ namespace Mapping
 								}
 								// Only the first F6411 is used. For example, with two F6411 values
 								// under one C186, only the first reaches the output.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F6411", "http://www.edi.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 										

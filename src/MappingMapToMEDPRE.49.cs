@@ -4,9 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using MapForceFunctionsCore = Dalnezo.Functions.Core;
-using MapForceFunctionsDateTime = Dalnezo.Functions.DateTime;
-using MapForceFunctionsServer = Dalnezo.Functions.Server;
-using MapForceFunctionsCsharp = Dalnezo.Functions.Csharp;
 
 namespace Mapping
 {
@@ -89,7 +86,7 @@ namespace Mapping
 							// Every element is created under the same namespace URI. Changing it
 							// in only some places would leave the output elements split across
 							// different namespaces.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C849", "http://www.kofax.com/2014/edixml"), new seq332_join(this.closure.var1_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C849", "http://www.edi.example/2014/edixml"), new seq332_join(this.closure.var1_filter_elements_nodename));
 							// pos counts the elements yielded so far and is what Position reports.
 							// Skipped fields are never counted.
 							pos++;
@@ -101,7 +98,7 @@ namespace Mapping
 								this.state = 7;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C522", "http://www.kofax.com/2014/edixml"), new seq333_join(this.closure.var2_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C522", "http://www.edi.example/2014/edixml"), new seq333_join(this.closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 							case 7:
@@ -111,7 +108,7 @@ namespace Mapping
 								this.state = 10;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C850", "http://www.kofax.com/2014/edixml"), new seq334_join(this.closure.var3_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C850", "http://www.edi.example/2014/edixml"), new seq334_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 10:
@@ -123,7 +120,7 @@ namespace Mapping
 							}
 							// Only the first node of the F1229 sequence is used; its text becomes
 							// the element's value, and any further nodes are ignored.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var4_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1229", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -191,7 +188,7 @@ namespace Mapping
 							this.state = 2;
 							// F3301 has no existence check, so it is produced whenever this group
 							// is enumerated, whether or not the source holds F3301.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3301", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3301", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3301", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3301", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -204,7 +201,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3285", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3285", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3285", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -271,7 +268,7 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4403", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4403", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4403", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4403", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -281,7 +278,7 @@ namespace Mapping
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4401", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4401", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4401", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
@@ -291,7 +288,7 @@ namespace Mapping
 								this.state = 8;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 8:
@@ -301,7 +298,7 @@ namespace Mapping
 								this.state = 11;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 11:
@@ -311,7 +308,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4400", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4400", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4400", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -377,7 +374,7 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4405", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4405", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4405", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -387,7 +384,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3036", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3036", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3036", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -459,7 +456,7 @@ namespace Mapping
 							this.state = 2;
 							// F2005 is looked up under var1_first itself, not under a sequence, so
 							// there is no First call on the outer input here.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2005", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F2005", this.closure.var1_first)))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2005", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F2005", this.closure.var1_first)))));
 							pos++;
 							return true;
 							case 2:
@@ -469,7 +466,7 @@ namespace Mapping
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2380", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2380", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
@@ -479,7 +476,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2379", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var3_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F2379", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -556,7 +553,7 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4451", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4451", this.closure.var1_current)))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4451", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4451", this.closure.var1_current)))));
 							pos++;
 							return true;
 							case 2:
@@ -566,7 +563,7 @@ namespace Mapping
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4453", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4453", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
@@ -576,7 +573,7 @@ namespace Mapping
 								this.state = 8;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C107", "http://www.kofax.com/2014/edixml"), new seq337_join(this.closure.var3_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C107", "http://www.edi.example/2014/edixml"), new seq337_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							case 8:
@@ -588,7 +585,7 @@ namespace Mapping
 							}
 							// C108 uses a map rather than a join because its content is a
 							// repeating F4440 list, not a fixed set of single fields.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C108", "http://www.kofax.com/2014/edixml"), new seq338_map(this.closure.var4_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C108", "http://www.edi.example/2014/edixml"), new seq338_map(this.closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 							case 11:
@@ -598,7 +595,7 @@ namespace Mapping
 								this.state = 14;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var5_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3453", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 14:
@@ -608,7 +605,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4447", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var6_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4447", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 							
@@ -675,7 +672,7 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4441", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4441", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4441", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -685,7 +682,7 @@ namespace Mapping
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F1131", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
@@ -695,7 +692,7 @@ namespace Mapping
 								this.state = 0;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F3055", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							
@@ -782,7 +779,7 @@ namespace Mapping
 								this.state = 3;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4440", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4440", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 							case 3:
@@ -863,7 +860,7 @@ namespace Mapping
 						
 							case 1:
 							this.state = 2;
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4017", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4017", this.closure.var1_current)))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4017", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(MapForceFunctionsCore.FilterElements("F4017", this.closure.var1_current)))));
 							pos++;
 							return true;
 							case 2:
@@ -873,7 +870,7 @@ namespace Mapping
 								this.state = 5;
 								continue;
 							}
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4493", "http://www.kofax.com/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("F4493", "http://www.edi.example/2014/edixml"), MapForceFunctionsCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MapForceFunctionsCore.First(this.closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
@@ -885,7 +882,7 @@ namespace Mapping
 							}
 							// C329 gets its content from seq340_join, which is given the whole
 							// sequence rather than only its first node.
-							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C329", "http://www.kofax.com/2014/edixml"), new seq340_join(this.closure.var3_filter_elements_nodename));
+							this.current = MapForceFunctionsCore.CreateElement(MapForceFunctionsCore.CreateQName("C329", "http://www.edi.example/2014/edixml"), new seq340_join(this.closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 							

@@ -1,10 +1,7 @@
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Registry;
 using Dalnezo.Xml;
-using Dalnezo.XmlDom;
-using Dalnezo.XmlSchema;
 using Dalnezo.Functions;
 using Dalnezo;
 
@@ -46,7 +43,7 @@ namespace Mapping
 								// The new element keeps the source field's name and takes its text
 								// as its value.
 								current = Core.CreateElement(
-									Core.CreateQName("F1001", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1001", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1001", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -59,7 +56,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -72,7 +69,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -88,7 +85,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1000", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1000", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1000", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -178,7 +175,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1004", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1004", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -191,7 +188,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1056", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1056", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -204,7 +201,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1060", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1060", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -280,7 +277,7 @@ namespace Mapping
 								// child.
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F2005", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F2005", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2005", closure.var1_first))))
 								);
 								pos++;
@@ -295,7 +292,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F2380", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F2380", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
@@ -308,7 +305,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F2379", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F2379", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
@@ -386,7 +383,7 @@ namespace Mapping
 								// F4451 has no presence check, so it is always the first item
 								// produced, unlike every other field in this sequence.
 								current = Core.CreateElement(
-									Core.CreateQName("F4451", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F4451", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4451", closure.var1_current))))
 								);
 								pos++;
@@ -399,7 +396,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F4453", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F4453", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
@@ -414,7 +411,7 @@ namespace Mapping
 								// C107's children come from seq27_join over the same sequence
 								// whose presence was just tested.
 								current = Core.CreateElement(
-									Core.CreateQName("C107", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("C107", "http://www.edi.example/2014/edixml"),
 									new seq27_join(closure.var3_filter_elements_nodename)
 								);
 								pos++;
@@ -429,7 +426,7 @@ namespace Mapping
 								// C108 is filled by seq28_map, which copies every F4440 child
 								// rather than only the first, so repeated values carry over.
 								current = Core.CreateElement(
-									Core.CreateQName("C108", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("C108", "http://www.edi.example/2014/edixml"),
 									new seq28_map(closure.var4_filter_elements_nodename)
 								);
 								pos++;
@@ -442,7 +439,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))
 								);
 								pos++;
@@ -455,7 +452,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F4447", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F4447", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;
@@ -527,7 +524,7 @@ namespace Mapping
 								// F4441 has no presence check, so it is always produced first;
 								// F1131 and F3055 follow only when present.
 								current = Core.CreateElement(
-									Core.CreateQName("F4441", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F4441", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4441", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -540,7 +537,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -553,7 +550,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -642,7 +639,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F4440", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F4440", "http://www.edi.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 								);
 								pos++;

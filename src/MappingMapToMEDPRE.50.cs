@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Mapping;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace Mapping {
@@ -29,14 +28,14 @@ namespace Mapping {
 							if (!Core.Exists(Core.FilterElements("F2013", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
 							// Only the first F2013 under the first source node is copied. Any
 							// further F2013 matches or source nodes are ignored.
-							current = Core.CreateElement(Core.CreateQName("F2013", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2013", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F2013", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2013", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 4: {
 							state = 7;
 							if (!Core.Exists(Core.FilterElements("F2015", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F2015", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2015", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F2015", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2015", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -46,7 +45,7 @@ namespace Mapping {
 							// sequence instead of jumping on. State 0 matches no case, so any
 							// later MoveNext returns false.
 							if (!Core.Exists(Core.FilterElements("F2017", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-							current = Core.CreateElement(Core.CreateQName("F2017", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2017", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F2017", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F2017", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -124,7 +123,7 @@ namespace Mapping {
 							// There is no existence check here, so F6415 is always the first child
 							// emitted. Its value comes from the first F6415 under the current
 							// node.
-							current = Core.CreateElement(Core.CreateQName("F6415", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6415", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F6415", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6415", closure.var1_current)))));
 							// pos counts elements yielded so far and is exposed through Position.
 							// Skipped fields do not increment it.
 							pos++;
@@ -138,7 +137,7 @@ namespace Mapping {
 							// The composite's children are built lazily by seq342_join over the
 							// same source sequence. Nothing inside C836 is read until the element
 							// content is enumerated.
-							current = Core.CreateElement(Core.CreateQName("C836", "http://www.kofax.com/2014/edixml"), new seq342_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C836", "http://www.edi.example/2014/edixml"), new seq342_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -147,7 +146,7 @@ namespace Mapping {
 							// An empty C837 sequence ends this group, so the group may hold only
 							// F6415.
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
-							current = Core.CreateElement(Core.CreateQName("C837", "http://www.kofax.com/2014/edixml"), new seq343_join(closure.var3_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C837", "http://www.edi.example/2014/edixml"), new seq343_join(closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -212,28 +211,28 @@ namespace Mapping {
 						case 1: {
 							state = 4;
 							if (!Core.Exists(Core.FilterElements("F6413", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F6413", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6413", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F6413", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6413", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 4: {
 							state = 7;
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 7: {
 							state = 10;
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 10: {
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F6412", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-							current = Core.CreateElement(Core.CreateQName("F6412", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6412", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F6412", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F6412", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -298,28 +297,28 @@ namespace Mapping {
 						case 1: {
 							state = 4;
 							if (!Core.Exists(Core.FilterElements("F4049", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F4049", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4049", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4049", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4049", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 4: {
 							state = 7;
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 7: {
 							state = 10;
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 10: {
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F4048", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-							current = Core.CreateElement(Core.CreateQName("F4048", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4048", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F4048", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F4048", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -387,7 +386,7 @@ namespace Mapping {
 							if (!Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
 							// F4233 takes the text of the first node in its sequence. Later
 							// duplicates are dropped.
-							current = Core.CreateElement(Core.CreateQName("F4233", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F4233", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -396,7 +395,7 @@ namespace Mapping {
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
 							// C210 is the only place where a repeating field is mapped. seq345_map
 							// emits one F7102 per source occurrence, not just the first.
-							current = Core.CreateElement(Core.CreateQName("C210", "http://www.kofax.com/2014/edixml"), new seq345_map(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C210", "http://www.edi.example/2014/edixml"), new seq345_map(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -404,7 +403,7 @@ namespace Mapping {
 							state = 10;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
 							// F8169, like F4233, copies only the first matching node.
-							current = Core.CreateElement(Core.CreateQName("F8169", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F8169", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -413,7 +412,7 @@ namespace Mapping {
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) return false;
 							// C827 content is produced by seq346_join, and its F7511 child is
 							// emitted without a presence check.
-							current = Core.CreateElement(Core.CreateQName("C827", "http://www.kofax.com/2014/edixml"), new seq346_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C827", "http://www.edi.example/2014/edixml"), new seq346_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -474,7 +473,7 @@ namespace Mapping {
 							state = 2;
 							if (!var2_filter_elements_nodename.MoveNext()) goto case 3;
 
-							current = Core.CreateElement(Core.CreateQName("F7102", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F7102", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
@@ -563,21 +562,21 @@ namespace Mapping {
 					switch (state) {
 						case 1: {
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F7511", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7511", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F7511", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F7511", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 2: {
 							state = 5;
 							if (!Core.Exists(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1131", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
 						case 5: {
 							state = 0;
 							if (!Core.Exists(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3055", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -640,7 +639,7 @@ namespace Mapping {
 					switch (state) {
 						case 1: {
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F3455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F3455", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -649,7 +648,7 @@ namespace Mapping {
 							if (!Core.Exists(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
 							// The whole source sequence is passed on, not the C508 node.
 							// seq348_join looks up C508 again itself.
-							current = Core.CreateElement(Core.CreateQName("C508", "http://www.kofax.com/2014/edixml"), new seq348_join(closure.var1_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C508", "http://www.edi.example/2014/edixml"), new seq348_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -715,7 +714,7 @@ namespace Mapping {
 							// If C508 has no F3453, the step skips straight to F3452, so either
 							// field can appear alone.
 							if (!Core.Exists(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3453", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -724,7 +723,7 @@ namespace Mapping {
 							// When neither F3453 nor F3452 exists, this composite yields no
 							// children, even though C508 itself was present.
 							if (!Core.Exists(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))) return false;
-							current = Core.CreateElement(Core.CreateQName("F3452", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F3452", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3452", (IMFNode)Core.First(Core.FilterElements("C508", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -788,7 +787,7 @@ namespace Mapping {
 					switch (state) {
 						case 1: {
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F8053", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8053", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F8053", "http://www.edi.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F8053", closure.var1_current)))));
 							pos++;
 							return true;
 						}
@@ -797,7 +796,7 @@ namespace Mapping {
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) return false;
 							// The content of C237 is produced lazily by seq350_join from the same
 							// filtered sequence.
-							current = Core.CreateElement(Core.CreateQName("C237", "http://www.kofax.com/2014/edixml"), new seq350_join(closure.var2_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C237", "http://www.edi.example/2014/edixml"), new seq350_join(closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						}

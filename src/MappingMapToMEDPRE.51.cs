@@ -4,8 +4,6 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using static Dalnezo.Functions.Core;
 using static Dalnezo.CoreTypes;
@@ -59,7 +57,7 @@ namespace Mapping
 								goto case 4;
 							else
 							{
-								current = CreateElement(CreateQName("F8260","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F8260",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F8260","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F8260",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -70,7 +68,7 @@ namespace Mapping
 								goto case 7;
 							else
 							{
-								current = CreateElement(CreateQName("F1131","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F1131",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1131","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F1131",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -81,7 +79,7 @@ namespace Mapping
 								goto case 10;
 							else
 							{
-								current = CreateElement(CreateQName("F3055","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3055",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3055","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3055",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -96,7 +94,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = CreateElement(CreateQName("F3207","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3207",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3207","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3207",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -171,7 +169,7 @@ namespace Mapping
 							state = 2;
 							// FCA is always emitted, even when its source fields are missing. Its
 							// content comes from seq352_join.
-							current = CreateElement(CreateQName("FCA","http://www.kofax.com/2014/edixml"), new seq352_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename));
+							current = CreateElement(CreateQName("FCA","http://www.edi.example/2014/edixml"), new seq352_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2: // block
@@ -198,7 +196,7 @@ namespace Mapping
 								// The argument order passed to seq354_join is F3403, then F3397,
 								// then F1229, which differs from the order of the locals.
 								// seq354_join's constructor maps these positions to its fields.
-								current = CreateElement(CreateQName("PNA","http://www.kofax.com/2014/edixml"), new seq354_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
+								current = CreateElement(CreateQName("PNA","http://www.edi.example/2014/edixml"), new seq354_join((IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, var8_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -222,7 +220,7 @@ namespace Mapping
 								var14_filter_elements_nodename = new SequenceCache(FilterElements("C206",(IMFNode)var11_filter_elements_nodename.Current));
 								var15_filter_elements_nodename = new SequenceCache(FilterElements("C082",(IMFNode)var11_filter_elements_nodename.Current));
 								var16_filter_elements_nodename = new SequenceCache(FilterElements("C240",(IMFNode)var11_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("IDE","http://www.kofax.com/2014/edixml"), new seq358_join((IMFNode)var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename));
+								current = CreateElement(CreateQName("IDE","http://www.edi.example/2014/edixml"), new seq358_join((IMFNode)var11_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -242,7 +240,7 @@ namespace Mapping
 								var18_filter_elements_nodename = new SequenceCache(FilterElements("C550",(IMFNode)var17_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new SequenceCache(FilterElements("F1229",(IMFNode)var17_filter_elements_nodename.Current));
 								var20_filter_elements_nodename = new SequenceCache(FilterElements("F3207",(IMFNode)var17_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("RCS","http://www.kofax.com/2014/edixml"), new seq363_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+								current = CreateElement(CreateQName("RCS","http://www.edi.example/2014/edixml"), new seq363_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -274,7 +272,7 @@ namespace Mapping
 								// The QName created by the caller is passed down unchanged. It is
 								// the same name seq352_join uses for the FCA child, so both places
 								// get it from a single source.
-								current = CreateElement(CreateQName("SG18","http://www.kofax.com/2014/edixml"), new seq365_join(var25_first, var26_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var24_first, (IMFNode)var21_filter_elements_nodename.Current, closure.var1_create_qname, var22_filter_elements_nodename));
+								current = CreateElement(CreateQName("SG18","http://www.edi.example/2014/edixml"), new seq365_join(var25_first, var26_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var24_first, (IMFNode)var21_filter_elements_nodename.Current, closure.var1_create_qname, var22_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -403,7 +401,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = CreateElement(CreateQName("C878","http://www.kofax.com/2014/edixml"), new seq353_join(closure.var3_filter_elements_nodename));
+								current = CreateElement(CreateQName("C878","http://www.edi.example/2014/edixml"), new seq353_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -469,7 +467,7 @@ namespace Mapping
 							state = 2;
 							// This is unconditional, unlike the fields that follow, so it appears
 							// even when F3434 is missing from the source.
-							current = CreateElement(CreateQName("F3434","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3434",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+							current = CreateElement(CreateQName("F3434","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3434",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2: // [sequence-expression]
@@ -478,7 +476,7 @@ namespace Mapping
 								goto case 5;
 							else
 							{
-								current = CreateElement(CreateQName("F1131","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F1131",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F1131","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F1131",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -489,7 +487,7 @@ namespace Mapping
 								goto case 8;
 							else
 							{
-								current = CreateElement(CreateQName("F3055","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3055",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3055","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3055",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -500,7 +498,7 @@ namespace Mapping
 								goto case 11;
 							else
 							{
-								current = CreateElement(CreateQName("F3194","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3194",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F3194","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3194",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -513,7 +511,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = CreateElement(CreateQName("F6345","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F6345",(IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F6345","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F6345",(IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -589,7 +587,7 @@ namespace Mapping
 							state = 2;
 							// This is the only field read directly from the PNA node rather than
 							// from a cached sequence. It is emitted even when absent.
-							current = CreateElement(CreateQName("F3035","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3035",closure.var1_current)))));
+							current = CreateElement(CreateQName("F3035","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(FilterElements("F3035",closure.var1_current)))));
 							pos++;
 							return true;
 						case 2: // [sequence-expression]
@@ -600,7 +598,7 @@ namespace Mapping
 							{
 								// The whole cached C206 sequence is passed on. seq355_join decides
 								// which of its parts are copied.
-								current = CreateElement(CreateQName("C206","http://www.kofax.com/2014/edixml"), new seq355_join(closure.var2_filter_elements_nodename));
+								current = CreateElement(CreateQName("C206","http://www.edi.example/2014/edixml"), new seq355_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -611,7 +609,7 @@ namespace Mapping
 								goto case 8;
 							else
 							{
-								current = CreateElement(CreateQName("C082","http://www.kofax.com/2014/edixml"), new seq356_join(closure.var3_filter_elements_nodename));
+								current = CreateElement(CreateQName("C082","http://www.edi.example/2014/edixml"), new seq356_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -624,7 +622,7 @@ namespace Mapping
 							{
 								// When the source repeats F3403, only the first occurrence is
 								// copied.
-								current = CreateElement(CreateQName("F3403","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F3403","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -635,7 +633,7 @@ namespace Mapping
 								goto case 14;
 							else
 							{
-								current = CreateElement(CreateQName("F3397","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F3397","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -655,7 +653,7 @@ namespace Mapping
 								var7_filter_elements_nodename = new SequenceCache(FilterElements("F3398",(IMFNode)var6_filter_elements_nodename.Current));
 								var8_filter_elements_nodename = new SequenceCache(FilterElements("F3401",(IMFNode)var6_filter_elements_nodename.Current));
 								var9_filter_elements_nodename = new SequenceCache(FilterElements("F3295",(IMFNode)var6_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("C816","http://www.kofax.com/2014/edixml"), new seq357_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
+								current = CreateElement(CreateQName("C816","http://www.edi.example/2014/edixml"), new seq357_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -672,7 +670,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = CreateElement(CreateQName("F1229","http://www.kofax.com/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F1229","http://www.edi.example/2014/edixml"),Box(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

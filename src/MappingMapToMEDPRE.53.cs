@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 
 
 namespace Mapping
@@ -31,7 +30,7 @@ namespace Mapping
 								// after it, so it is always the first element yielded.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F7293", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F7293", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7293", closure.var1_current))))
 								);
 								++pos;
@@ -44,7 +43,7 @@ namespace Mapping
 									goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("C550", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("C550", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq364_join(closure.var2_filter_elements_nodename)
 								);
 								++pos;
@@ -55,7 +54,7 @@ namespace Mapping
 									goto case 8;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1229", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								++pos;
@@ -68,7 +67,7 @@ namespace Mapping
 									return false;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F3207", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F3207", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 								);
 								++pos;
@@ -153,7 +152,7 @@ namespace Mapping
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F7295", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F7295", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7295", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos;
@@ -166,7 +165,7 @@ namespace Mapping
 									goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1131", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos;
@@ -177,7 +176,7 @@ namespace Mapping
 									goto case 8;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F3055", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos;
@@ -188,7 +187,7 @@ namespace Mapping
 									return false;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F7294", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F7294", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F7294", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos;
@@ -308,7 +307,7 @@ namespace Mapping
 								// group.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("ICD", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("ICD", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq366_seq_(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
 								);
 								++pos;
@@ -341,7 +340,7 @@ namespace Mapping
 								// only.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("ALC", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("ALC", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq369_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename, closure.var14_create_qname, var12_filter_elements_nodename, var13_filter_elements_nodename)
 								);
 								++pos;
@@ -360,7 +359,7 @@ namespace Mapping
 								// holds a node.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("PCD", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("PCD", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq372_join(closure.var15_filter_elements_nodename)
 								);
 								++pos;
@@ -388,10 +387,10 @@ namespace Mapping
 								// rather than the field numbering.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("MOA", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement
 									(
-										Dalnezo.Functions.Core.CreateQName("C516", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("C516", "http://www.edi.example/2014/edixml"),
 										new MappingMapToMEDPRE.seq374_join(var17_first, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename)
 									))
 								);
@@ -421,7 +420,7 @@ namespace Mapping
 								// seq375_join's parameters.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("IDE", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("IDE", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq375_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename)
 								);
 								++pos;
@@ -447,10 +446,10 @@ namespace Mapping
 								// changing seq380_join.
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("DTM", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement
 									(
-										Dalnezo.Functions.Core.CreateQName("C507", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("C507", "http://www.edi.example/2014/edixml"),
 										new MappingMapToMEDPRE.seq380_join(var29_first, var31_filter_elements_nodename, var30_filter_elements_nodename)
 									))
 								);
@@ -550,7 +549,7 @@ namespace Mapping
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("C330", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("C330", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq367_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)
 								);
 								++pos;
@@ -559,7 +558,7 @@ namespace Mapping
 								state = 0;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("C331", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("C331", "http://www.edi.example/2014/edixml"),
 									new MappingMapToMEDPRE.seq368_join(closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first)
 								);
 								++pos;
@@ -637,7 +636,7 @@ namespace Mapping
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F4497", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F4497", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F4497", closure.var1_first))))
 								);
 								++pos;
@@ -648,7 +647,7 @@ namespace Mapping
 									goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								++pos;
@@ -659,7 +658,7 @@ namespace Mapping
 									return false;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								++pos;
@@ -744,7 +743,7 @@ namespace Mapping
 									goto case 4;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F4495", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F4495", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 								);
 								++pos;
@@ -755,7 +754,7 @@ namespace Mapping
 									goto case 7;
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								++pos;
@@ -769,7 +768,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								++pos;
@@ -789,7 +788,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-									Dalnezo.Functions.Core.CreateQName("F4494", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F4494", "http://www.edi.example/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current))
 								);
 								++pos;

@@ -39,7 +39,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3083", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 4;
 								current = CreateElement(
-									CreateQName("F3083", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3083", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3083", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -49,7 +49,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 7;
 								current = CreateElement(
-									CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -59,7 +59,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 10;
 								current = CreateElement(
-									CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -71,7 +71,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3082", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									return false;
 								current = CreateElement(
-									CreateQName("F3082", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3082", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3082", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -148,7 +148,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = CreateElement(
-									CreateQName("F9037", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9037", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9037", closure.var1_current))))
 								);
 								// pos counts the elements yielded so far, so it is 2 after F9037
@@ -162,7 +162,7 @@ namespace Mapping
 								if (!Exists(closure.var2_filter_elements_nodename))
 									return false;
 								current = CreateElement(
-									CreateQName("C950", "http://www.kofax.com/2014/edixml"),
+									CreateQName("C950", "http://www.edi.example/2014/edixml"),
 									new seq44_join(closure.var2_filter_elements_nodename)
 								);
 								pos++;
@@ -238,7 +238,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F9007", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 4;
 								current = CreateElement(
-									CreateQName("F9007", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9007", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9007", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -248,7 +248,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 7;
 								current = CreateElement(
-									CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -258,7 +258,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 10;
 								current = CreateElement(
-									CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -278,7 +278,7 @@ namespace Mapping
 								if (!var2_filter_elements_nodename.MoveNext())
 									goto case 12;
 								current = CreateElement(
-									CreateQName("F9006", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9006", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)(var2_filter_elements_nodename).Current))
 								);
 								pos++;
@@ -358,7 +358,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = CreateElement(
-									CreateQName("F9003", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9003", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9003", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -370,7 +370,7 @@ namespace Mapping
 								if (!Exists(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 5;
 								current = CreateElement(
-									CreateQName("C948", "http://www.kofax.com/2014/edixml"),
+									CreateQName("C948", "http://www.edi.example/2014/edixml"),
 									new seq46_join(closure.var1_filter_elements_nodename)
 								);
 								pos++;
@@ -380,7 +380,7 @@ namespace Mapping
 								if (!Exists(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 8;
 								current = CreateElement(
-									CreateQName("C951", "http://www.kofax.com/2014/edixml"),
+									CreateQName("C951", "http://www.edi.example/2014/edixml"),
 									new seq47_join(closure.var1_filter_elements_nodename)
 								);
 								pos++;
@@ -390,7 +390,7 @@ namespace Mapping
 								if (!Exists(FilterElements("C950", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 11;
 								current = CreateElement(
-									CreateQName("C950", "http://www.kofax.com/2014/edixml"),
+									CreateQName("C950", "http://www.edi.example/2014/edixml"),
 									new seq48_join(closure.var1_filter_elements_nodename)
 								);
 								pos++;
@@ -400,7 +400,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3480", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									goto case 14;
 								current = CreateElement(
-									CreateQName("F3480", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3480", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3480", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -410,7 +410,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F9035", (IMFNode)First(closure.var1_filter_elements_nodename))))
 									return false;
 								current = CreateElement(
-									CreateQName("F9035", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9035", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9035", (IMFNode)First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -483,7 +483,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F9005", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 4;
 								current = CreateElement(
-									CreateQName("F9005", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9005", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9005", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -493,7 +493,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F1131", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 7;
 								current = CreateElement(
-									CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -503,7 +503,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3055", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 10;
 								current = CreateElement(
-									CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -513,7 +513,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F9004", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									return false;
 								current = CreateElement(
-									CreateQName("F9004", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9004", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9004", (IMFNode)First(FilterElements("C948", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -585,7 +585,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F9009", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 4;
 								current = CreateElement(
-									CreateQName("F9009", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9009", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F9009", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -595,7 +595,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F1131", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 7;
 								current = CreateElement(
-									CreateQName("F1131", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F1131", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F1131", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -605,7 +605,7 @@ namespace Mapping
 								if (!Exists(FilterElements("F3055", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename))))))
 									goto case 10;
 								current = CreateElement(
-									CreateQName("F3055", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F3055", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)First(FilterElements("F3055", (IMFNode)First(FilterElements("C951", (IMFNode)First(closure.var1_filter_elements_nodename)))))))
 								);
 								pos++;
@@ -621,7 +621,7 @@ namespace Mapping
 								if (!var2_filter_elements_nodename.MoveNext())
 									goto case 12;
 								current = CreateElement(
-									CreateQName("F9008", "http://www.kofax.com/2014/edixml"),
+									CreateQName("F9008", "http://www.edi.example/2014/edixml"),
 									Box(NodeToString((IMFNode)(var2_filter_elements_nodename).Current))
 								);
 								pos++;

@@ -5,6 +5,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -45,7 +46,7 @@ namespace Mapping
                                     // the source node is walked again here instead of being reused
                                     // from the test above, so the test and the copy read the
                                     // source as it is at this moment.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9007", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9007", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9007", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F9007", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -57,7 +58,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -69,7 +70,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C950", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -93,7 +94,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9006", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F9006", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
                                     ++pos;
                                     return true;
                                 }
@@ -213,7 +214,7 @@ namespace Mapping
                                     // source sequence, not over the C817 node. That sequence
                                     // locates C817 again by itself, so only the first C817 is
                                     // used.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C817", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq50_join(closure.var1_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C817", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq50_join(closure.var1_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -227,7 +228,7 @@ namespace Mapping
                                 {
                                     // C090 is filled the same way, through seq51_join, which again
                                     // reads only the first C090.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C090", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq51_join(closure.var1_filter_elements_nodename));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C090", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq51_join(closure.var1_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -239,7 +240,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3164", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3164", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3164", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3164", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                     ++pos;
                                     return true;
                                 }
@@ -251,7 +252,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3251", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                     ++pos;
                                     return true;
                                 }
@@ -263,7 +264,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3207", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3207", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3207", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3207", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
                                     ++pos;
                                     return true;
                                 }
@@ -282,7 +283,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C819", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C819", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -304,7 +305,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C517", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq53_join((IMFNode)var3_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C517", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq53_join((IMFNode)var3_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -405,7 +406,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3299", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3299", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3299", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3299", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -417,7 +418,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3131", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3131", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -432,7 +433,7 @@ namespace Mapping
                                     return false;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3475", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3475", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3475", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3475", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C817", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                     ++pos;
                                     return true;
                                 }
@@ -505,7 +506,7 @@ namespace Mapping
                                 // F3477 is written without an Exists test, unlike the optional
                                 // elements. An element named F3477 is therefore always the first
                                 // child yielded for C090, whatever the source holds at that path.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3477", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3477", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C090", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3477", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3477", (IMFNode)Functions.Core.First(Functions.Core.FilterElements("C090", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                                 ++pos;
                                 return true;
                             case 2:
@@ -521,7 +522,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3286", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3286", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
                                     ++pos;
                                     return true;
                                 }
@@ -615,7 +616,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3229", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3229", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3229", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3229", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -627,7 +628,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -639,7 +640,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -653,7 +654,7 @@ namespace Mapping
                                     return false;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3228", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3228", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3228", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3228", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -728,7 +729,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3225", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3225", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3225", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3225", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -740,7 +741,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1131", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -752,7 +753,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3055", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -766,7 +767,7 @@ namespace Mapping
                                     return false;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3224", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3224", closure.var1_current)))));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3224", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3224", closure.var1_current)))));
                                     ++pos;
                                     return true;
                                 }
@@ -847,7 +848,7 @@ namespace Mapping
                                     continue;
                                 }
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq55_seq_((IMFNode)var2_filter_elements_nodename.Current));
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.edi.example/2014/edixml"), (System.Collections.IEnumerable)new seq55_seq_((IMFNode)var2_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -936,14 +937,14 @@ namespace Mapping
                                 state = 2;
                                 // State goes to 2 before yielding, so the next call writes F3155
                                 // and the call after that ends the sequence.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3148", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3148", closure.var1_current)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3148", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3148", closure.var1_current)))));
                                 ++pos;
                                 return true;
                             case 2:
                                 state = 0;
                                 // State is set to 0 before this final yield, so the following
                                 // MoveNext returns false at once.
-                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3155", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3155", closure.var1_current)))));
+                                current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3155", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3155", closure.var1_current)))));
                                 ++pos;
                                 return true;
                         }

@@ -8,6 +8,7 @@ using System.Linq;
 
 using Dalnezo.Xml;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -37,7 +38,7 @@ namespace Mapping
 							// time enumeration starts.
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1153", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1153", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -47,21 +48,21 @@ namespace Mapping
 								// nothing.
 								state = 5;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))						{			state = 5;
 							continue;		}
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1154", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							case 5:
 								state = 8;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))						{			state = 8;
 							continue;		}
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1156", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
 							case 8:
 								state = 11;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))						{			state = 11;
 							continue;		}
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -71,7 +72,7 @@ namespace Mapping
 								// returning false.
 								state = 0;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))						{			state = 0;
 							return false;		}
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C506", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							
@@ -170,7 +171,7 @@ namespace Mapping
 								state = 2;
 								// DOC is emitted even when all eight inputs are empty. Its content
 								// is whatever seq58_join yields, and that always includes C002.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DOC", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DOC", "http://www.edi.example/2014/edixml"), new seq58_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -178,7 +179,7 @@ namespace Mapping
 								// COM is optional. An empty var9 ends the sequence after DOC, so
 								// seq61_map only ever receives a var9 known to hold a node.
 								state = 0;if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))						{			state = 0;
-							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("COM", "http://www.kofax.com/2014/edixml"), new seq61_map(closure.var9_filter_elements_nodename));
+							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("COM", "http://www.edi.example/2014/edixml"), new seq61_map(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -257,7 +258,7 @@ namespace Mapping
 								state = 2;
 								// C002 is written without a check, so it still appears, with no
 								// children, when var1 to var4 are all empty.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq59_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C002", "http://www.edi.example/2014/edixml"), new seq59_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -265,13 +266,13 @@ namespace Mapping
 								state = 5;if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))						{			state = 5;
 							// Unlike F3153 and the two amounts, C503 receives the whole var5
 							// sequence; seq60_join reads the child fields of its first node.
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("C503", "http://www.kofax.com/2014/edixml"), new seq60_join(closure.var5_filter_elements_nodename));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("C503", "http://www.edi.example/2014/edixml"), new seq60_join(closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							
 							case 5:
 								state = 8;if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))						{			state = 8;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3153", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -281,13 +282,13 @@ namespace Mapping
 							// and written back from the parsed value, so the output is reformatted
 							// numeric text, not a verbatim copy. F1218 below follows the same rule
 							// with var8.
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1220", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1220", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 11:
 								state = 0;if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))						{			state = 0;
-							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1218", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1218", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -357,19 +358,19 @@ namespace Mapping
 						{
 							case 1:
 								state = 4;if (!Functions.Core.Exists(closure.var1_filter_elements_nodename))						{			state = 4;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1001", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1001", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 4:
 								state = 7;if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))						{			state = 7;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1131", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							
 							case 7:
 								state = 10;if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))						{			state = 10;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3055", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -377,7 +378,7 @@ namespace Mapping
 							// none of the four inputs present has no children.
 							case 10:
 								state = 0;if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))						{			state = 0;
-							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1000", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -443,37 +444,37 @@ namespace Mapping
 							// value. Both calls must name the same child element.
 							case 1:
 								state = 4;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 4;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 4:
 								state = 7;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 7;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 7:
 								state = 10;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 10;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1366", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1366", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 10:
 								state = 13;if (!Functions.Core.Exists(Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 13;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3453", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3453", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 13:
 								state = 16;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 16;
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1056", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1056", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
 							case 16:
 								state = 0;if (!Functions.Core.Exists(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))						{			state = 0;
-							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							return false;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1060", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1060", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							
@@ -544,7 +545,7 @@ namespace Mapping
 							// Each yielded C076 wraps the current source node. State stays 2, so
 							// the next call advances the same enumerator, and only exhaustion
 							// moves on to state 3.
-							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.kofax.com/2014/edixml"), new seq62_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+							continue;		}		current = Functions.Core.CreateElement(Functions.Core.CreateQName("C076", "http://www.edi.example/2014/edixml"), new seq62_seq_((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -618,13 +619,13 @@ namespace Mapping
 							// whatever the source node holds.
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3148", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3148", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3148", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3148", closure.var1_current)))));
 								pos++;
 								return true;
 							
 							case 2:
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3155", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3155", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3155", "http://www.edi.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3155", closure.var1_current)))));
 								pos++;
 								return true;
 							
