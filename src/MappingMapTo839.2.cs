@@ -7,13 +7,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Types;
 using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Types.SchemaTypes;
 using IQN = System.Xml.XmlQualifiedName;
 using QN = Dalnezo.Types.QName;
-using IntegerValueRestriction = Dalnezo.Types.SchemaTypes.IntegerValueRestriction;
 using Dalnezo.Functions;
 namespace Mapping
 {
@@ -45,7 +42,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F479",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// Every value is read from the first node that
 								// closure.var1_filter_elements_nodename yields, so all eight
@@ -61,7 +58,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F142",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								
@@ -74,7 +71,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F124",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								
@@ -87,7 +84,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F373",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// F373 is parsed as a date and written back out, rather than
 								// copied as raw text, so the output carries the date type's own
@@ -103,7 +100,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F337",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// F337 goes through the time type in the same way, so its text is
 								// normalized instead of passed through verbatim.
@@ -118,7 +115,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F28",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// F28 goes through the decimal type, so its output is the
 								// decimal's string form rather than the source text.
@@ -133,7 +130,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F455",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								
@@ -148,7 +145,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F480",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								
@@ -314,7 +311,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"ST",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								
@@ -327,7 +324,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"BCS",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// BCS takes both create_qname values and all eight filtered
 								// sequences from the closure. seq8_join receives them in this
@@ -366,7 +363,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"REF",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									current = Core.CreateElement(qname, new seq9_join((IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename));
 									
@@ -393,7 +390,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"DLV",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									current = Core.CreateElement(qname, new seq10_seq_((IMFNode)var18_filter_elements_nodename.Current));
 									
@@ -416,7 +413,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"AMT",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									current = Core.CreateElement(qname, new seq11_seq_((IMFNode)var19_filter_elements_nodename.Current));
 									
@@ -439,7 +436,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"PCT",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									current = Core.CreateElement(qname, new seq12_seq_((IMFNode)var20_filter_elements_nodename.Current));
 									
@@ -481,7 +478,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"DTM",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									// The arguments are passed in the positions seq13_join
 									// expects, not in the order they were built above: F373, F337,
@@ -536,7 +533,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"LoopCFT",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									// The loop builder receives both the CFT node and the
 									// enclosing LoopCFT node, together with create_qname values
@@ -594,7 +591,7 @@ namespace Mapping
 									Dalnezo.Types.QName qname = 
 										Core.CreateQName(
 											"LoopN1",
-											"http://www.kofax.com/2014/edixml");
+											"http://www.galtarix.com/2014/edixml");
 									
 									// The argument order follows the parameter list of seq26_join,
 									// which is not the order in which the values were collected.
@@ -612,7 +609,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"SE",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								// SE reuses var2_create_qname, the same name passed to ST. The
 								// trailer element therefore shares that element name with the
@@ -725,7 +722,7 @@ namespace Mapping
 								Dalnezo.Types.QName qname = 
 									Core.CreateQName(
 										"F143",
-										"http://www.kofax.com/2014/edixml");
+										"http://www.galtarix.com/2014/edixml");
 								
 								current = Core.CreateElement(qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								

@@ -2,7 +2,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
+using Functions = Dalnezo.Functions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace Mapping
 							// Required field: it is emitted without an existence check, and First
 							// keeps only the first matching source element, so any duplicates are
 							// dropped.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
 							// pos counts only the elements actually yielded, so skipped optional
 							// fields do not advance it.
 							pos++;
@@ -48,7 +48,7 @@ namespace Mapping
 							return true;
 						case 3:
 							state = 4;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F367", closure.var1_first)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F367", closure.var1_first)))));
 							pos++;
 							return true;
 						case 4:
@@ -67,7 +67,7 @@ namespace Mapping
 								goto case 8;
 							}
 							// The Exists check above guarantees First has an element to read here.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1166", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1166", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
@@ -77,7 +77,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -87,7 +87,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
@@ -97,7 +97,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1193", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1193", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
@@ -107,7 +107,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F786", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F786", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20:
@@ -119,7 +119,7 @@ namespace Mapping
 							}
 							// Amounts go through ParseDecimal and DecimalToString, so the written
 							// text is the reformatted decimal, not the raw source string.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 23:
@@ -129,7 +129,7 @@ namespace Mapping
 								state = 26;
 								goto case 26;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 26:
@@ -141,7 +141,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -233,7 +233,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -245,7 +245,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
@@ -256,7 +256,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -326,19 +326,19 @@ namespace Mapping
 							state = 2;
 							// F330 is treated as a decimal and reformatted. The next two fields
 							// are copied as text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F330", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F330", closure.var1_current)))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F330", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F235", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F235", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							// The last case sets state to 0 before returning true, so the next
 							// call returns false.
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234", closure.var1_current)))));
 							pos++;
 							return true;
 						}
@@ -405,12 +405,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", closure.var1_current)))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", closure.var1_current)))))));
 							pos++;
 							return true;
 						}
@@ -477,12 +477,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1004", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954", closure.var1_current)))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954", closure.var1_current)))))));
 							pos++;
 							return true;
 						}
@@ -567,7 +567,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -579,7 +579,7 @@ namespace Mapping
 							}
 							// Dates are parsed and written back in the date format, not copied
 							// verbatim.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -591,7 +591,7 @@ namespace Mapping
 							}
 							// F337 is the only time-typed field here. It goes through ParseTime
 							// and TimeToString.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
@@ -601,7 +601,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -613,7 +613,7 @@ namespace Mapping
 							}
 							// F624 is reformatted as a decimal. The fields around it are copied as
 							// text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
@@ -623,7 +623,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
@@ -635,7 +635,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

@@ -23,7 +23,7 @@ namespace Mapping {
 								// the source has no CAL or LoopBSD children. Its children are
 								// built lazily by seq15_join from values captured in the closure,
 								// so they are not read until the element's content is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CFT","http://www.kofax.com/2014/edixml"), new MappingMapTo839.seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CFT","http://www.galtarix.com/2014/edixml"), new MappingMapTo839.seq15_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename));
 								// pos counts elements handed out so far and backs the Position
 								// property; every yield path increments it before returning true.
 								pos++;
@@ -88,7 +88,7 @@ namespace Mapping {
 							// since fields are bound by position rather than by name. Swapping two
 							// sequences would silently put one field's value under another element
 							// name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAL","http://www.kofax.com/2014/edixml"), new MappingMapTo839.seq16_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var26_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, closure.var6_create_qname, var25_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, closure.var9_create_qname, var14_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var13_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAL","http://www.galtarix.com/2014/edixml"), new MappingMapTo839.seq16_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var26_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, closure.var6_create_qname, var25_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, closure.var9_create_qname, var14_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var13_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -104,7 +104,7 @@ namespace Mapping {
 							state = 7;
 						}
 						else {
-							var28_create_qname = Dalnezo.Functions.Core.CreateQName("F128","http://www.kofax.com/2014/edixml");
+							var28_create_qname = Dalnezo.Functions.Core.CreateQName("F128","http://www.galtarix.com/2014/edixml");
 							// Only the first BSD under each LoopBSD is used. If a LoopBSD has no
 							// BSD, var29_first is whatever First returns for an empty sequence,
 							// and every filter below runs against that value.
@@ -127,7 +127,7 @@ namespace Mapping {
 							// As with CAL, argument order must line up with seq17_join's
 							// constructor. The two QNames from the closure are passed through so
 							// date-valued children use the same element names as in CFT and CAL.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopBSD","http://www.kofax.com/2014/edixml"), new MappingMapTo839.seq17_join(var28_create_qname, var29_first, var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var6_create_qname, closure.var9_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopBSD","http://www.galtarix.com/2014/edixml"), new MappingMapTo839.seq17_join(var28_create_qname, var29_first, var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, closure.var6_create_qname, closure.var9_create_qname));
 							pos++;
 							return true;
 						}
@@ -204,20 +204,20 @@ namespace Mapping {
 								// F755 has no Exists guard, so it is produced even when the source
 								// node has no F755 child; the value then comes from whatever
 								// NodeToString returns for First of an empty sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F755",closure.var1_first)))));pos++;return true;
 							case 2:state=5;if (!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) goto case 5;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;return true;
 							case 5:state=8;if (!(Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))) goto case 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1198","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1198","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;return true;
 							case 8:state=11;if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))) goto case 11;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));pos++;return true;
 							case 11:state=14;if (!(Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))) goto case 14;
@@ -230,7 +230,7 @@ namespace Mapping {
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));pos++;return true;
 							case 14:state=17;if (!(Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))) goto case 17;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;return true;
 							case 17:state=20;if (!(Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))) goto case 20;
@@ -242,7 +242,7 @@ namespace Mapping {
 							// The last optional field ends the sequence directly with state 0, so
 							// a missing F1199 returns false rather than yielding.
 							case 20:state=0;if (!(Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))) return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1199","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1199","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));pos++;return true;
 						}
@@ -323,21 +323,21 @@ namespace Mapping {
 								// F128 and F127 are always emitted, with no existence check, so a
 								// CAL without them still gets these elements, holding whatever
 								// NodeToString yields for an empty selection.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F128",closure.var1_current)))));pos++;return true;
 							case 2:state=3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F127",closure.var1_current)))));pos++;return true;
 							case 3:state=6;if (!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) goto case 6;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));pos++;return true;
 							case 6:state=9;if (!(Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))) goto case 9;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));pos++;return true;
 							case 9:state=12;if (!(Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))) goto case 12;
@@ -353,21 +353,21 @@ namespace Mapping {
 								// Times are parsed and re-serialised, which normalises them. An
 								// unparseable time throws from MoveNext, so the CAL element cannot
 								// be completed.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.TimeToString(
 										Dalnezo.CoreTypes.ParseTime(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));pos++;return true;
 							case 15:state=18;if (!(Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))) goto case 18;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));pos++;return true;
 							case 18:state=21;if (!(Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))) goto case 21;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F678_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F678_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));pos++;return true;
 							case 21:state=24;if (!(Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))) goto case 24;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));pos++;return true;
 							case 24:state=27;if (!(Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))) goto case 27;
@@ -377,28 +377,28 @@ namespace Mapping {
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))));pos++;return true;
 							case 27:state=30;if (!(Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))) goto case 30;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.TimeToString(
 										Dalnezo.CoreTypes.ParseTime(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))))));pos++;return true;
 							case 30:state=33;if (!(Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename))) goto case 33;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))));pos++;return true;
 							case 33:state=36;if (!(Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))) goto case 36;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F678_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F678_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))));pos++;return true;
 							case 36:state=39;if (!(Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))) goto case 39;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))));pos++;return true;
 							case 39:state=42;if (!(Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename))) goto case 42;
 								// F380 is run through ParseDecimal and DecimalToString, so its
 								// textual form can change, for example by dropping leading zeros.
 								// Non-numeric input throws here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -407,7 +407,7 @@ namespace Mapping {
 							// is the final child, and the next call goes to state 0 and returns
 							// false.
 							case 42:state=0;if (!(Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))) return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename))));pos++;return true;
 						}

@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -59,7 +58,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F374",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -93,7 +92,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F373",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DateToString(
                                                 Dalnezo.CoreTypes.ParseDate(
@@ -115,7 +114,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F337",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.TimeToString(
                                                 Dalnezo.CoreTypes.ParseTime(
@@ -135,7 +134,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F623",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -156,7 +155,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F624",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -178,7 +177,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F1250",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -202,7 +201,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F1251",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -309,7 +308,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F522",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -324,7 +323,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F782",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -446,7 +445,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F673",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -461,7 +460,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F380",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -484,7 +483,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F355",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -609,7 +608,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F673",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -627,7 +626,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F380",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -647,7 +646,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F355",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -665,7 +664,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F522",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -683,7 +682,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F782",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -703,7 +702,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F344",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -721,7 +720,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F374_1",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -760,7 +759,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F337_1",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.TimeToString(
                                                 Dalnezo.CoreTypes.ParseTime(
@@ -780,7 +779,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F374_2",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -819,7 +818,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F337_2",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.TimeToString(
                                                 Dalnezo.CoreTypes.ParseTime(
@@ -841,7 +840,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F1004",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -861,7 +860,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F954",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -1012,7 +1011,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F1004",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -1025,7 +1024,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F954",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.DecimalToString(
                                                 Dalnezo.CoreTypes.ParseDecimal(
@@ -1137,7 +1136,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F933",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -1157,7 +1156,7 @@ namespace Mapping
                                     current = Dalnezo.Functions.Core.CreateElement(
                                         Dalnezo.Functions.Core.CreateQName(
                                             "F934",
-                                            "http://www.kofax.com/2014/edixml"),
+                                            "http://www.galtarix.com/2014/edixml"),
                                         Dalnezo.Functions.Core.Box(
                                             Dalnezo.CoreTypes.NodeToString(
                                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(

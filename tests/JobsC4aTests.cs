@@ -1,0 +1,27 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo835, MapTo835_W1, MapTo838 and MapTo839 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC4aTests
+	{
+		[Fact]
+		public void MapTo839CopiesProjectCostReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo839", "839.edi", "Message_839");
+			Assert.Equal(2, messages.Length);
+			XElement bcs = Jobs.Child(messages[0], "BCS");
+			Assert.Equal(new[] { "2024-03-15", "2024-04-01" }, new[] { Jobs.Values(bcs, "F373_1").Single(), Jobs.Values(bcs, "F373_2").Single() });
+			Assert.Equal(new[] { "PRJ-7781", "DAAB07-22-C-0042" }, Jobs.Children(messages[0], "REF").Select(r => Jobs.Values(r, "F127").Single()));
+			XElement[] accounts = Jobs.Children(Jobs.Child(messages[0], "LoopCFT"), "LoopBSD");
+			Assert.Equal(new[] { "450000.5", "300000" }, accounts.Select(a => Jobs.Values(Jobs.Child(a, "AMT"), "F782").Single()));
+			Assert.Equal("08:00:00", Jobs.Values(Jobs.Child(accounts[0], "PAM"), "F337_1").Single());
+			Assert.Equal(new[] { "CONTRACTS DIVISION", "BRANCH C" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N2"), "F93"));
+			Assert.Equal("80.25", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopCFT"), "LoopBSD"), "F380").Single());
+		}
+	}
+}
