@@ -5,7 +5,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Dalnezo.CodeGen;
 using System.Xml.Schema;
 using System.Linq;
 using System.Web;

@@ -27,7 +27,7 @@ namespace Mapping
 							case 0: return false;
 							// The TXN content is a lazy seq53_join, so its fields are read from
 							// closure.var1_first only when the created element is enumerated.
-							case 1: { state = 2; current = Core.CreateElement(Core.CreateQName("TXN","http://www.kofax.com/2014/edixml"), new seq53_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename)); pos++; return true; }
+							case 1: { state = 2; current = Core.CreateElement(Core.CreateQName("TXN","http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_filter_elements_nodename)); pos++; return true; }
 							case 2: {
 									state = 3;
 									// The enumerator is kept in a field, not a local, because
@@ -58,7 +58,7 @@ namespace Mapping
 									// The argument order must match the seq54_join constructor:
 									// F127, F369, F373, qname, F337, F623. Swapping two sequences
 									// would put values under the wrong element names.
-									current = Core.CreateElement(Core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new seq54_join((IMFNode)var9_filter_elements_nodename.Current, var14_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var6_create_qname, var13_filter_elements_nodename, var10_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new seq54_join((IMFNode)var9_filter_elements_nodename.Current, var14_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, closure.var6_create_qname, var13_filter_elements_nodename, var10_filter_elements_nodename));
 									pos++; return true;
 								}
 							// The N9 enumerator is disposed and nulled before the DTM pass starts,
@@ -87,7 +87,7 @@ namespace Mapping
 
 									// The argument order must match the seq55_join constructor:
 									// F373, qname, F337, F623, F624, F1250, F1251.
-									current = Core.CreateElement(Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq55_join((IMFNode)var15_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var6_create_qname, var17_filter_elements_nodename, var21_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new seq55_join((IMFNode)var15_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var6_create_qname, var17_filter_elements_nodename, var21_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 									pos++; return true;
 								}
 							// State 0 makes the next loop pass return false, and every later
@@ -188,13 +188,13 @@ namespace Mapping
 							case 0: return false;
 							// Required fields take the first matching child of var1_first. Any
 							// further children with the same name are ignored.
-							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F306_1","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F306_1",closure.var1_first))))); pos++; return true; }
-							case 2: { State = 3; current = Core.CreateElement(Core.CreateQName("F455","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455",closure.var1_first))))); pos++; return true; }
+							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F306_1","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F306_1",closure.var1_first))))); pos++; return true; }
+							case 2: { State = 3; current = Core.CreateElement(Core.CreateQName("F455","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F455",closure.var1_first))))); pos++; return true; }
 							// The element name comes from var2_create_qname, not a literal, so the
 							// caller decides the name of the F143 value.
 							case 3: { State = 4; current = Core.CreateElement(closure.var2_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143",closure.var1_first))))); pos++; return true; }
-							case 4: { State = 5; current = Core.CreateElement(Core.CreateQName("F480","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480",closure.var1_first))))); pos++; return true; }
-							case 5: { State = 6; current = Core.CreateElement(Core.CreateQName("F306_2","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F306_2",closure.var1_first))))); pos++; return true; }
+							case 4: { State = 5; current = Core.CreateElement(Core.CreateQName("F480","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F480",closure.var1_first))))); pos++; return true; }
+							case 5: { State = 6; current = Core.CreateElement(Core.CreateQName("F306_2","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F306_2",closure.var1_first))))); pos++; return true; }
 							// States jump 6, 9, 12, 15, matching the next-state numbers set on
 							// both branches. A missing optional field is skipped with continue, so
 							// at most one element is produced per call.
@@ -202,12 +202,12 @@ namespace Mapping
 									{
 										State = 9; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F124","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F124","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; }
 							case 9: { State = 12; if (!Core.Exists(closure.var4_filter_elements_nodename))
 									{
 										State = 12; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F142","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F142","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))); pos++; return true; }
 							case 12: { State = 15; if (!Core.Exists(closure.var5_filter_elements_nodename))
 									{
 										State = 15; continue;
@@ -224,7 +224,7 @@ namespace Mapping
 									}
 									// Parsed and rewritten as a time, so the output holds the
 									// normalised form of the value.
-									current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))); pos++; return true; }
 						}
 				}
 
@@ -295,17 +295,17 @@ namespace Mapping
 						{
 							case 0: return false;
 							// Only the first F128 child is used.
-							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_current))))); pos++; return true; }
+							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_current))))); pos++; return true; }
 							case 2: { State = 5; if (!Core.Exists(closure.var2_filter_elements_nodename))
 									{
 										State = 5; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))); pos++; return true; }
 							case 5: { State = 8; if (!Core.Exists(closure.var3_filter_elements_nodename))
 									{
 										State = 8; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F369","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F369","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))); pos++; return true; }
 							case 8: { State = 11; if (!Core.Exists(closure.var4_filter_elements_nodename))
 									{
 										State = 11; continue;
@@ -317,12 +317,12 @@ namespace Mapping
 									{
 										State = 14; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))); pos++; return true; }
 							case 14: { State = 0; if (!Core.Exists(closure.var7_filter_elements_nodename))
 									{
 										State = 0; return false; 
 									}
-									current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; }
 						}
 				}
 
@@ -394,7 +394,7 @@ namespace Mapping
 						switch (State)
 						{
 							case 0: return false;
-							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F374","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",closure.var1_current))))); pos++; return true; }
+							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374",closure.var1_current))))); pos++; return true; }
 							case 2: { State = 5; if (!Core.Exists(closure.var2_filter_elements_nodename))
 									{
 										State = 5; continue;
@@ -404,12 +404,12 @@ namespace Mapping
 									{
 										State = 8; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); pos++; return true; }
 							case 8: { State = 11; if (!Core.Exists(closure.var5_filter_elements_nodename))
 									{
 										State = 11; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true; }
 							case 11: { State = 14; if (!Core.Exists(closure.var6_filter_elements_nodename))
 									{
 										State = 14; continue;
@@ -417,17 +417,17 @@ namespace Mapping
 									// F624 goes through decimal parsing and formatting, so equal
 									// amounts written differently in the source come out in one
 									// form.
-									current = Core.CreateElement(Core.CreateQName("F624","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))); pos++; return true; }
 							case 14: { State = 17; if (!Core.Exists(closure.var7_filter_elements_nodename))
 									{
 										State = 17; continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true; }
 							case 17: { State = 0; if (!Core.Exists(closure.var8_filter_elements_nodename))
 									{
 										State = 0; return false; 
 									}
-									current = Core.CreateElement(Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true; }
+									current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true; }
 						}
 				}
 
@@ -507,7 +507,7 @@ namespace Mapping
 						switch (State)
 						{
 							case 0: return false;
-							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("ENE","http://www.kofax.com/2014/edixml"), new seq57_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return true; }
+							case 1: { State = 2; current = Core.CreateElement(Core.CreateQName("ENE","http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return true; }
 							case 2: {
 									State = 3;
 									// Held in a field so that each MoveNext call resumes with the
@@ -537,7 +537,7 @@ namespace Mapping
 									// Both var7_first and the whole LoopN1 node are passed on,
 									// because seq58_join reads fields from the N1 node and also
 									// needs the loop node.
-									current = Core.CreateElement(Core.CreateQName("LoopN1","http://www.kofax.com/2014/edixml"), new seq58_join(var7_first, var10_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, (IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, closure.var13_create_qname));
+									current = Core.CreateElement(Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new seq58_join(var7_first, var10_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, (IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, closure.var13_create_qname));
 									pos++; return true;
 								}
 							// The LoopN1 enumerator is disposed and nulled before the LoopTXN pass
@@ -566,7 +566,7 @@ namespace Mapping
 									// The argument order must match the seq67_join constructor.
 									// var20 and var13 are the shared qnames from the enclosing
 									// closure.
-									current = Core.CreateElement(Core.CreateQName("LoopTXN","http://www.kofax.com/2014/edixml"), new seq67_join(var15_first, closure.var20_create_qname, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, closure.var13_create_qname, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("LoopTXN","http://www.galtarix.com/2014/edixml"), new seq67_join(var15_first, closure.var20_create_qname, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, closure.var13_create_qname, var17_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
 									pos++; return true;
 								}
 							// Ends the sequence and releases the LoopTXN enumerator. Later calls

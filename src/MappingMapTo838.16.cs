@@ -638,6 +638,6 @@ namespace Mapping {
 		/// Every output element name is created in this namespace. Changing it renames all
 		/// generated elements for anything that reads the message.
 		/// </summary>
-		public const string MapForceNamespace = "http://www.kofax.com/2014/edixml";
+		public const string MapForceNamespace = "http://www.galtarix.com/2014/edixml";
 	}
 }

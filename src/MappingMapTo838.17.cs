@@ -8,7 +8,6 @@ namespace Mapping
 	using System.Web;
 
 	using Dalnezo.Types;
-	using Dalnezo.XmlSchema;
 	using Dalnezo.Xml;
 
 	using Dalnezo.Mapforce;
@@ -52,7 +51,7 @@ namespace Mapping
 								// children are ignored. Its text becomes the content of a new F19
 								// element.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								// pos counts only the elements actually yielded, so skipped fields
 								// do not advance Position.
@@ -64,7 +63,7 @@ namespace Mapping
 								state = 7;
 								if( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))) ) goto case 7;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -74,7 +73,7 @@ namespace Mapping
 								state = 10;
 								if( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))) ) goto case 10;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -84,7 +83,7 @@ namespace Mapping
 								state = 13;
 								if( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))) ) goto case 13;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -94,7 +93,7 @@ namespace Mapping
 								state = 16;
 								if( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))) ) goto case 16;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -106,7 +105,7 @@ namespace Mapping
 								state = 0;
 								if( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))) ) goto case 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -205,7 +204,7 @@ namespace Mapping
 								// after it. It is always the first element yielded, whatever the
 								// input holds.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.var1_current))))));
 								pos++;
 								return true;
@@ -219,7 +218,7 @@ namespace Mapping
 								// Only the first node of the sequence is copied, so for input with
 								// two F23 nodes the output gets one F23 element.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -229,7 +228,7 @@ namespace Mapping
 								state = 8;
 								if( !Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename) ) goto case 8;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -241,7 +240,7 @@ namespace Mapping
 								state = 0;
 								if( !Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename) ) goto case 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -352,7 +351,7 @@ namespace Mapping
 								// is always present in the output.
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.var1_current))))));
 								pos++;
 								return true;
@@ -365,7 +364,7 @@ namespace Mapping
 								// first node's text under the fixed element name.
 								if( !Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename) ) goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -375,7 +374,7 @@ namespace Mapping
 								state = 8;
 								if( !Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename) ) goto case 8;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -385,7 +384,7 @@ namespace Mapping
 								state = 11;
 								if( !Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename) ) goto case 11;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -395,7 +394,7 @@ namespace Mapping
 								state = 14;
 								if( !Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename) ) goto case 14;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -405,7 +404,7 @@ namespace Mapping
 								state = 17;
 								if( !Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename) ) goto case 17;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -415,7 +414,7 @@ namespace Mapping
 								state = 20;
 								if( !Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename) ) goto case 20;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -427,7 +426,7 @@ namespace Mapping
 								state = 0;
 								if( !Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename) ) goto case 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -528,7 +527,7 @@ namespace Mapping
 								// F128 is always yielded first and read from var1_current without
 								// an Exists check.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))));
 								pos++;
 								return true;
@@ -538,7 +537,7 @@ namespace Mapping
 								state = 5;
 								if( !Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename) ) goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -548,7 +547,7 @@ namespace Mapping
 								state = 8;
 								if( !Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename) ) goto case 8;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -572,7 +571,7 @@ namespace Mapping
 								// This field always uses the literal name F337, unlike the date
 								// field before it.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
 								pos++;
 								return true;
@@ -584,7 +583,7 @@ namespace Mapping
 								state = 0;
 								if( !Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename) ) goto case 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -679,7 +678,7 @@ namespace Mapping
 								// F366 is taken from var1_current with no existence check, so it
 								// is always the first element.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))));
 								pos++;
 								return true;
@@ -689,7 +688,7 @@ namespace Mapping
 								state = 5;
 								if( !Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename) ) goto case 5;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -702,7 +701,7 @@ namespace Mapping
 								// comes from var3/var4 and the _2 pair from var5/var6, so swapping
 								// the constructor arguments swaps the output pairs.
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -712,7 +711,7 @@ namespace Mapping
 								state = 11;
 								if( !Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename) ) goto case 11;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -722,7 +721,7 @@ namespace Mapping
 								state = 14;
 								if( !Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename) ) goto case 14;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
@@ -734,7 +733,7 @@ namespace Mapping
 								state = 0;
 								if( !Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename) ) goto case 0;
 								current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;

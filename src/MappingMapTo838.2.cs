@@ -24,7 +24,7 @@ using System.Xml.XPath;
 				// F366 is not checked with Exists, so the output always gets this element, even
 				// when the source has no F366 child. The value comes from the first matching
 				// source child only, and later duplicates are ignored.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 2: // opt_check
@@ -33,7 +33,7 @@ using System.Xml.XPath;
 				// element is emitted.
 				state = 5;
 				if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) { state = 5; goto case 5; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 5: // opt_check
@@ -42,19 +42,19 @@ using System.Xml.XPath;
 				// Reordering these cases would change the order of the child elements in the
 				// output.
 				if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) { state = 8; goto case 8; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 8: // opt_check
 				state = 11;
 				if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) { state = 11; goto case 11; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 11: // opt_check
 				state = 14;
 				if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) { state = 14; goto case 14; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 14: // opt_check
@@ -62,7 +62,7 @@ using System.Xml.XPath;
 				// so the next MoveNext returns false whether or not F364_2 was written.
 				state = 0;
 				if (!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) { state = 0; return false; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 				pos++;
 				return true;
 			// No state value used here reaches default. Because the while condition re-tests the
@@ -194,7 +194,7 @@ using System.Xml.XPath;
 				state = 2;
 				// PLA is emitted exactly once, before any repeating group. Its content is built
 				// lazily by seq12_join from the header node var2_first.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PLA", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PLA", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 				pos++;
 				return true;
 			case 2: // Loop-Start
@@ -219,7 +219,7 @@ using System.Xml.XPath;
 				var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 				// The child builder receives the cached sequences and the node itself. The element
 				// content is therefore read lazily, after this MoveNext has already returned.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LCD", "http://www.kofax.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var3_create_qname, var11_filter_elements_nodename, closure.var1_create_qname, var12_filter_elements_nodename, closure.var4_create_qname, var13_filter_elements_nodename, var10_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LCD", "http://www.galtarix.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var3_create_qname, var11_filter_elements_nodename, closure.var1_create_qname, var12_filter_elements_nodename, closure.var4_create_qname, var13_filter_elements_nodename, var10_filter_elements_nodename));
 				pos++;
 				return true;
 				}
@@ -270,7 +270,7 @@ using System.Xml.XPath;
 				// The argument order is positional and the many sequences have identical types.
 				// Swapping any two of them would compile but would put values into the wrong
 				// output fields.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq14_join(var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var22_filter_elements_nodename, var20_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var28_filter_elements_nodename, var19_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var27_filter_elements_nodename, var18_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq14_join(var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var22_filter_elements_nodename, var20_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var28_filter_elements_nodename, var19_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var27_filter_elements_nodename, var18_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename));
 				pos++;
 				return true;
 				}
@@ -285,8 +285,8 @@ using System.Xml.XPath;
 				if (!var44_filter_elements_nodename.MoveNext()) { state = 10; goto case 10; } else {
 				// These names are recreated on every LoopN1 iteration, although their values never
 				// change from one iteration to the next.
-				var45_create_qname = Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml");
-				var46_create_qname = Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml");
+				var45_create_qname = Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml");
+				var46_create_qname = Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml");
 				var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 				// Only the first N1 under each LoopN1 is used. If there is none, var48_first holds
 				// whatever First returns for an empty sequence, and the F93, F706, F66, F98_2 and
@@ -299,7 +299,7 @@ using System.Xml.XPath;
 				var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var48_first));
 				var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var48_first));
 				var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var48_first));
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq15_join(var46_create_qname, var45_create_qname, var48_first, var49_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var47_filter_elements_nodename, closure.var4_create_qname, closure.var54_create_qname, closure.var55_create_qname, closure.var3_create_qname, closure.var1_create_qname, closure.var56_create_qname));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq15_join(var46_create_qname, var45_create_qname, var48_first, var49_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var47_filter_elements_nodename, closure.var4_create_qname, closure.var54_create_qname, closure.var55_create_qname, closure.var3_create_qname, closure.var1_create_qname, closure.var56_create_qname));
 				pos++;
 				return true;
 				}
@@ -317,7 +317,7 @@ using System.Xml.XPath;
 				var58_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ENE", (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current));
 				var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var58_first));
 				var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var58_first));
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopENE", "http://www.kofax.com/2014/edixml"), new seq56_join(var58_first, var60_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, closure.var4_create_qname, closure.var56_create_qname));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopENE", "http://www.galtarix.com/2014/edixml"), new seq56_join(var58_first, var60_filter_elements_nodename, var59_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, closure.var4_create_qname, closure.var56_create_qname));
 				pos++;
 				return true;
 				}
@@ -422,7 +422,7 @@ using System.Xml.XPath;
 				if (!(Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))) { state = 7; goto case 7; }
 				// The time is normalised in the same way as the date: it is parsed and then
 				// re-rendered with TimeToString.
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
 				pos++;
 				return true;
 			case 7: // opt_check
@@ -430,7 +430,7 @@ using System.Xml.XPath;
 				// The state is set to 0 before the check, so the sequence ends after this step
 				// whether or not F1203 is present.
 				if (!(Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))) { state = 0; return false; }
-				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1203", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+				current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1203", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 				pos++;
 				return true;
 			default: continue;

@@ -6,7 +6,6 @@ using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 
-using EdiXml = Dalnezo.Global.EdiXml;
 using Core = Dalnezo.Functions.Core;
 
 
@@ -65,7 +64,7 @@ namespace Mapping
 								// Each output element takes its namespace-qualified name from the
 								// same namespace URI as the other segments. Its content is mapped
 								// from the source segment that is current at this point.
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq17_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq17_map((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)); pos++; return true;
 
 							case 4:
 								state = 6;
@@ -83,7 +82,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq18_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq18_map((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current)); pos++; return true;
 
 							case 7:
 								// N4 is not repeated like its neighbours. At most one N4 element
@@ -98,7 +97,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var12_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq19_join(closure.var12_filter_elements_nodename)); pos++; return true;
 
 							case 11:
 								state = 12;
@@ -124,7 +123,7 @@ namespace Mapping
 								// The child sequence gets the raw segment together with its cached
 								// fields. The argument order must match the constructor order of
 								// seq20_join, not the order the caches were filled.
-								current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq20_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var18_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var14_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq20_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var18_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var14_filter_elements_nodename)); pos++; return true;
 
 							case 13:
 								state = 15;
@@ -146,7 +145,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// PER contact values travel in numbered pairs, _1 and _2, each
 								// handed to the child sequence as a separate cache.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename)); pos++; return true;
 
 							case 16:
 								state = 18;
@@ -184,7 +183,7 @@ namespace Mapping
 								// mixed order, plus shared qualified names from the closure.
 								// Swapping any two arguments would place a value in the wrong
 								// output field without any error.
-								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var31_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var45_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, closure.var46_create_qname, var44_filter_elements_nodename, closure.var47_create_qname, var38_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var28_filter_elements_nodename, var43_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var31_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var45_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, closure.var46_create_qname, var44_filter_elements_nodename, closure.var47_create_qname, var38_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var28_filter_elements_nodename, var43_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename)); pos++; return true;
 
 							case 19:
 								state = 21;
@@ -214,7 +213,7 @@ namespace Mapping
 								// The TAX field caches are handed to seq23_join in an order unlike
 								// the order they were filled. Keep the two lists matched by
 								// position.
-								current = Core.CreateElement(Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new seq23_join(var60_filter_elements_nodename, var59_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new seq23_join(var60_filter_elements_nodename, var59_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename)); pos++; return true;
 
 							case 22:
 								state = 24;
@@ -243,7 +242,7 @@ namespace Mapping
 								// The FOB segment node is passed in addition to its cached fields,
 								// so the child sequence can still read anything from the node that
 								// is not cached here.
-								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var66_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var62_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var64_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current, var66_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var62_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var64_filter_elements_nodename)); pos++; return true;
 
 							case 25:
 								state = 27;
@@ -273,7 +272,7 @@ namespace Mapping
 								var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F446", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								var84_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F370", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F107", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq25_join(var71_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var84_filter_elements_nodename, var75_filter_elements_nodename, var83_filter_elements_nodename, var74_filter_elements_nodename, var82_filter_elements_nodename, var73_filter_elements_nodename, var81_filter_elements_nodename, var72_filter_elements_nodename, var80_filter_elements_nodename, var77_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq25_join(var71_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, var84_filter_elements_nodename, var75_filter_elements_nodename, var83_filter_elements_nodename, var74_filter_elements_nodename, var82_filter_elements_nodename, var73_filter_elements_nodename, var81_filter_elements_nodename, var72_filter_elements_nodename, var80_filter_elements_nodename, var77_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename)); pos++; return true;
 
 							case 28:
 								state = 30;
@@ -302,7 +301,7 @@ namespace Mapping
 								var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F368", (Dalnezo.Mapforce.IMFNode)var86_filter_elements_nodename.Current));
 								var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F733", (Dalnezo.Mapforce.IMFNode)var86_filter_elements_nodename.Current));
 								var98_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)var86_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq26_join(var94_filter_elements_nodename, var93_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, var89_filter_elements_nodename, var96_filter_elements_nodename, var98_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var87_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq26_join(var94_filter_elements_nodename, var93_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, var89_filter_elements_nodename, var96_filter_elements_nodename, var98_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var87_filter_elements_nodename)); pos++; return true;
 
 							case 31:
 								state = 33;
@@ -323,7 +322,7 @@ namespace Mapping
 								var103_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current));
 								var104_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954_2", (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current));
 								var105_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954_1", (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("FBB", "http://www.kofax.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current, var100_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename, var101_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("FBB", "http://www.galtarix.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current, var100_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename, var101_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename)); pos++; return true;
 
 							case 34:
 								state = 36;
@@ -344,7 +343,7 @@ namespace Mapping
 								var110_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
 								var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
 								var112_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq28_join((Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var111_filter_elements_nodename, closure.var19_create_qname, var108_filter_elements_nodename, var112_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq28_join((Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var111_filter_elements_nodename, closure.var19_create_qname, var108_filter_elements_nodename, var112_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename)); pos++; return true;
 
 							case 37:
 								state = 39;
@@ -364,7 +363,7 @@ namespace Mapping
 								var116_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F306", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
 								var117_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
 								var118_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("LCD", "http://www.kofax.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current, var114_filter_elements_nodename, closure.var119_create_qname, var116_filter_elements_nodename, closure.var120_create_qname, var117_filter_elements_nodename, closure.var19_create_qname, var118_filter_elements_nodename, var115_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("LCD", "http://www.galtarix.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current, var114_filter_elements_nodename, closure.var119_create_qname, var116_filter_elements_nodename, closure.var120_create_qname, var117_filter_elements_nodename, closure.var19_create_qname, var118_filter_elements_nodename, var115_filter_elements_nodename)); pos++; return true;
 
 							case 40:
 								state = 42;
@@ -383,7 +382,7 @@ namespace Mapping
 								}
 								// This qualified name is created anew for each LoopTPD instance
 								// rather than taken from the closure.
-								var122_create_qname = Core.CreateQName("F349", "http://www.kofax.com/2014/edixml");
+								var122_create_qname = Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml");
 								var123_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LE", (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current));
 								var124_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("LS", (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current));
 								// Only the first TPD child of the loop instance is used. Any
@@ -394,7 +393,7 @@ namespace Mapping
 								var128_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var125_first));
 								// The loop instance is passed as well, so the child sequence can
 								// reach the LE and LS groups besides the TPD fields.
-								current = Core.CreateElement(Core.CreateQName("LoopTPD", "http://www.kofax.com/2014/edixml"), new seq30_join(var122_create_qname, var125_first, var127_filter_elements_nodename, var126_filter_elements_nodename, var128_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current, closure.var19_create_qname, var124_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, var123_filter_elements_nodename)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("LoopTPD", "http://www.galtarix.com/2014/edixml"), new seq30_join(var122_create_qname, var125_first, var127_filter_elements_nodename, var126_filter_elements_nodename, var128_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var121_filter_elements_nodename.Current, closure.var19_create_qname, var124_filter_elements_nodename, closure.var1_create_qname, closure.var2_create_qname, var123_filter_elements_nodename)); pos++; return true;
 
 							case 43:
 								state = 45;
@@ -426,7 +425,7 @@ namespace Mapping
 								var142_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337_1", var130_first));
 								var143_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F344", var130_first));
 								var144_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", var130_first));
-								current = Core.CreateElement(Core.CreateQName("LoopPAM", "http://www.kofax.com/2014/edixml"), new seq47_join(var134_filter_elements_nodename, var140_filter_elements_nodename, var144_filter_elements_nodename, var133_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var132_filter_elements_nodename, var138_filter_elements_nodename, closure.var46_create_qname, var142_filter_elements_nodename, closure.var47_create_qname, var137_filter_elements_nodename, var136_filter_elements_nodename, var131_filter_elements_nodename, var135_filter_elements_nodename, var141_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var129_filter_elements_nodename.Current, closure.var19_create_qname, closure.var2_create_qname)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("LoopPAM", "http://www.galtarix.com/2014/edixml"), new seq47_join(var134_filter_elements_nodename, var140_filter_elements_nodename, var144_filter_elements_nodename, var133_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var132_filter_elements_nodename, var138_filter_elements_nodename, closure.var46_create_qname, var142_filter_elements_nodename, closure.var47_create_qname, var137_filter_elements_nodename, var136_filter_elements_nodename, var131_filter_elements_nodename, var135_filter_elements_nodename, var141_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var129_filter_elements_nodename.Current, closure.var19_create_qname, closure.var2_create_qname)); pos++; return true;
 
 							case 46:
 								state = 48;
@@ -448,7 +447,7 @@ namespace Mapping
 								var148_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", var146_first));
 								var149_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F142", var146_first));
 								var150_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", var146_first));
-								current = Core.CreateElement(Core.CreateQName("LoopTXN", "http://www.kofax.com/2014/edixml"), new seq52_join(var146_first, closure.var151_create_qname, var147_filter_elements_nodename, var149_filter_elements_nodename, var150_filter_elements_nodename, closure.var19_create_qname, var148_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current)); pos++; return true;
+								current = Core.CreateElement(Core.CreateQName("LoopTXN", "http://www.galtarix.com/2014/edixml"), new seq52_join(var146_first, closure.var151_create_qname, var147_filter_elements_nodename, var149_filter_elements_nodename, var150_filter_elements_nodename, closure.var19_create_qname, var148_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current)); pos++; return true;
 
 							case 49:
 								// Setting state 0 before returning false ends the sequence for

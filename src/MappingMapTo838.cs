@@ -8,34 +8,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
-using Dalnezo.Json;
-using Dalnezo.Json.XPath;
-using Dalnezo.Csv;
-using Dalnezo.Excel;
-using Dalnezo.Emf;
-using Dalnezo.Ucs;
-using Dalnezo.Zip;
-using Dalnezo.Xml.Dom;
-using Dalnezo.CoreTypes;
-using Dalnezo.Web;
-using Dalnezo.Xbrl.Linkbase;
-using Dalnezo.XmlDom;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.Dom;
-using Dalnezo.Functions.Emf;
-using Dalnezo.Functions.Excel;
-using Dalnezo.Functions.FileSystem;
-using Dalnezo.Functions.Gzip;
-using Dalnezo.Functions.Op;
-using Dalnezo.Functions.Ucs;
-using Dalnezo.Functions.Web;
-using Dalnezo.Functions.Xsl;
-using Dalnezo.Functions.Zip;
-using Dalnezo.ObjectModel;
-using Dalnezo.Functions.ObjectModel;
-using Dalnezo.Functions.ZipRead;
-using Dalnezo.Functions.ZipWrite;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -64,7 +36,7 @@ namespace Mapping
             case 1 :
               state = 2;
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -73,7 +45,7 @@ namespace Mapping
               state = 3;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -82,7 +54,7 @@ namespace Mapping
               state = 4;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -93,7 +65,7 @@ namespace Mapping
               {
                 // The date is parsed and written back out rather than copied, so the output
                 // carries the date in its normalised text form instead of the source spelling.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
             }
@@ -104,7 +76,7 @@ namespace Mapping
               {
                 // The time goes through the same parse-and-format round trip as the date above, so
                 // its output text is normalised as well.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
             }
@@ -115,7 +87,7 @@ namespace Mapping
               {
                 // The number is parsed as a decimal and formatted again, so leading zeros are
                 // dropped: a source value of "007" is written as "7".
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
             }
@@ -124,7 +96,7 @@ namespace Mapping
               state = 8;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -135,7 +107,7 @@ namespace Mapping
               state = 0;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -242,7 +214,7 @@ namespace Mapping
               state = 2;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"),new seq7_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),new seq7_seq_(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname));
                 pos++;
                 return true;
             }
@@ -251,7 +223,7 @@ namespace Mapping
               state = 3;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BTP", "http://www.kofax.com/2014/edixml"),new seq8_join(closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BTP", "http://www.galtarix.com/2014/edixml"),new seq8_join(closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
                 pos++;
                 return true;
             }
@@ -269,7 +241,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REQ", "http://www.kofax.com/2014/edixml"),new seq9_join(closure.var11_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REQ", "http://www.galtarix.com/2014/edixml"),new seq9_join(closure.var11_filter_elements_nodename));
                 pos++;
                 return true;
             }
@@ -288,7 +260,7 @@ namespace Mapping
 
 
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"),new seq10_join(closure.var12_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),new seq10_join(closure.var12_filter_elements_nodename));
                   pos++;
                   return true;
               }
@@ -317,7 +289,7 @@ namespace Mapping
                 // Each output LoopLX wraps a single LX holding only F554. F554 is read from the
                 // first LX under the current source node and normalised as a decimal, so "007"
                 // becomes "7".
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)))))))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current)))))))))))));
                 pos++;
                 return true;
             }
@@ -344,9 +316,9 @@ namespace Mapping
               // These names and inputs are rebuilt for every LoopPLA source node, because
               // seq11_join captures them per element and reads them when that element's content is
               // enumerated.
-              var16_create_qname = Dalnezo.Functions.Core.CreateQName("F306", "http://www.kofax.com/2014/edixml");
-              var17_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml");
-              var18_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml");
+              var16_create_qname = Dalnezo.Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml");
+              var17_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml");
+              var18_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml");
               // Only the first PLA under the current LoopPLA node feeds the F306, F98, F373, F337
               // and F1203 values. Any further PLA children are not read here.
               var19_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("PLA", (Dalnezo.Mapforce.IMFNode) var15_filter_elements_nodename.Current));
@@ -361,7 +333,7 @@ namespace Mapping
               {
                 // The current LoopPLA source node is passed in as well as its first PLA, and the
                 // outer names var5, var6 and var1 are shared with BTP and ST.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPLA", "http://www.kofax.com/2014/edixml"),new seq11_join(var16_create_qname, var19_first, var17_create_qname, var18_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var15_filter_elements_nodename.Current, closure.var5_create_qname, closure.var6_create_qname, closure.var1_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPLA", "http://www.galtarix.com/2014/edixml"),new seq11_join(var16_create_qname, var19_first, var17_create_qname, var18_create_qname, var20_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var15_filter_elements_nodename.Current, closure.var5_create_qname, closure.var6_create_qname, closure.var1_create_qname));
                 pos++;
                 return true;
             }
@@ -392,7 +364,7 @@ namespace Mapping
               var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1400", (Dalnezo.Mapforce.IMFNode) var22_filter_elements_nodename.Current));
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ERI", "http://www.kofax.com/2014/edixml"),new seq71_join((Dalnezo.Mapforce.IMFNode) var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ERI", "http://www.galtarix.com/2014/edixml"),new seq71_join((Dalnezo.Mapforce.IMFNode) var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename));
                 pos++;
                 return true;
             }
@@ -417,7 +389,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"),new seq72_seq_((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"),new seq72_seq_((Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current));
                 pos++;
                 return true;
             }
@@ -431,7 +403,7 @@ namespace Mapping
               {
                 // SE is given var3_create_qname, the same name that ST uses for its second field,
                 // so both header and trailer write that value under one element name.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"),new seq73_seq_(closure.var27_first, closure.var3_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),new seq73_seq_(closure.var27_first, closure.var3_create_qname));
                 pos++;
                 return true;
             }
@@ -683,7 +655,7 @@ namespace Mapping
               state = 2;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353_1", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353_1", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353_1", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353_1", closure.var1_first)))));
                 pos++;
                 return true;
             }
@@ -692,7 +664,7 @@ namespace Mapping
               state = 3;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_first)))));
                 pos++;
                 return true;
             }
@@ -723,7 +695,7 @@ namespace Mapping
               state = 6;
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
                 pos++;
                 return true;
             }
@@ -740,7 +712,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
             }
@@ -755,7 +727,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
             }
@@ -771,7 +743,7 @@ namespace Mapping
 
               {
                 // The optional second date is normalised in the same way as the mandatory one.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -788,7 +760,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -897,7 +869,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1397", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1397", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1397", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1397", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -913,7 +885,7 @@ namespace Mapping
 
 
               {
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1398", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1398", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1398", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1398", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }

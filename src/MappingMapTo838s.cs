@@ -32,7 +32,7 @@ namespace Mapping
 								// element. Its children are built lazily by seq48_join from
 								// sequences the owning object already filtered, so nothing in them
 								// is read until the element's content is enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAM", @"http://www.kofax.com/2014/edixml"), new seq48_join(
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PAM", @"http://www.galtarix.com/2014/edixml"), new seq48_join(
 									closure.var1_filter_elements_nodename,
 									closure.var2_filter_elements_nodename,
 									closure.var3_filter_elements_nodename,
@@ -108,7 +108,7 @@ namespace Mapping
 							// var25_create_qname, then F337, F623, F624, F1250 and F1251. Swapping
 							// two of them silently moves one input field into another output
 							// element.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current,
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current,
 								var23_filter_elements_nodename,
 								closure.var25_create_qname,
 								var20_filter_elements_nodename,
@@ -150,7 +150,7 @@ namespace Mapping
 							// Positional as well. seq50_join receives F325 first, then the F309_n
 							// and F310_n parts interleaved, and F441 last. The order must match
 							// its constructor exactly.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("TAX", @"http://www.kofax.com/2014/edixml"), new seq50_join(
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("TAX", @"http://www.galtarix.com/2014/edixml"), new seq50_join(
 								var38_filter_elements_nodename,
 								var37_filter_elements_nodename,
 								var32_filter_elements_nodename,
@@ -201,7 +201,7 @@ namespace Mapping
 							// var9_create_qname and var11_create_qname are the same QName objects
 							// that the PAM join uses for its date and time elements. CUR and PAM
 							// therefore share those element names.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.kofax.com/2014/edixml"), new seq51_join(
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), new seq51_join(
 								closure.var59_create_qname,
 								(Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current,
 								var44_filter_elements_nodename,
@@ -365,7 +365,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -377,7 +377,7 @@ namespace Mapping
 								// Decimal fields (F380, F782, F954) are parsed and written back as
 								// text instead of being copied verbatim, so the output carries the
 								// library's decimal form rather than the raw input text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -386,7 +386,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
@@ -395,7 +395,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
@@ -404,7 +404,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
@@ -413,7 +413,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F344", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F344", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19:
@@ -422,7 +422,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
@@ -454,7 +454,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 31:
@@ -466,7 +466,7 @@ namespace Mapping
 								// F373_2 is treated as a date and F337_2, in the next case, as a
 								// time. Both are parsed and written back the same way as the two
 								// cases above.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 34:
@@ -475,7 +475,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 37:
@@ -484,7 +484,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1004", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 40:
@@ -495,7 +495,7 @@ namespace Mapping
 								{
 									goto default; // "break"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))))));
 								pos++;
 								return true;
 							default:
@@ -591,7 +591,7 @@ namespace Mapping
 								// F374 is the only child emitted without an Exists check. It is
 								// read from the DTM node itself, which makes it always the first
 								// child of every DTM.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F374", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -612,7 +612,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -621,7 +621,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -632,7 +632,7 @@ namespace Mapping
 								}
 								// F624 is parsed and rewritten as a decimal. F623, F1250 and F1251
 								// are copied through as text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -641,7 +641,7 @@ namespace Mapping
 								{
 									goto default; // "continue"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
@@ -652,7 +652,7 @@ namespace Mapping
 								{
 									goto default; // "break"
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							default:

@@ -10,6 +10,22 @@ namespace Mapping.Tests
 	public class JobsC4aTests
 	{
 		[Fact]
+		public void MapTo838CopiesTradingPartnerProfile()
+		{
+			XElement[] messages = Jobs.Run("MapTo838", "838.edi", "Message_838");
+			Assert.Equal(2, messages.Length);
+			XElement btp = Jobs.Child(messages[0], "BTP");
+			Assert.Equal(new[] { "2024-03-15", "14:30:00" }, new[] { Jobs.Values(btp, "F373_1").Single(), Jobs.Values(btp, "F337_1").Single() });
+			XElement partner = Jobs.Child(Jobs.Child(messages[0], "LoopPLA"), "LoopN1");
+			Assert.Equal(new[] { "EB", "AC" }, Jobs.Children(partner, "PER").Select(p => Jobs.Values(p, "F366").Single()));
+			Assert.Equal("15", Jobs.Values(Jobs.Child(partner, "ITD"), "F362").Single());
+			XElement tud = Jobs.Child(Jobs.Child(partner, "LoopTPD"), "LoopTUD");
+			Assert.Equal(new[] { "DISTRIBUTION CENTER 3", "2500 DOCK RD" }, new[] { Jobs.Values(Jobs.Child(tud, "N1"), "F93").Single(), Jobs.Values(Jobs.Child(tud, "N3"), "F166").Single() });
+			Assert.Equal("810", Jobs.Values(Jobs.Child(Jobs.Child(partner, "LoopTXN"), "TXN"), "F143").Single());
+			Assert.Equal("250.75", Jobs.Values(Jobs.Child(messages[1], "AMT"), "F782").Single());
+		}
+
+		[Fact]
 		public void MapTo839CopiesProjectCostReport()
 		{
 			XElement[] messages = Jobs.Run("MapTo839", "839.edi", "Message_839");
