@@ -28,7 +28,7 @@ namespace Mapping
                 pos = pos + 1;
                 // F128 is the required first element of this segment and is read directly from the
                 // current source node, with no presence check.
-                current = Core.CreateElement( Core.CreateQName( "F128", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F128" , closure.var1_current ) ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F128", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F128" , closure.var1_current ) ) ) ) );
                 return true;
               case 2:
                 state = 5;
@@ -37,7 +37,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var2_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F127", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F127", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -48,7 +48,7 @@ namespace Mapping
                 if ( ! Core.Exists( closure.var3_filter_elements_nodename ) )
                   return false;
                 pos = pos + 1;
-                current = Core.CreateElement( Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
                 return true;
             }
           }
@@ -139,7 +139,7 @@ namespace Mapping
                 // F374 is the one element this segment always emits. It is read by name straight
                 // from the source node, with no Exists test, while every later element comes from
                 // a sequence the caller filtered beforehand.
-                current = Core.CreateElement( Core.CreateQName( "F374", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F374" , closure.var1_current ) ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F374", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F374" , closure.var1_current ) ) ) ) );
                 return true;
               case 2:
                 state = 5;
@@ -150,7 +150,7 @@ namespace Mapping
                   // as text. The output therefore carries the date format of DateToString, not
                   // whatever layout the source used. Text that ParseDate cannot read never reaches
                   // the output unchanged.
-                  current = Core.CreateElement( Core.CreateQName( "F373", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.DateToString ( CoreTypes.ParseDate ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F373", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.DateToString ( CoreTypes.ParseDate ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) );
                   return true;
                 }
                 break;
@@ -161,7 +161,7 @@ namespace Mapping
                   pos = pos + 1;
                   // The time goes through the same parse-and-format round trip as the date above,
                   // so its output layout is set by TimeToString.
-                  current = Core.CreateElement( Core.CreateQName( "F337", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.TimeToString ( CoreTypes.ParseTime ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F337", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.TimeToString ( CoreTypes.ParseTime ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) ) ) );
                   return true;
                 }
                 break;
@@ -170,7 +170,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var4_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F623", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F623", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -181,7 +181,7 @@ namespace Mapping
                   pos = pos + 1;
                   // This amount goes through ParseDecimal and DecimalToString. Its text form is
                   // rebuilt from the decimal value instead of being copied from the source.
-                  current = Core.CreateElement( Core.CreateQName( "F624", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.DecimalToString ( CoreTypes.ParseDecimal ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F624", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.DecimalToString ( CoreTypes.ParseDecimal ( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) ) ) );
                   return true;
                 }
                 break;
@@ -190,7 +190,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var6_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F1250", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -201,7 +201,7 @@ namespace Mapping
                 if ( ! Core.Exists( closure.var7_filter_elements_nodename ) )
                   return false;
                 pos = pos + 1;
-                current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var7_filter_elements_nodename ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F1251", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var7_filter_elements_nodename ) ) ) );
                 return true;
             }
           }
@@ -278,14 +278,14 @@ namespace Mapping
                 pos = pos + 1;
                 // F366 has no Exists test, so this element is emitted for every source node the
                 // segment is built from.
-                current = Core.CreateElement( Core.CreateQName( "F366", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F366" , closure.var1_current ) ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F366", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F366" , closure.var1_current ) ) ) ) );
                 return true;
               case 2:
                 state = 5;
                 if ( Core.Exists( closure.var2_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -294,7 +294,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var3_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F365_1", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var3_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -303,7 +303,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var4_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F364_1", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var4_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -312,7 +312,7 @@ namespace Mapping
                 if ( Core.Exists( closure.var5_filter_elements_nodename ) )
                 {
                   pos = pos + 1;
-                  current = Core.CreateElement( Core.CreateQName( "F365_2", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) );
+                  current = Core.CreateElement( Core.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var5_filter_elements_nodename ) ) ) );
                   return true;
                 }
                 break;
@@ -323,7 +323,7 @@ namespace Mapping
                 if ( ! Core.Exists( closure.var6_filter_elements_nodename ) )
                   return false;
                 pos = pos + 1;
-                current = Core.CreateElement( Core.CreateQName( "F364_2", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
+                current = Core.CreateElement( Core.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var6_filter_elements_nodename ) ) ) );
                 return true;
             }
           }
@@ -391,7 +391,7 @@ namespace Mapping
             case 1:
               state = 2;
               pos = pos + 1;
-              current = Core.CreateElement( Core.CreateQName( "F522", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F522" , closure.var1_current ) ) ) ) );
+              current = Core.CreateElement( Core.CreateQName( "F522", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F522" , closure.var1_current ) ) ) ) );
               return true;
             case 2:
               state = 0;
@@ -462,14 +462,14 @@ namespace Mapping
             case 1:
               state = 2;
               pos = pos + 1;
-              current = Core.CreateElement( Core.CreateQName( "F673", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F673" , closure.var1_current ) ) ) ) );
+              current = Core.CreateElement( Core.CreateQName( "F673", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F673" , closure.var1_current ) ) ) ) );
               return true;
             case 2:
               state = 3;
               pos = pos + 1;
               // F380 is read by name from the source node and goes through a decimal
               // parse-and-format round trip. It has no Exists test, unlike F355 after it.
-              current = Core.CreateElement( Core.CreateQName( "F380", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.DecimalToString ( CoreTypes.ParseDecimal ( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F380" , closure.var1_current ) ) ) ) ) ) );
+              current = Core.CreateElement( Core.CreateQName( "F380", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.DecimalToString ( CoreTypes.ParseDecimal ( CoreTypes.NodeToString ( (IMFNode) Core.First( Core.FilterElements( "F380" , closure.var1_current ) ) ) ) ) ) );
               return true;
             case 3:
               state = 0;
@@ -478,7 +478,7 @@ namespace Mapping
               if ( ! Core.Exists( closure.var2_filter_elements_nodename ) )
                 return false;
               pos = pos + 1;
-              current = Core.CreateElement( Core.CreateQName( "F355", "http://www.kofax.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
+              current = Core.CreateElement( Core.CreateQName( "F355", "http://www.galtarix.com/2014/edixml" ), Core.Box( CoreTypes.NodeToString ( (IMFNode) Core.First( closure.var2_filter_elements_nodename ) ) ) );
               return true;
           }
           return false;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Dalnezo.Xml;
 using DalnezoTypes = Dalnezo.Types;
-using XmlSchema = Dalnezo.Xml.XmlSchema;
 namespace Mapping
 {
 	public partial class MappingMapTo835 : Dalnezo.TraceProvider

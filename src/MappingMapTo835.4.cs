@@ -8,8 +8,6 @@ namespace Mapping {
 	using Dalnezo;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xsd;
-	using Dalnezo.Json;
 	
 	public partial class MappingMapTo835 : Dalnezo.TraceProvider {
 	

@@ -4,9 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.XmlSerialization;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Mapping;
 using Dalnezo.Functions;
 using Dalnezo;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Helpers;
 using Dalnezo;
 
 namespace Mapping

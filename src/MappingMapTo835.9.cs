@@ -3,11 +3,9 @@ namespace Mapping {
     using System.Collections.Generic;
     using Dalnezo.Types;
     using Dalnezo.Xml;
-    using Dalnezo.Xml.XPath;
     using System.Xml.XPath;
     using System.Linq;
     using MapForceFunctions = global::Dalnezo.Functions.Core;
-    using day = Dalnezo.Types.Date;
 
     public partial class MappingMapTo835 : global::Dalnezo.TraceProvider {
         private partial class seq28_join : System.Collections.IEnumerable {

@@ -10,6 +10,23 @@ namespace Mapping.Tests
 	public class JobsC4aTests
 	{
 		[Fact]
+		public void MapTo835CopiesClaimPaymentAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo835", "835.edi", "Message_835");
+			Assert.Equal(2, messages.Length);
+			XElement bpr = Jobs.Child(messages[0], "BPR");
+			Assert.Equal(new[] { "1500.75", "2024-03-20" }, new[] { Jobs.Values(bpr, "F782").Single(), Jobs.Values(bpr, "F513").Single() });
+			Assert.Equal(new[] { "PR", "PE" }, Jobs.Children(messages[0], "LoopN1").Select(n => Jobs.Values(Jobs.Child(n, "N1"), "F98_1").Single()));
+			XElement[] claims = Jobs.Children(Jobs.Child(messages[0], "LoopLX"), "LoopCLP");
+			Assert.Equal(new[] { "CLM-001", "CLM-002" }, claims.Select(c => Jobs.Values(Jobs.Child(c, "CLP"), "F1028").Single()));
+			Assert.Equal(new[] { "299.5", "100" }, Jobs.Children(claims[0], "CAS").Select(c => Jobs.Values(c, "F782_1").Single()));
+			XElement[] services = Jobs.Children(claims[0], "LoopSVC");
+			Assert.Equal(new[] { "99213", "87070" }, services.Select(s => Jobs.Values(Jobs.Child(Jobs.Child(s, "SVC"), "C003_1"), "F234").Single()));
+			Assert.Equal("87071", Jobs.Values(Jobs.Child(Jobs.Child(services[1], "SVC"), "C003_2"), "F234").Single());
+			Assert.Equal("-150", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopLX"), "LoopCLP"), "CLP"), "F782_2").Single());
+		}
+
+		[Fact]
 		public void MapTo838CopiesTradingPartnerProfile()
 		{
 			XElement[] messages = Jobs.Run("MapTo838", "838.edi", "Message_838");
