@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsl;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Web;
@@ -108,7 +106,7 @@ namespace Mapping
                         // the element is read.
                         case 1:
                             state = 2;
-                            current = Core.CreateElement(Core.CreateQName("SVC", "http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("SVC", "http://www.kofax.com/2014/edixml"), new seq52_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
                             pos++;
                             return true;
 
@@ -128,7 +126,7 @@ namespace Mapping
                             {state = 4;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq55_seq_((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, closure.var17_create_qname));
+                                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq55_seq_((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, closure.var17_create_qname));
                                 pos++;
                                 return true;
                             }
@@ -176,7 +174,7 @@ namespace Mapping
                                 // F1034_2, F782_2, ...). It has to match that constructor's
                                 // parameter list exactly, or the values land in the wrong output
                                 // fields.
-                                current = Core.CreateElement(Core.CreateQName("CAS", "http://www.galtarix.com/2014/edixml"), new seq56_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var8_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, closure.var10_create_qname, var34_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("CAS", "http://www.kofax.com/2014/edixml"), new seq56_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var8_create_qname, var22_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, closure.var10_create_qname, var34_filter_elements_nodename, var29_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var20_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -194,7 +192,7 @@ namespace Mapping
                             {state = 10;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq57_seq_((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var36_create_qname));
+                                current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq57_seq_((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var36_create_qname));
                                 pos++;
                                 return true;
                             }
@@ -214,7 +212,7 @@ namespace Mapping
                             }
                             // The whole var37 sequence is passed on, not a single node. seq58_seq_
                             // decides which node it reads.
-                            current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq58_seq_(closure.var37_filter_elements_nodename, closure.var36_create_qname));
+                            current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq58_seq_(closure.var37_filter_elements_nodename, closure.var36_create_qname));
                             pos++;
                             return true;
 
@@ -230,7 +228,7 @@ namespace Mapping
                             {state = 16;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new seq59_seq_((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, closure.var36_create_qname));
+                                current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq59_seq_((Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, closure.var36_create_qname));
                                 pos++;
                                 return true;
                             }
@@ -248,7 +246,7 @@ namespace Mapping
                             {state = 19;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("REF_4", "http://www.galtarix.com/2014/edixml"), new seq60_seq_((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var36_create_qname));
+                                current = Core.CreateElement(Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new seq60_seq_((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var36_create_qname));
                                 pos++;
                                 return true;
                             }
@@ -266,7 +264,7 @@ namespace Mapping
                             {state = 22;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq61_seq_((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, closure.var41_create_qname));
+                                current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq61_seq_((Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current, closure.var41_create_qname));
                                 pos++;
                                 return true;
                             }
@@ -286,7 +284,7 @@ namespace Mapping
                             {
                                 // QTY and LQ children take no qualified-name argument, unlike the
                                 // DTM, REF and AMT children.
-                                current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq62_seq_((Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq62_seq_((Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -304,7 +302,7 @@ namespace Mapping
                             {state = 28;}
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq63_seq_((Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq63_seq_((Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -426,7 +424,7 @@ namespace Mapping
                             state = 2;
                             // The composite C003_1 is always emitted. Its content comes from
                             // seq53_join, which reads from var2_first.
-                            current = Core.CreateElement(Core.CreateQName("C003_1", "http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("C003_1", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
                             pos++;
                             return true;
 
@@ -471,7 +469,7 @@ namespace Mapping
                                 state=10;
                                 goto case 10;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))))));
                             pos++;
                             return true;
 
@@ -484,7 +482,7 @@ namespace Mapping
                             }
                             // C003_2 is emitted only when var13 is non-empty. Its children come
                             // from seq54_join, which gets var13 itself.
-                            current = Core.CreateElement(Core.CreateQName("C003_2", "http://www.galtarix.com/2014/edixml"), new seq54_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname));
+                            current = Core.CreateElement(Core.CreateQName("C003_2", "http://www.kofax.com/2014/edixml"), new seq54_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname));
                             pos++;
                             return true;
 
@@ -497,7 +495,7 @@ namespace Mapping
                                 state=0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
+                            current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
                             pos++;
                             return true;
                     }
@@ -593,7 +591,7 @@ namespace Mapping
                                 state=6;
                                 goto case 6;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                            current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -604,7 +602,7 @@ namespace Mapping
                                 state=9;
                                 goto case 9;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                            current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -615,7 +613,7 @@ namespace Mapping
                                 state=12;
                                 goto case 12;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                            current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
 
@@ -626,7 +624,7 @@ namespace Mapping
                                 state=0;
                                 return false;
                             }
-                            current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                            current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                             pos++;
                             return true;
                     }

@@ -10,13 +10,6 @@ namespace Mapping {
 
 	public partial class MappingMapTo835_W1 : Dalnezo.TraceProvider {
 		private partial class seq61_seq_ : IEnumerable {
-			/// <summary>
-			/// Each call returns a fresh enumerator that starts at state 1. Enumerating twice
-			/// builds the elements twice, from whatever the captured node holds at that moment.
-			/// </summary>
-			public IEnumerator GetEnumerator() {
-				return new Enumerator(this);
-			}
 			private class Enumerator : IMFEnumerator {
 				private object current;
 				/// <summary>

@@ -2,12 +2,9 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.CoreTypes;
 using System.Xml.Schema;
-using Dalnezo.NetExtensions;
 using System.Linq;
 using System.Web;
 
@@ -101,7 +98,7 @@ namespace Mapping
 								// F96 goes through ParseDecimal and DecimalToString, so the output
 								// holds the normalized decimal text rather than the source
 								// characters.
-								current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F96", closure.var1_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 								++pos;
 								return true;
 							case 2:
@@ -157,12 +154,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F97", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F97", Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F28", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F28", Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}
@@ -216,12 +213,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI16", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI16", Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI12", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("FI12", Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}

@@ -29,17 +29,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("BPR", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_create_qname));
+								current = Core.CreateElement(Core.CreateQName("BPR", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_create_qname));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var18_first, closure.var19_create_qname, closure.var11_create_qname, closure.var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq9_join(closure.var18_first, closure.var19_create_qname, closure.var11_create_qname, closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -50,38 +50,38 @@ namespace Mapping
 								state = 7;
 								if (!Core.Exists(closure.var21_filter_elements_nodename))
 									goto case 7;
-								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq10_seq_(closure.var22_create_qname, closure.var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq10_seq_(closure.var22_create_qname, closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(closure.var23_filter_elements_nodename))
 									goto case 10;
-								current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq11_seq_(closure.var23_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq11_seq_(closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
 								if (!Core.Exists(closure.var24_filter_elements_nodename))
 									goto case 13;
-								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq12_seq_(closure.var24_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq12_seq_(closure.var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
 								if (!Core.Exists(closure.var25_filter_elements_nodename))
 									goto case 16;
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq13_seq_(closure.var25_filter_elements_nodename, closure.var17_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq13_seq_(closure.var25_filter_elements_nodename, closure.var17_create_qname));
 								pos++;
 								return true;
 							case 16:
 								state = 17;
-								current = Core.CreateElement(Core.CreateQName("Loop1000A", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var26_create_qname, closure.var22_create_qname, closure.var27_first, closure.var28_create_qname, closure.var29_filter_elements_nodename, closure.var30_create_qname, closure.var31_filter_elements_nodename, closure.var32_create_qname, closure.var33_create_qname, closure.var34_first, closure.var35_create_qname, closure.var36_create_qname, closure.var37_first, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Loop1000A", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var26_create_qname, closure.var22_create_qname, closure.var27_first, closure.var28_create_qname, closure.var29_filter_elements_nodename, closure.var30_create_qname, closure.var31_filter_elements_nodename, closure.var32_create_qname, closure.var33_create_qname, closure.var34_first, closure.var35_create_qname, closure.var36_create_qname, closure.var37_first, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
 								state = 18;
-								current = Core.CreateElement(Core.CreateQName("Loop1000B", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var26_create_qname, closure.var22_create_qname, closure.var44_first, closure.var28_create_qname, closure.var30_create_qname, closure.var32_create_qname, closure.var45_filter_elements_nodename, closure.var33_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var46_first, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename, closure.var49_filter_elements_nodename, closure.var50_filter_elements_nodename, closure.var51_first, closure.var52_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Loop1000B", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var26_create_qname, closure.var22_create_qname, closure.var44_first, closure.var28_create_qname, closure.var30_create_qname, closure.var32_create_qname, closure.var45_filter_elements_nodename, closure.var33_create_qname, closure.var35_create_qname, closure.var36_create_qname, closure.var46_first, closure.var47_filter_elements_nodename, closure.var48_filter_elements_nodename, closure.var49_filter_elements_nodename, closure.var50_filter_elements_nodename, closure.var51_first, closure.var52_filter_elements_nodename));
 								pos++;
 								return true;
 							case 18:
@@ -107,7 +107,7 @@ namespace Mapping
 								// for each element and never shared across iterations.
 								var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("TS2", (IMFNode) var54_filter_elements_nodename.Current));
 								var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("TS3", (IMFNode) var54_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("Loop2000", "http://www.galtarix.com/2014/edixml"), new seq28_join((IMFNode) var54_filter_elements_nodename.Current, var56_filter_elements_nodename, closure.var17_create_qname, var55_filter_elements_nodename, closure.var22_create_qname, closure.var30_create_qname, closure.var32_create_qname, closure.var19_create_qname, closure.var28_create_qname, closure.var4_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2000", "http://www.kofax.com/2014/edixml"), new seq28_join((IMFNode) var54_filter_elements_nodename.Current, var56_filter_elements_nodename, closure.var17_create_qname, var55_filter_elements_nodename, closure.var22_create_qname, closure.var30_create_qname, closure.var32_create_qname, closure.var19_create_qname, closure.var28_create_qname, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 20:
@@ -134,8 +134,8 @@ namespace Mapping
 								// These qualified names are rebuilt for every PLB element even
 								// though they do not depend on it; the values are the same each
 								// time.
-								var60_create_qname = Core.CreateQName("F426", "http://www.galtarix.com/2014/edixml");
-								var61_create_qname = Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml");
+								var60_create_qname = Core.CreateQName("F426", "http://www.kofax.com/2014/edixml");
+								var61_create_qname = Core.CreateQName("F127", "http://www.kofax.com/2014/edixml");
 								var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_3", (IMFNode) var57_filter_elements_nodename.Current));
 								var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C042_5", (IMFNode) var57_filter_elements_nodename.Current));
 								var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782_2", (IMFNode) var57_filter_elements_nodename.Current));
@@ -150,7 +150,7 @@ namespace Mapping
 								// from that result.
 								var70_first = (IMFNode) Core.First(Core.FilterElements("C042_1", (IMFNode) var57_filter_elements_nodename.Current));
 								var71_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", var70_first));
-								current = Core.CreateElement(Core.CreateQName("PLB", "http://www.galtarix.com/2014/edixml"), new seq64_join(var61_create_qname, (IMFNode) var57_filter_elements_nodename.Current, closure.var17_create_qname, var60_create_qname, var70_first, var71_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var58_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PLB", "http://www.kofax.com/2014/edixml"), new seq64_join(var61_create_qname, (IMFNode) var57_filter_elements_nodename.Current, closure.var17_create_qname, var60_create_qname, var70_first, var71_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var69_filter_elements_nodename, var58_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -160,7 +160,7 @@ namespace Mapping
 								state = 0;
 								MFEnumerator.Dispose(var57_filter_elements_nodename);
 								var57_filter_elements_nodename = null;
-								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq71_seq_(closure.var72_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq71_seq_(closure.var72_first, closure.var2_create_qname));
 								pos++;
 								return true;
 						}
@@ -245,7 +245,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -345,7 +345,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F305", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F305", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -359,12 +359,12 @@ namespace Mapping
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("F478", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F478", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F478", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F478", closure.var1_first)))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
-								current = Core.CreateElement(Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F591", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F591", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F591", closure.var1_first)))));
 								pos++;
 								return true;
 							case 5:
@@ -375,35 +375,35 @@ namespace Mapping
 								state = 8;
 								if (!Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 8;
-								current = Core.CreateElement(Core.CreateQName("F812", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F812", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
-								current = Core.CreateElement(Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F506_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
-								current = Core.CreateElement(Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F507_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 17;
 								if (!Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 17;
-								current = Core.CreateElement(Core.CreateQName("F569_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F569_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
 								state = 20;
 								if (!Core.Exists(closure.var7_filter_elements_nodename))
 									goto case 20;
-								current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 20:
@@ -419,35 +419,35 @@ namespace Mapping
 								state = 26;
 								if (!Core.Exists(closure.var10_filter_elements_nodename))
 									goto case 26;
-								current = Core.CreateElement(Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F510", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 26:
 								state = 29;
 								if (!Core.Exists(closure.var11_filter_elements_nodename))
 									goto case 29;
-								current = Core.CreateElement(Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F506_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 29:
 								state = 32;
 								if (!Core.Exists(closure.var12_filter_elements_nodename))
 									goto case 32;
-								current = Core.CreateElement(Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F507_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 32:
 								state = 35;
 								if (!Core.Exists(closure.var13_filter_elements_nodename))
 									goto case 35;
-								current = Core.CreateElement(Core.CreateQName("F569_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F569_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 35:
 								state = 38;
 								if (!Core.Exists(closure.var14_filter_elements_nodename))
 									goto case 38;
-								current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 38:
@@ -548,7 +548,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F481", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F481", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -571,7 +571,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -658,7 +658,7 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F100", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100", (IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100", (IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

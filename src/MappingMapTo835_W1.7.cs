@@ -69,7 +69,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLP", "http://www.edixml.example/2014/edixml"), 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLP", "http://www.kofax.com/2014/edixml"), 
 									new MappingMapTo835_W1.seq32_join( 
 										closure.var1_first
 										, closure.var2_create_qname
@@ -101,7 +101,7 @@ namespace Mapping
 									goto case 9;
 								}
 							
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_2", "http://www.edixml.example/2014/edixml"), 
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_2", "http://www.kofax.com/2014/edixml"), 
 									new MappingMapTo835_W1.seq35_join( 
 										closure.var29_create_qname
 										, closure.var40_filter_elements_nodename
@@ -212,7 +212,7 @@ namespace Mapping
 							var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1034_5", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F782_4", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F380_2", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq33_join( 
 									(Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current
 									, closure.var2_create_qname
@@ -241,7 +241,7 @@ namespace Mapping
 						state = 6;
 						MFEnumerator.Dispose(var12_filter_elements_nodename);
 						var12_filter_elements_nodename = null;
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_1", "http://www.edixml.example/2014/edixml"), 
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_1", "http://www.kofax.com/2014/edixml"), 
 							new MappingMapTo835_W1.seq34_join( 
 								closure.var29_create_qname
 								, closure.var30_first
@@ -265,7 +265,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_3", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_3", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq36_join( 
 									closure.var29_create_qname
 									, closure.var41_filter_elements_nodename
@@ -284,7 +284,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_4", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_4", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq37_join( 
 									closure.var29_create_qname
 									, closure.var42_filter_elements_nodename
@@ -303,7 +303,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_5", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_5", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq38_seq_( 
 									closure.var29_create_qname
 									, closure.var43_filter_elements_nodename
@@ -322,7 +322,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_6", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_6", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq39_seq_( 
 									closure.var29_create_qname
 									, closure.var44_filter_elements_nodename
@@ -341,7 +341,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_7", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1_7", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq40_join( 
 									closure.var29_create_qname
 									, closure.var45_filter_elements_nodename
@@ -360,7 +360,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MIA", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MIA", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq41_join( 
 									closure.var46_filter_elements_nodename
 									, closure.var2_create_qname
@@ -378,7 +378,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq42_join( 
 									closure.var48_filter_elements_nodename
 									, closure.var2_create_qname
@@ -399,7 +399,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq43_seq_( 
 									(Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current
 									, closure.var5_create_qname
@@ -420,7 +420,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq44_seq_( 
 									(Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current
 									, closure.var5_create_qname
@@ -441,7 +441,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_1", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_1", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq45_seq_( 
 									(Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current
 									, closure.var52_create_qname
@@ -459,7 +459,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_2", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_2", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq46_seq_( 
 									closure.var53_filter_elements_nodename
 									, closure.var52_create_qname
@@ -475,7 +475,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_3", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM_3", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq47_seq_( 
 									closure.var54_filter_elements_nodename
 									, closure.var52_create_qname
@@ -499,7 +499,7 @@ namespace Mapping
 							var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
 							var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
 							var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F364_3", (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq48_join( 
 									(Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current
 									, var56_filter_elements_nodename
@@ -525,7 +525,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq49_seq_( 
 									(Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current
 									, closure.var63_create_qname
@@ -546,7 +546,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq50_seq_( 
 									(Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current
 									));
@@ -566,9 +566,9 @@ namespace Mapping
 						}
 						else
 						{
-							var66_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.edixml.example/2014/edixml");
+							var66_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml");
 							var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("REF_2", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current));
-							var68_create_qname = Dalnezo.Functions.Core.CreateQName("F235", "http://www.edixml.example/2014/edixml");
+							var68_create_qname = Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml");
 							var69_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SVC", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current)));
 							var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F380_2", var69_first));
 							var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F234", var69_first));
@@ -579,7 +579,7 @@ namespace Mapping
 							var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1339_1", var74_first));
 							var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1339_3", var74_first));
 							var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements("F1339_4", var74_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2110", "http://www.edixml.example/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2110", "http://www.kofax.com/2014/edixml"), 
 								new MappingMapTo835_W1.seq51_join( 
 									var68_create_qname
 									, var74_first

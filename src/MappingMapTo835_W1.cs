@@ -4,7 +4,6 @@ using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml.XPath;
 namespace Mapping
 {
 	public partial class MappingMapTo835_W1 : TraceProvider
@@ -34,7 +33,7 @@ namespace Mapping
 							{
 								// The header's children are produced lazily by seq5_seq_ from the
 								// same filtered GS source that was just tested.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo835_W1.seq5_seq_(this.closure.var1_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new MappingMapTo835_W1.seq5_seq_(this.closure.var1_filter_elements_nodename));
 								++this.pos;
 								return true;
 							}
@@ -61,27 +60,27 @@ namespace Mapping
 							// Every QName in this mapping uses the same namespace URI. Output
 							// elements only line up with the target layout if that URI is spelled
 							// identically everywhere.
-							this.var4_create_qname = Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml");
-							this.var5_create_qname = Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml");
-							this.var6_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml");
-							this.var7_create_qname = Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml");
-							this.var8_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+							this.var4_create_qname = Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml");
+							this.var5_create_qname = Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml");
+							this.var6_create_qname = Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml");
+							this.var7_create_qname = Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml");
+							this.var8_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
 							// The DTM, REF_1, CUR and REF_2 children are filtered from the current
 							// message, so each message gets its own segments. They are wrapped in
 							// SequenceCache because the same sequence is handed on to seq6_join
 							// and may be read more than once there.
 							this.var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTM", (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current));
-							this.var10_create_qname = Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml");
-							this.var11_create_qname = Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml");
-							this.var12_create_qname = Dalnezo.Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml");
-							this.var13_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml");
-							this.var14_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml");
+							this.var10_create_qname = Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml");
+							this.var11_create_qname = Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml");
+							this.var12_create_qname = Dalnezo.Functions.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml");
+							this.var13_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml");
+							this.var14_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml");
 							this.var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_1", (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current));
-							this.var16_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml");
+							this.var16_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml");
 							this.var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CUR", (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current));
 							this.var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_2", (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current));
-							this.var19_create_qname = Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml");
-							this.var20_create_qname = Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml");
+							this.var19_create_qname = Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml");
+							this.var20_create_qname = Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml");
 							// Only the first Loop1000B, Loop1000A, BPR, TRN, ST and SE under each
 							// message are used. Any further occurrences of these segments are
 							// ignored.
@@ -135,7 +134,7 @@ namespace Mapping
 							// compiles but routes data to the wrong output field. The current
 							// message node is passed in as var53_current, and the SE node as
 							// var72_first.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_835-W1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo835_W1.seq6_join(this.var25_first, this.var8_create_qname, this.var23_first, this.var11_create_qname, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var41_filter_elements_nodename, this.var33_filter_elements_nodename, this.var27_filter_elements_nodename, this.var32_filter_elements_nodename, this.var12_create_qname, this.var38_filter_elements_nodename, this.var37_filter_elements_nodename, this.var29_filter_elements_nodename, this.var30_filter_elements_nodename, this.var36_filter_elements_nodename, this.var6_create_qname, this.var24_first, this.var20_create_qname, this.var35_filter_elements_nodename, this.var17_filter_elements_nodename, this.var13_create_qname, this.var15_filter_elements_nodename, this.var18_filter_elements_nodename, this.var9_filter_elements_nodename, this.var4_create_qname, this.var45_first, this.var10_create_qname, this.var53_filter_elements_nodename, this.var16_create_qname, this.var54_filter_elements_nodename, this.var14_create_qname, this.var19_create_qname, this.var22_first, this.var7_create_qname, this.var5_create_qname, this.var44_first, this.var50_filter_elements_nodename, this.var48_filter_elements_nodename, this.var51_filter_elements_nodename, this.var49_filter_elements_nodename, this.var39_filter_elements_nodename, this.var40_filter_elements_nodename, this.var46_first, this.var42_filter_elements_nodename, this.var43_first, this.var47_filter_elements_nodename, this.var52_filter_elements_nodename, this.var56_filter_elements_nodename, this.var55_filter_elements_nodename, this.var21_first, this.var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current, this.var26_first));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_835-W1", "http://www.kofax.com/2014/edixml"), new MappingMapTo835_W1.seq6_join(this.var25_first, this.var8_create_qname, this.var23_first, this.var11_create_qname, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var41_filter_elements_nodename, this.var33_filter_elements_nodename, this.var27_filter_elements_nodename, this.var32_filter_elements_nodename, this.var12_create_qname, this.var38_filter_elements_nodename, this.var37_filter_elements_nodename, this.var29_filter_elements_nodename, this.var30_filter_elements_nodename, this.var36_filter_elements_nodename, this.var6_create_qname, this.var24_first, this.var20_create_qname, this.var35_filter_elements_nodename, this.var17_filter_elements_nodename, this.var13_create_qname, this.var15_filter_elements_nodename, this.var18_filter_elements_nodename, this.var9_filter_elements_nodename, this.var4_create_qname, this.var45_first, this.var10_create_qname, this.var53_filter_elements_nodename, this.var16_create_qname, this.var54_filter_elements_nodename, this.var14_create_qname, this.var19_create_qname, this.var22_first, this.var7_create_qname, this.var5_create_qname, this.var44_first, this.var50_filter_elements_nodename, this.var48_filter_elements_nodename, this.var51_filter_elements_nodename, this.var49_filter_elements_nodename, this.var39_filter_elements_nodename, this.var40_filter_elements_nodename, this.var46_first, this.var42_filter_elements_nodename, this.var43_first, this.var47_filter_elements_nodename, this.var52_filter_elements_nodename, this.var56_filter_elements_nodename, this.var55_filter_elements_nodename, this.var21_first, this.var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var3_filter_elements_nodename.Current, this.var26_first));
 							++this.pos;
 							return true;
 							case 6:
@@ -151,7 +150,7 @@ namespace Mapping
 							// its source exists, and its content comes from seq72_seq_.
 							if (Dalnezo.Functions.Core.Exists(this.closure.var57_filter_elements_nodename))
 							{
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo835_W1.seq72_seq_(this.closure.var57_filter_elements_nodename));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new MappingMapTo835_W1.seq72_seq_(this.closure.var57_filter_elements_nodename));
 								++this.pos;
 								return true;
 							}
@@ -224,17 +223,17 @@ namespace Mapping
 							// repeated.
 							case 1:
 							this.state = 2;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 							++this.pos;
 							return true;
 							case 2:
 							this.state = 3;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 							++this.pos;
 							return true;
 							case 3:
 							this.state = 4;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 							++this.pos;
 							return true;
 							case 4:
@@ -242,14 +241,14 @@ namespace Mapping
 							// F373 is a date. It is parsed and then written back out as a date
 							// string, so the output format follows ParseDate and DateToString
 							// rather than the raw source text.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							++this.pos;
 							return true;
 							case 5:
 							this.state = 6;
 							// F337 is a time. It goes through ParseTime and TimeToString in the
 							// same way.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							++this.pos;
 							return true;
 							case 6:
@@ -257,12 +256,12 @@ namespace Mapping
 							// F28 is an amount. Routing it through ParseDecimal and
 							// DecimalToString normalises how the number is written, instead of
 							// copying the source text as-is.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							++this.pos;
 							return true;
 							case 7:
 							this.state = 8;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 							++this.pos;
 							return true;
 							case 8:
@@ -270,7 +269,7 @@ namespace Mapping
 							// therefore exits the loop and returns false after exactly eight
 							// items.
 							this.state = 0;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 							++this.pos;
 							return true;
 						}

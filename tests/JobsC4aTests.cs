@@ -27,6 +27,26 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo835W1CopiesHipaaClaimPaymentAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo835_W1", "835-W1.edi", "Message_835-W1");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "RECEIVER-01", "V5010" }, new[] { "REF_1", "REF_2" }.Select(r => Jobs.Values(Jobs.Child(messages[0], r), "F127").Single()));
+			XElement payer = Jobs.Child(messages[0], "Loop1000A");
+			Assert.Equal(new[] { "EDI SUPPORT", "EDI AFTER HOURS" }, Jobs.Children(payer, "PER_2").Select(p => Jobs.Values(p, "F93").Single()));
+			Assert.Equal("WWW.BCP.EXAMPLE", Jobs.Values(Jobs.Child(payer, "PER_3"), "F364").Single());
+			XElement lx = Jobs.Child(messages[0], "Loop2000");
+			Assert.Equal(new[] { "2024-12-31", "2500", "150", "100" }, new[] { "F373", "F782_1", "F782_2", "F782_3" }.Select(f => Jobs.Values(Jobs.Child(lx, "TS3"), f).Single()));
+			XElement claim = Jobs.Child(lx, "Loop2100");
+			Assert.Equal("PI", Jobs.Values(Jobs.Child(claim, "NM1_5"), "F66").Single());
+			Assert.Equal(new[] { "2024-03-01", "2024-03-05" }, Jobs.Children(claim, "DTM_1").Select(d => Jobs.Values(d, "F373").Single()));
+			XElement service = Jobs.Child(claim, "Loop2110");
+			Assert.Equal(new[] { "11", "LINE-1", "1234567890", "POLICY-A" }, new[] { "REF_1", "REF_2", "REF_3", "REF_4" }.Select(r => Jobs.Values(Jobs.Child(service, r), "F127").Single()));
+			Assert.Equal(new[] { "N130", "M15" }, Jobs.Children(service, "LQ").Select(l => Jobs.Values(l, "F1271").Single()));
+			Assert.Equal("-150", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "Loop2000"), "Loop2100"), "CLP"), "F782_2").Single());
+		}
+
+		[Fact]
 		public void MapTo838CopiesTradingPartnerProfile()
 		{
 			XElement[] messages = Jobs.Run("MapTo838", "838.edi", "Message_838");
