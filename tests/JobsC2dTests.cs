@@ -46,5 +46,20 @@ namespace Mapping.Tests
 			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
 			Assert.Empty(Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopE6"), "E8"), "F42"));
 		}
+
+		[Fact]
+		public void MapTo421CopiesEstimatedTimeOfArrival()
+		{
+			XElement[] messages = Jobs.Run("MapTo421", "421.edi", "Message_421");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "BOL5521", "PO88123" }, Jobs.Children(messages[0], "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			XElement[] loops = Jobs.Children(messages[0], "LoopIS2");
+			Assert.Equal(2, loops.Length);
+			XElement is2 = Jobs.Child(loops[0], "IS2");
+			Assert.Equal(new[] { "2024-04-10", "08:00:00" }, new[] { "F373_1", "F337_1" }.Select(n => Jobs.Values(is2, n).Single()));
+			Assert.Equal(new[] { "172340", "172345" }, Jobs.Children(loops[0], "S9").Select(s => Jobs.Values(s, "F154").Single()));
+			Assert.Equal(new[] { "CONR", "NS" }, Jobs.Values(Jobs.Child(loops[0], "R2"), "F296"));
+			Assert.Equal("55190", Jobs.Values(Jobs.Child(loops[0], "N8"), "F186_2").Single());
+		}
 	}
 }
