@@ -34,7 +34,7 @@ namespace Mapping
 							// from the header node and the field sequences held by the closure.
 							case 1:
 								state = 2;
-								current = afc.CreateElement(afc.CreateQName("W2", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("W2", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -67,7 +67,7 @@ namespace Mapping
 								// the one they were built in. That constructor's parameter
 								// positions decide which field lands in which element, so keep the
 								// order matched to it.
-								current = afc.CreateElement(afc.CreateQName("W3", "http://www.kofax.com/2014/edixml"), new seq12_join(var21_filter_elements_nodename, var18_filter_elements_nodename, closure.var7_create_qname, var19_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("W3", "http://www.galtarix.com/2014/edixml"), new seq12_join(var21_filter_elements_nodename, var18_filter_elements_nodename, closure.var7_create_qname, var19_filter_elements_nodename, var22_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -88,7 +88,7 @@ namespace Mapping
 								}
 								var24_filter_elements_nodename = new afc.SequenceCache(afc.FilterElements("F153", (IMFNode)var23_filter_elements_nodename.Current));
 								var25_filter_elements_nodename = new afc.SequenceCache(afc.FilterElements("F748", (IMFNode)var23_filter_elements_nodename.Current));
-								current = afc.CreateElement(afc.CreateQName("IMA", "http://www.kofax.com/2014/edixml"), new seq13_join(var25_filter_elements_nodename, var24_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("IMA", "http://www.galtarix.com/2014/edixml"), new seq13_join(var25_filter_elements_nodename, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -103,7 +103,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("W4", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var26_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("W4", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var26_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -124,7 +124,7 @@ namespace Mapping
 								var32_filter_elements_nodename = new afc.SequenceCache(afc.FilterElements("F19_1", (IMFNode)var27_filter_elements_nodename.Current));
 								// W5 receives the raw source node as well as its cached fields, so
 								// seq15_join can read further children directly.
-								current = afc.CreateElement(afc.CreateQName("W5", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var27_filter_elements_nodename.Current, var32_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("W5", "http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var27_filter_elements_nodename.Current, var32_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var28_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -142,7 +142,7 @@ namespace Mapping
 								}
 								// W6 content is mapped straight from each source W6 node, with no
 								// field caching.
-								current = afc.CreateElement(afc.CreateQName("W6", "http://www.kofax.com/2014/edixml"), new seq16_map((IMFNode)var33_filter_elements_nodename.Current));
+								current = afc.CreateElement(afc.CreateQName("W6", "http://www.galtarix.com/2014/edixml"), new seq16_map((IMFNode)var33_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 16:
@@ -154,7 +154,7 @@ namespace Mapping
 									state = 20;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("PS", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var34_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("PS", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var34_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 23;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.var35_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.var35_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -178,7 +178,7 @@ namespace Mapping
 								}
 								// Only the first F447 of the first matching node is copied into
 								// LS/F447. Any further nodes or values are ignored.
-								current = afc.CreateElement(afc.CreateQName("LS", "http://www.kofax.com/2014/edixml"), afc.Box(afc.CreateElement(afc.CreateQName("F447", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F447", (IMFNode)afc.First(closure.var36_filter_elements_nodename))))))));
+								current = afc.CreateElement(afc.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), afc.Box(afc.CreateElement(afc.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F447", (IMFNode)afc.First(closure.var36_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 26:
@@ -208,7 +208,7 @@ namespace Mapping
 								// The LoopLH1 element gets the LH1 node, its nine cached fields,
 								// the loop node itself and its cached LH4 children. The argument
 								// order must follow seq19_join's constructor.
-								current = afc.CreateElement(afc.CreateQName("LoopLH1", "http://www.kofax.com/2014/edixml"), new seq19_join(var39_first, var40_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, (IMFNode)var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("LoopLH1", "http://www.galtarix.com/2014/edixml"), new seq19_join(var39_first, var40_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, (IMFNode)var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
 								pos++;
 								return true;
 							case 28:
@@ -221,7 +221,7 @@ namespace Mapping
 									break;
 								}
 								// LE mirrors LS: a single F447 taken from the first node only.
-								current = afc.CreateElement(afc.CreateQName("LE", "http://www.kofax.com/2014/edixml"), afc.Box(afc.CreateElement(afc.CreateQName("F447", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F447", (IMFNode)afc.First(closure.var49_filter_elements_nodename))))))));
+								current = afc.CreateElement(afc.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), afc.Box(afc.CreateElement(afc.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F447", (IMFNode)afc.First(closure.var49_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 32:
@@ -244,7 +244,7 @@ namespace Mapping
 								// fields. The two F364 fields are passed in the order F364_1, then
 								// F364_2, after F365_1 and before F365_2 swap places, so the
 								// pairing is positional.
-								current = afc.CreateElement(afc.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq29_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq29_join((IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
 								pos++;
 								return true;
 							case 34:
@@ -256,7 +256,7 @@ namespace Mapping
 									state = 38;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("LH2", "http://www.kofax.com/2014/edixml"), new seq30_join(closure.var56_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new seq30_join(closure.var56_filter_elements_nodename));
 								pos++;
 								return true;
 							case 38:
@@ -268,7 +268,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("LHR", "http://www.kofax.com/2014/edixml"), new seq31_seq_(closure.var57_filter_elements_nodename));
+								current = afc.CreateElement(afc.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new seq31_seq_(closure.var57_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -388,12 +388,12 @@ namespace Mapping
 								state = 2;
 								// F206_1 is written with no existence check, so W2 always carries
 								// this element. The same applies to F207_1, F40 and F578.
-								current = afc.CreateElement(afc.CreateQName("F206_1", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F206_1", closure.var1_first)))));
+								current = afc.CreateElement(afc.CreateQName("F206_1", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F206_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = afc.CreateElement(afc.CreateQName("F207_1", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F207_1", closure.var1_first)))));
+								current = afc.CreateElement(afc.CreateQName("F207_1", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F207_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 3:
@@ -405,17 +405,17 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F22", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var2_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = afc.CreateElement(afc.CreateQName("F40", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F40", closure.var1_first)))));
+								current = afc.CreateElement(afc.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F40", closure.var1_first)))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = afc.CreateElement(afc.CreateQName("F578", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F578", closure.var1_first)))));
+								current = afc.CreateElement(afc.CreateQName("F578", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(afc.FilterElements("F578", closure.var1_first)))));
 								pos++;
 								return true;
 							case 8:
@@ -428,7 +428,7 @@ namespace Mapping
 								// The value is parsed as a decimal and written back in canonical
 								// form, so the output text can differ from the source text. F761
 								// gets the same treatment.
-								current = afc.CreateElement(afc.CreateQName("F577", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)afc.First(closure.var3_filter_elements_nodename))))));
+								current = afc.CreateElement(afc.CreateQName("F577", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)afc.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -438,7 +438,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F177", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var4_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F177", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
@@ -448,7 +448,7 @@ namespace Mapping
 									state = 17;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F240", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var5_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F240", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
@@ -470,7 +470,7 @@ namespace Mapping
 									state = 23;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F502", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var8_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F502", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 23:
@@ -480,7 +480,7 @@ namespace Mapping
 									state = 26;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F206_2", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var9_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F206_2", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 26:
@@ -490,7 +490,7 @@ namespace Mapping
 									state = 29;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F207_2", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var10_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F207_2", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 29:
@@ -500,7 +500,7 @@ namespace Mapping
 									state = 32;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F761", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)afc.First(closure.var11_filter_elements_nodename))))));
+								current = afc.CreateElement(afc.CreateQName("F761", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)afc.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 32:
@@ -510,7 +510,7 @@ namespace Mapping
 									state = 35;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F219", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var12_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 35:
@@ -520,7 +520,7 @@ namespace Mapping
 									state = 38;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F301", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var13_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F301", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 38:
@@ -532,7 +532,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = afc.CreateElement(afc.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var14_filter_elements_nodename))));
+								current = afc.CreateElement(afc.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), afc.Box(CoreTypes.NodeToString((IMFNode)afc.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

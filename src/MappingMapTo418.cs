@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -29,7 +29,7 @@ namespace Mapping
                     // Only the first node of the sequence is copied, even when several are
                     // present. The text is round-tripped through a decimal, so the output carries
                     // the runtime's decimal form rather than the source spelling.
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F186", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F186", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 4:
@@ -52,7 +52,7 @@ namespace Mapping
                         state = 10;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F576", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var4_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F576", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var4_filter_elements_nodename))));
                     pos++;
                     return true;
                 case 10:
@@ -62,7 +62,7 @@ namespace Mapping
                         state = 13;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var5_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var5_filter_elements_nodename))));
                     pos++;
                     return true;
                 case 13:
@@ -72,7 +72,7 @@ namespace Mapping
                         state = 16;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var6_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var6_filter_elements_nodename))));
                     pos++;
                     return true;
                 // Last step. When its field is absent the method returns false directly, because
@@ -84,7 +84,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F575", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var7_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F575", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var7_filter_elements_nodename))));
                     pos++;
                     return true;
                 }
@@ -173,7 +173,7 @@ namespace Mapping
                         state = 4;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F748", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F748", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))));
                     pos++;
                     return true;
                 // Last step. An absent F153 ends the sequence straight away.
@@ -184,7 +184,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F153", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var2_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var2_filter_elements_nodename))));
                     pos++;
                     return true;
                 }
@@ -257,7 +257,7 @@ namespace Mapping
                         state = 4;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F576", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F576", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F576", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F576", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 4:
@@ -267,7 +267,7 @@ namespace Mapping
                         state = 7;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 7:
@@ -277,7 +277,7 @@ namespace Mapping
                         state = 10;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F573", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F573", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F573", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 10:
@@ -287,7 +287,7 @@ namespace Mapping
                         state = 13;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 // Last step. An absent F156 ends the sequence without a further yield.
@@ -298,7 +298,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 }
@@ -377,7 +377,7 @@ namespace Mapping
                 // steps after it.
                 case 1:
                     state = 2;
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140_1", (Dalnezo.Mapforce.IMFNode)closure.var1_current)))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140_1", (Dalnezo.Mapforce.IMFNode)closure.var1_current)))));
                     pos++;
                     return true;
                 case 2:
@@ -389,7 +389,7 @@ namespace Mapping
                         state = 5;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var2_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var2_filter_elements_nodename))));
                     pos++;
                     return true;
                 case 5:
@@ -399,7 +399,7 @@ namespace Mapping
                         state = 8;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var3_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var3_filter_elements_nodename))));
                     pos++;
                     return true;
                 case 8:
@@ -409,7 +409,7 @@ namespace Mapping
                         state = 11;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var4_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var4_filter_elements_nodename))));
                     pos++;
                     return true;
                 case 11:
@@ -419,7 +419,7 @@ namespace Mapping
                         state = 14;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var5_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var5_filter_elements_nodename))));
                     pos++;
                     return true;
                 // Last step. An absent F19_3 ends the sequence.
@@ -430,7 +430,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var6_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var6_filter_elements_nodename))));
                     pos++;
                     return true;
                 }
@@ -518,7 +518,7 @@ namespace Mapping
                         state = 3;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                     pos++;
                     return true;
                 case 3:
@@ -600,12 +600,12 @@ namespace Mapping
                 // field in this group.
                 case 1:
                     state = 2;
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F746", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F746", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F746", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F746", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 2:
                     state = 3;
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F241", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F241", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 3:
@@ -615,7 +615,7 @@ namespace Mapping
                         state = 4;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 4:
@@ -627,7 +627,7 @@ namespace Mapping
                     }
                     // F408 is round-tripped through a decimal before output, as F81 is further
                     // down.
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F408", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))))));
                     pos++;
                     return true;
                 case 5:
@@ -637,7 +637,7 @@ namespace Mapping
                         state = 6;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 6:
@@ -647,7 +647,7 @@ namespace Mapping
                         state = 7;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F573", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F573", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F573", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 7:
@@ -657,7 +657,7 @@ namespace Mapping
                         state = 8;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 8:
@@ -667,7 +667,7 @@ namespace Mapping
                         state = 9;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 9:
@@ -677,7 +677,7 @@ namespace Mapping
                         state = 10;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))))));
                     pos++;
                     return true;
                 // Last step. An absent F745 ends the sequence.
@@ -688,7 +688,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F745", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F745", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F745", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F745", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 }
@@ -754,7 +754,7 @@ namespace Mapping
                 {
                 case 1:
                     state = 2;
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 case 2:
@@ -766,7 +766,7 @@ namespace Mapping
                         state = 5;
                         break;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 // Last step. An absent F352 ends the sequence.
@@ -777,7 +777,7 @@ namespace Mapping
                         state = 0;
                         return false;
                     }
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((System.Collections.IEnumerable)(object) closure.var1_filter_elements_nodename))))));
                     pos++;
                     return true;
                 }
@@ -788,24 +788,6 @@ namespace Mapping
         {
         }
       }
-    }
-    private partial class seq19_join : System.Collections.IEnumerable
-    {
-      /// <summary>
-      /// A single node, unlike the sequence fields that follow it.
-      /// </summary>
-      private Dalnezo.Mapforce.IMFNode var1_first;
-      private System.Collections.IEnumerable var2_filter_elements_nodename;
-      private System.Collections.IEnumerable var3_filter_elements_nodename;
-      private System.Collections.IEnumerable var4_filter_elements_nodename;
-      private System.Collections.IEnumerable var5_filter_elements_nodename;
-      private System.Collections.IEnumerable var6_filter_elements_nodename;
-      private System.Collections.IEnumerable var7_filter_elements_nodename;
-      private System.Collections.IEnumerable var8_filter_elements_nodename;
-      private System.Collections.IEnumerable var9_filter_elements_nodename;
-      private System.Collections.IEnumerable var10_filter_elements_nodename;
-      private Dalnezo.Mapforce.IMFNode var11_current;
-      private System.Collections.IEnumerable var29_filter_elements_nodename;
     }
   }
 }

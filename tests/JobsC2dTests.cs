@@ -61,5 +61,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "CONR", "NS" }, Jobs.Values(Jobs.Child(loops[0], "R2"), "F296"));
 			Assert.Equal("55190", Jobs.Values(Jobs.Child(loops[0], "N8"), "F186_2").Single());
 		}
+
+		[Fact]
+		public void MapTo418CopiesAdvanceInterchangeConsist()
+		{
+			XElement[] messages = Jobs.Run("MapTo418", "418.edi", "Message_418");
+			Assert.Equal(2, messages.Length);
+			XElement bax = Jobs.Child(messages[0], "BAX");
+			Assert.Equal(new[] { "2024-04-10", "03:30:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(bax, n).Single()));
+			XElement[] cars = Jobs.Children(Jobs.Child(messages[0], "LoopW1"), "LoopW2");
+			Assert.Equal(new[] { "30561", "642210" }, cars.Select(c => Jobs.Values(Jobs.Child(c, "W2"), "F207_1").Single()));
+			Assert.Equal("182000", Jobs.Values(Jobs.Child(cars[0], "W2"), "F577").Single());
+			XElement lh1 = Jobs.Child(cars[0], "LoopLH1");
+			Assert.Equal("UN1017", Jobs.Values(Jobs.Child(lh1, "LH1"), "F277").Single());
+			Assert.Equal(new[] { "5.1", "8" }, Jobs.Values(Jobs.Child(lh1, "LH4"), "F230"));
+			Assert.Equal(new[] { "HM", "IC" }, new[] { lh1, cars[0] }.Select(e => Jobs.Values(Jobs.Child(e, "PER"), "F366").Single()));
+		}
 	}
 }
