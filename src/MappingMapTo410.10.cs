@@ -2,9 +2,6 @@ using System;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Collections;
-using Dalnezo.XmlDom;
-using XmlSchema;
 using System.Collections;
 using Functions = Dalnezo.Functions;
 namespace Mapping

@@ -3,7 +3,6 @@ using System.Collections;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.FuncTypes;
 using Dalnezo.Functions;
 
 namespace Mapping
@@ -39,7 +38,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 							
-								current = Core.CreateElement(Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F133", closure.var2_current)))));
+								current = Core.CreateElement(Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F133", closure.var2_current)))));
 								pos++;
 								return true;
 							case 3:
@@ -55,7 +54,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -67,7 +66,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -79,7 +78,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F177", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -113,7 +112,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F296", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var8_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F296", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var8_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -145,7 +144,7 @@ namespace Mapping
 									// The value is parsed as a date and written back with
 									// DateToString, so the output uses that normalised form rather
 									// than the source text.
-									current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -157,7 +156,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -169,7 +168,7 @@ namespace Mapping
 								}
 								else {
 								
-									current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -185,7 +184,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F742", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F742", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -273,7 +272,7 @@ namespace Mapping
 
 							// Every field lookup calls Core.First on the closure sequence again,
 							// so only the first source node is read, however many there are.
-							current = Core.CreateElement(Core.CreateQName("F747", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F747", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F747", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F747", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -328,7 +327,7 @@ namespace Mapping
 								goto case 15;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F19_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F19_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -339,7 +338,7 @@ namespace Mapping
 								goto case 18;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F156_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F156_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -352,7 +351,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F573", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F573", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F573", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -436,14 +435,14 @@ namespace Mapping
 
 							// F746 and F241 have no existence check and are emitted for every
 							// entry.
-							current = Core.CreateElement(Core.CreateQName("F746", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F746", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F746", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F746", closure.var1_current)))));
 							pos++;
 							return true;
 						
 						case 2:
 							state = 3;
 
-							current = Core.CreateElement(Core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F241", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F241", closure.var1_current)))));
 							pos++;
 							return true;
 						
@@ -454,7 +453,7 @@ namespace Mapping
 								goto case 6;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -468,7 +467,7 @@ namespace Mapping
 							// The value is parsed as a decimal and written back with
 							// DecimalToString, so formatting follows that conversion rather than
 							// the source text.
-							current = Core.CreateElement(Core.CreateQName("F408", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -492,7 +491,7 @@ namespace Mapping
 								goto case 15;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F573", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F573", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -503,7 +502,7 @@ namespace Mapping
 								goto case 18;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -514,7 +513,7 @@ namespace Mapping
 								goto case 21;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -526,7 +525,7 @@ namespace Mapping
 							}
 
 							// This is normalised the same way as F408 above.
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -539,7 +538,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = Core.CreateElement(Core.CreateQName("F745", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F745", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

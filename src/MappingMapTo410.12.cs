@@ -80,7 +80,7 @@ namespace Mapping
 									// F87, F88, F23_2, F22_2, F595. This differs from the order in
 									// which the caches above are filled. Changing the argument
 									// order changes the child order inside L5.
-									current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq37_join(var12_filter_elements_nodename,var11_filter_elements_nodename,var8_filter_elements_nodename,var14_filter_elements_nodename,var6_filter_elements_nodename,var10_filter_elements_nodename,var7_filter_elements_nodename,var13_filter_elements_nodename,var5_filter_elements_nodename,var9_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq37_join(var12_filter_elements_nodename,var11_filter_elements_nodename,var8_filter_elements_nodename,var14_filter_elements_nodename,var6_filter_elements_nodename,var10_filter_elements_nodename,var7_filter_elements_nodename,var13_filter_elements_nodename,var5_filter_elements_nodename,var9_filter_elements_nodename));
 									pos++;
 									return true;
 								case 4:
@@ -92,7 +92,7 @@ namespace Mapping
 									// LS and LE both wrap an F447 taken from the first matching
 									// child of the current node. They share the qname
 									// var15_create_qname from the closure.
-									current = Core.CreateElement(Core.CreateQName("LS", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var15_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(Core.FilterElements("LS", closure.var3_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var15_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(Core.FilterElements("LS", closure.var3_current)))))))));
 									pos++;
 									return true;
 								case 6:
@@ -115,7 +115,7 @@ namespace Mapping
 									state = 10;
 									Dalnezo.Mapforce.MFEnumerator.Dispose(var16_filter_elements_nodename);
 									var16_filter_elements_nodename = null;
-									current = Core.CreateElement(Core.CreateQName("LE", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var15_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(Core.FilterElements("LE", closure.var3_current)))))))));
+									current = Core.CreateElement(Core.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var15_create_qname, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F447", (IMFNode)Core.First(Core.FilterElements("LE", closure.var3_current)))))))));
 									pos++;
 									return true;
 								case 10:
@@ -162,7 +162,7 @@ namespace Mapping
 										Core.FilterElements("F170",((IMFNode)var18_filter_elements_nodename.Current)));
 									// seq41 is given the field caches by position, so the argument
 									// order sets the child order inside L7.
-									current = Core.CreateElement(Core.CreateQName("L7", "http://www.kofax.com/2014/edixml"), new seq41_join(var23_filter_elements_nodename,var19_filter_elements_nodename,var24_filter_elements_nodename,var27_filter_elements_nodename,var31_filter_elements_nodename,var34_filter_elements_nodename,var26_filter_elements_nodename,var30_filter_elements_nodename,var33_filter_elements_nodename,var28_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename,var29_filter_elements_nodename,var21_filter_elements_nodename,var32_filter_elements_nodename,var20_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml"), new seq41_join(var23_filter_elements_nodename,var19_filter_elements_nodename,var24_filter_elements_nodename,var27_filter_elements_nodename,var31_filter_elements_nodename,var34_filter_elements_nodename,var26_filter_elements_nodename,var30_filter_elements_nodename,var33_filter_elements_nodename,var28_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename,var29_filter_elements_nodename,var21_filter_elements_nodename,var32_filter_elements_nodename,var20_filter_elements_nodename));
 									pos++;
 									return true;
 								case 12:
@@ -271,7 +271,7 @@ namespace Mapping
 									}
 									// F213 alone is normalized through decimal parsing. The other
 									// L5 fields are copied as text.
-									current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								case 4:
@@ -280,7 +280,7 @@ namespace Mapping
 										state = 7;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 7:
@@ -289,7 +289,7 @@ namespace Mapping
 										state = 10;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 10:
@@ -298,7 +298,7 @@ namespace Mapping
 										state = 13;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 13:
@@ -307,7 +307,7 @@ namespace Mapping
 										state = 16;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 16:
@@ -316,7 +316,7 @@ namespace Mapping
 										state = 19;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F87", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F87", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 19:
@@ -325,7 +325,7 @@ namespace Mapping
 										state = 22;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F88", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F88", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 22:
@@ -334,7 +334,7 @@ namespace Mapping
 										state = 25;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 25:
@@ -343,7 +343,7 @@ namespace Mapping
 										state = 28;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 28:
@@ -354,7 +354,7 @@ namespace Mapping
 										state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 							}

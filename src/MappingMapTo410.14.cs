@@ -1,5 +1,5 @@
 using System.Collections;
-using System.Web;
+using Functions = Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
@@ -30,7 +30,7 @@ namespace Mapping
 						case 2:
 							// As in seq41_join, the number is parsed as a decimal and written
 							// back. Only the first node is used.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							state = 3;
 							return true;
@@ -38,7 +38,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var2_filter_elements_nodename) ? 4 : 5);
 							break;
 						case 4:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							state = 5;
 							return true;
@@ -46,7 +46,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var3_filter_elements_nodename) ? 6 : 7);
 							break;
 						case 6:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							state = 7;
 							return true;
@@ -54,7 +54,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var4_filter_elements_nodename) ? 8 : 9);
 							break;
 						case 8:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							state = 9;
 							return true;
@@ -62,7 +62,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var5_filter_elements_nodename) ? 10 : 11);
 							break;
 						case 10:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F191", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							state = 11;
 							return true;
@@ -70,7 +70,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var6_filter_elements_nodename) ? 12 : 13);
 							break;
 						case 12:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F117", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							state = 13;
 							return true;
@@ -78,7 +78,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var7_filter_elements_nodename) ? 14 : 15);
 							break;
 						case 14:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F120", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							state = 15;
 							return true;
@@ -86,7 +86,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var8_filter_elements_nodename) ? 16 : 17);
 							break;
 						case 16:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							state = 17;
 							return true;
@@ -94,7 +94,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var9_filter_elements_nodename) ? 18 : 19);
 							break;
 						case 18:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F121", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							state = 19;
 							return true;
@@ -102,7 +102,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var10_filter_elements_nodename) ? 20 : 21);
 							break;
 						case 20:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F39", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							state = 21;
 							return true;
@@ -110,7 +110,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var11_filter_elements_nodename) ? 22 : 23);
 							break;
 						case 22:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F16", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							state = 23;
 							return true;
@@ -118,7 +118,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var12_filter_elements_nodename) ? 24 : 25);
 							break;
 						case 24:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F276", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							state = 25;
 							return true;
@@ -126,7 +126,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var13_filter_elements_nodename) ? 26 : 27);
 							break;
 						case 26:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							state = 27;
 							return true;
@@ -134,7 +134,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var14_filter_elements_nodename) ? 28 : 29);
 							break;
 						case 28:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F74", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
 							pos++;
 							state = 29;
 							return true;
@@ -142,7 +142,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var15_filter_elements_nodename) ? 30 : 31);
 							break;
 						case 30:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							state = 31;
 							return true;
@@ -150,7 +150,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var16_filter_elements_nodename) ? 32 : 33);
 							break;
 						case 32:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F372", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							state = 33;
 							return true;
@@ -158,7 +158,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var17_filter_elements_nodename) ? 34 : 35);
 							break;
 						case 34:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))))));
 							pos++;
 							state = 35;
 							return true;
@@ -168,7 +168,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var18_filter_elements_nodename) ? 36 : 0);
 							break;
 						case 36:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							// After the final element the state is 0, so the next call returns
 							// false at once.
@@ -300,7 +300,7 @@ namespace Mapping
 							// Only the first node of a source is read, and any later nodes are
 							// ignored. The text is parsed as a decimal and written back, so the
 							// element carries the decimal form, not the scanned text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							state = 3;
 							return true;
@@ -309,7 +309,7 @@ namespace Mapping
 							break;
 						case 4:
 							// Text fields are only turned from node to string, with no parsing.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F168", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F168", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							state = 5;
 							return true;
@@ -317,7 +317,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var3_filter_elements_nodename) ? 6 : 7);
 							break;
 						case 6:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F171", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							state = 7;
 							return true;
@@ -325,7 +325,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var4_filter_elements_nodename) ? 8 : 9);
 							break;
 						case 8:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F172", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F172", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							state = 9;
 							return true;
@@ -333,7 +333,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var5_filter_elements_nodename) ? 10 : 11);
 							break;
 						case 10:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F169", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F169", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							state = 11;
 							return true;
@@ -341,7 +341,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var6_filter_elements_nodename) ? 12 : 13);
 							break;
 						case 12:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F170", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F170", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							state = 13;
 							return true;
@@ -349,7 +349,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var7_filter_elements_nodename) ? 14 : 15);
 							break;
 						case 14:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F59", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							state = 15;
 							return true;
@@ -357,7 +357,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var8_filter_elements_nodename) ? 16 : 17);
 							break;
 						case 16:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F173", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F173", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							state = 17;
 							return true;
@@ -365,7 +365,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var9_filter_elements_nodename) ? 18 : 19);
 							break;
 						case 18:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F46", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F46", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							state = 19;
 							return true;
@@ -375,7 +375,7 @@ namespace Mapping
 						case 20:
 							// The only date field is parsed as a date and written back in standard
 							// form.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))));
 							pos++;
 							state = 21;
 							return true;
@@ -383,7 +383,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var11_filter_elements_nodename) ? 22 : 23);
 							break;
 						case 22:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F119", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							state = 23;
 							return true;
@@ -391,7 +391,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var12_filter_elements_nodename) ? 24 : 25);
 							break;
 						case 24:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F227", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F227", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							state = 25;
 							return true;
@@ -399,7 +399,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var13_filter_elements_nodename) ? 26 : 27);
 							break;
 						case 26:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F294", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F294", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
 							pos++;
 							state = 27;
 							return true;
@@ -407,7 +407,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var14_filter_elements_nodename) ? 28 : 29);
 							break;
 						case 28:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F295", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F295", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							state = 29;
 							return true;
@@ -415,7 +415,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var15_filter_elements_nodename) ? 30 : 31);
 							break;
 						case 30:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							state = 31;
 							return true;
@@ -425,7 +425,7 @@ namespace Mapping
 							state = (Functions.Core.Exists(closure.var16_filter_elements_nodename) ? 32 : 0);
 							break;
 						case 32:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							state = 0;
 							return true;

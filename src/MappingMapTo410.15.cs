@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -93,17 +93,17 @@ namespace Mapping
 									state = 2;
 									// Copied as text without conversion, so the output keeps the
 									// input's exact spelling, including leading zeros.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								case 2:
 									state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								case 3:
 									state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								// The date is parsed and written back out through the runtime's
@@ -112,29 +112,29 @@ namespace Mapping
 								// (F28) in the next two cases are normalised the same way.
 								case 4:
 									state = 5;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								case 5:
 									state = 6;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								case 6:
 									state = 7;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								case 7:
 									state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								case 8:
 									// This is the last child, so the state returns to 0 and the
 									// following MoveNext ends the sequence.
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								default:
@@ -181,7 +181,7 @@ namespace Mapping
 									// first message.
 									if(Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									{
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -210,16 +210,16 @@ namespace Mapping
 									// The output QNames are created once per message and passed
 									// down, so the nested builders do not rebuild them for every
 									// element.
-									var6_create_qname = Dalnezo.Functions.Core.CreateQName("F146", "http://www.kofax.com/2014/edixml");
-									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml");
-									var8_create_qname = Dalnezo.Functions.Core.CreateQName("F76", "http://www.kofax.com/2014/edixml");
-									var9_create_qname = Dalnezo.Functions.Core.CreateQName("F19_1", "http://www.kofax.com/2014/edixml");
+									var6_create_qname = Dalnezo.Functions.Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml");
+									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml");
+									var8_create_qname = Dalnezo.Functions.Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml");
+									var9_create_qname = Dalnezo.Functions.Core.CreateQName("F19_1", "http://www.galtarix.com/2014/edixml");
 									var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("RE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-									var11_create_qname = Dalnezo.Functions.Core.CreateQName("F156_1", "http://www.kofax.com/2014/edixml");
-									var12_create_qname = Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml");
-									var13_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
-									var14_create_qname = Dalnezo.Functions.Core.CreateQName("F193", "http://www.kofax.com/2014/edixml");
-									var15_create_qname = Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml");
+									var11_create_qname = Dalnezo.Functions.Core.CreateQName("F156_1", "http://www.galtarix.com/2014/edixml");
+									var12_create_qname = Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml");
+									var13_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+									var14_create_qname = Dalnezo.Functions.Core.CreateQName("F193", "http://www.galtarix.com/2014/edixml");
+									var15_create_qname = Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml");
 									// Only the first ST, L3, B3B, SE, D9 and F9 child of the
 									// message is used. If one is absent, the fields filtered from
 									// it below come out as empty sequences.
@@ -271,7 +271,7 @@ namespace Mapping
 									// order of the seq6_join constructor parameters. Many share
 									// the same type, so a reordering would still compile but would
 									// map fields to the wrong output elements.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_410", "http://www.kofax.com/2014/edixml"), new seq6_join(var16_first, var13_create_qname, var8_create_qname, var18_first, var6_create_qname, var12_create_qname, var14_create_qname, var42_filter_elements_nodename, var7_create_qname, var15_create_qname, var52_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var37_filter_elements_nodename, var9_create_qname, var21_first, var11_create_qname, var39_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var20_first, var24_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var53_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var10_filter_elements_nodename, var23_filter_elements_nodename, var48_filter_elements_nodename, var26_filter_elements_nodename, var36_filter_elements_nodename, var44_filter_elements_nodename, var32_filter_elements_nodename, var54_filter_elements_nodename, var43_filter_elements_nodename, var50_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var47_filter_elements_nodename, var29_filter_elements_nodename, var40_filter_elements_nodename, var51_filter_elements_nodename, var4_filter_elements_nodename, var19_first));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_410", "http://www.galtarix.com/2014/edixml"), new seq6_join(var16_first, var13_create_qname, var8_create_qname, var18_first, var6_create_qname, var12_create_qname, var14_create_qname, var42_filter_elements_nodename, var7_create_qname, var15_create_qname, var52_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var37_filter_elements_nodename, var9_create_qname, var21_first, var11_create_qname, var39_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var20_first, var24_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var53_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var10_filter_elements_nodename, var23_filter_elements_nodename, var48_filter_elements_nodename, var26_filter_elements_nodename, var36_filter_elements_nodename, var44_filter_elements_nodename, var32_filter_elements_nodename, var54_filter_elements_nodename, var43_filter_elements_nodename, var50_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var47_filter_elements_nodename, var29_filter_elements_nodename, var40_filter_elements_nodename, var51_filter_elements_nodename, var4_filter_elements_nodename, var19_first));
 									pos++;
 									return true;
 								case 6:
@@ -290,7 +290,7 @@ namespace Mapping
 									{
 										return false;
 									}
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new seq52_seq_(closure.var55_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq52_seq_(closure.var55_filter_elements_nodename));
 									pos++;
 									return true;
 								default:

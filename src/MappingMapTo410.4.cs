@@ -136,7 +136,7 @@ closure.var7_create_qname
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), 
 										new seq10_join(
-var16_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, 
 var17_filter_elements_nodename, 
 var18_filter_elements_nodename, 
 var21_filter_elements_nodename, 
@@ -239,7 +239,7 @@ var50_filter_elements_nodename,
 var44_filter_elements_nodename, 
 var48_filter_elements_nodename, 
 var38_filter_elements_nodename, 
-var22_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, 
 var26_filter_elements_nodename, 
 var24_filter_elements_nodename, 
 var25_filter_elements_nodename, 
@@ -285,7 +285,7 @@ closure.var10_create_qname
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("N8", "http://www.galtarix.com/2014/edixml"), 
 										new seq20_join(
-var52_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, 
 closure.var6_create_qname, 
 var54_filter_elements_nodename, 
 var57_filter_elements_nodename, 
@@ -389,7 +389,7 @@ var87_filter_elements_nodename,
 var86_filter_elements_nodename, 
 var88_filter_elements_nodename, 
 var84_filter_elements_nodename, 
-var80_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current, 
 var81_filter_elements_nodename, 
 var82_filter_elements_nodename, 
 closure.var63_create_qname, 
@@ -472,7 +472,7 @@ var92_filter_elements_nodename
 										Dalnezo.Functions.Core.CreateQName("R2", "http://www.galtarix.com/2014/edixml"), 
 										new seq33_join(
 closure.var9_create_qname, 
-var97_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var97_filter_elements_nodename.Current, 
 var102_filter_elements_nodename, 
 var99_filter_elements_nodename, 
 var101_filter_elements_nodename, 
@@ -545,7 +545,7 @@ closure.var5_create_qname
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("PS", "http://www.galtarix.com/2014/edixml"), 
 										new seq35_join(
-var108_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var108_filter_elements_nodename.Current, 
 var114_filter_elements_nodename, 
 var110_filter_elements_nodename, 
 var112_filter_elements_nodename, 
@@ -593,7 +593,7 @@ var109_filter_elements_nodename
 										new seq36_join(
 var120_create_qname, 
 var118_create_qname, 
-var117_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var117_filter_elements_nodename.Current, 
 var119_create_qname, 
 var121_create_qname
 )
@@ -645,7 +645,7 @@ var126_filter_elements_nodename,
 var131_filter_elements_nodename, 
 var132_filter_elements_nodename, 
 var129_filter_elements_nodename, 
-var122_filter_elements_nodename.Current, 
+(Dalnezo.Mapforce.IMFNode)var122_filter_elements_nodename.Current, 
 closure.var63_create_qname, 
 var124_filter_elements_nodename
 )
@@ -704,7 +704,7 @@ closure.var148_filter_elements_nodename
 									current = Dalnezo.Functions.Core.CreateElement(
 										Dalnezo.Functions.Core.CreateQName("X7", "http://www.galtarix.com/2014/edixml"), 
 										new seq49_map(
-var149_filter_elements_nodename.Current
+(Dalnezo.Mapforce.IMFNode)var149_filter_elements_nodename.Current
 )
 										);
 									pos++;

@@ -26,7 +26,7 @@ namespace Mapping {
 								// when the source has none. It is read straight from the current
 								// node, while the later fields come from sequences the caller
 								// filtered beforehand. Only the first matching child is used.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F539", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F539", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F539", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F539", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2 : 
@@ -36,63 +36,63 @@ namespace Mapping {
 								// same pattern.
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F836", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F836", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5 : 
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F837", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F837", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8 : 
 								state = 11;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F838", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F838", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11 : 
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14 : 
 								state = 17;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 17;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F839", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F839", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17 : 
 								state = 20;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									goto case 20;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F833", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F833", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 20 : 
 								state = 23;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									goto case 23;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F308", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F308", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 23 : 
 								state = 26;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									goto case 26;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F835", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F835", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 26 : 
 								state = 29;
 								if (!Functions.Core.Exists(closure.var10_filter_elements_nodename))
 									goto case 29;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F583", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F583", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 29 : 
@@ -101,7 +101,7 @@ namespace Mapping {
 								state = 0;
 								if (!Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F877", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F877", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -165,19 +165,19 @@ namespace Mapping {
 								state = 2;
 								// F19 and F156 are mandatory and are written without an Exists
 								// check.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2 : 
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3 : 
 								state = 6;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F459", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 6;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F459", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F459", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F459", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F459", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6 : 
@@ -185,7 +185,7 @@ namespace Mapping {
 								// F373 is mandatory. Its text is parsed as a date and rewritten by
 								// DateToString, so the source value must be readable as a date
 								// rather than merely copied through.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 7 : 
@@ -194,14 +194,14 @@ namespace Mapping {
 									goto case 10;
 								// This optional time value is parsed and rewritten by
 								// TimeToString, and only when the field is present.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 10 : 
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F570", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F570", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F570", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F570", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F570", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -271,7 +271,7 @@ namespace Mapping {
 									state = 3;
 								}
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -284,7 +284,7 @@ namespace Mapping {
 								var2_filter_elements_nodename = null;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -343,63 +343,63 @@ namespace Mapping {
 								// F567, F233, F203, F65 and F643 are parsed and rewritten by
 								// DecimalToString. F301, F216, F644 and F40 are copied as plain
 								// text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F567", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F567", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4 : 
 								state = 7;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F233", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 7;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F233", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F233", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F233", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F233", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 7 : 
 								state = 10;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F203", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 10;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F203", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F203", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F203", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F203", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 10 : 
 								state = 13;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F301", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 13;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F301", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F301", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F301", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F301", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13 : 
 								state = 16;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F216", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 16;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F216", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F216", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F216", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F216", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16 : 
 								state = 19;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F65", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 19;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F65", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F65", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 19 : 
 								state = 22;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F643", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 22;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F643", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F643", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F643", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F643", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 22 : 
 								state = 25;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F644", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 25;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F644", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F644", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F644", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F644", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 25 : 
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -454,7 +454,7 @@ namespace Mapping {
 								state = 2;
 								// F206 and the element that follows it are mandatory and are
 								// written without an Exists check.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F206", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F206", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2 : 
@@ -468,14 +468,14 @@ namespace Mapping {
 								state = 6;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F167", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 6;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F167", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F167", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6 : 
 								state = 9;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F571", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 9;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F571", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F571", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9 : 
@@ -484,28 +484,28 @@ namespace Mapping {
 								// independently. F567 sits between them in the output order.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F140_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 12;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F140_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F140_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12 : 
 								state = 15;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F567", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 15;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F567", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F567", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 15 : 
 								state = 18;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F140_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 18;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F140_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F140_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 18 : 
 								state = 0;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F845", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F845", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F845", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F845", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F845", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

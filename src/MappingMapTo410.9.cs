@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
-using Dalnezo.Xslt;
 using Dalnezo.Functions;
 
 namespace Mapping

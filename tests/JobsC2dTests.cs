@@ -77,5 +77,20 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "5.1", "8" }, Jobs.Values(Jobs.Child(lh1, "LH4"), "F230"));
 			Assert.Equal(new[] { "HM", "IC" }, new[] { lh1, cars[0] }.Select(e => Jobs.Values(Jobs.Child(e, "PER"), "F366").Single()));
 		}
+
+		[Fact]
+		public void MapTo410CopiesFreightInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo410", "410.edi", "Message_410");
+			Assert.Equal(2, messages.Length);
+			XElement b3b = Jobs.Child(messages[0], "B3B");
+			Assert.Equal(new[] { "2024-04-12", "12875.4" }, new[] { "F373_1", "F193" }.Select(n => Jobs.Values(b3b, n).Single()));
+			XElement[] cars = Jobs.Children(messages[0], "LoopN7");
+			Assert.Equal(new[] { "482117", "482130" }, cars.Select(c => Jobs.Values(Jobs.Child(c, "N7"), "F207").Single()));
+			Assert.Equal(new[] { "SEAL1001", "SEAL1002", "SEAL1003" }, Jobs.Values(Jobs.Child(cars[0], "M7"), "F225"));
+			XElement[] lines = Jobs.Children(Jobs.Child(messages[0], "LoopLX"), "LoopLX");
+			Assert.Equal(new[] { "12875.4", "0" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "L1"), "F58").Single()));
+			Assert.Equal("TRANSIT RECORD 118", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopT1"), "T8"), "F299").Single());
+		}
 	}
 }
