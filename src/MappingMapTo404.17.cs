@@ -6,9 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo.Xml; 
-using Dalnezo.Xslt; 
 using Dalnezo.Types;
-using Dalnezo.Xsd; 
 
 namespace Mapping
 {
@@ -94,7 +92,7 @@ namespace Mapping
 								// in which seq59_join emits F213, F220, F221, F81, F187, F183,
 								// F184, F80, F211, F458, F188 and F56. Passing them in cache order
 								// would write values under the wrong element names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L0", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo404.seq59_join(var10_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo404.seq59_join(var10_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var15_filter_elements_nodename, var11_filter_elements_nodename, var7_filter_elements_nodename, var14_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -139,7 +137,7 @@ namespace Mapping
 								// The order of these 18 arguments is positional and must match the
 								// constructor of seq60_join. It does not follow the order in which
 								// the fields were cached above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo404.seq60_join(var34_filter_elements_nodename, var28_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var20_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo404.seq60_join(var34_filter_elements_nodename, var28_filter_elements_nodename, var24_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var31_filter_elements_nodename, var20_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var30_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -220,7 +218,7 @@ namespace Mapping
 
 			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				private const string EdiNamespace = "http://www.kofax.com/2014/edixml";
+				private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
 
 				private object current;
 				private int pos;

@@ -1,8 +1,5 @@
 namespace Mapping
 {
-   using Dalnezo.EDI;
-   using Dalnezo.Globals;
-   using Dalnezo.Util;
    using System.Collections;
    using System.Collections.Generic;
    using Core = Dalnezo.Functions.Core;
@@ -43,7 +40,7 @@ namespace Mapping
                   // Only the first node of the source is used; any further nodes are ignored. The
                   // text is run through ParseDecimal and DecimalToString, so the element gets the
                   // normalised decimal form rather than the raw source text.
-                  current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                   // pos counts emitted elements only, not fields. If var2 is empty but var1 and
                   // var3 exist, F213 comes out at pos 1 and F122_1 at pos 2.
                   pos++;
@@ -54,7 +51,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var2_filter_elements_nodename))
                   { state = 7; goto case 7; }
 
-                  current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -65,7 +62,7 @@ namespace Mapping
 
                   // No numeric conversion for this field; the first node's text is copied
                   // unchanged.
-                  current = Core.CreateElement(Core.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -74,7 +71,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var4_filter_elements_nodename))
                   { state = 13; goto case 13; }
 
-                  current = Core.CreateElement(Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -83,7 +80,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var5_filter_elements_nodename))
                   { state = 16; goto case 16; }
 
-                  current = Core.CreateElement(Core.CreateQName("F191", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -92,7 +89,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var6_filter_elements_nodename))
                   { state = 19; goto case 19; }
 
-                  current = Core.CreateElement(Core.CreateQName("F117", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -101,7 +98,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var7_filter_elements_nodename))
                   { state = 22; goto case 22; }
 
-                  current = Core.CreateElement(Core.CreateQName("F120", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -110,7 +107,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var8_filter_elements_nodename))
                   { state = 25; goto case 25; }
 
-                  current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -119,7 +116,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var9_filter_elements_nodename))
                   { state = 28; goto case 28; }
 
-                  current = Core.CreateElement(Core.CreateQName("F121", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var9_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -128,7 +125,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var10_filter_elements_nodename))
                   { state = 31; goto case 31; }
 
-                  current = Core.CreateElement(Core.CreateQName("F39", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var10_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -137,7 +134,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var11_filter_elements_nodename))
                   { state = 34; goto case 34; }
 
-                  current = Core.CreateElement(Core.CreateQName("F16", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -146,7 +143,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var12_filter_elements_nodename))
                   { state = 37; goto case 37; }
 
-                  current = Core.CreateElement(Core.CreateQName("F276", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var12_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -155,7 +152,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var13_filter_elements_nodename))
                   { state = 40; goto case 40; }
 
-                  current = Core.CreateElement(Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var13_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var13_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -164,7 +161,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var14_filter_elements_nodename))
                   { state = 43; goto case 43; }
 
-                  current = Core.CreateElement(Core.CreateQName("F74", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var14_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var14_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -173,7 +170,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var15_filter_elements_nodename))
                   { state = 46; goto case 46; }
 
-                  current = Core.CreateElement(Core.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var15_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var15_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -182,7 +179,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var16_filter_elements_nodename))
                   { state = 49; goto case 49; }
 
-                  current = Core.CreateElement(Core.CreateQName("F372", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var16_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var16_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -191,7 +188,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var17_filter_elements_nodename))
                   { state = 52; goto case 52; }
 
-                  current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var17_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var17_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -202,7 +199,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var18_filter_elements_nodename))
                   { state = 0; goto default; }
 
-                  current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var18_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var18_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -345,7 +342,7 @@ namespace Mapping
 
                   // Decimal field: the value is parsed and written back in normalised form. It is
                   // never copied verbatim.
-                  current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -354,7 +351,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var2_filter_elements_nodename))
                   { state = 7; goto case 7; }
 
-                  current = Core.CreateElement(Core.CreateQName("F168", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F168", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -363,7 +360,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var3_filter_elements_nodename))
                   { state = 10; goto case 10; }
 
-                  current = Core.CreateElement(Core.CreateQName("F171", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -372,7 +369,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var4_filter_elements_nodename))
                   { state = 13; goto case 13; }
 
-                  current = Core.CreateElement(Core.CreateQName("F172", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F172", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -381,7 +378,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var5_filter_elements_nodename))
                   { state = 16; goto case 16; }
 
-                  current = Core.CreateElement(Core.CreateQName("F169", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F169", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -392,7 +389,7 @@ namespace Mapping
 
                   // F170 is one of only three decimal-normalised fields in this join, along with
                   // F213 and F294. The rest are copied as text.
-                  current = Core.CreateElement(Core.CreateQName("F170", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F170", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -401,7 +398,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var7_filter_elements_nodename))
                   { state = 22; goto case 22; }
 
-                  current = Core.CreateElement(Core.CreateQName("F59", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -410,7 +407,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var8_filter_elements_nodename))
                   { state = 25; goto case 25; }
 
-                  current = Core.CreateElement(Core.CreateQName("F173", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F173", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -419,7 +416,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var9_filter_elements_nodename))
                   { state = 28; goto case 28; }
 
-                  current = Core.CreateElement(Core.CreateQName("F46", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F46", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var9_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -431,7 +428,7 @@ namespace Mapping
                   // This is the only date field in this join. The text is parsed as a date and
                   // written back through DateToString, so the output follows that format rather
                   // than the source spelling.
-                  current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var10_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var10_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -440,7 +437,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var11_filter_elements_nodename))
                   { state = 34; goto case 34; }
 
-                  current = Core.CreateElement(Core.CreateQName("F119", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var11_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -449,7 +446,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var12_filter_elements_nodename))
                   { state = 37; goto case 37; }
 
-                  current = Core.CreateElement(Core.CreateQName("F227", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F227", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var12_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -458,7 +455,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var13_filter_elements_nodename))
                   { state = 40; goto case 40; }
 
-                  current = Core.CreateElement(Core.CreateQName("F294", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var13_filter_elements_nodename))))));
+                  current = Core.CreateElement(Core.CreateQName("F294", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var13_filter_elements_nodename))))));
                   pos++;
                   return true;
 
@@ -467,7 +464,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var14_filter_elements_nodename))
                   { state = 43; goto case 43; }
 
-                  current = Core.CreateElement(Core.CreateQName("F295", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var14_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F295", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var14_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -476,7 +473,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var15_filter_elements_nodename))
                   { state = 46; goto case 46; }
 
-                  current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var15_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var15_filter_elements_nodename))));
                   pos++;
                   return true;
 
@@ -487,7 +484,7 @@ namespace Mapping
                   if (!Core.Exists(closure.var16_filter_elements_nodename))
                   { state = 0; goto default; }
 
-                  current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var16_filter_elements_nodename))));
+                  current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var16_filter_elements_nodename))));
                   pos++;
                   return true;
 

@@ -35,7 +35,7 @@ namespace Mapping
                                 {
                                     // Only the first matching source node is used. Any further
                                     // duplicates with the same name are ignored.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F83", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F83", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -50,7 +50,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F50", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F50", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -65,7 +65,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F51", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F51", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -83,7 +83,7 @@ namespace Mapping
                                     // The value is parsed as a date and written back out, so the
                                     // output holds the re-rendered form rather than the source
                                     // text.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F373", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F373", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -98,7 +98,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F52", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F52", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -113,7 +113,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F48", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F48", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -128,7 +128,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -143,7 +143,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F141", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F141", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -158,7 +158,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F210", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F210", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -176,7 +176,7 @@ namespace Mapping
                                     // The value goes through decimal parsing and is re-rendered,
                                     // so the output holds the formatted number rather than the raw
                                     // text. F148 and F212 follow the same rule.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F80", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F80", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -191,7 +191,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F148", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F148", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -206,7 +206,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F47", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F47", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -221,7 +221,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -236,7 +236,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F212", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F212", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -255,7 +255,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1306", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1306", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -389,7 +389,7 @@ namespace Mapping
                                 // built here starts with exactly one T1 whatever the source holds.
                                 // Its content comes from seq64_join, which is handed the closure's
                                 // values unchanged.
-                                this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T1", "http://www.kofax.com/2014/edixml" ), new MappingMapTo404.seq64_join( closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename ) );
+                                this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T1", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq64_join( closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename ) );
                                 pos++;
                                 return true;
                             }
@@ -434,7 +434,7 @@ namespace Mapping
                                     // and the order here differs from the order they were built
                                     // above. Reordering either list changes which source field
                                     // feeds which output field.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T2", "http://www.kofax.com/2014/edixml" ), new MappingMapTo404.seq65_join( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, this.var18_filter_elements_nodename, this.var23_filter_elements_nodename, this.var17_filter_elements_nodename, this.var15_filter_elements_nodename, this.var22_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename, this.var14_filter_elements_nodename, closure.var24_create_qname, this.var16_filter_elements_nodename, this.var19_filter_elements_nodename, this.var13_filter_elements_nodename ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T2", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq65_join( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current, this.var18_filter_elements_nodename, this.var23_filter_elements_nodename, this.var17_filter_elements_nodename, this.var15_filter_elements_nodename, this.var22_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename, this.var14_filter_elements_nodename, closure.var24_create_qname, this.var16_filter_elements_nodename, this.var19_filter_elements_nodename, this.var13_filter_elements_nodename ) );
                                     pos++;
                                     return true;
                                 }
@@ -470,7 +470,7 @@ namespace Mapping
                                     this.var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F206", (Dalnezo.Mapforce.IMFNode) this.var25_filter_elements_nodename.Current ) );
                                     this.var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F133", (Dalnezo.Mapforce.IMFNode) this.var25_filter_elements_nodename.Current ) );
                                     this.var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F207", (Dalnezo.Mapforce.IMFNode) this.var25_filter_elements_nodename.Current ) );
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T3", "http://www.kofax.com/2014/edixml" ), new MappingMapTo404.seq66_join( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) this.var25_filter_elements_nodename.Current, this.var29_filter_elements_nodename, this.var26_filter_elements_nodename, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename, this.var30_filter_elements_nodename ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T3", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq66_join( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) this.var25_filter_elements_nodename.Current, this.var29_filter_elements_nodename, this.var26_filter_elements_nodename, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename, this.var30_filter_elements_nodename ) );
                                     pos++;
                                     return true;
                                 }
@@ -495,7 +495,7 @@ namespace Mapping
                                     // The whole sequence, not just its first node, is passed to
                                     // seq67_join, so that builder decides how many of its nodes
                                     // are used.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T6", "http://www.kofax.com/2014/edixml" ), new MappingMapTo404.seq67_join( closure.var1_create_qname, closure.var31_filter_elements_nodename, closure.var24_create_qname ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T6", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq67_join( closure.var1_create_qname, closure.var31_filter_elements_nodename, closure.var24_create_qname ) );
                                     pos++;
                                     return true;
                                 }
@@ -518,7 +518,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T8", "http://www.kofax.com/2014/edixml" ), new MappingMapTo404.seq68_seq_( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) this.var32_filter_elements_nodename.Current ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "T8", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo404.seq68_seq_( closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode) this.var32_filter_elements_nodename.Current ) );
                                     pos++;
                                     return true;
                                 }
@@ -655,7 +655,7 @@ namespace Mapping
                                     // F186 is normalised through decimal parsing. The other fields
                                     // in this sequence are copied as text, except F373, which goes
                                     // through date parsing.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F186", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F186", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -672,7 +672,7 @@ namespace Mapping
                                 {
                                     // F373 is parsed as a date and re-rendered, in the same way as
                                     // the F373 field in seq62_join.
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F373", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F373", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -687,7 +687,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F140", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F140", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -702,7 +702,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F19", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F19", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -717,7 +717,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -732,7 +732,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F154", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F154", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -747,7 +747,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F229", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F229", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }
@@ -764,7 +764,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F461", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) ) );
+                                    this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F461", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) ) );
                                     pos++;
                                     return true;
                                 }

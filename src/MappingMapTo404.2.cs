@@ -31,7 +31,7 @@ namespace Mapping
 							
 							// The whole header source sequence is passed to seq5_seq_, which reads
 							// only its first node. Any further header nodes are ignored.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("GS","http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq5_seq_( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("GS","http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq5_seq_( closure.var1_filter_elements_nodename ) );
 							pos++;
 							return true;
 						case 4: 
@@ -49,7 +49,7 @@ namespace Mapping
 							// enumerate them more than once without filtering the message node
 							// again.
 							var4_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "E1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
-							var5_create_qname=Dalnezo.Functions.Core.CreateQName("F156_1","http://www.kofax.com/2014/edixml");
+							var5_create_qname=Dalnezo.Functions.Core.CreateQName("F156_1","http://www.galtarix.com/2014/edixml");
 							var6_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "E4", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var7_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "RE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var8_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "LHR", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
@@ -58,13 +58,13 @@ namespace Mapping
 							var11_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "L3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var12_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "XH", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var13_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "M1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
-							var14_create_qname=Dalnezo.Functions.Core.CreateQName("F329","http://www.kofax.com/2014/edixml");
+							var14_create_qname=Dalnezo.Functions.Core.CreateQName("F329","http://www.galtarix.com/2014/edixml");
 							var15_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "LS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var16_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "LE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var17_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "ZC1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var18_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "GA", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
 							var19_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "R9", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current ));
-							var20_create_qname=Dalnezo.Functions.Core.CreateQName("F19_1","http://www.kofax.com/2014/edixml");
+							var20_create_qname=Dalnezo.Functions.Core.CreateQName("F19_1","http://www.galtarix.com/2014/edixml");
 							// Segments that occur once per message take only their first
 							// occurrence. Any later duplicates of M3, ST, F9, SE or D9 are
 							// dropped.
@@ -97,7 +97,7 @@ namespace Mapping
 							// match the seq6_join field names (var14 becomes var2_create_qname,
 							// var3's current node becomes var10_current), so reordering either
 							// list silently swaps segments.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("Message_404","http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq6_join( var22_first, var14_create_qname, var17_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var21_first, var42_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var13_filter_elements_nodename, var38_filter_elements_nodename, var20_create_qname, var23_first, var5_create_qname, var40_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var25_first, var37_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var7_filter_elements_nodename, var19_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, var24_first ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("Message_404","http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq6_join( var22_first, var14_create_qname, var17_filter_elements_nodename, var10_filter_elements_nodename, var9_filter_elements_nodename, var21_first, var42_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var13_filter_elements_nodename, var38_filter_elements_nodename, var20_create_qname, var23_first, var5_create_qname, var40_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var25_first, var37_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var7_filter_elements_nodename, var19_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, var24_first ));
 							pos++;
 							return true;
 						case 6:
@@ -113,7 +113,7 @@ namespace Mapping
 							
 							// As with the header, only the first node of the trailer source is
 							// read, by seq88_seq_.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("GE","http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq88_seq_( closure.var43_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("GE","http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq88_seq_( closure.var43_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -172,48 +172,48 @@ namespace Mapping
 							// Every step filters the first source node again rather than caching
 							// it. This relies on the sequence giving the same first node each time
 							// it is enumerated.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F479","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F479","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
 							pos++;
 							return true;
 						case 2: 
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F142","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F142","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
 							pos++;
 							return true;
 						case 3: 
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F124","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F124","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
 							pos++;
 							return true;
 						case 4: 
 							state = 5;
 							// The date is parsed and written back out, so the output uses the
 							// canonical date form rather than the raw input text.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
 							pos++;
 							return true;
 						case 5: 
 							state = 6;
 							// The time is parsed and reformatted in the same way, giving the
 							// output its canonical time form.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
 							pos++;
 							return true;
 						case 6: 
 							state = 7;
 							// The value is parsed as a decimal and reformatted. Padding or other
 							// formatting in the input text does not carry over to the output.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F28","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F28","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ) ) ));
 							pos++;
 							return true;
 						case 7: 
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F455","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F455","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
 							pos++;
 							return true;
 						case 8: 
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F480","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F480","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) ) ) ));
 							pos++;
 							return true;
 						}

@@ -4,6 +4,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -77,7 +78,7 @@ namespace Mapping
 							// elements, built from whatever First returns for an empty match.
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", closure.var1_first)))));
 								pos++;
 								return true;
 								
@@ -86,7 +87,7 @@ namespace Mapping
 								// The F80 text is parsed as a decimal and written back, so the
 								// output carries the runtime's decimal form rather than the raw
 								// source text. The source must hold a number here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F80", closure.var1_first)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F80", closure.var1_first)))))));
 								pos++;
 								return true;
 								
@@ -99,7 +100,7 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F277", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F277", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -109,7 +110,7 @@ namespace Mapping
 									state = 9;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -119,7 +120,7 @@ namespace Mapping
 									state = 12;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -129,7 +130,7 @@ namespace Mapping
 									state = 15;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -141,7 +142,7 @@ namespace Mapping
 								}
 								// F380 goes through the same decimal parse and rewrite as F80.
 								// Exists only proves the field is present, not that it is numeric.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -151,7 +152,7 @@ namespace Mapping
 									state = 21;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -161,7 +162,7 @@ namespace Mapping
 									state = 24;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F665", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F665", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -171,7 +172,7 @@ namespace Mapping
 									state = 27;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -184,7 +185,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1375", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1375", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -279,7 +280,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F215", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -289,7 +290,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F983", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -299,7 +300,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F218", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -309,7 +310,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F222", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -319,7 +320,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F759", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -329,7 +330,7 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -342,7 +343,7 @@ namespace Mapping
 								}
 								// F408 is the one numeric field in this sequence. It is parsed and
 								// rewritten as a decimal, so its text must be a valid number.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -435,7 +436,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F224", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F224", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -445,7 +446,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F984", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F984", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -456,7 +457,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F985", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F985", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -542,7 +543,7 @@ namespace Mapping
 								state = 2;
 								// F808 has no existence check. A var1_current without F808 still
 								// produces the element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F808", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F808", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F808", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F808", closure.var1_current)))));
 								pos++;
 								return true;
 								
@@ -564,7 +565,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F809", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F809", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 								
@@ -579,7 +580,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1023", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1023", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -672,7 +673,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F806", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F806", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -683,7 +684,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F807", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F807", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -772,7 +773,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								state = 4;
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F238", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F238", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -783,7 +784,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								state = 7;
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -794,7 +795,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								state = 10;
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -815,7 +816,7 @@ namespace Mapping
 									state = 12;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F230", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F230", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 								
@@ -827,7 +828,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								state = 16;
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F271", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -840,7 +841,7 @@ namespace Mapping
 								else {
 									// F267 is parsed and rewritten as a decimal. Its presence is
 									// checked, its format is not.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F267", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F267", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F267", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F267", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -851,7 +852,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 								state = 22;
 								else {
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F805", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F805", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -864,7 +865,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F986", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F986", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F986", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F986", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								

@@ -31,7 +31,7 @@ namespace Mapping
 								// The header is emitted even when the source has no matching data.
 								// var2_create_qname is handed to both this header and the SE
 								// trailer, so both are built from the same name value.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								// pos counts the elements returned so far and goes up only when a
 								// segment is actually emitted. Skipped optional segments and empty
 								// loops leave it unchanged.
@@ -47,7 +47,7 @@ namespace Mapping
 								// empty element would appear in the output.
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ZC1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq8_join(closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ZC1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq8_join(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -58,7 +58,7 @@ namespace Mapping
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BX", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq9_join(closure.var4_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BX", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq9_join(closure.var4_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -71,7 +71,7 @@ namespace Mapping
 								state = 11;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BNX", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq10_join(closure.var5_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BNX", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq10_join(closure.var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -80,7 +80,7 @@ namespace Mapping
 								// M3 has no Exists guard, so it appears in every message even when
 								// its source elements are empty.
 								state = 12;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M3", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq11_join(closure.var6_first, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq11_join(closure.var6_first, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 12:
@@ -114,7 +114,7 @@ namespace Mapping
 								// which the filters were built. Each position feeds a fixed field
 								// of the output segment, so reordering these arguments moves
 								// values into different fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq12_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq12_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename));
 								pos++;
 								// state stays at 13, so the next call advances this same
 								// enumerator to the following source N9.
@@ -154,7 +154,7 @@ namespace Mapping
 								// different from the order they were built, for example var19
 								// (F373_1) before var27 (F13). The position decides the target
 								// field, so keep this order when editing.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CM", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq13_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var19_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq13_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var19_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -167,7 +167,7 @@ namespace Mapping
 								var17_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq14_join(closure.var29_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq14_join(closure.var29_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -190,7 +190,7 @@ namespace Mapping
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq15_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq15_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -211,7 +211,7 @@ namespace Mapping
 								}
 								// This name is rebuilt for every loop element and passed to
 								// seq16_join together with the source values.
-								var38_create_qname = Dalnezo.Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml");
+								var38_create_qname = Dalnezo.Functions.Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml");
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("E1", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
 								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("IC", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("IM", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
@@ -251,7 +251,7 @@ namespace Mapping
 								// the target fields, not the order of the field numbers. Swapping
 								// two arguments of the same type compiles without error but puts
 								// values in the wrong fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN7", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq16_join(var53_filter_elements_nodename, var38_create_qname, var46_first, var65_filter_elements_nodename, var68_filter_elements_nodename, var52_filter_elements_nodename, var56_filter_elements_nodename, var47_filter_elements_nodename, var59_filter_elements_nodename, var51_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var67_filter_elements_nodename, var48_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var50_filter_elements_nodename, var64_filter_elements_nodename, var57_filter_elements_nodename, var49_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var55_filter_elements_nodename, var43_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var42_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var45_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq16_join(var53_filter_elements_nodename, var38_create_qname, var46_first, var65_filter_elements_nodename, var68_filter_elements_nodename, var52_filter_elements_nodename, var56_filter_elements_nodename, var47_filter_elements_nodename, var59_filter_elements_nodename, var51_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var67_filter_elements_nodename, var48_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var50_filter_elements_nodename, var64_filter_elements_nodename, var57_filter_elements_nodename, var49_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var55_filter_elements_nodename, var43_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var42_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var45_filter_elements_nodename));
 								pos++;
 								return true;
 							case 26:
@@ -275,7 +275,7 @@ namespace Mapping
 								var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F845", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
 								var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F140_2", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
 								var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F567", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NA", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq34_join(var70_filter_elements_nodename, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var77_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq34_join(var70_filter_elements_nodename, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var77_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename));
 								pos++;
 								return true;
 							case 29:
@@ -285,14 +285,14 @@ namespace Mapping
 								// F9 and D9 have no Exists guard and are always emitted. Their
 								// values come from filters prepared on the closure before
 								// enumeration starts, not from the current loop.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq35_join(closure.var78_filter_elements_nodename, closure.var79_create_qname, closure.var80_first, closure.var81_create_qname, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq35_join(closure.var78_filter_elements_nodename, closure.var79_create_qname, closure.var80_first, closure.var81_create_qname, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename));
 								pos++;
 								return true;
 							case 31:
 								// D9 follows F9 directly with no condition, so the two segments
 								// always appear together and in this order.
 								state = 32;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq36_join(closure.var88_filter_elements_nodename, closure.var79_create_qname, closure.var89_first, closure.var81_create_qname, closure.var90_filter_elements_nodename, closure.var91_filter_elements_nodename, closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq36_join(closure.var88_filter_elements_nodename, closure.var79_create_qname, closure.var89_first, closure.var81_create_qname, closure.var90_filter_elements_nodename, closure.var91_filter_elements_nodename, closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename));
 								pos++;
 								return true;
 							case 32:
@@ -317,7 +317,7 @@ namespace Mapping
 								var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var99_first));
 								var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var99_first));
 								var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var99_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq37_join(var99_first, var100_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, var98_filter_elements_nodename, var97_filter_elements_nodename, closure.var79_create_qname, closure.var81_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq37_join(var99_first, var100_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var96_filter_elements_nodename.Current, var98_filter_elements_nodename, var97_filter_elements_nodename, closure.var79_create_qname, closure.var81_create_qname));
 								pos++;
 								return true;
 							case 34:
@@ -336,13 +336,13 @@ namespace Mapping
 									break;
 								}
 								var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("S2", (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current));
-								var107_create_qname = Dalnezo.Functions.Core.CreateQName("F165", "http://www.kofax.com/2014/edixml");
+								var107_create_qname = Dalnezo.Functions.Core.CreateQName("F165", "http://www.galtarix.com/2014/edixml");
 								var108_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("S9", (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current));
 								var109_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("S1", (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current));
 								var110_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F140", var109_first));
 								var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var109_first));
 								var112_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var109_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopS1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq44_join(var107_create_qname, var109_first, var111_filter_elements_nodename, var112_filter_elements_nodename, var110_filter_elements_nodename, var106_filter_elements_nodename, var108_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopS1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq44_join(var107_create_qname, var109_first, var111_filter_elements_nodename, var112_filter_elements_nodename, var110_filter_elements_nodename, var106_filter_elements_nodename, var108_filter_elements_nodename));
 								pos++;
 								return true;
 							case 37:
@@ -368,7 +368,7 @@ namespace Mapping
 								var120_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F76", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
 								var121_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F177", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
 								var122_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F742", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq48_join((Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current, var114_filter_elements_nodename, var116_filter_elements_nodename, var121_filter_elements_nodename, var118_filter_elements_nodename, var120_filter_elements_nodename, var119_filter_elements_nodename, var115_filter_elements_nodename, var117_filter_elements_nodename, var122_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq48_join((Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current, var114_filter_elements_nodename, var116_filter_elements_nodename, var121_filter_elements_nodename, var118_filter_elements_nodename, var120_filter_elements_nodename, var119_filter_elements_nodename, var115_filter_elements_nodename, var117_filter_elements_nodename, var122_filter_elements_nodename));
 								pos++;
 								return true;
 							case 40:
@@ -380,7 +380,7 @@ namespace Mapping
 								var113_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var123_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RE", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq49_join(closure.var123_filter_elements_nodename, closure.var79_create_qname, closure.var81_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq49_join(closure.var123_filter_elements_nodename, closure.var79_create_qname, closure.var81_create_qname));
 									pos++;
 									return true;
 								}
@@ -389,7 +389,7 @@ namespace Mapping
 								state = 47;
 								if (Dalnezo.Functions.Core.Exists(closure.var124_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R9", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq50_join(closure.var124_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq50_join(closure.var124_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -398,7 +398,7 @@ namespace Mapping
 								state = 50;
 								if (Dalnezo.Functions.Core.Exists(closure.var125_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq51_join(closure.var125_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq51_join(closure.var125_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -407,7 +407,7 @@ namespace Mapping
 								state = 53;
 								if (Dalnezo.Functions.Core.Exists(closure.var126_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E4", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq52_join(closure.var126_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq52_join(closure.var126_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -426,7 +426,7 @@ namespace Mapping
 								}
 								var128_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F154", (Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current));
 								var129_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E5", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq53_join((Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current, var129_filter_elements_nodename, var128_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq53_join((Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current, var129_filter_elements_nodename, var128_filter_elements_nodename));
 								pos++;
 								return true;
 							case 55:
@@ -447,7 +447,7 @@ namespace Mapping
 								var133_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode)var130_filter_elements_nodename.Current));
 								var134_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)var130_filter_elements_nodename.Current));
 								var135_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)var130_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq54_join(var131_filter_elements_nodename, var133_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var135_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq54_join(var131_filter_elements_nodename, var133_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var135_filter_elements_nodename));
 								pos++;
 								return true;
 							case 58:
@@ -471,7 +471,7 @@ namespace Mapping
 								var142_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F745", (Dalnezo.Mapforce.IMFNode)var136_filter_elements_nodename.Current));
 								var143_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)var136_filter_elements_nodename.Current));
 								var144_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F573", (Dalnezo.Mapforce.IMFNode)var136_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PS", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq55_join((Dalnezo.Mapforce.IMFNode)var136_filter_elements_nodename.Current, var137_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var144_filter_elements_nodename, var141_filter_elements_nodename, var140_filter_elements_nodename, var138_filter_elements_nodename, var142_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq55_join((Dalnezo.Mapforce.IMFNode)var136_filter_elements_nodename.Current, var137_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var144_filter_elements_nodename, var141_filter_elements_nodename, var140_filter_elements_nodename, var138_filter_elements_nodename, var142_filter_elements_nodename));
 								pos++;
 								return true;
 							case 61:
@@ -491,11 +491,11 @@ namespace Mapping
 								}
 								// These two names are built again for every loop element and
 								// passed on with the loop node.
-								var146_create_qname = Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml");
-								var147_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml");
+								var146_create_qname = Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml");
+								var147_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml");
 								var148_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("LS", (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current));
 								var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("LE", (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq56_join(var146_create_qname, var147_create_qname, (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current, var148_filter_elements_nodename, var149_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq56_join(var146_create_qname, var147_create_qname, (Dalnezo.Mapforce.IMFNode)var145_filter_elements_nodename.Current, var148_filter_elements_nodename, var149_filter_elements_nodename));
 								pos++;
 								return true;
 							case 64:
@@ -513,7 +513,7 @@ namespace Mapping
 									state = 67;
 									break;
 								}
-								var151_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml");
+								var151_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml");
 								var152_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("T6", (Dalnezo.Mapforce.IMFNode)var150_filter_elements_nodename.Current));
 								// Only the first T1 per loop is read.
 								var153_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("T1", (Dalnezo.Mapforce.IMFNode)var150_filter_elements_nodename.Current));
@@ -525,7 +525,7 @@ namespace Mapping
 								var159_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", var153_first));
 								var160_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F229", var153_first));
 								var161_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F140", var153_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq63_join(var151_create_qname, var153_first, var154_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var157_filter_elements_nodename, var158_filter_elements_nodename, var155_filter_elements_nodename, var160_filter_elements_nodename, var156_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var150_filter_elements_nodename.Current, closure.var79_create_qname, var152_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLX_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq63_join(var151_create_qname, var153_first, var154_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var157_filter_elements_nodename, var158_filter_elements_nodename, var155_filter_elements_nodename, var160_filter_elements_nodename, var156_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var150_filter_elements_nodename.Current, closure.var79_create_qname, var152_filter_elements_nodename));
 								pos++;
 								return true;
 							case 67:
@@ -536,7 +536,7 @@ namespace Mapping
 								var150_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var162_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq69_join(closure.var162_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq69_join(closure.var162_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -548,7 +548,7 @@ namespace Mapping
 									// The source value is turned into a string before it is placed
 									// in the new F447. The output holds text, not a copy of the
 									// source node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var163_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var163_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -578,7 +578,7 @@ namespace Mapping
 								var173_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F277", var166_first));
 								var174_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F254", var166_first));
 								var175_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", var166_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq70_join(var166_first, var173_filter_elements_nodename, var170_filter_elements_nodename, var168_filter_elements_nodename, var172_filter_elements_nodename, var175_filter_elements_nodename, var167_filter_elements_nodename, var171_filter_elements_nodename, var174_filter_elements_nodename, var169_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var164_filter_elements_nodename.Current, var165_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq70_join(var166_first, var173_filter_elements_nodename, var170_filter_elements_nodename, var168_filter_elements_nodename, var172_filter_elements_nodename, var175_filter_elements_nodename, var167_filter_elements_nodename, var171_filter_elements_nodename, var174_filter_elements_nodename, var169_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var164_filter_elements_nodename.Current, var165_filter_elements_nodename));
 								pos++;
 								return true;
 							case 76:
@@ -587,7 +587,7 @@ namespace Mapping
 								var164_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var176_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var176_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var176_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -608,7 +608,7 @@ namespace Mapping
 								var180_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var177_filter_elements_nodename.Current));
 								var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var177_filter_elements_nodename.Current));
 								var182_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var177_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq80_join((Dalnezo.Mapforce.IMFNode)var177_filter_elements_nodename.Current, var178_filter_elements_nodename, var179_filter_elements_nodename, var181_filter_elements_nodename, var180_filter_elements_nodename, var182_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq80_join((Dalnezo.Mapforce.IMFNode)var177_filter_elements_nodename.Current, var178_filter_elements_nodename, var179_filter_elements_nodename, var181_filter_elements_nodename, var180_filter_elements_nodename, var182_filter_elements_nodename));
 								pos++;
 								return true;
 							case 82:
@@ -631,7 +631,7 @@ namespace Mapping
 								var188_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
 								var189_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
 								var190_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F222", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq81_join(var189_filter_elements_nodename, var187_filter_elements_nodename, var186_filter_elements_nodename, var190_filter_elements_nodename, var185_filter_elements_nodename, var184_filter_elements_nodename, var188_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq81_join(var189_filter_elements_nodename, var187_filter_elements_nodename, var186_filter_elements_nodename, var190_filter_elements_nodename, var185_filter_elements_nodename, var184_filter_elements_nodename, var188_filter_elements_nodename));
 								pos++;
 								return true;
 							case 85:
@@ -642,7 +642,7 @@ namespace Mapping
 								// input is its closure filter.
 								if (Dalnezo.Functions.Core.Exists(closure.var191_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq82_seq_(closure.var191_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq82_seq_(closure.var191_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -660,7 +660,7 @@ namespace Mapping
 								}
 								var193_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F272", (Dalnezo.Mapforce.IMFNode)var192_filter_elements_nodename.Current));
 								var194_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var192_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH6", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq83_join(var194_filter_elements_nodename, var193_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var192_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq83_join(var194_filter_elements_nodename, var193_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var192_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 91:
@@ -671,7 +671,7 @@ namespace Mapping
 								// not empty.
 								if (Dalnezo.Functions.Core.Exists(closure.var195_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("XH", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq84_join(closure.var195_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("XH", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq84_join(closure.var195_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -688,7 +688,7 @@ namespace Mapping
 									state = 97;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X7", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq85_map((Dalnezo.Mapforce.IMFNode)var196_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq85_map((Dalnezo.Mapforce.IMFNode)var196_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 97:
@@ -698,7 +698,7 @@ namespace Mapping
 								// GA is the last optional segment before the trailer.
 								if (Dalnezo.Functions.Core.Exists(closure.var197_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GA", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq86_join(closure.var197_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq86_join(closure.var197_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -710,7 +710,7 @@ namespace Mapping
 								// The trailer is always emitted and reuses var2_create_qname from
 								// the header, which keeps the two segments built from the same
 								// name value.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq87_seq_(closure.var198_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq87_seq_(closure.var198_first, closure.var2_create_qname));
 								pos++;
 								return true;
 						}

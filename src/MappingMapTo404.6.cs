@@ -37,7 +37,7 @@ namespace Mapping
 
 							// F128 has no existence check and is always emitted as the first
 							// element, whatever the source holds.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F128", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F128", closure.var1_current))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F128", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F128", closure.var1_current))))) ;
 							// pos counts emitted elements only, so Position is 1 after the first
 							// true result and equals the element count at the end. Skipped fields
 							// do not advance it.
@@ -54,7 +54,7 @@ namespace Mapping
 								goto case 5;
 							// Only the first matching node is used; further nodes in the same
 							// sequence are ignored.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F127", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F127", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))) ;
 							pos++;
 							return true;
 
@@ -63,7 +63,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F369", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F369", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))) ;
 							pos++;
 							return true;
 
@@ -75,7 +75,7 @@ namespace Mapping
 							// The date is parsed and written back through the date type, so the
 							// output carries the library's date form rather than the captured
 							// text.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -86,7 +86,7 @@ namespace Mapping
 								goto case 14;
 							// The time goes through the same parse-and-write round trip as the
 							// date above.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F337", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.TimeToString (global::Dalnezo.CoreTypes.ParseTime (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F337", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.TimeToString (global::Dalnezo.CoreTypes.ParseTime (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -97,7 +97,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (closure.var6_filter_elements_nodename))
 								return false;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F623", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F623", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))) ;
 							pos++;
 							return true;
 						}
@@ -191,21 +191,21 @@ namespace Mapping
 								// F114 are emitted on every pass, even when the source lacks them.
 								state = 2;
 
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F55", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F55", closure.var1_current))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F55", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F55", closure.var1_current))))) ;
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
 
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F115", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F115", closure.var1_current))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F115", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F115", closure.var1_current))))) ;
 								pos++;
 								return true;
 
 							case 3:
 								state = 4;
 
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F114", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F114", closure.var1_current))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F114", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F114", closure.var1_current))))) ;
 								pos++;
 								return true;
 
@@ -218,7 +218,7 @@ namespace Mapping
 									goto case 7;
 								// Dates are rebuilt via the date type, so F373_1 and F373_2 come
 								// out in the library's date form, not as captured.
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true;
 
@@ -227,7 +227,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var3_filter_elements_nodename))
 									goto case 10;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F13", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F13", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -238,7 +238,7 @@ namespace Mapping
 									goto case 13;
 								// F140_1 and F140_2 come from two separate sequences, not from two
 								// items of one sequence.
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F140_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F140_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -247,7 +247,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var5_filter_elements_nodename))
 									goto case 16;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F140_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F140_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -256,7 +256,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var6_filter_elements_nodename))
 									goto case 19;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))))) ;
 								pos++;
 								return true;
 
@@ -265,7 +265,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var7_filter_elements_nodename))
 									goto case 22;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F182", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var7_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F182", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var7_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -274,7 +274,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var8_filter_elements_nodename))
 									goto case 25;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F113", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var8_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F113", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var8_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -283,7 +283,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var9_filter_elements_nodename))
 									goto case 28;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F112", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var9_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F112", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var9_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -292,7 +292,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var10_filter_elements_nodename))
 									goto case 31;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F174", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var10_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F174", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var10_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -301,7 +301,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var11_filter_elements_nodename))
 									goto case 34;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F156", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var11_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F156", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var11_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -312,7 +312,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var12_filter_elements_nodename))
 									return false;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F26", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var12_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F26", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var12_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 						}
@@ -375,7 +375,7 @@ namespace Mapping
 
 							// F26 has no existence check and is always the first element of this
 							// block.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F26", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F26", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F26", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F26", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -389,7 +389,7 @@ namespace Mapping
 							// F14, F74, F782, F954_1 and F954_2 are parsed and rewritten as
 							// decimals, so the output holds the library's decimal form rather than
 							// the captured text.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F14", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F14", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F14", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F14", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
 							pos++;
 							return true;
 
@@ -398,7 +398,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 8;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F74", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F74", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
 							pos++;
 							return true;
 
@@ -409,7 +409,7 @@ namespace Mapping
 								goto case 11;
 							// F122_1, F98, F61, F122_2 and the F1004 fields are copied as text
 							// without any parsing.
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F122_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F122_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F122_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F122_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -418,7 +418,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F98", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 14;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F98", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F98", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F98", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F98", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -427,7 +427,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F61", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 17;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F61", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F61", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F61", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F61", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -436,7 +436,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 20;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F122_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F122_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -445,7 +445,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F782", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 23;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F782", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F782", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F782", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F782", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
 							pos++;
 							return true;
 
@@ -454,7 +454,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F1004_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 26;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1004_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F1004_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1004_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F1004_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -463,7 +463,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F954_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 29;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F954_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F954_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F954_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F954_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
 							pos++;
 							return true;
 
@@ -472,7 +472,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F1004_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								goto case 32;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1004_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F1004_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1004_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F1004_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))) ;
 							pos++;
 							return true;
 
@@ -483,7 +483,7 @@ namespace Mapping
 
 							if (!global::Dalnezo.Functions.Core.Exists (global::Dalnezo.Functions.Core.FilterElements ("F954_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename))))
 								return false;
-							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F954_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F954_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
+							current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F954_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F954_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))))))) ;
 							pos++;
 							return true;
 						}
@@ -556,7 +556,7 @@ namespace Mapping
 								state = 2;
 
 								// F374 has no existence check and is always emitted first.
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F374", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F374", closure.var1_current))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F374", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (global::Dalnezo.Functions.Core.FilterElements ("F374", closure.var1_current))))) ;
 								pos++;
 								return true;
 
@@ -567,7 +567,7 @@ namespace Mapping
 								// so one MoveNext can pass over several absent fields.
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var2_filter_elements_nodename))
 									goto case 5;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F373", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DateToString (global::Dalnezo.CoreTypes.ParseDate (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true;
 
@@ -576,7 +576,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var3_filter_elements_nodename))
 									goto case 8;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F337", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.TimeToString (global::Dalnezo.CoreTypes.ParseTime (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F337", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.TimeToString (global::Dalnezo.CoreTypes.ParseTime (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var3_filter_elements_nodename)))))) ;
 								pos++;
 								return true;
 
@@ -585,7 +585,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var4_filter_elements_nodename))
 									goto case 11;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F623", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F623", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var4_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -596,7 +596,7 @@ namespace Mapping
 									goto case 14;
 								// F624 is parsed and rewritten as a decimal, unlike F623 in the
 								// step before, which is copied as text.
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F624", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F624", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.DecimalToString (global::Dalnezo.CoreTypes.ParseDecimal (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var5_filter_elements_nodename)))))) ;
 								pos++;
 								return true;
 
@@ -605,7 +605,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var6_filter_elements_nodename))
 									goto case 17;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1250", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1250", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var6_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 
@@ -616,7 +616,7 @@ namespace Mapping
 
 								if (!global::Dalnezo.Functions.Core.Exists (closure.var7_filter_elements_nodename))
 									return false;
-								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1251", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var7_filter_elements_nodename)))) ;
+								current = global::Dalnezo.Functions.Core.CreateElement (global::Dalnezo.Functions.Core.CreateQName ("F1251", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box (global::Dalnezo.CoreTypes.NodeToString ((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First (closure.var7_filter_elements_nodename)))) ;
 								pos++;
 								return true;
 						}

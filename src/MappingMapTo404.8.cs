@@ -4,7 +4,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using MapForceFunctions;
+using Dalnezo;
 
 namespace Mapping
 {

@@ -9,21 +9,7 @@ using IntCollection = System.Collections.Generic.List<int>;
 using DoubleCollection = System.Collections.Generic.List<double>;
 using LongCollection = System.Collections.Generic.List<long>;
 using BigIntegerCollection = System.Collections.Generic.List<System.Numerics.BigInteger>;
-using ByteCollection = Dalnezo.CoreTypes.HexBinaryCollection;
-using GuidCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GUID>;
 using DecimalCollection = System.Collections.Generic.List<decimal>;
-using DurationCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.Duration>;
-using DateCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.Date>;
-using TimeCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.Time>;
-using DateTimeCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.DateTime>;
-using DateTimeStampCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.DateTimeStamp>;
-using GYearMonthCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GYearMonth>;
-using GYearCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GYear>;
-using GMonthDayCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GMonthDay>;
-using GDayCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GDay>;
-using GMonthCollection = System.Collections.Generic.List<Dalnezo.CoreTypes.GMonth>;
-using QNameCollection = System.Collections.Generic.List<Dalnezo.Mapforce.QName>;
-using AnyURICollection = System.Collections.Generic.List<Dalnezo.CoreTypes.AnyURI>;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
@@ -55,7 +41,7 @@ namespace Mapping
               // State is advanced before the element is built and returned, so the next call
               // resumes at the following field instead of repeating this one.
               state = 2;
-              current = Core.CreateElement(Core.CreateQName("F539", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F539", closure.var1_first))))));
+              current = Core.CreateElement(Core.CreateQName("F539", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F539", closure.var1_first))))));
               pos++;
               return true;
               case 2:
@@ -67,55 +53,55 @@ namespace Mapping
               if(!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
               // Only the first matching source node is copied, and its text value becomes the
               // content of the new element.
-              current = Core.CreateElement(Core.CreateQName("F836", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F836", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
               pos++;
               return true;
               case 5:
               state = 8;
               if(!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-              current = Core.CreateElement(Core.CreateQName("F837", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F837", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
               pos++;
               return true;
               case 8:
               state = 11;
               if(!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-              current = Core.CreateElement(Core.CreateQName("F838", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F838", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
               pos++;
               return true;
               case 11:
               state = 14;
               if(!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-              current = Core.CreateElement(Core.CreateQName("F1", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F1", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
               pos++;
               return true;
               case 14:
               state = 17;
               if(!Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-              current = Core.CreateElement(Core.CreateQName("F839", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F839", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
               pos++;
               return true;
               case 17:
               state = 20;
               if(!Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
-              current = Core.CreateElement(Core.CreateQName("F833", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F833", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
               pos++;
               return true;
               case 20:
               state = 23;
               if(!Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
-              current = Core.CreateElement(Core.CreateQName("F308", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F308", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
               pos++;
               return true;
               case 23:
               state = 26;
               if(!Core.Exists(closure.var9_filter_elements_nodename)) goto case 26;
-              current = Core.CreateElement(Core.CreateQName("F835", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F835", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
               pos++;
               return true;
               case 26:
               state = 29;
               if(!Core.Exists(closure.var10_filter_elements_nodename)) goto case 29;
-              current = Core.CreateElement(Core.CreateQName("F583", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F583", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
               pos++;
               return true;
               case 29:
@@ -123,7 +109,7 @@ namespace Mapping
               // call ends the sequence without emitting anything.
               state = 0;
               if(!Core.Exists(closure.var11_filter_elements_nodename)) return false;
-              current = Core.CreateElement(Core.CreateQName("F877", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F877", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
               pos++;
               return true;
             }
@@ -209,7 +195,7 @@ namespace Mapping
               // content is built only when that nested sequence is enumerated.
               case 1:
               state = 2;
-              current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
               pos++;
               return true;
               case 2:
@@ -228,7 +214,7 @@ namespace Mapping
               {
                 // Each N3 source node gets its own output N3 element with that node's own F166
                 // values.
-                current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq23_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+                current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq23_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
                 pos++;
                 return true;
               }
@@ -241,7 +227,7 @@ namespace Mapping
               // N4 is emitted only when its source has at least one node; otherwise the step goes
               // straight to H3.
               if(!Core.Exists(closure.var9_filter_elements_nodename)) goto case 8;
-              current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq24_join(closure.var9_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq24_join(closure.var9_filter_elements_nodename));
               pos++;
               return true;
               case 8:
@@ -249,7 +235,7 @@ namespace Mapping
               // sequence.
               state = 0;
               if(!Core.Exists(closure.var10_filter_elements_nodename)) return false;
-              current = Core.CreateElement(Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), new MappingMapTo404.seq25_join(closure.var10_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo404.seq25_join(closure.var10_filter_elements_nodename));
               pos++;
               return true;
             }
@@ -319,38 +305,38 @@ namespace Mapping
               // F98_1 is read from var1_first and emitted without an existence test.
               case 1:
               state = 2;
-              current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
+              current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
               pos++;
               return true;
               case 2:
               state = 5;
               if(!Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-              current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
               pos++;
               return true;
               case 5:
               state = 8;
               if(!Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-              current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
               pos++;
               return true;
               case 8:
               state = 11;
               if(!Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-              current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
               pos++;
               return true;
               case 11:
               state = 14;
               if(!Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-              current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
               pos++;
               return true;
               case 14:
               // F98_2 is the last field, so state is set to 0 before testing for it.
               state = 0;
               if(!Core.Exists(closure.var6_filter_elements_nodename)) return false;
-              current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+              current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
               pos++;
               return true;
             }
@@ -415,7 +401,7 @@ namespace Mapping
               goto case 3;
               else
               {
-                current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
+                current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
                 pos++;
                 return true;
               }
@@ -483,38 +469,38 @@ namespace Mapping
               // A missing F19 child is skipped with no output element, and the step moves straight
               // on to F156.
               if(!Core.Exists(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-              current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 4:
               state = 7;
               if(!Core.Exists(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-              current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 7:
               state = 10;
               if(!Core.Exists(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-              current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 10:
               state = 13;
               if(!Core.Exists(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13;
-              current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 13:
               state = 16;
               if(!Core.Exists(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 16;
-              current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 16:
               // F310 is the last field, so state is set to 0 before the test.
               state = 0;
               if(!Core.Exists(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-              current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
             }
@@ -570,32 +556,32 @@ namespace Mapping
               // The same existence test is used as in seq24_join: an absent child is skipped and
               // produces no element.
               if(!Core.Exists(Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 4;
-              current = Core.CreateElement(Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 4:
               state = 7;
               if(!Core.Exists(Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 7;
-              current = Core.CreateElement(Core.CreateQName("F153", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F153", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 7:
               state = 10;
               if(!Core.Exists(Core.FilterElements("F241", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 10;
-              current = Core.CreateElement(Core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F241", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F241", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 10:
               state = 13;
               if(!Core.Exists(Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) goto case 13;
-              current = Core.CreateElement(Core.CreateQName("F242", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
               case 13:
               // F257 is the last field, so an absent value ends the sequence here.
               state = 0;
               if(!Core.Exists(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-              current = Core.CreateElement(Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+              current = Core.CreateElement(Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), (Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F257", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
               pos++;
               return true;
             }

@@ -92,5 +92,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "12875.4", "0" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "L1"), "F58").Single()));
 			Assert.Equal("TRANSIT RECORD 118", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopT1"), "T8"), "F299").Single());
 		}
+
+		[Fact]
+		public void MapTo404CopiesRailShipmentInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo404", "404.edi", "Message_404");
+			Assert.Equal(2, messages.Length);
+			XElement m3 = Jobs.Child(messages[0], "M3");
+			Assert.Equal(new[] { "2024-04-15", "08:45:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(m3, n).Single()));
+			XElement[] cars = Jobs.Children(messages[0], "LoopN7");
+			Assert.Equal(new[] { "204511", "204512" }, cars.Select(c => Jobs.Values(Jobs.Child(c, "N7"), "F207").Single()));
+			Assert.Equal(new[] { "SEAL4401", "SEAL4402" }, Jobs.Values(Jobs.Child(cars[0], "M7"), "F225"));
+			Assert.Equal("FREEPORT", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(cars[0], "LoopVC"), "LoopN1"), "N4"), "F19").Single());
+			XElement lx = Jobs.Child(Jobs.Child(messages[0], "LoopLX_1"), "LoopLX");
+			Assert.Equal("66338.75", Jobs.Values(Jobs.Child(lx, "L1"), "F58").Single());
+			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopLX_2"), "T1"), "F373").Single());
+		}
 	}
 }
