@@ -6,7 +6,6 @@ using System.Reflection.Emit;
 using StringDictionary = System.Collections.Generic.Dictionary<string, System.String>;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
@@ -49,7 +48,7 @@ namespace Mapping
 								if(!var3_filter_elements_nodename.MoveNext()) { this.state = 4; }
 								else
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var3_filter_elements_nodename.Current)))))); this.pos++;
+									this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var3_filter_elements_nodename.Current)))))); this.pos++;
 									return true;
 								}
 								break;

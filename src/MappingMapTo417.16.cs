@@ -51,7 +51,7 @@ namespace Mapping
 								// are ignored. The text is parsed as a decimal and written back
 								// out, so the output holds the normalised decimal text rather than
 								// the raw input.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ))))) );
 								// pos counts only elements actually yielded. Skipped fields leave
 								// it unchanged.
 								pos++;
@@ -64,7 +64,7 @@ namespace Mapping
 									goto case 7; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 7: // setup if
@@ -77,7 +77,7 @@ namespace Mapping
 								
 								// This field is copied as text without parsing, unlike the decimal
 								// fields around it.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var3_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var3_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 10: // setup if
@@ -88,7 +88,7 @@ namespace Mapping
 									goto case 13; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 13: // setup if
@@ -99,7 +99,7 @@ namespace Mapping
 									goto case 16; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F191", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 16: // setup if
@@ -110,7 +110,7 @@ namespace Mapping
 									goto case 19; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F117", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var6_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var6_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 19: // setup if
@@ -121,7 +121,7 @@ namespace Mapping
 									goto case 22; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F120", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var7_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var7_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 22: // setup if
@@ -132,7 +132,7 @@ namespace Mapping
 									goto case 25; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var8_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var8_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 25: // setup if
@@ -143,7 +143,7 @@ namespace Mapping
 									goto case 28; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F121", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var9_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var9_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 28: // setup if
@@ -154,7 +154,7 @@ namespace Mapping
 									goto case 31; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F39", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var10_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var10_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 31: // setup if
@@ -165,7 +165,7 @@ namespace Mapping
 									goto case 34; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F16", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var11_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var11_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 34: // setup if
@@ -176,7 +176,7 @@ namespace Mapping
 									goto case 37; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F276", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var12_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var12_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 37: // setup if
@@ -187,7 +187,7 @@ namespace Mapping
 									goto case 40; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var13_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var13_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 40: // setup if
@@ -198,7 +198,7 @@ namespace Mapping
 									goto case 43; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F74", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var14_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var14_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 43: // setup if
@@ -209,7 +209,7 @@ namespace Mapping
 									goto case 46; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var15_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var15_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 46: // setup if
@@ -220,7 +220,7 @@ namespace Mapping
 									goto case 49; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F372", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var16_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var16_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 49: // setup if
@@ -231,7 +231,7 @@ namespace Mapping
 									goto case 52; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var17_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var17_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 52: // setup if
@@ -247,7 +247,7 @@ namespace Mapping
 								}
 								
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var18_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var18_filter_elements_nodename ))) );
 								pos++;
 								return true;
 						}
@@ -388,7 +388,7 @@ namespace Mapping
 								
 								// Decimal fields are parsed and reformatted; the other fields in
 								// this sequence are copied as text.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var1_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 4: // setup if
@@ -399,7 +399,7 @@ namespace Mapping
 									goto case 7; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F168", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F168", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var2_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 7: // setup if
@@ -410,7 +410,7 @@ namespace Mapping
 									goto case 10; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F171", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var3_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var3_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 10: // setup if
@@ -421,7 +421,7 @@ namespace Mapping
 									goto case 13; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F172", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F172", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var4_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 13: // setup if
@@ -432,7 +432,7 @@ namespace Mapping
 									goto case 16; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F169", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F169", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var5_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 16: // setup if
@@ -443,7 +443,7 @@ namespace Mapping
 									goto case 19; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F170", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var6_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F170", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var6_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 19: // setup if
@@ -454,7 +454,7 @@ namespace Mapping
 									goto case 22; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F59", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var7_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var7_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 22: // setup if
@@ -465,7 +465,7 @@ namespace Mapping
 									goto case 25; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F173", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var8_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F173", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var8_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 25: // setup if
@@ -476,7 +476,7 @@ namespace Mapping
 									goto case 28; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F46", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var9_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F46", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var9_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 28: // setup if
@@ -490,7 +490,7 @@ namespace Mapping
 								// This is the only date field in the sequence. The text is parsed
 								// as a date and written back as date text, so the output holds the
 								// normalised form rather than the raw input.
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var10_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var10_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 31: // setup if
@@ -501,7 +501,7 @@ namespace Mapping
 									goto case 34; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F119", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var11_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var11_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 34: // setup if
@@ -512,7 +512,7 @@ namespace Mapping
 									goto case 37; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F227", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var12_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F227", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var12_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 37: // setup if
@@ -523,7 +523,7 @@ namespace Mapping
 									goto case 40; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F294", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var13_filter_elements_nodename ))))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F294", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var13_filter_elements_nodename ))))) );
 								pos++;
 								return true;
 							case 40: // setup if
@@ -534,7 +534,7 @@ namespace Mapping
 									goto case 43; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F295", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var14_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F295", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var14_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 43: // setup if
@@ -545,7 +545,7 @@ namespace Mapping
 									goto case 46; // next if
 								}
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var15_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var15_filter_elements_nodename ))) );
 								pos++;
 								return true;
 							case 46: // setup if
@@ -559,7 +559,7 @@ namespace Mapping
 								}
 								
 								
-								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var16_filter_elements_nodename ))) );
+								current = Functions.Core.CreateElement( Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Functions.Core.First( closure.var16_filter_elements_nodename ))) );
 								pos++;
 								return true;
 						}

@@ -23,7 +23,7 @@ namespace Mapping
 							// seq63_join builds its content from the header-level field sequences.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T1", "http://www.kofax.com/2014/edixml"), new MappingMapTo417.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo417.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -66,7 +66,7 @@ namespace Mapping
 									// var24_create_qname's name, then F19_2, F462 and F463.
 									// Swapping two arguments changes both the output order and the
 									// name each value is written under.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T2", "http://www.kofax.com/2014/edixml"), new MappingMapTo417.seq64_join(closure.var1_create_qname, (IMFNode) var12_filter_elements_nodename.Current, var21_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, closure.var24_create_qname, var16_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo417.seq64_join(closure.var1_create_qname, (IMFNode) var12_filter_elements_nodename.Current, var21_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, closure.var24_create_qname, var16_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -97,7 +97,7 @@ namespace Mapping
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F207", (IMFNode) var25_filter_elements_nodename.Current));
 									// seq65_join receives F133, F19, F154, F206 and F207 in that
 									// order, which is not the order of the filters above.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T3", "http://www.kofax.com/2014/edixml"), new MappingMapTo417.seq65_join(closure.var1_create_qname, (IMFNode) var25_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo417.seq65_join(closure.var1_create_qname, (IMFNode) var25_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -115,7 +115,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T6", "http://www.kofax.com/2014/edixml"), new MappingMapTo417.seq66_join(closure.var1_create_qname, closure.var31_filter_elements_nodename, closure.var24_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo417.seq66_join(closure.var1_create_qname, closure.var31_filter_elements_nodename, closure.var24_create_qname));
 									pos++;
 									return true;
 								}
@@ -135,7 +135,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T8", "http://www.kofax.com/2014/edixml"), new MappingMapTo417.seq67_seq_(closure.var1_create_qname, (IMFNode) var32_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("T8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo417.seq67_seq_(closure.var1_create_qname, (IMFNode) var32_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -268,7 +268,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F186", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F186", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -285,7 +285,7 @@ namespace Mapping
 									// F373 is parsed as a date and written back through
 									// DateToString, so it is re-rendered instead of being copied
 									// as text.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -301,7 +301,7 @@ namespace Mapping
 								{
 									// Text fields such as F140 are copied through NodeToString
 									// with no conversion.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -315,7 +315,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -329,7 +329,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -343,7 +343,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -357,7 +357,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F229", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F229", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -373,7 +373,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F461", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F461", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -488,7 +488,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -505,7 +505,7 @@ namespace Mapping
 									// The numeric fields F81, F60_1, F60_2, F462 and F463 pass
 									// through ParseDecimal and DecimalToString; the other fields
 									// are copied as text.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -519,7 +519,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -533,7 +533,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -547,7 +547,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -561,7 +561,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F60_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -575,7 +575,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -605,7 +605,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((string) Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -619,7 +619,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F462", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F462", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -635,7 +635,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F463", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F463", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}

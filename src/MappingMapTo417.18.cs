@@ -2,11 +2,9 @@ using System;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using UUParsing;
 using Mapping;
 using Dalnezo;
 using System.Collections;
-using Dalnezo.Csm;
 using System.IO.Compression;
 
 

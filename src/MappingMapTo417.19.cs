@@ -26,7 +26,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// LH1 is emitted exactly once and unconditionally, built from
 							// `closure.var1_first` and the prefetched field sequences held by the
 							// outer object.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH1", "http://www.edivendor.example/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH1", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -61,7 +61,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								// The arguments are in output order, not the order the fields were
 								// filtered above. The new LH2 gets F215, F983, F218, F222, F759,
 								// F355, F408, in the order of the seq71_join constructor.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH2", "http://www.edivendor.example/2014/edixml"), new seq71_join(var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new seq71_join(var13_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -87,7 +87,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								var23_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F224", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 								// The output order here is F224, F984, F985, which is the reverse
 								// of the filtering order above.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH3", "http://www.edivendor.example/2014/edixml"), new seq72_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH3", "http://www.galtarix.com/2014/edixml"), new seq72_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -109,7 +109,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								var25_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F1023", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 								// LFH also passes its own source node, along with the cached F1023
 								// sequence, to seq73_join.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LFH", "http://www.edivendor.example/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LFH", "http://www.galtarix.com/2014/edixml"), new seq73_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -132,7 +132,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								var28_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F806", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 								// F806 is passed before F807, so F806 comes first in the output
 								// LEP.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LEP", "http://www.edivendor.example/2014/edixml"), new seq74_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LEP", "http://www.galtarix.com/2014/edixml"), new seq74_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -151,7 +151,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							// `state` is already 17, so the next call starts the LHT loop after
 							// this LH4.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH4", "http://www.edivendor.example/2014/edixml"), new seq75_join(closure.var29_filter_elements_nodename));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LH4", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var29_filter_elements_nodename));
 							pos++;
 							return true;
 						case 17:
@@ -171,7 +171,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								var33_filter_elements_nodename = new CoreFuncs.SequenceCache(CoreFuncs.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// The output order is F215, F218, F222, which is the reverse of
 								// the filtering order above.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHT", "http://www.edivendor.example/2014/edixml"), new seq76_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHT", "http://www.galtarix.com/2014/edixml"), new seq76_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -192,7 +192,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							{
 								// LHR gets no prefetched fields; its source node is handed to
 								// seq77_seq_ as a whole.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHR", "http://www.edivendor.example/2014/edixml"), new seq77_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new seq77_seq_((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -219,7 +219,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								// PER passes its source node and then F93, F365_1, F364_1, F365_2,
 								// F364_2. The F364 and F365 values are regrouped by suffix rather
 								// than kept in filtering order.
-								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("PER", "http://www.edivendor.example/2014/edixml"), new seq78_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename));
+								current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq78_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -348,7 +348,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							state = 2;
 							// Unlike the later fields, F355_1 has no existence check. It is read
 							// from `var1_first` directly, not from a prefetched sequence.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_1", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F355_1", closure.var1_first)))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F355_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -357,7 +357,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							// so the output has the library's normalized decimal form rather than
 							// the source text. It is also required, since there is no existence
 							// check.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F80", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F80", closure.var1_first)))))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(CoreFuncs.FilterElements("F80", closure.var1_first)))))));
 							pos++;
 							return true;
 						case 3:
@@ -371,7 +371,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 6;
 								goto case 6;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F277", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var277))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F277", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var277))));
 							pos++;
 							return true;
 						case 6:
@@ -381,7 +381,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 9;
 								goto case 9;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F200", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var200))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F200", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var200))));
 							pos++;
 							return true;
 						case 9:
@@ -391,7 +391,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 12;
 								goto case 12;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F22", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var22))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var22))));
 							pos++;
 							return true;
 						case 12:
@@ -401,7 +401,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 15;
 								goto case 15;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_2", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var355_2))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var355_2))));
 							pos++;
 							return true;
 						case 15:
@@ -413,7 +413,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							// F380 is normalized through ParseDecimal and DecimalToString, the
 							// same as F80.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F380", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var380))))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var380))))));
 							pos++;
 							return true;
 						case 18:
@@ -423,7 +423,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 21;
 								goto case 21;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F595", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var595))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var595))));
 							pos++;
 							return true;
 						case 21:
@@ -433,7 +433,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 24;
 								goto case 24;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F665", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var8_var665))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F665", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var8_var665))));
 							pos++;
 							return true;
 						case 24:
@@ -443,7 +443,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 27;
 								goto case 27;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F254", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var9_var254))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var9_var254))));
 							pos++;
 							return true;
 						case 27:
@@ -455,7 +455,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 0;
 								return false;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F1375", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var10_var1375))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F1375", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var10_var1375))));
 							pos++;
 							return true;
 						default:
@@ -551,7 +551,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 4;
 								goto case 4;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F215", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var215))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var215))));
 							pos++;
 							return true;
 						case 4:
@@ -561,7 +561,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F983", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var983))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F983", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var983))));
 							pos++;
 							return true;
 						case 7:
@@ -571,7 +571,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 10;
 								goto case 10;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F218", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var218))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var218))));
 							pos++;
 							return true;
 						case 10:
@@ -581,7 +581,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 13;
 								goto case 13;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F222", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var222))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var4_var222))));
 							pos++;
 							return true;
 						case 13:
@@ -591,7 +591,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 16;
 								goto case 16;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F759", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var759))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F759", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var5_var759))));
 							pos++;
 							return true;
 						case 16:
@@ -601,7 +601,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 19;
 								goto case 19;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var355))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var6_var355))));
 							pos++;
 							return true;
 						case 19:
@@ -613,7 +613,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 							}
 							// F408 is the only decimal here. It is re-emitted through ParseDecimal
 							// and DecimalToString instead of copied as text.
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F408", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var408))))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F408", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var7_var408))))));
 							pos++;
 							return true;
 						default:
@@ -693,7 +693,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 4;
 								goto case 4;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F224", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var224))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F224", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var1_var224))));
 							pos++;
 							return true;
 						case 4:
@@ -703,7 +703,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 7;
 								goto case 7;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F984", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var984))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F984", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var2_var984))));
 							pos++;
 							return true;
 						case 7:
@@ -713,7 +713,7 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 								state = 0;
 								return false;
 							}
-							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F985", "http://www.edivendor.example/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var985))));
+							current = CoreFuncs.CreateElement(CoreFuncs.CreateQName("F985", "http://www.galtarix.com/2014/edixml"), CoreFuncs.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFuncs.First(closure.var3_var985))));
 							pos++;
 							return true;
 						default:
@@ -736,12 +736,12 @@ public partial class MappingMapTo417 : Dalnezo.TraceProvider
 		/// LFH content.
 		/// </summary>
 		private Dalnezo.Mapforce.IMFNode var1_current;
-		private System.Collections.IEnumerable var3_var1023;
+		private System.Collections.IEnumerable var3_filter_elements_nodename;
 		
-		public seq73_join(Dalnezo.Mapforce.IMFNode var1_current, System.Collections.IEnumerable var3_var1023)
+		public seq73_join(Dalnezo.Mapforce.IMFNode var1_current, System.Collections.IEnumerable var3_filter_elements_nodename)
 		{
 			this.var1_current = var1_current;
-			this.var3_var1023 = var3_var1023;
+			this.var3_filter_elements_nodename = var3_filter_elements_nodename;
 		}
 	}
 }

@@ -5,7 +5,6 @@ using System.Reflection.Emit;
 using StringDictionary = System.Collections.Generic.Dictionary<string, System.String>;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
@@ -66,17 +65,17 @@ namespace Mapping
 								this.state = 5;
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F154", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))
 								{ this.state = 5; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F154", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F154", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 5:
 								this.state = 6;
 								// F19, F156 and F163 are required and have no Exists check. They
 								// are written every time, taken from the first matching child.
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 6:
 								this.state = 7;
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 7:
 								this.state = 10;
@@ -84,17 +83,17 @@ namespace Mapping
 								// as F154.
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F26", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))
 								{ this.state = 10; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 10:
 								this.state = 11;
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F163", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F163", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F163", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F163", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 11:
 								this.state = 14;
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F309", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))
 								{ this.state = 14; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 							case 14:
 								// F310 is the last field. If it is absent, the sequence ends here
@@ -102,7 +101,7 @@ namespace Mapping
 								this.state = 0;
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F310", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))
 								{ this.state = 0; return false; }
-								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"))), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", ((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))))))); this.pos++;
 								return true;
 						}
 					}

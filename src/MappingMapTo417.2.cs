@@ -35,7 +35,7 @@ namespace Mapping {
 								// The state is advanced before `current` is set and returned. The
 								// next MoveNext therefore resumes at the following section instead
 								// of emitting ST again.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST","http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								// `pos` counts the elements yielded so far and goes up by exactly
 								// one on every path that returns true.
 								pos++;
@@ -61,7 +61,7 @@ namespace Mapping {
 								{
 									// The filtered sequence is passed whole to the child builder,
 									// which decides how its contents become the ZC1 children.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ZC1","http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ZC1","http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -79,7 +79,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BX","http://www.kofax.com/2014/edixml"), new seq9_join(closure.var4_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BX","http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var4_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -97,7 +97,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BNX","http://www.kofax.com/2014/edixml"), new seq10_join(closure.var5_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BNX","http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var5_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -150,7 +150,7 @@ namespace Mapping {
 									// For example, the F373 cache goes fourth, ahead of F337 and
 									// F623. Reordering the arguments would place values in the
 									// wrong child elements.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -234,7 +234,7 @@ namespace Mapping {
 									// The twelve caches are passed in the order the seq12_join
 									// constructor expects, not in the order they were built. Keep
 									// the two in step when adding a field.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CM","http://www.kofax.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var24_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CM","http://www.galtarix.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var21_filter_elements_nodename, var19_filter_elements_nodename, var24_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -286,7 +286,7 @@ namespace Mapping {
 
 									// The argument order follows seq13_join: the node comes first,
 									// then F373, F337, F623, F624, F1250 and F1251.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new seq13_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -326,7 +326,7 @@ namespace Mapping {
 
 									// CC Create qname F207 - CC Create qname F207 from SG13 DETAIL - SG13 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 692 column 25
-									var36_create_qname = Dalnezo.Functions.Core.CreateQName("F207","http://www.kofax.com/2014/edixml");
+									var36_create_qname = Dalnezo.Functions.Core.CreateQName("F207","http://www.galtarix.com/2014/edixml");
 
 									// CC Filter M12 1 - CC Filter M12 from SG13 DETAIL - SG13 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 693 column 25
@@ -449,7 +449,7 @@ namespace Mapping {
 									// and the loop's own segments such as H5, IC and E1 come after
 									// the current node. Any change must match that constructor
 									// exactly.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN7","http://www.kofax.com/2014/edixml"), new seq14_join(var64_filter_elements_nodename, var36_create_qname, var43_first, var46_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var52_filter_elements_nodename, var62_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var50_filter_elements_nodename, var61_filter_elements_nodename, var47_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var65_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var48_filter_elements_nodename, var56_filter_elements_nodename, var44_filter_elements_nodename, var59_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var34_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN7","http://www.galtarix.com/2014/edixml"), new seq14_join(var64_filter_elements_nodename, var36_create_qname, var43_first, var46_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var52_filter_elements_nodename, var62_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var50_filter_elements_nodename, var61_filter_elements_nodename, var47_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var65_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var48_filter_elements_nodename, var56_filter_elements_nodename, var44_filter_elements_nodename, var59_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var34_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -485,7 +485,7 @@ namespace Mapping {
 
 									// F748 is passed before F153, matching the seq34_join
 									// parameter order.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IMA","http://www.kofax.com/2014/edixml"), new seq34_join(var68_filter_elements_nodename, var67_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IMA","http://www.galtarix.com/2014/edixml"), new seq34_join(var68_filter_elements_nodename, var67_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -549,7 +549,7 @@ namespace Mapping {
 									// line 975 column 25
 									var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F186_2", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
 
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N8","http://www.kofax.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, var78_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N8","http://www.galtarix.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, var71_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, var78_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -572,7 +572,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("V9","http://www.kofax.com/2014/edixml"), new seq36_join(closure.var79_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("V9","http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var79_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -588,7 +588,7 @@ namespace Mapping {
 								// `var81_create_qname` and `var83_create_qname` are shared names
 								// computed once in the closure. They are reused by F9, D9, LoopN1,
 								// LoopT1 and RE, so changing either one affects all of them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9","http://www.kofax.com/2014/edixml"), new seq37_join(closure.var80_filter_elements_nodename, closure.var81_create_qname, closure.var82_first, closure.var83_create_qname, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename, closure.var88_filter_elements_nodename, closure.var89_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F9","http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var80_filter_elements_nodename, closure.var81_create_qname, closure.var82_first, closure.var83_create_qname, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename, closure.var88_filter_elements_nodename, closure.var89_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -598,7 +598,7 @@ namespace Mapping {
 								state = 34;
 								// D9 follows F9 unconditionally, and both use the same pair of
 								// shared qualified names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9","http://www.kofax.com/2014/edixml"), new seq38_join(closure.var90_filter_elements_nodename, closure.var81_create_qname, closure.var91_first, closure.var83_create_qname, closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename, closure.var96_filter_elements_nodename, closure.var97_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("D9","http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var90_filter_elements_nodename, closure.var81_create_qname, closure.var91_first, closure.var83_create_qname, closure.var92_filter_elements_nodename, closure.var93_filter_elements_nodename, closure.var94_filter_elements_nodename, closure.var95_filter_elements_nodename, closure.var96_filter_elements_nodename, closure.var97_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -657,7 +657,7 @@ namespace Mapping {
 
 									// The closure's shared qualified names go last, after the
 									// loop's own caches, as seq39_join expects.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.kofax.com/2014/edixml"), new seq39_join(var101_first, var103_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var105_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current, var99_filter_elements_nodename, var100_filter_elements_nodename, closure.var81_create_qname, closure.var83_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new seq39_join(var101_first, var103_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var105_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current, var99_filter_elements_nodename, var100_filter_elements_nodename, closure.var81_create_qname, closure.var83_create_qname));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -687,7 +687,7 @@ namespace Mapping {
 								{
 									// The F165 name is built for each iteration and handed to
 									// seq45_join together with the S1 data.
-									var108_create_qname = Dalnezo.Functions.Core.CreateQName("F165","http://www.kofax.com/2014/edixml");
+									var108_create_qname = Dalnezo.Functions.Core.CreateQName("F165","http://www.galtarix.com/2014/edixml");
 
 									// CC Filter S9 1 - CC Filter S9 from SG23 DETAIL - SG23 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 1746 column 13
@@ -712,7 +712,7 @@ namespace Mapping {
 									// This passes the F165 name, the first S1 node and its three
 									// field caches, then the loop node and its S9 cache, in
 									// seq45_join order.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopS1","http://www.kofax.com/2014/edixml"), new seq45_join(var108_create_qname, var110_first, var111_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var109_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopS1","http://www.galtarix.com/2014/edixml"), new seq45_join(var108_create_qname, var110_first, var111_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var109_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -776,7 +776,7 @@ namespace Mapping {
 									// The nine field caches are passed in the seq49_join order,
 									// which is F19, F154, F177, F91, F76, F373, F369, F56, F742,
 									// and not in build order.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2","http://www.kofax.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var114_filter_elements_nodename.Current, var123_filter_elements_nodename, var115_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var117_filter_elements_nodename, var116_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var120_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R2","http://www.galtarix.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var114_filter_elements_nodename.Current, var123_filter_elements_nodename, var115_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var117_filter_elements_nodename, var116_filter_elements_nodename, var121_filter_elements_nodename, var119_filter_elements_nodename, var120_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -798,7 +798,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RE","http://www.kofax.com/2014/edixml"), new seq50_join(closure.var124_filter_elements_nodename, closure.var81_create_qname, closure.var83_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RE","http://www.galtarix.com/2014/edixml"), new seq50_join(closure.var124_filter_elements_nodename, closure.var81_create_qname, closure.var83_create_qname));
 									pos++;
 									return true;
 								} /* when ends */
@@ -817,7 +817,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E1","http://www.kofax.com/2014/edixml"), new seq51_join(closure.var125_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E1","http://www.galtarix.com/2014/edixml"), new seq51_join(closure.var125_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -835,7 +835,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E4","http://www.kofax.com/2014/edixml"), new seq52_join(closure.var126_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E4","http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var126_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -868,7 +868,7 @@ namespace Mapping {
 									// line 2006 column 21
 									var129_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current));
 
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E5","http://www.kofax.com/2014/edixml"), new seq53_join((Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current, var129_filter_elements_nodename, var128_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("E5","http://www.galtarix.com/2014/edixml"), new seq53_join((Dalnezo.Mapforce.IMFNode)var127_filter_elements_nodename.Current, var129_filter_elements_nodename, var128_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -915,7 +915,7 @@ namespace Mapping {
 
 									// H3 does not receive the source node itself, only its five
 									// field caches, in the order F152, F153, F241, F242, F257.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3","http://www.kofax.com/2014/edixml"), new seq54_join(var134_filter_elements_nodename, var133_filter_elements_nodename, var131_filter_elements_nodename, var132_filter_elements_nodename, var135_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("H3","http://www.galtarix.com/2014/edixml"), new seq54_join(var134_filter_elements_nodename, var133_filter_elements_nodename, var131_filter_elements_nodename, var132_filter_elements_nodename, var135_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -937,7 +937,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PS","http://www.kofax.com/2014/edixml"), new seq55_join(closure.var136_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PS","http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var136_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -963,11 +963,11 @@ namespace Mapping {
 								}
 								else
 								{
-									var138_create_qname = Dalnezo.Functions.Core.CreateQName("F554","http://www.kofax.com/2014/edixml");
+									var138_create_qname = Dalnezo.Functions.Core.CreateQName("F554","http://www.galtarix.com/2014/edixml");
 
 									// intermediate value LX - intermediate value from intermediate value from SG24 DETAIL - SG24 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 2151 column 19
-									var139_create_qname = Dalnezo.Functions.Core.CreateQName("LX","http://www.kofax.com/2014/edixml");
+									var139_create_qname = Dalnezo.Functions.Core.CreateQName("LX","http://www.galtarix.com/2014/edixml");
 
 									// CC Filter LE 1 - CC Filter LE from intermediate value from SG24 DETAIL - SG24 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 2167 column 13
@@ -975,7 +975,7 @@ namespace Mapping {
 
 									// intermediate value X6LOOP - intermediate value from intermediate value from SG24 DETAIL - SG24 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 2168 column 19
-									var141_create_qname = Dalnezo.Functions.Core.CreateQName("LoopLX","http://www.kofax.com/2014/edixml");
+									var141_create_qname = Dalnezo.Functions.Core.CreateQName("LoopLX","http://www.galtarix.com/2014/edixml");
 
 									// CC Filter LS 1 - CC Filter LS from intermediate value from SG24 DETAIL - SG24 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 2173 column 13
@@ -1015,7 +1015,7 @@ namespace Mapping {
 								{
 									// This builds the same "F554" name as in the LoopLX section,
 									// but as a separate variable for this loop.
-									var144_create_qname = Dalnezo.Functions.Core.CreateQName("F554","http://www.kofax.com/2014/edixml");
+									var144_create_qname = Dalnezo.Functions.Core.CreateQName("F554","http://www.galtarix.com/2014/edixml");
 
 									// CC Filter T6 1 - CC Filter T6 from SG30 DETAIL - SG30 DETAIL from SE DETAIL - SE DETAIL from MapTo4_17 xsl:for-each - For Each 1
 									// line 2102 column 13
@@ -1059,7 +1059,7 @@ namespace Mapping {
 
 									// The shared `var81` name sits between the loop node and the
 									// T6 cache, because seq62_join expects it there.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopT1","http://www.kofax.com/2014/edixml"), new seq62_join(var144_create_qname, var146_first, var154_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var153_filter_elements_nodename, var150_filter_elements_nodename, var149_filter_elements_nodename, var147_filter_elements_nodename, var152_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var143_filter_elements_nodename.Current, closure.var81_create_qname, var145_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopT1","http://www.galtarix.com/2014/edixml"), new seq62_join(var144_create_qname, var146_first, var154_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var153_filter_elements_nodename, var150_filter_elements_nodename, var149_filter_elements_nodename, var147_filter_elements_nodename, var152_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var143_filter_elements_nodename.Current, closure.var81_create_qname, var145_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -1081,7 +1081,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3","http://www.kofax.com/2014/edixml"), new seq68_join(closure.var155_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3","http://www.galtarix.com/2014/edixml"), new seq68_join(closure.var155_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -1104,7 +1104,7 @@ namespace Mapping {
 									// The existence check above guarantees a first node. If that
 									// node has no F447 child, NodeToString receives whatever First
 									// returns for an empty sequence.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var156_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LS","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var156_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								} /* when ends */
@@ -1174,7 +1174,7 @@ namespace Mapping {
 
 									// This follows the seq69_join order: the first LH1 node and
 									// its fields, then the loop node and its LH4 cache.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1","http://www.kofax.com/2014/edixml"), new seq69_join(var159_first, var162_filter_elements_nodename, var161_filter_elements_nodename, var164_filter_elements_nodename, var168_filter_elements_nodename, var166_filter_elements_nodename, var163_filter_elements_nodename, var167_filter_elements_nodename, var165_filter_elements_nodename, var160_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var157_filter_elements_nodename.Current, var158_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1","http://www.galtarix.com/2014/edixml"), new seq69_join(var159_first, var162_filter_elements_nodename, var161_filter_elements_nodename, var164_filter_elements_nodename, var168_filter_elements_nodename, var166_filter_elements_nodename, var163_filter_elements_nodename, var167_filter_elements_nodename, var165_filter_elements_nodename, var160_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var157_filter_elements_nodename.Current, var158_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -1196,7 +1196,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var169_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LE","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F447","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F447", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var169_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								} /* when ends */
@@ -1243,7 +1243,7 @@ namespace Mapping {
 									// The contact fields are passed in the order F93, F365_1,
 									// F364_1, F365_2, F364_2. This pairs each F365 with its F364,
 									// unlike the order in which the caches were built.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var170_filter_elements_nodename.Current, var171_filter_elements_nodename, var172_filter_elements_nodename, var175_filter_elements_nodename, var174_filter_elements_nodename, var173_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var170_filter_elements_nodename.Current, var171_filter_elements_nodename, var172_filter_elements_nodename, var175_filter_elements_nodename, var174_filter_elements_nodename, var173_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -1298,7 +1298,7 @@ namespace Mapping {
 
 									// LH2 receives only its seven field caches and not the source
 									// node, in the seq80_join order.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2","http://www.kofax.com/2014/edixml"), new seq80_join(var177_filter_elements_nodename, var181_filter_elements_nodename, var179_filter_elements_nodename, var182_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, var178_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2","http://www.galtarix.com/2014/edixml"), new seq80_join(var177_filter_elements_nodename, var181_filter_elements_nodename, var179_filter_elements_nodename, var182_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, var178_filter_elements_nodename));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -1320,7 +1320,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR","http://www.kofax.com/2014/edixml"), new seq81_seq_(closure.var184_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR","http://www.galtarix.com/2014/edixml"), new seq81_seq_(closure.var184_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -1348,7 +1348,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X7","http://www.kofax.com/2014/edixml"), new seq82_map((Dalnezo.Mapforce.IMFNode)var185_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X7","http://www.galtarix.com/2014/edixml"), new seq82_map((Dalnezo.Mapforce.IMFNode)var185_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}  // end if for-each
@@ -1370,7 +1370,7 @@ namespace Mapping {
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GA","http://www.kofax.com/2014/edixml"), new seq83_join(closure.var186_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GA","http://www.galtarix.com/2014/edixml"), new seq83_join(closure.var186_filter_elements_nodename));
 									pos++;
 									return true;
 								} /* when ends */
@@ -1380,7 +1380,7 @@ namespace Mapping {
 								// SE DETAIL - SE DETAIL from MapTo4_17 xsl:with-param - Parameter 1
 								// line 179 column 5
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE","http://www.kofax.com/2014/edixml"), new seq84_seq_(closure.var187_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"), new seq84_seq_(closure.var187_first, closure.var2_create_qname));
 								pos++;
 								return true;
 

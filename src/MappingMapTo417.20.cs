@@ -8,6 +8,7 @@ namespace Mapping
 	using Dalnezo;
 	using System.Collections.Generic;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapTo417 : TraceProvider
 	{
@@ -60,7 +61,7 @@ namespace Mapping
 								// This step has no presence check, unlike F1023. It runs even when
 								// closure.var1_current has no F808 child. Only the first F808
 								// child is copied.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F808", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F808", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F808", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F808", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -75,7 +76,7 @@ namespace Mapping
 								// source element.
 								state = 3;
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 4; goto case 4; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F809", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F809", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 4:
@@ -90,7 +91,7 @@ namespace Mapping
 								// most once, after all F809 elements, and only when that sequence
 								// has an item.
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1023", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1023", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -163,13 +164,13 @@ namespace Mapping
 								// within the same MoveNext call. A missing field therefore never
 								// produces an empty element or an early false.
 								if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F806", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F806", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F807", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F807", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -230,19 +231,19 @@ namespace Mapping
 							case 1:
 								state = 4;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 4; goto case 4; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F238", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F238", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F238", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 7; goto case 7; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 10; goto case 10; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F254", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F254", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -255,7 +256,7 @@ namespace Mapping
 							case 11:
 								state = 11;
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 12; goto case 12; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F230", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F230", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 12:
@@ -265,7 +266,7 @@ namespace Mapping
 								MFEnumerator.Dispose(var2_filter_elements_nodename);
 								var2_filter_elements_nodename = null;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 16; goto case 16; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F271", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F271", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
@@ -275,13 +276,13 @@ namespace Mapping
 								// text. The output therefore holds the decimal's own spelling
 								// rather than the source characters, and unlike every other field
 								// in these sequences, the source text must be a valid decimal.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F267", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F267", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F267", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F267", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 19:
 								state = 22;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 22; goto case 22; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F805", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F805", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F805", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 22:
@@ -290,7 +291,7 @@ namespace Mapping
 								// directly, ending the sequence without another pass through the
 								// loop.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F986", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F986", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F986", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F986", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F986", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -352,19 +353,19 @@ namespace Mapping
 							case 1:
 								state = 4;
 								if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F215", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F215", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F218", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F218", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F222", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F222", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -421,12 +422,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F127", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -497,37 +498,37 @@ namespace Mapping
 								state = 2;
 								// Like F808 in seq73_join, F366 has no presence check, so this
 								// step always runs.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -594,37 +595,37 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -9,7 +9,6 @@ namespace Mapping
 	using StringDictionary = System.Collections.Generic.Dictionary<string, System.String>;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.XPath;
 
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
@@ -59,11 +58,11 @@ namespace Mapping
 							case 1:
 								this.state = 2;
 								// F140 and F133 are required and have no Exists check.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F140", this.closure.var1_current)))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F140", this.closure.var1_current)))))))); this.pos++;
 								return true;
 							case 2:
 								this.state = 3;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F133", this.closure.var1_current)))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F133", this.closure.var1_current)))))))); this.pos++;
 								return true;
 							case 3:
 								this.state = 6;
@@ -72,25 +71,25 @@ namespace Mapping
 								// sequence holds.
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var2_filter_elements_nodename))
 								{ this.state = 6; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 6:
 								this.state = 9;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var3_filter_elements_nodename))
 								{ this.state = 9; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 9:
 								this.state = 12;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var4_filter_elements_nodename))
 								{ this.state = 12; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F177", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 12:
 								this.state = 15;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var5_filter_elements_nodename))
 								{ this.state = 15; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 15:
 		                        this.state = 16;
@@ -105,7 +104,7 @@ namespace Mapping
                 		        if(!var6_filter_elements_nodename.MoveNext()) { this.state = 17; }
                         		else
 								{
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F296", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var6_filter_elements_nodename.Current)))))); this.pos++;
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F296", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var6_filter_elements_nodename.Current)))))); this.pos++;
 									return true;
 								}
 								break;
@@ -116,7 +115,7 @@ namespace Mapping
             	                MFEnumerator.Dispose(var6_filter_elements_nodename); var6_filter_elements_nodename = null;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var7_filter_elements_nodename))
 								{ this.state = 21; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F76", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 21:
 								this.state = 24;
@@ -124,26 +123,26 @@ namespace Mapping
 								{ this.state = 24; break; /* continue */ }
 								// F373 is parsed as a date and rewritten as a date string, so it
 								// must hold a valid date.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))))))))); this.pos++;
 								return true;
 							case 24:
 								this.state = 27;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var9_filter_elements_nodename))
 								{ this.state = 27; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 27:
 								this.state = 30;
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var10_filter_elements_nodename))
 								{ this.state = 30; break; /* continue */ }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var10_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var10_filter_elements_nodename))))))); this.pos++;
 								return true;
 							case 30:
 								this.state = 0;
 								// F742 is the last field. If it is absent, enumeration ends here.
 								if(!Dalnezo.Functions.Core.Exists(this.closure.var11_filter_elements_nodename))
 								{ this.state = 0; return false; }
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F742", "http://www.kofax.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var11_filter_elements_nodename))))))); this.pos++;
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F742", "http://www.galtarix.com/2014/edixml"), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(this.closure.var11_filter_elements_nodename))))))); this.pos++;
 								return true;
 						}
 					}

@@ -5,7 +5,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;

@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Dalnezo.Mapforce.Graphs;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -122,17 +121,17 @@ namespace Mapping
 					// from a prepared sequence.
 					case 1:
 						state = 2;
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F55","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F55",closure.var1_current))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F55","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F55",closure.var1_current))))));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F115","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F115",closure.var1_current))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F115","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F115",closure.var1_current))))));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F114","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F114",closure.var1_current))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F114","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F114",closure.var1_current))))));
 						pos++;
 						return true;
 					case 4:
@@ -143,62 +142,62 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) {state = 7; goto case 7;}
 						// The source text is parsed as a date and written back out, so the output
 						// date is in normal form rather than copied as it stands in the input.
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 						pos++;
 						return true;
 					case 7:
 						state = 10;
 						if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) {state = 10; goto case 10;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F13","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F13","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 10:
 						state = 13;
 						if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) {state = 13; goto case 13;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 13:
 						state = 16;
 						if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) {state = 16; goto case 16;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F140_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 16:
 						state = 19;
 						if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) {state = 19; goto case 19;}
 						// A second date field, normalized the same way as F373_1.
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
 						pos++;
 						return true;
 					case 19:
 						state = 22;
 						if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) {state = 22; goto case 22;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F182","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F182","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 22:
 						state = 25;
 						if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) {state = 25; goto case 25;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F113","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F113","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 25:
 						state = 28;
 						if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) {state = 28; goto case 28;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F112","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F112","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 28:
 						state = 31;
 						if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) {state = 31; goto case 31;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F174","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F174","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 31:
 						state = 34;
 						if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) {state = 34; goto case 34;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 34:
@@ -206,7 +205,7 @@ namespace Mapping
 						// This is the last field, so a missing value ends the sequence at once
 						// instead of jumping to another case.
 						if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) {state = 0; return false;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
 						pos++;
 						return true;
 					}
@@ -289,13 +288,13 @@ namespace Mapping
 					// The only element produced here without an existence check.
 					case 1:
 						state = 2;
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374",closure.var1_current))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374",closure.var1_current))))));
 						pos++;
 						return true;
 					case 2:
 						state = 5;
 						if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) {state = 5; goto case 5;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 						pos++;
 						return true;
 					case 5:
@@ -303,13 +302,13 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) {state = 8; goto case 8;}
 						// The source text is parsed as a time and written back out, so the output
 						// time is in normal form.
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
 						pos++;
 						return true;
 					case 8:
 						state = 11;
 						if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) {state = 11; goto case 11;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 11:
@@ -317,13 +316,13 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) {state = 14; goto case 14;}
 						// The source text is parsed as a decimal and re-serialized. The output is
 						// the normalized number, not the original text.
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
 						pos++;
 						return true;
 					case 14:
 						state = 17;
 						if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) {state = 17; goto case 17;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 17:
@@ -331,7 +330,7 @@ namespace Mapping
 						// The last optional field. When it is missing, enumeration ends here
 						// instead of yielding.
 						if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) {state = 0; return false;}
-						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
+						this.current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))));
 						pos++;
 						return true;
 					}

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSchemaTypes;
 using Dalnezo.Mapforce;
 using static Dalnezo.Functions.Core;
 
@@ -34,7 +33,7 @@ namespace Mapping
 								// output of this sequence begins with an N7 element, even when its
 								// fields are all absent.
 								state = 2;
-								current = CreateElement(CreateQName("N7", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq15_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
+								current = CreateElement(CreateQName("N7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq15_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -47,7 +46,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("EM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq16_join(closure.var25_filter_elements_nodename));
+								current = CreateElement(CreateQName("EM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq16_join(closure.var25_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -87,7 +86,7 @@ namespace Mapping
 								var38_filter_elements_nodename = new SequenceCache(FilterElements("F838", var28_first));
 								// The LoopVC node itself is passed alongside its VC fields, so
 								// seq17_join can reach children of the loop as well as of the VC.
-								current = CreateElement(CreateQName("LoopVC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq17_join(var28_first, var33_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, (IMFNode) var27_filter_elements_nodename.Current));
+								current = CreateElement(CreateQName("LoopVC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq17_join(var28_first, var33_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, (IMFNode) var27_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -103,7 +102,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("IC", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq24_join(closure.var39_filter_elements_nodename, closure.var2_create_qname));
+								current = CreateElement(CreateQName("IC", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq24_join(closure.var39_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 11:
@@ -114,7 +113,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("IM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq25_join(closure.var40_filter_elements_nodename));
+								current = CreateElement(CreateQName("IM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq25_join(closure.var40_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -125,7 +124,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("M12", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq26_join(closure.var41_filter_elements_nodename));
+								current = CreateElement(CreateQName("M12", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq26_join(closure.var41_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -136,7 +135,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("G4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq27_join(closure.var42_filter_elements_nodename));
+								current = CreateElement(CreateQName("G4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq27_join(closure.var42_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -156,7 +155,7 @@ namespace Mapping
 								// F98 is the only field looked up here. The rest of each M7 is
 								// read by seq28_join from the node itself.
 								var44_filter_elements_nodename = new SequenceCache(FilterElements("F98", (IMFNode)var43_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("M7", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq28_join((IMFNode) var43_filter_elements_nodename.Current, var44_filter_elements_nodename));
+								current = CreateElement(CreateQName("M7", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq28_join((IMFNode) var43_filter_elements_nodename.Current, var44_filter_elements_nodename));
 								pos++;
 								return true;
 							case 22:
@@ -169,7 +168,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("N5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq29_join(closure.var45_filter_elements_nodename));
+								current = CreateElement(CreateQName("N5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq29_join(closure.var45_filter_elements_nodename));
 								pos++;
 								return true;
 							case 26:
@@ -180,7 +179,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("H5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq30_join(closure.var46_filter_elements_nodename));
+								current = CreateElement(CreateQName("H5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq30_join(closure.var46_filter_elements_nodename));
 								pos++;
 								return true;
 							case 29:
@@ -191,7 +190,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("E1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq31_join(closure.var47_filter_elements_nodename));
+								current = CreateElement(CreateQName("E1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq31_join(closure.var47_filter_elements_nodename));
 								pos++;
 								return true;
 							case 32:
@@ -202,7 +201,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("E4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq32_join(closure.var48_filter_elements_nodename));
+								current = CreateElement(CreateQName("E4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq32_join(closure.var48_filter_elements_nodename));
 								pos++;
 								return true;
 							case 35:
@@ -221,7 +220,7 @@ namespace Mapping
 								
 								var50_filter_elements_nodename = new SequenceCache(FilterElements("F154", (IMFNode)var49_filter_elements_nodename.Current));
 								var51_filter_elements_nodename = new SequenceCache(FilterElements("F19", (IMFNode)var49_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("E5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq33_join((IMFNode) var49_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename));
+								current = CreateElement(CreateQName("E5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq33_join((IMFNode) var49_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename));
 								pos++;
 								return true;
 							case 37:
@@ -337,7 +336,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F206", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var1_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -360,7 +359,7 @@ namespace Mapping
 								// parsed value rather than copied as text, so the output carries
 								// the decimal's own formatting. The same applies to every field
 								// built with ParseDecimal in this method.
-								current = CreateElement(CreateQName("F81", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var4_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -373,7 +372,7 @@ namespace Mapping
 								
 								// Text fields such as this one are copied as their string value
 								// with no numeric conversion.
-								current = CreateElement(CreateQName("F187", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -384,7 +383,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F167", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var6_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -395,7 +394,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F232", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var7_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F232", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
@@ -406,7 +405,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F205", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var8_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F205", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
@@ -417,7 +416,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F183", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var9_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 23:
@@ -428,7 +427,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F184", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var10_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 26:
@@ -439,7 +438,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F102", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var11_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 29:
@@ -450,7 +449,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F40", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var12_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 32:
@@ -464,7 +463,7 @@ namespace Mapping
 								// F140 appears twice in this sequence. The two are written under
 								// separate names, F140_1 here and F140_2 at the end, from
 								// different source sequences.
-								current = CreateElement(CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var13_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 35:
@@ -475,7 +474,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F319", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var14_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F319", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 38:
@@ -486,7 +485,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F219", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var15_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 41:
@@ -497,7 +496,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F567", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var16_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var16_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 44:
@@ -508,7 +507,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F571", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var17_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 47:
@@ -519,7 +518,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F188", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var18_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 50:
@@ -530,7 +529,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F761", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var19_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F761", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var19_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 53:
@@ -541,7 +540,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F56", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var20_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var20_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 56:
@@ -552,7 +551,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F65", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var21_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var21_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 59:
@@ -563,7 +562,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F189", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var22_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) First(closure.var22_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 62:
@@ -574,7 +573,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F24", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var23_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var23_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 65:
@@ -587,7 +586,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = CreateElement(CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var24_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((IMFNode) First(closure.var24_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

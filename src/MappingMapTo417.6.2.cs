@@ -9,7 +9,6 @@ namespace Mapping
 	using StringDictionary = System.Collections.Generic.Dictionary<string, System.String>;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xml.XPath;
 
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;

@@ -37,7 +37,7 @@ namespace Mapping
 								}
 								// The header's content comes lazily from seq5_seq_, which reads
 								// only the first node of the header source.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", @"http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", @"http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -66,12 +66,12 @@ namespace Mapping
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("RE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								// These qualified names are built once per message and handed to
 								// seq6_join, rather than rebuilt for each element.
-								var9_create_qname = Dalnezo.Functions.Core.CreateQName("F19_1", @"http://www.kofax.com/2014/edixml");
-								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F156_1", @"http://www.kofax.com/2014/edixml");
+								var9_create_qname = Dalnezo.Functions.Core.CreateQName("F19_1", @"http://www.galtarix.com/2014/edixml");
+								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F156_1", @"http://www.galtarix.com/2014/edixml");
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("LHR", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("BX", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("V9", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-								var14_create_qname = Dalnezo.Functions.Core.CreateQName("F329", @"http://www.kofax.com/2014/edixml");
+								var14_create_qname = Dalnezo.Functions.Core.CreateQName("F329", @"http://www.galtarix.com/2014/edixml");
 								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GA", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("E1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ZC1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
@@ -105,7 +105,7 @@ namespace Mapping
 								// var1_first, the current message node becomes var6_current, and
 								// the first SE becomes var187_first. Reordering them silently
 								// crosses the fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_417", @"http://www.kofax.com/2014/edixml"), new seq6_join(var21_first, var14_create_qname, var17_filter_elements_nodename, var12_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var13_filter_elements_nodename, var31_filter_elements_nodename, var9_create_qname, var20_first, var10_create_qname, var28_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var22_first, var36_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var8_filter_elements_nodename, var16_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename, var18_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var23_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_417", @"http://www.galtarix.com/2014/edixml"), new seq6_join(var21_first, var14_create_qname, var17_filter_elements_nodename, var12_filter_elements_nodename, var19_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var13_filter_elements_nodename, var31_filter_elements_nodename, var9_create_qname, var20_first, var10_create_qname, var28_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var22_first, var36_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var8_filter_elements_nodename, var16_filter_elements_nodename, var5_filter_elements_nodename, var6_filter_elements_nodename, var18_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var23_first));
 								pos++;
 								return true;
 							case 6:
@@ -123,7 +123,7 @@ namespace Mapping
 									state = 0;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", @"http://www.kofax.com/2014/edixml"), new seq85_seq_(closure.var38_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", @"http://www.galtarix.com/2014/edixml"), new seq85_seq_(closure.var38_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -212,31 +212,31 @@ namespace Mapping
 								state = 2;
 								// F479, F142, F124, F455 and F480 are copied as text without any
 								// conversion.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4:
 								state = 5;
 								// F373 is parsed as a date and written back out, so the output
 								// holds the normalised date form rather than the input text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
 								// F337 is parsed as a time and rewritten in the normalised time
 								// form.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 6:
@@ -244,19 +244,19 @@ namespace Mapping
 								// F28 is parsed as a decimal and rewritten. This means a value
 								// such as "007" comes out in its normalised numeric form rather
 								// than as the raw text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal((Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
 								// State 0 after F480 ends the loop, so the next MoveNext returns
 								// false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -545,6 +545,22 @@ namespace Mapping
 				System.Collections.IEnumerable var181_filter_elements_nodename;
 				System.Collections.IEnumerable var182_filter_elements_nodename;
 				System.Collections.IEnumerable var183_filter_elements_nodename;
+				int state = 1;
+
+				public Enumerator(seq6_join closure)
+				{
+					this.closure = closure;
+				}
+
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+
+				public int Position { get { return pos; } }
+
+				public object Current { get { return current; } }
 			}
 		}
 	}

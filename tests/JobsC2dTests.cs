@@ -108,5 +108,21 @@ namespace Mapping.Tests
 			Assert.Equal("66338.75", Jobs.Values(Jobs.Child(lx, "L1"), "F58").Single());
 			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopLX_2"), "T1"), "F373").Single());
 		}
+
+		[Fact]
+		public void MapTo417CopiesWaybillInterchange()
+		{
+			XElement[] messages = Jobs.Run("MapTo417", "417.edi", "Message_417");
+			Assert.Equal(2, messages.Length);
+			XElement v9 = Jobs.Child(messages[0], "V9");
+			Assert.Equal(new[] { "2024-04-16", "06:15:00" }, new[] { "F373", "F337_2" }.Select(n => Jobs.Values(v9, n).Single()));
+			XElement[] cars = Jobs.Children(messages[0], "LoopN7");
+			Assert.Equal(new[] { "33120", "33121" }, cars.Select(c => Jobs.Values(Jobs.Child(c, "N7"), "F207").Single()));
+			Assert.Equal(new[] { "2024-04-15" }, Jobs.Values(Jobs.Child(cars[0], "G4"), "F373"));
+			Assert.Equal(new[] { "UP", "CSXT" }, Jobs.Values(Jobs.Children(messages[0], "R2")[0], "F296"));
+			XElement lx = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopLX");
+			Assert.Equal(new[] { "391000", "Y" }, new[] { "F220", "F458" }.Select(n => Jobs.Values(Jobs.Child(lx, "L0"), n).Single()));
+			Assert.Equal("161092", Jobs.Values(Jobs.Child(lx, "L1"), "F58").Single());
+		}
 	}
 }
