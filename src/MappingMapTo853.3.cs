@@ -31,7 +31,7 @@ namespace Mapping
 							// several nodes, only the first is copied.
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 4:
@@ -39,7 +39,7 @@ namespace Mapping
 							// F3 has no Exists check, so this case runs for every enumeration. The
 							// F3 child of the current node is read here on each pass rather than
 							// captured earlier.
-							current = Core.CreateElement(Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current))))));
+							current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current))))));
 							++pos;
 							return true;
 						}
@@ -131,7 +131,7 @@ namespace Mapping
 							state = 4;
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 4:
@@ -148,7 +148,7 @@ namespace Mapping
 							state = 10;
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 10;
-							current = Core.CreateElement(Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 10:
@@ -157,14 +157,14 @@ namespace Mapping
 								goto case 13;
 							// The value is normalised through a time parse and format, in the same
 							// way as the date above.
-							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
 							++pos;
 							return true;
 						case 13:
 							state = 16;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								goto case 16;
-							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 16:
@@ -175,7 +175,7 @@ namespace Mapping
 								return false;
 							// Decimal round trip: the source text is parsed as a decimal and
 							// formatted again before it is emitted.
-							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))));
 							++pos;
 							return true;
 						}
@@ -268,7 +268,7 @@ namespace Mapping
 							// N1 is always emitted, even when its optional fields are absent. Its
 							// content is built lazily by seq12_join only when the element is read.
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							++pos;
 							return true;
 						case 2:
@@ -284,7 +284,7 @@ namespace Mapping
 							state = 3;
 							if (!var8_filter_elements_nodename.MoveNext())
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq13_map((IMFNode)var8_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq13_map((IMFNode)var8_filter_elements_nodename.Current));
 							++pos;
 							return true;
 						case 4:
@@ -300,7 +300,7 @@ namespace Mapping
 							state = 6;
 							if (!var9_filter_elements_nodename.MoveNext())
 								goto case 7;
-							current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq14_map((IMFNode)var9_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq14_map((IMFNode)var9_filter_elements_nodename.Current));
 							++pos;
 							return true;
 						case 7:
@@ -311,7 +311,7 @@ namespace Mapping
 							// seq15_join receives the whole filtered sequence.
 							if (!Core.Exists(closure.var10_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var10_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq15_join(closure.var10_filter_elements_nodename));
 							++pos;
 							return true;
 						case 11:
@@ -331,7 +331,7 @@ namespace Mapping
 							var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var11_filter_elements_nodename.Current));
 							// seq16_join takes the F127 cache before the F352 cache, which is the
 							// reverse of the order in which they are built above.
-							current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq16_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq16_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
 							++pos;
 							return true;
 						case 13:
@@ -354,7 +354,7 @@ namespace Mapping
 							// Argument order to seq17_join is F93, F365_1, F364_1, F365_2, F364_2.
 							// This is not the order in which the caches are built, so match the
 							// parameters by name and not by the lines above.
-							current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq17_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq17_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
 							++pos;
 							return true;
 						case 16:
@@ -447,42 +447,42 @@ namespace Mapping
 							state = 2;
 							// F98_1 is read directly from the node passed in, not from a
 							// pre-filtered sequence, and it has no Exists check.
-							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
+							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
 							++pos;
 							return true;
 						case 2:
 							state = 5;
 							if (!Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 5:
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 8:
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 11:
 							state = 14;
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 14:
 							state = 0;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -553,7 +553,7 @@ namespace Mapping
 							state = 2;
 							if (!var2_filter_elements_nodename.MoveNext())
 								goto case 3;
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 							++pos;
 							return true;
 						case 3:
@@ -628,7 +628,7 @@ namespace Mapping
 							state = 2;
 							if (!var2_filter_elements_nodename.MoveNext())
 								goto case 3;
-							current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+							current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 							++pos;
 							return true;
 						case 3:

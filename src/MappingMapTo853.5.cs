@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Schemas.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping {

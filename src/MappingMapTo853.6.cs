@@ -3,7 +3,6 @@ namespace Mapping
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
-    using System.Web.UI;
     using System.Xml.XPath;
     using Dalnezo.Types;
     using Dalnezo.Xml;

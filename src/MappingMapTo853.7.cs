@@ -7,12 +7,9 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Linq;
 using System.Web;
-using System.Web.Security;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Xml.Xsl;
 using System.Xml.Serialization;
-using Dalnezo.Xml.XmlDocument;
 using core = Dalnezo.Functions.Core;
 
 	namespace Mapping

@@ -9,7 +9,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.TextParser;
 using Functions = Dalnezo.Functions;
-using X12_Envelope = Dalnezo.TextModels.X12_Envelope;
 namespace Mapping
 {
 	public partial class MappingMapTo853 : TraceProvider
@@ -778,7 +777,7 @@ namespace Mapping
 		public void Run(Dalnezo.IO.Input Name853Source, Dalnezo.IO.Output Name8533Target)
 		{
             WriteTrace("Parsing Text...\n");
-            Dalnezo.TextModels.X12_Envelope.X12_EnvelopeDocument Name853Instance = new X12_Envelope.X12_EnvelopeDocument();
+            X12_Envelope.X12_EnvelopeDocument Name853Instance = new X12_Envelope.X12_EnvelopeDocument();
             // The text source is read as ISO-8859-1, so every byte maps to one character.
             Name853Instance.SetEncoding("ISO-8859-1", false, false);
             Name853Instance.Parse(Name853Source);

@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo842, MapTo848, MapTo851 and MapTo853 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC4bTests
+	{
+		[Fact]
+		public void MapTo853CopiesRoutingAndCarrierInstruction()
+		{
+			XElement[] messages = Jobs.Run("MapTo853", "853.edi", "Message_853");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-21", "2024-03-23" }, Jobs.Children(messages[0], "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal(new[] { "2200 RIVERSIDE DR", "GATE 4" }, Jobs.Values(Jobs.Child(messages[0], "LoopN1"), "F166"));
+			XElement[] td5 = Jobs.Children(messages[0], "LoopTD5");
+			Assert.Equal(new[] { "ABFS", "RDWY" }, td5.Select(t => Jobs.Values(Jobs.Child(t, "TD5"), "F67").Single()));
+			Assert.Equal("42000.5", Jobs.Values(Jobs.Child(td5[0], "TD3"), "F81").Single());
+			Assert.Equal(new[] { "BOL20240320", "PO55192" }, Jobs.Children(td5[0], "REF").Select(r => Jobs.Values(r, "F127").Single()));
+			Assert.Equal("17:00:00", Jobs.Values(Jobs.Child(td5[0], "G62"), "F337").Single());
+			Assert.Equal("WEST ALLIS", Jobs.Values(Jobs.Child(td5[0], "LoopN1"), "F19").Single());
+			Assert.Equal("CNWY", Jobs.Values(Jobs.Child(messages[1], "LoopTD5"), "F67").Single());
+		}
+	}
+}
