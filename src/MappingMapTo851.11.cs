@@ -6,12 +6,9 @@ namespace Mapping
 	using System.Xml.Schema;
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
-	using Dalnezo.XmlDiff;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
-	using Dalnezo.Mapforce.DynamicComponentHosting;
 	using CoreFunc = Dalnezo.Functions.Core;
-	using XPathFunc = Dalnezo.Functions.XPath;
 
 	public partial class MappingMapTo851 : TraceProvider
 	{

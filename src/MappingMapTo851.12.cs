@@ -5,7 +5,6 @@ using  Dalnezo.Types;
 using  Dalnezo.Xml;
 using  System.Linq;
 
-using  Dalnezo.Xml.XSLT;
 namespace Mapping
 {
 	public partial class MappingMapTo851 : Dalnezo.TraceProvider

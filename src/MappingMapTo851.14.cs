@@ -79,7 +79,7 @@ namespace Mapping
 					// N1 is emitted unconditionally, and its content comes from sequences that
 					// were filtered once in the closure.
 					current = Core.CreateElement(
-						Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), 
 						new seq39_join(
 							closure.var1_first, 
 							closure.var2_filter_elements_nodename, 
@@ -101,7 +101,7 @@ namespace Mapping
 						state = 4; continue;
 					} else {
 					current = Core.CreateElement(
-						Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), 
 						new seq40_map((IMFNode)var8_filter_elements_nodename.Current)
 					);pos++;
 					return true;
@@ -119,7 +119,7 @@ namespace Mapping
 						state = 7; continue;
 					} else {
 					current = Core.CreateElement(
-						Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), 
 						new seq41_map((IMFNode)var9_filter_elements_nodename.Current)
 					);pos++;
 					return true;
@@ -135,7 +135,7 @@ namespace Mapping
 					// Only the first source N4 is mapped (seq42_join reads Core.First of this
 					// sequence).
 					current = Core.CreateElement(
-						Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), 
 						new seq42_join(
 							closure.var10_filter_elements_nodename)
 					);pos++;
@@ -162,7 +162,7 @@ namespace Mapping
 					// time. F623 goes last, so it is written after them. If this order changes,
 					// the output order and the conversions change with it.
 					current = Core.CreateElement(
-						Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), 
 						new seq43_join(
 							(IMFNode)var11_filter_elements_nodename.Current, 
 							var12_filter_elements_nodename, 
@@ -195,7 +195,7 @@ namespace Mapping
 					// F365_2 is passed before F364_2, which is not the order they were created in.
 					// The parameter position decides where each value lands in the output PER.
 					current = Core.CreateElement(
-						Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), 
 						new seq44_join(
 							(IMFNode)var19_filter_elements_nodename.Current, 
 							var20_filter_elements_nodename, 
@@ -282,7 +282,7 @@ namespace Mapping
 					// F98_1 is read directly from the source node, and unlike the other fields it
 					// has no existence check.
 					current = Core.CreateElement(
-						Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))
 						)
@@ -296,7 +296,7 @@ namespace Mapping
 						state = 5; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))
 						)
@@ -308,7 +308,7 @@ namespace Mapping
 						state = 8; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))
 						)
@@ -320,7 +320,7 @@ namespace Mapping
 						state = 11; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))
 						)
@@ -332,7 +332,7 @@ namespace Mapping
 						state = 14; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))
 						)
@@ -346,7 +346,7 @@ namespace Mapping
 						state = 0; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))
 						)
@@ -411,7 +411,7 @@ namespace Mapping
 						state = 3; continue;
 					} else {
 					current = Core.CreateElement(
-						Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)
 						)
@@ -480,7 +480,7 @@ namespace Mapping
 						state = 3; continue;
 					} else {
 					current = Core.CreateElement(
-						Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)
 						)
@@ -546,7 +546,7 @@ namespace Mapping
 						state = 4; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -558,7 +558,7 @@ namespace Mapping
 						state = 7; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -570,7 +570,7 @@ namespace Mapping
 						state = 10; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -582,7 +582,7 @@ namespace Mapping
 						state = 13; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -594,7 +594,7 @@ namespace Mapping
 						state = 16; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -606,7 +606,7 @@ namespace Mapping
 						state = 0; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 						)
@@ -675,7 +675,7 @@ namespace Mapping
 					case 1:
 					state = 2;
 					current = Core.CreateElement(
-						Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))
 						)
@@ -701,7 +701,7 @@ namespace Mapping
 						state = 8; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))
 						)
@@ -733,7 +733,7 @@ namespace Mapping
 					}
 					// The same round-trip for the time field F337.
 					current = Core.CreateElement(
-						Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.TimeToString(
 								CoreTypes.ParseTime(
@@ -749,7 +749,7 @@ namespace Mapping
 						state = 0; continue;
 					}
 					current = Core.CreateElement(
-						Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), 
+						Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), 
 						Core.Box(
 							CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))
 						)

@@ -2,7 +2,6 @@ namespace Mapping {
 	using System.Collections;
 	using System.Collections.Generic;
 	
-	using Dalnezo.Exceptions;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
 	
@@ -24,32 +23,32 @@ namespace Mapping {
 						case 1:
 							// F366 is mandatory here: it is always emitted, and its value is the
 							// text of the first F366 child of the current node.
-							state = 2; current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F366", closure.var1_current)))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F366", closure.var1_current)))))); pos++; return true;
 						case 2:
 							state = 5;
 							// An optional field that is absent produces no element at all and
 							// falls through to the next case, so the output never holds an empty
 							// placeholder.
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 5; goto case 5; }
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename))))); pos++; return true;
 						case 5:
 							state = 8;
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state = 8; goto case 8; }
-							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename))))); pos++; return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state = 11; goto case 11; }
-							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))); pos++; return true;
 						case 11:
 							state = 14;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state = 14; goto case 14; }
-							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))); pos++; return true;
 						case 14:
 							state = 0;
 							// The last optional field ends the sequence directly; when it is
 							// absent no further element follows and MoveNext returns false.
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))); pos++; return true;
 					}
 					return false;
 				}
@@ -104,35 +103,35 @@ namespace Mapping {
 							// in canonical decimal form; for example "0012.50" would become
 							// "12.5". Text that is not a decimal makes ParseDecimal fail, and the
 							// whole mapping fails with it.
-							state = 2; current = Core.CreateElement(Core.CreateQName("F354", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F354", closure.var1_first)))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F354", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F354", closure.var1_first)))))))); pos++; return true;
 						case 2:
 							state = 5;
 							// Only the first node of each optional sequence is used; any further
 							// nodes with the same name are ignored.
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 5; goto case 5; }
-							current = Core.CreateElement(Core.CreateQName("F347", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename))))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F347", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var2_filter_elements_nodename))))))); pos++; return true;
 						case 5:
 							state = 8;
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state = 8; goto case 8; }
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename))))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var3_filter_elements_nodename))))))); pos++; return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state = 11; goto case 11; }
 							// F355_1 and F355_2 are copied as plain text without decimal
 							// reformatting, unlike the numeric fields around them.
-							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var4_filter_elements_nodename))))); pos++; return true;
 						case 11:
 							state = 14;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state = 14; goto case 14; }
-							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var5_filter_elements_nodename))))))); pos++; return true;
 						case 14:
 							state = 17;
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state = 17; goto case 17; }
-							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var6_filter_elements_nodename))))); pos++; return true;
 						case 17:
 							state = 0;
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))); pos++; return true;
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(closure.var7_filter_elements_nodename))))); pos++; return true;
 					}
 					return false;
 				}
@@ -169,10 +168,10 @@ namespace Mapping {
 					while (state != 0)
 					switch (state) {
 						case 1:
-							state = 2; current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F522", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F522", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))); pos++; return true;
 						case 2:
 							// Only F782 is normalised as a decimal; F522 is copied as text.
-							state = 0; current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F782", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
+							state = 0; current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F782", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
 					}
 					return false;
 				}
@@ -210,7 +209,7 @@ namespace Mapping {
 					while (state != 0)
 					switch (state) {
 						case 1:
-							state = 2; current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F96", closure.var1_first)))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F96", closure.var1_first)))))))); pos++; return true;
 						case 2:
 							// The source element is always F329, whatever name var2_create_qname
 							// carries.
@@ -250,9 +249,9 @@ namespace Mapping {
 					while (state != 0)
 					switch (state) {
 						case 1:
-							state = 2; current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F97", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F97", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
 						case 2:
-							state = 0; current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F28", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
+							state = 0; current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F28", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
 					}
 					return false;
 				}
@@ -288,9 +287,9 @@ namespace Mapping {
 					while (state != 0)
 					switch (state) {
 						case 1:
-							state = 2; current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("FI16", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
+							state = 2; current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("FI16", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
 						case 2:
-							state = 0; current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("FI12", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
+							state = 0; current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("FI12", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))))))); pos++; return true;
 					}
 					return false;
 				}

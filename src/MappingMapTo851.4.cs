@@ -2,10 +2,6 @@ namespace Mapping {
 	using Dalnezo.Xml;
 	using Dalnezo;
 	using Dalnezo.Types;
-	using Dalnezo.CoreTypes;
-	using Dalnezo.Collections;
-	using Dalnezo.Xml.XPath;
-	using Dalnezo.XmlSec;
 	using Dalnezo.Functions;
 	using System.Collections;
 	using System.Collections.Generic;

@@ -13,7 +13,6 @@ namespace Mapping
     using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using f1 = Dalnezo.Functions.Core;
-    using f2 = Dalnezo.Functions.String;
     
     /// <summary>
     /// Mapping-Funktionen des MappingMapTo851 Projekts

@@ -5,11 +5,11 @@ using System.Web;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 
 using Dalnezo;
 
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using StringList = System.Collections.Generic.List<string>;
-using DalnezoXML;
 using Dalnezo.Types;
 using Dalnezo;
 using Mapforce = Dalnezo.Mapforce;

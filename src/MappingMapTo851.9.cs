@@ -12,7 +12,6 @@ namespace Mapping
 	using global::System.Xml.Linq;
 	using global::System.Xml.XPath;
 	using global::System.Xml.Xsl;
-	using global::System.Web.UI;
 	using global::System.Xml.Serialization;
 	
 	public partial class MappingMapTo851 : Dalnezo.TraceProvider

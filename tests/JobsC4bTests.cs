@@ -10,6 +10,21 @@ namespace Mapping.Tests
 	public class JobsC4bTests
 	{
 		[Fact]
+		public void MapTo851CopiesAssetSchedule()
+		{
+			XElement[] messages = Jobs.Run("MapTo851", "851.edi", "Message_851");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-18", "10:30:00" }, new[] { "F373", "F337" }.Select(f => Jobs.Values(Jobs.Child(messages[0], "BLS"), f).Single()));
+			Assert.Equal(new[] { "ANNUAL LEASED EQUIPMENT SCHEDULE", "SEE ATTACHED TERMS" }, Jobs.Children(messages[0], "MSG").Select(m => Jobs.Values(m, "F933").Single()));
+			XElement[] ls1 = Jobs.Children(messages[0], "LoopLS1");
+			Assert.Equal(new[] { "A001", "A002" }, ls1.Select(l => Jobs.Values(Jobs.Child(l, "LS1"), "F350").Single()));
+			Assert.Equal(new[] { "1500", "18500" }, ls1.Select(l => Jobs.Values(Jobs.Child(l, "PO3"), "F212").Single()));
+			Assert.Equal("LAPTOP COMPUTER 14 IN", Jobs.Values(Jobs.Child(ls1[0], "PID"), "F352").Single());
+			Assert.Equal("GARY", Jobs.Values(Jobs.Child(ls1[0], "LoopN1"), "F19").Single());
+			Assert.Equal("B001", Jobs.Values(Jobs.Child(messages[1], "LoopLS1"), "F350").Single());
+		}
+
+		[Fact]
 		public void MapTo853CopiesRoutingAndCarrierInstruction()
 		{
 			XElement[] messages = Jobs.Run("MapTo853", "853.edi", "Message_853");
