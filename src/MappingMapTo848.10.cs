@@ -69,7 +69,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 						// source node.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// F1018 and F649 values are parsed as decimals and written back as decimal
@@ -83,7 +83,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -96,7 +96,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -111,7 +111,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -124,7 +124,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -137,7 +137,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -150,7 +150,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -163,7 +163,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -176,7 +176,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -189,7 +189,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -202,7 +202,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -215,7 +215,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -228,7 +228,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -241,7 +241,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -257,7 +257,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -372,7 +372,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 						// back as decimal text.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
+							current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
 							pos++;
 							return true;
 						// CID is written only when the source has matching elements. Its children
@@ -385,7 +385,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("CID", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CID", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -419,7 +419,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F737", (IMFNode)var3_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1373", (IMFNode)var3_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C001", (IMFNode)var3_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq40_join(var11_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var5_filter_elements_nodename, var7_filter_elements_nodename, var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq40_join(var11_filter_elements_nodename, var6_filter_elements_nodename, var4_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var5_filter_elements_nodename, var7_filter_elements_nodename, var12_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -436,7 +436,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("STA", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("STA", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -449,7 +449,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("TMD", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var15_filter_elements_nodename, closure.var16_create_qname));
+								current = Core.CreateElement(Core.CreateQName("TMD", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var15_filter_elements_nodename, closure.var16_create_qname));
 								pos++;
 								return true;
 							}
@@ -471,7 +471,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (IMFNode)var17_filter_elements_nodename.Current));
 								// seq44_join receives both the current MSG node and its cached
 								// F934 children.
-								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq44_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -494,7 +494,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 							{
 								// Only the first SD1 under each LoopSD1 is read for the sub-detail
 								// fields. The LoopSD1 node itself is also passed to seq45_join.
-								var20_create_qname = Core.CreateQName("F349", "http://www.kofax.com/2014/edixml");
+								var20_create_qname = Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml");
 								var21_first = (IMFNode)Core.First(Core.FilterElements("SD1", (IMFNode)var19_filter_elements_nodename.Current));
 								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F26", var21_first));
 								var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", var21_first));
@@ -502,7 +502,7 @@ public partial class MappingMapTo848 : Dalnezo.TraceProvider
 								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var21_first));
 								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", var21_first));
 								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F751", var21_first));
-								current = Core.CreateElement(Core.CreateQName("LoopSD1", "http://www.kofax.com/2014/edixml"), new seq45_join(var20_create_qname, var21_first, var26_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopSD1", "http://www.galtarix.com/2014/edixml"), new seq45_join(var20_create_qname, var21_first, var26_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}

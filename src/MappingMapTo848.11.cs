@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSerialization;
 using Dalnezo.Mapforce;
 using Dalnezo;
 
@@ -42,7 +41,7 @@ namespace Mapping
 							// ignored.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F738", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 4; goto case 4; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F738", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F738", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -50,7 +49,7 @@ namespace Mapping
 							state = 7;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F750", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 7; goto case 7; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F750", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F750", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -58,7 +57,7 @@ namespace Mapping
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F559", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 10; goto case 10; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -66,7 +65,7 @@ namespace Mapping
 							state = 13;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F751", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 13; goto case 13; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F751", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F751", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -74,7 +73,7 @@ namespace Mapping
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 16; goto case 16; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -82,7 +81,7 @@ namespace Mapping
 							state = 19;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F822", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 19; goto case 19; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F822", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F822", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -92,7 +91,7 @@ namespace Mapping
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -187,7 +186,7 @@ namespace Mapping
 							// written.
 							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 							{ state = 4; goto case 4; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -195,7 +194,7 @@ namespace Mapping
 							state = 7;
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 							{ state = 7; goto case 7; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -206,7 +205,7 @@ namespace Mapping
 							// F739 is parsed as a decimal and written back out, so a source value
 							// of "0012" is written as "12". The parse runs only after Exists has
 							// passed, so an absent source never reaches it.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -217,7 +216,7 @@ namespace Mapping
 							// C001 is a composite element. Its children come from a seq41_join
 							// over the same var4 source rather than from a text value, so absence
 							// is tested on var4 as a whole.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -227,7 +226,7 @@ namespace Mapping
 							{ state = 16; goto case 16; }
 							// F740 and F741 are normalised as decimals like F739. F935 through
 							// F1373 are copied as plain text.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -235,7 +234,7 @@ namespace Mapping
 							state = 19;
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 							{ state = 19; goto case 19; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -243,7 +242,7 @@ namespace Mapping
 							state = 22;
 							if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 							{ state = 22; goto case 22; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -251,7 +250,7 @@ namespace Mapping
 							state = 25;
 							if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 							{ state = 25; goto case 25; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -259,7 +258,7 @@ namespace Mapping
 							state = 28;
 							if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 							{ state = 28; goto case 28; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -269,7 +268,7 @@ namespace Mapping
 							// anything for it.
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 							{ state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 
@@ -332,7 +331,7 @@ namespace Mapping
 							// The next state is 2 rather than 4 because this case has no skip path
 							// to jump over.
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -342,7 +341,7 @@ namespace Mapping
 							{ state = 5; goto case 5; }
 							// F1018_n and F649_n go through the same decimal round trip as F739.
 							// F355_n values are copied as text unchanged.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -350,7 +349,7 @@ namespace Mapping
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F649_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 8; goto case 8; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -360,7 +359,7 @@ namespace Mapping
 							// only F649_2 yields just that one element for the second group.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 11; goto case 11; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -368,7 +367,7 @@ namespace Mapping
 							state = 14;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1018_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 14; goto case 14; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -376,7 +375,7 @@ namespace Mapping
 							state = 17;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F649_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 17; goto case 17; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -384,7 +383,7 @@ namespace Mapping
 							state = 20;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 20; goto case 20; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -392,7 +391,7 @@ namespace Mapping
 							state = 23;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1018_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 23; goto case 23; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -400,7 +399,7 @@ namespace Mapping
 							state = 26;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F649_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 26; goto case 26; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_3", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -408,7 +407,7 @@ namespace Mapping
 							state = 29;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 29; goto case 29; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -416,7 +415,7 @@ namespace Mapping
 							state = 32;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1018_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 32; goto case 32; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -424,7 +423,7 @@ namespace Mapping
 							state = 35;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F649_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 35; goto case 35; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_4", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -432,7 +431,7 @@ namespace Mapping
 							state = 38;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 38; goto case 38; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 
@@ -440,7 +439,7 @@ namespace Mapping
 							state = 41;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1018_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 41; goto case 41; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1018_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 
@@ -450,7 +449,7 @@ namespace Mapping
 							// the last element yielded.
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F649_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							{ state = 0; return false; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F649_5", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 

@@ -156,7 +156,7 @@ private class seq55_join: IEnumerable
 				string text = CoreTypes.NodeToString((IMFNode)Core.First(FilterField(name)));
 				if (asDecimal)
 					text = CoreTypes.DecimalToString(CoreTypes.ParseDecimal(text));
-				return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(text));
+				return Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(text));
 			}
 
 			public bool MoveNext()
@@ -269,7 +269,7 @@ private class seq54_join: IEnumerable
 							state = 4;
 							goto case 4;
 						}
-						current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
@@ -279,7 +279,7 @@ private class seq54_join: IEnumerable
 							state = 7;
 							goto case 7;
 						}
-						current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 7:
@@ -291,7 +291,7 @@ private class seq54_join: IEnumerable
 						}
 						// F739, F740 and F741 are parsed and rewritten as decimals, so their
 						// source text must be numeric.
-						current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 10:
@@ -304,7 +304,7 @@ private class seq54_join: IEnumerable
 						// C001 is emitted whenever its source exists. Its first entry (F355_1,
 						// F1018_1, F649_1) is then always written, even if the source lacks those
 						// fields.
-						current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq55_join(closure.var4_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq55_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 					case 13:
@@ -314,7 +314,7 @@ private class seq54_join: IEnumerable
 							state = 16;
 							goto case 16;
 						}
-						current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 16:
@@ -324,7 +324,7 @@ private class seq54_join: IEnumerable
 							state = 19;
 							goto case 19;
 						}
-						current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 19:
@@ -334,7 +334,7 @@ private class seq54_join: IEnumerable
 							state = 22;
 							goto case 22;
 						}
-						current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 22:
@@ -344,7 +344,7 @@ private class seq54_join: IEnumerable
 							state = 25;
 							goto case 25;
 						}
-						current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 25:
@@ -354,7 +354,7 @@ private class seq54_join: IEnumerable
 							state = 28;
 							goto case 28;
 						}
-						current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 28:
@@ -366,7 +366,7 @@ private class seq54_join: IEnumerable
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -455,7 +455,7 @@ private class seq53_join: IEnumerable
 							state = 4;
 							goto case 4;
 						}
-						current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
@@ -465,7 +465,7 @@ private class seq53_join: IEnumerable
 							state = 7;
 							goto case 7;
 						}
-						current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 7:
@@ -475,7 +475,7 @@ private class seq53_join: IEnumerable
 							state = 10;
 							goto case 10;
 						}
-						current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 10:
@@ -485,7 +485,7 @@ private class seq53_join: IEnumerable
 							state = 13;
 							goto case 13;
 						}
-						current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 13:
@@ -495,7 +495,7 @@ private class seq53_join: IEnumerable
 							state = 16;
 							goto case 16;
 						}
-						current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 16:
@@ -505,7 +505,7 @@ private class seq53_join: IEnumerable
 							state = 19;
 							goto case 19;
 						}
-						current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 19:
@@ -517,7 +517,7 @@ private class seq53_join: IEnumerable
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 					}

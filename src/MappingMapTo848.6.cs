@@ -73,7 +73,7 @@ namespace Mapping
 								
 								// F349 is the only field with no Exists guard, so this sequence
 								// always yields it first, even when the source has no F349 child.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F349", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F349", closure.var1_current)))));
 							
 								pos++;
 								return true;
@@ -92,7 +92,7 @@ namespace Mapping
 								
 								// Only the first matching source element is copied. Any repeated
 								// occurrences of the same field are ignored.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -104,7 +104,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 8;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -116,7 +116,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -128,7 +128,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -140,7 +140,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 17;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -152,7 +152,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									goto case 20;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -169,7 +169,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -291,7 +291,7 @@ namespace Mapping
 								
 								// MSS is always emitted first, even when none of its fields are
 								// present. In that case it is an empty element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSS", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSS", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename));
 							
 								pos++;
 								return true;
@@ -345,7 +345,7 @@ namespace Mapping
 								// F935, F936, F752, F1373. seq24_join emits its closure fields
 								// strictly by position, so reordering these arguments reorders the
 								// child elements of MEA.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq24_join(var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq24_join(var15_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename));
 							
 								pos++;
 								return true;
@@ -378,7 +378,7 @@ namespace Mapping
 							
 								// The MSG child content is built by seq26_join from the source MSG
 								// node and its cached F934 lookup.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq26_join((IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq26_join((IMFNode) var18_filter_elements_nodename.Current, var19_filter_elements_nodename));
 							
 								pos++;
 								return true;
@@ -403,7 +403,7 @@ namespace Mapping
 								}
 								// The F349 name is recreated on every LoopSD1 iteration and handed
 								// to seq27_join together with the SD1 fields.
-								var21_create_qname = Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml");
+								var21_create_qname = Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml");
 								// Only the first SD1 inside each LoopSD1 is read. Any additional
 								// SD1 elements in the same loop are ignored.
 								var22_first = (IMFNode) Functions.Core.First(Functions.Core.FilterElements("SD1", (IMFNode) var20_filter_elements_nodename.Current));
@@ -423,7 +423,7 @@ namespace Mapping
 								// The positional arguments to seq27_join do not follow the order
 								// in which the fields were filtered above. Keep them aligned with
 								// that constructor when editing.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopSD1", "http://www.kofax.com/2014/edixml"), new seq27_join(var21_create_qname, var22_first, var27_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, (IMFNode) var20_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopSD1", "http://www.galtarix.com/2014/edixml"), new seq27_join(var21_create_qname, var22_first, var27_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, (IMFNode) var20_filter_elements_nodename.Current));
 							
 								pos++;
 								return true;
@@ -456,7 +456,7 @@ namespace Mapping
 							
 								// The F349 name created once by the caller is shared across every
 								// LoopLX instead of being rebuilt per iteration.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq38_join((IMFNode) var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, closure.var33_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq38_join((IMFNode) var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, closure.var33_create_qname));
 							
 								pos++;
 								return true;
@@ -569,7 +569,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									goto case 4;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F820", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F820", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -581,7 +581,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 7;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -593,7 +593,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 10;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -605,7 +605,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 13;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -621,7 +621,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F259", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F259", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -720,7 +720,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									goto case 4;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -732,7 +732,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 7;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -747,7 +747,7 @@ namespace Mapping
 								// F739 is parsed as a decimal and written back out rather than
 								// copied as text. This puts the value into the runtime's canonical
 								// decimal form, and the same applies to F740 and F741.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							
 								pos++;
 								return true;
@@ -761,7 +761,7 @@ namespace Mapping
 								
 								// C001 is a composite. Its sub-elements come from seq25_join over
 								// the whole cached C001 sequence, not just the first node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var4_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var4_filter_elements_nodename));
 							
 								pos++;
 								return true;
@@ -776,7 +776,7 @@ namespace Mapping
 								// This is decimal normalisation again, as for F739. Parsing
 								// happens only after Exists succeeds, so an absent F740 is skipped
 								// and never parsed.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							
 								pos++;
 								return true;
@@ -788,7 +788,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 19;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							
 								pos++;
 								return true;
@@ -800,7 +800,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									goto case 22;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -812,7 +812,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									goto case 25;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var8_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -824,7 +824,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									goto case 28;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var9_filter_elements_nodename))));
 							
 								pos++;
 								return true;
@@ -840,7 +840,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var10_filter_elements_nodename))));
 							
 								pos++;
 								return true;

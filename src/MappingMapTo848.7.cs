@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Namespaces;
 
 using Dalnezo.Xml;
 
@@ -76,7 +75,7 @@ namespace Mapping
 								// F355_1 is always emitted, even when the source has no such
 								// child. It is copied as text, so an absent source gives whatever
 								// NodeToString returns for the empty First result.
-								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -94,7 +93,7 @@ namespace Mapping
 								// number in canonical decimal form. For example "0012.50" becomes
 								// "12.5". Text that is not a number makes ParseDecimal throw, so
 								// MoveNext throws too.
-								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
@@ -105,7 +104,7 @@ namespace Mapping
 									goto case 8;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
@@ -118,7 +117,7 @@ namespace Mapping
 
 								// F355_n values are copied verbatim as text, while F1018_n and
 								// F649_n always go through the decimal round trip.
-								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -129,7 +128,7 @@ namespace Mapping
 									goto case 14;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 14:
@@ -140,7 +139,7 @@ namespace Mapping
 									goto case 17;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 17:
@@ -151,7 +150,7 @@ namespace Mapping
 									goto case 20;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
@@ -162,7 +161,7 @@ namespace Mapping
 									goto case 23;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 23:
@@ -173,7 +172,7 @@ namespace Mapping
 									goto case 26;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 26:
@@ -184,7 +183,7 @@ namespace Mapping
 									goto case 29;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 29:
@@ -195,7 +194,7 @@ namespace Mapping
 									goto case 32;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 32:
@@ -206,7 +205,7 @@ namespace Mapping
 									goto case 35;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 35:
@@ -217,7 +216,7 @@ namespace Mapping
 									goto case 38;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 38:
@@ -228,7 +227,7 @@ namespace Mapping
 									goto case 41;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							// This is the last field, so a missing F649_5 ends the sequence at
@@ -243,7 +242,7 @@ namespace Mapping
 									return false;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -324,7 +323,7 @@ namespace Mapping
 								state = 2;
 								// F933 has no Exists guard, so it is always produced, even when
 								// the source lacks it.
-								current = Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -337,7 +336,7 @@ namespace Mapping
 									return false;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F934", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -466,7 +465,7 @@ namespace Mapping
 								// SD1 always comes first and is always emitted. Its content is
 								// built lazily by seq28_join from the fields captured in the
 								// closure.
-								current = Core.CreateElement(Core.CreateQName("SD1", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SD1", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -502,7 +501,7 @@ namespace Mapping
 								// The arguments are passed in the order seq29_join's constructor
 								// expects, not the order they were filtered in. When reordering,
 								// keep each variable bound to the same field name.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq29_join(var18_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq29_join(var18_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4:
@@ -530,7 +529,7 @@ namespace Mapping
 								// PKG also receives the closure's QName var1_create_qname, which
 								// is shared with SD1 through seq28_join. The other group joins do
 								// not get it.
-								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq31_join(var25_filter_elements_nodename, closure.var1_create_qname, var23_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq31_join(var25_filter_elements_nodename, closure.var1_create_qname, var23_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -553,7 +552,7 @@ namespace Mapping
 								var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F209", (IMFNode)var28_filter_elements_nodename.Current));
 								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F208", (IMFNode)var28_filter_elements_nodename.Current));
 								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F152", (IMFNode)var28_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq32_join(var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq32_join(var32_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -572,7 +571,7 @@ namespace Mapping
 								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (IMFNode)var33_filter_elements_nodename.Current));
 								// The MSG node itself goes to seq33_join together with its cached
 								// F934 children, so that join can read further fields directly.
-								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var33_filter_elements_nodename.Current, var34_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq33_join((IMFNode)var33_filter_elements_nodename.Current, var34_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -601,7 +600,7 @@ namespace Mapping
 								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", var36_first));
 								// The LoopCID node itself is also passed on, so seq34_join can
 								// reach children of the loop beyond the first CID.
-								current = Core.CreateElement(Core.CreateQName("LoopCID", "http://www.kofax.com/2014/edixml"), new seq34_join(var38_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode)var35_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopCID", "http://www.galtarix.com/2014/edixml"), new seq34_join(var38_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode)var35_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 16:

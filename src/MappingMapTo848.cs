@@ -9,7 +9,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 
 using Dalnezo;
 using Dalnezo.Mapforce;

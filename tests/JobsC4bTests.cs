@@ -10,6 +10,23 @@ namespace Mapping.Tests
 	public class JobsC4bTests
 	{
 		[Fact]
+		public void MapTo848CopiesMaterialSafetyDataSheet()
+		{
+			XElement[] messages = Jobs.Run("MapTo848", "848.edi", "Message_848");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "BMS"), "F373").Single());
+			Assert.Equal(new[] { "1800 INDUSTRIAL PKWY", "BLDG 4" }, Jobs.Values(Jobs.Child(messages[0], "LoopN1"), "F166"));
+			XElement[] mss = Jobs.Children(Jobs.Child(messages[0], "LoopLIN"), "LoopMSS");
+			Assert.Equal(new[] { "PRODUCT IDENTIFICATION", "COMPOSITION" }, mss.Select(m => Jobs.Values(Jobs.Child(m, "MSS"), "F352").Single()));
+			XElement sd1 = Jobs.Child(mss[0], "LoopSD1");
+			Assert.Equal("56.05", Jobs.Values(Jobs.Child(Jobs.Child(sd1, "LoopCID"), "MEA"), "F739").Single());
+			XElement[] lx = Jobs.Children(mss[0], "LoopLX");
+			Assert.Equal(new[] { "0.79", "99.5" }, lx.Select(l => Jobs.Values(Jobs.Child(l, "STA"), "F739").Single()));
+			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Child(lx[0], "TMD"), "F373").Single());
+			Assert.Equal("CW-IPA-99", Jobs.Values(Jobs.Child(messages[1], "LoopLIN"), "F234_01").Single());
+		}
+
+		[Fact]
 		public void MapTo851CopiesAssetSchedule()
 		{
 			XElement[] messages = Jobs.Run("MapTo851", "851.edi", "Message_851");
