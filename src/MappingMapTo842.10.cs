@@ -38,7 +38,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 1
@@ -48,7 +48,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F327", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F327", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 2
@@ -58,7 +58,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F328", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F328", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 3
@@ -68,7 +68,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 4
@@ -88,7 +88,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 6
@@ -98,7 +98,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F560_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F560_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 7
@@ -108,7 +108,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F433", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F433", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F433", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F433", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 8
@@ -118,7 +118,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             // iterate over item 9
@@ -128,7 +128,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             // iterate over item 10
@@ -138,7 +138,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             // iterate over item 11
@@ -148,7 +148,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F336_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F336_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 12
@@ -158,7 +158,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F560_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F560_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 13
@@ -168,7 +168,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 14
@@ -178,7 +178,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             // iterate over item 15
@@ -188,7 +188,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F336_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F336_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 16
@@ -198,7 +198,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iterate over item 17
@@ -210,7 +210,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             }
@@ -283,7 +283,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1281", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1281", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1281", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1281", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 1
@@ -293,7 +293,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1282", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1282", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1282", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1282", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 2
@@ -303,7 +303,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1283", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1283", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1283", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1283", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 3
@@ -313,7 +313,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1284", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1284", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 4
@@ -323,7 +323,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1285", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1285", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1285", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1285", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 5
@@ -333,7 +333,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1286", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1286", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1286", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 6
@@ -343,7 +343,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1287", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1287", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1287", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1287", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 7
@@ -353,7 +353,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F1288", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1288", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F1288", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1288", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             // iteration over item 8
@@ -365,7 +365,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             }
@@ -426,14 +426,14 @@ namespace Mapping
               // F380 that value is still passed through ParseDecimal.
               state = 2;
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", closure.var1_current)))));
+              current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", closure.var1_current)))));
               pos++;
               return true;
             // iteration over item 1
             case 2:
               state = 3;
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var1_current)))))));
+              current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var1_current)))))));
               pos++;
               return true;
             // iteration over item 2
@@ -446,7 +446,7 @@ namespace Mapping
                 break;
               }
               // yield current result
-              current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
               pos++;
               return true;
             }

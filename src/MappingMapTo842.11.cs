@@ -9,6 +9,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Linq;
 using System.Web;
 

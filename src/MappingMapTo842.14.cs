@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Collections;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;

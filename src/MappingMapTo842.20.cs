@@ -34,7 +34,7 @@ namespace Mapping {
 				state2:
 					state = 2;
 					if ( var2_filter_elements_nodename.MoveNext() ) {
-						current = CF.CreateElement( CF.CreateQName( "F166", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
+						current = CF.CreateElement( CF.CreateQName( "F166", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) var2_filter_elements_nodename.Current ) ) );
 						++pos;
 						return true;
 					}
@@ -123,7 +123,7 @@ namespace Mapping {
 					}
 					// Only the first matching child is used. Any extra F19 children of the node
 					// are ignored. The same applies to every field below.
-					current = CF.CreateElement( CF.CreateQName( "F19", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F19", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F19", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F19", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state4:
@@ -132,7 +132,7 @@ namespace Mapping {
 						state = 7;
 						goto state7;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F156", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F156", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F156", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F156", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state7:
@@ -141,7 +141,7 @@ namespace Mapping {
 						state = 10;
 						goto state10;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F116", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F116", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F116", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F116", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state10:
@@ -150,7 +150,7 @@ namespace Mapping {
 						state = 13;
 						goto state13;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F26", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F26", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F26", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F26", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state13:
@@ -159,7 +159,7 @@ namespace Mapping {
 						state = 16;
 						goto state16;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F309", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F309", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F309", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F309", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				state16:
@@ -170,7 +170,7 @@ namespace Mapping {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F310", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F310", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F310", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F310", (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) ) ) );
 					++pos;
 					return true;
 				}
@@ -234,7 +234,7 @@ namespace Mapping {
 					// F128 is emitted with no existence check, so this element is always the first
 					// item of the sequence. Its text comes from whatever the first F128 child
 					// yields.
-					current = CF.CreateElement( CF.CreateQName( "F128", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F128", closure.var1_current ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F128", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F128", closure.var1_current ) ) ) ) );
 					++pos;
 					return true;
 				state2:
@@ -254,7 +254,7 @@ namespace Mapping {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -325,7 +325,7 @@ namespace Mapping {
 					state = 2;
 					// F366 is read straight from var1_current with no existence check, so it is
 					// always emitted first.
-					current = CF.CreateElement( CF.CreateQName( "F366", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F366", closure.var1_current ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F366", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F366", closure.var1_current ) ) ) ) );
 					++pos;
 					return true;
 				state2:
@@ -334,7 +334,7 @@ namespace Mapping {
 						state = 5;
 						goto state5;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state5:
@@ -343,7 +343,7 @@ namespace Mapping {
 						state = 8;
 						goto state8;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F365_1", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var3_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F365_1", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var3_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state8:
@@ -352,7 +352,7 @@ namespace Mapping {
 						state = 11;
 						goto state11;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F364_1", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F364_1", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var4_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state11:
@@ -361,7 +361,7 @@ namespace Mapping {
 						state = 14;
 						goto state14;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F365_2", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var5_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F365_2", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var5_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state14:
@@ -370,7 +370,7 @@ namespace Mapping {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F364_2", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var6_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F364_2", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var6_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -437,7 +437,7 @@ namespace Mapping {
 					state = 2;
 					// The LM content is built lazily by seq81_join from var1_first and the
 					// sequence passed in. Nothing is read until that child sequence is enumerated.
-					current = CF.CreateElement( CF.CreateQName( "LM", "http://www.kofax.com/2014/edixml" ), new MappingMapTo842.seq81_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
+					current = CF.CreateElement( CF.CreateQName( "LM", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq81_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
 					++pos;
 					return true;
 				state2:
@@ -456,7 +456,7 @@ namespace Mapping {
 						// The arguments are passed as F1270 first, then F1271. seq82_join emits
 						// its first argument first, so F1270 precedes F1271 in each LQ. Swapping
 						// the arguments swaps the output order.
-						current = CF.CreateElement( CF.CreateQName( "LQ", "http://www.kofax.com/2014/edixml" ), new MappingMapTo842.seq82_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
+						current = CF.CreateElement( CF.CreateQName( "LQ", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo842.seq82_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
 						++pos;
 						return true;
 					}
@@ -531,7 +531,7 @@ namespace Mapping {
 					state = 2;
 					// F559 is taken from var1_first without an existence check, so it is always
 					// the first child of LM.
-					current = CF.CreateElement( CF.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F559", closure.var1_first ) ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( CF.FilterElements( "F559", closure.var1_first ) ) ) ) );
 					++pos;
 					return true;
 				state2:
@@ -540,7 +540,7 @@ namespace Mapping {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F822", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}
@@ -603,7 +603,7 @@ namespace Mapping {
 						state = 4;
 						goto state4;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F1270", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F1270", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var1_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				state4:
@@ -612,7 +612,7 @@ namespace Mapping {
 						state = 0;
 						return false;
 					}
-					current = CF.CreateElement( CF.CreateQName( "F1271", "http://www.kofax.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
+					current = CF.CreateElement( CF.CreateQName( "F1271", "http://www.galtarix.com/2014/edixml" ), CF.Box( CoreTypes.NodeToString( (IMFNode) CF.First( closure.var2_filter_elements_nodename ) ) ) );
 					++pos;
 					return true;
 				}

@@ -74,7 +74,7 @@ namespace Mapping
 								// The first child is emitted with no Exists check, unlike every
 								// later field. It is read straight from var1_current rather than
 								// from a sequence passed in.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								// pos counts elements yielded so far, so Position is 1 after the
 								// first successful MoveNext.
 								pos++;
@@ -105,7 +105,7 @@ namespace Mapping
 									return false;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -185,7 +185,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -212,7 +212,7 @@ namespace Mapping
 								}
 								{
 									// Same round trip as the date above, for a time value.
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								}
 								pos++;
 								return true;
@@ -224,7 +224,7 @@ namespace Mapping
 									goto case 11;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -238,7 +238,7 @@ namespace Mapping
 								{
 									// F624 is the only field here that goes through a decimal
 									// parse and format. The others are copied as strings.
-									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								}
 								pos++;
 								return true;
@@ -250,7 +250,7 @@ namespace Mapping
 									goto case 17;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -262,7 +262,7 @@ namespace Mapping
 									return false;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -341,7 +341,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -352,7 +352,7 @@ namespace Mapping
 									goto case 5;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -364,7 +364,7 @@ namespace Mapping
 									goto case 8;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -376,7 +376,7 @@ namespace Mapping
 									goto case 11;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -388,7 +388,7 @@ namespace Mapping
 									goto case 14;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -400,7 +400,7 @@ namespace Mapping
 									goto case 17;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -412,7 +412,7 @@ namespace Mapping
 									goto case 20;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -424,7 +424,7 @@ namespace Mapping
 									return false;
 								}
 								{
-									current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								}
 								pos++;
 								return true;
@@ -525,7 +525,7 @@ namespace Mapping
 								state = 2;
 								// MEA is always emitted exactly once, even if all ten sequences
 								// are empty. Its children come from seq13_join.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq13_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq13_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -561,7 +561,7 @@ namespace Mapping
 									// above, decides the DTM children's order: F373 (through the
 									// date name), then F337, F623, F624, F1250, F1251, matching
 									// the layout seq10_join uses.
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq15_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq15_join((IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var19_create_qname, var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -588,7 +588,7 @@ namespace Mapping
 									var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var20_filter_elements_nodename.Current));
 									// REF children follow the same pattern: F127 under the
 									// caller-supplied name, then F352 as built by seq16_join.
-									current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq16_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq16_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var23_create_qname, var22_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -35,13 +35,13 @@ namespace Mapping
 							// Only the first matching source node is used. Any further duplicates
 							// are ignored.
 							if (!(Core.Exists(closure.var1_filter_elements_nodename))) goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -49,7 +49,7 @@ namespace Mapping
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) goto case 10;
 							// The text is parsed as a decimal and written back out, so the output
 							// is the runtime's decimal form rather than the source spelling.
-							current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -58,37 +58,37 @@ namespace Mapping
 							// C001 is a composite element. Its children come from a seq14_join
 							// built over the same source nodes, so they are produced only when the
 							// element's content is enumerated.
-							current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var4_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) goto case 16;
-							current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) goto case 19;
-							current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) goto case 22;
-							current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!(Core.Exists(closure.var8_filter_elements_nodename))) goto case 25;
-							current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
 							state = 28;
 							if (!(Core.Exists(closure.var9_filter_elements_nodename))) goto case 28;
-							current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
@@ -97,7 +97,7 @@ namespace Mapping
 							// false.
 							state = 0;
 							if (!(Core.Exists(closure.var10_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -188,7 +188,7 @@ namespace Mapping
 							state = 2;
 							// F355_1 has no existence check, so this step always produces an
 							// element, even when the source has no F355_1 child.
-							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -198,79 +198,79 @@ namespace Mapping
 							if (!(Core.Exists(Core.FilterElements("F1018_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 5;
 							// Quantity-style fields are parsed as decimals and rewritten. F355_n
 							// fields are copied as plain text.
-							current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!(Core.Exists(Core.FilterElements("F649_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists(Core.FilterElements("F355_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!(Core.Exists(Core.FilterElements("F1018_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!(Core.Exists(Core.FilterElements("F649_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 17:
 							state = 20;
 							if (!(Core.Exists(Core.FilterElements("F355_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 20;
-							current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 20:
 							state = 23;
 							if (!(Core.Exists(Core.FilterElements("F1018_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 23;
-							current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 23:
 							state = 26;
 							if (!(Core.Exists(Core.FilterElements("F649_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 26;
-							current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_3", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 26:
 							state = 29;
 							if (!(Core.Exists(Core.FilterElements("F355_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 29;
-							current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:
 							state = 32;
 							if (!(Core.Exists(Core.FilterElements("F1018_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 32;
-							current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 32:
 							state = 35;
 							if (!(Core.Exists(Core.FilterElements("F649_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 35;
-							current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_4", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 35:
 							state = 38;
 							if (!(Core.Exists(Core.FilterElements("F355_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 38;
-							current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F355_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 38:
 							state = 41;
 							if (!(Core.Exists(Core.FilterElements("F1018_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) goto case 41;
-							current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1018_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 41:
@@ -278,7 +278,7 @@ namespace Mapping
 							// This is the last field, so the state is already 0 and an absent
 							// F649_5 ends the sequence.
 							if (!(Core.Exists(Core.FilterElements("F649_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))) return false;
-							current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F649_5", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 					}
@@ -365,7 +365,7 @@ namespace Mapping
 							state = 2;
 							// F374 is always emitted and is read directly from var1_current. Every
 							// later field is optional.
-							current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -381,13 +381,13 @@ namespace Mapping
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) goto case 8;
 							// The time is normalised in the same way as the date: it is parsed and
 							// then serialised again.
-							current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -395,19 +395,19 @@ namespace Mapping
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) goto case 14;
 							// F624 is the only decimal field in this group. F623, F1250 and F1251
 							// are copied as plain text.
-							current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
 							state = 0;
 							if (!(Core.Exists(closure.var8_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -481,7 +481,7 @@ namespace Mapping
 							state = 2;
 							// F128 is always emitted and is read directly from var1_current. Only
 							// the two fields after it are optional.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -495,7 +495,7 @@ namespace Mapping
 						case 5:
 							state = 0;
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

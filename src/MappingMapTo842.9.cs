@@ -5,11 +5,8 @@ using System.Data.SqlClient;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo.Types;
-using Dalnezo.TypeConverters;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
-using Dalnezo.Sql;
 
 namespace Mapping
 {

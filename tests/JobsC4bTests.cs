@@ -10,6 +10,23 @@ namespace Mapping.Tests
 	public class JobsC4bTests
 	{
 		[Fact]
+		public void MapTo842CopiesNonconformanceReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo842", "842.edi", "Message_842");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-21", "10:15:00" }, new[] { "F373", "F337" }.Select(f => Jobs.Values(Jobs.Child(messages[0], "BNR"), f).Single()));
+			Assert.Equal(new[] { "A", "B" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopPWK"), "PWK"), "F704"));
+			XElement[] hl = Jobs.Children(messages[0], "LoopHL");
+			Assert.Equal(new[] { "CV-1187", "CV-1188" }, hl.Select(h => Jobs.Values(Jobs.Child(h, "LIN"), "F234_01").First()));
+			Assert.Equal(new[] { "120", "12" }, Jobs.Children(hl[0], "QTY").Select(q => Jobs.Values(q, "F380").Single()));
+			Assert.Equal(new[] { "120.45", "120.9" }, Jobs.Children(Jobs.Child(hl[0], "LoopSPS"), "LoopSTA").Select(s => Jobs.Values(Jobs.Child(s, "STA"), "F739").Single()));
+			XElement nca = Jobs.Child(Jobs.Child(hl[0], "LoopNCD"), "LoopNCA");
+			Assert.Equal("2024-03-28", Jobs.Values(Jobs.Child(nca, "DTM"), "F373").Single());
+			Assert.Equal("RECEIVING INSPECTION", Jobs.Values(Jobs.Child(nca, "LoopN1"), "F93").Single());
+			Assert.Equal("SC", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopHL"), "LoopNCD"), "F888").Single());
+		}
+
+		[Fact]
 		public void MapTo848CopiesMaterialSafetyDataSheet()
 		{
 			XElement[] messages = Jobs.Run("MapTo848", "848.edi", "Message_848");
