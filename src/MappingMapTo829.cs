@@ -14,9 +14,7 @@ using System.Web;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Xml.XDom;
 using Dalnezo.Mapforce;
-using Dalnezo.Text;
 using Dalnezo.Functions;
 
 namespace Mapping

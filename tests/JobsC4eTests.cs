@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo823, MapTo824, MapTo826, MapTo827, MapTo828 and MapTo829 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC4eTests
+	{
+		[Fact]
+		public void MapTo829CopiesPaymentCancellationRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo829", "829.edi", "Message_829");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("18450.75", Jobs.Values(Jobs.Child(messages[0], "PCR"), "F782").Single());
+			Assert.Equal(new[] { "CHK0041877", "CHK0041878" }, Jobs.Children(messages[0], "TRN").Select(t => Jobs.Values(t, "F127_1").Single()));
+			XElement dtm = Jobs.Child(messages[0], "DTM");
+			Assert.Equal(new[] { "2024-04-11", "16:45:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(dtm, n).Single()));
+			Assert.Equal("CHK0041990", Jobs.Values(messages[1], "F127_1").Single());
+		}
+	}
+}
