@@ -10,6 +10,18 @@ namespace Mapping.Tests
 	public class JobsC4eTests
 	{
 		[Fact]
+		public void MapTo827CopiesFinancialReturnNotice()
+		{
+			XElement[] messages = Jobs.Run("MapTo827", "827.edi", "Message_827");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2750.4", Jobs.Values(Jobs.Child(messages[0], "RIC"), "F782").Single());
+			Assert.Equal(new[] { "ACH88120044", "ACH88120045" }, Jobs.Children(messages[0], "TRN").Select(t => Jobs.Values(t, "F127_1").Single()));
+			Assert.Equal(new[] { "2024-04-14", "2024-04-12" }, Jobs.Children(messages[0], "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			Assert.Equal("08:15:00", Jobs.Values(messages[0], "F337").Single());
+			Assert.Equal("DEP55120", Jobs.Values(Jobs.Child(messages[1], "REF"), "F127").Single());
+		}
+
+		[Fact]
 		public void MapTo829CopiesPaymentCancellationRequest()
 		{
 			XElement[] messages = Jobs.Run("MapTo829", "829.edi", "Message_829");
