@@ -11,6 +11,8 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
+using Mapforce = Dalnezo.Mapforce;
 
 namespace Mapping
 {

@@ -22,6 +22,21 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo828CopiesDebitAuthorization()
+		{
+			XElement[] messages = Jobs.Run("MapTo828", "828.edi", "Message_828");
+			Assert.Equal(2, messages.Length);
+			XElement[] dads = Jobs.Children(messages[0], "DAD");
+			Assert.Equal(new[] { "2024-05-01", "2024-05-15" }, dads.Select(d => Jobs.Values(d, "F373_1").Single()));
+			Assert.Equal(new[] { "UTIL-4471", "INV2024-118" }, Jobs.Values(dads[0], "F127"));
+			Assert.Equal("1250.5", Jobs.Values(dads[0], "F782").Single());
+			XElement n1 = Jobs.Child(messages[0], "LoopN1");
+			Assert.Equal(new[] { "88 QUARRY ROAD", "BUILDING 2" }, Jobs.Values(n1, "F166"));
+			Assert.Equal("BARRE", Jobs.Values(n1, "F19").Single());
+			Assert.Equal("2024-06-01", Jobs.Values(messages[1], "F373_1").Single());
+		}
+
+		[Fact]
 		public void MapTo829CopiesPaymentCancellationRequest()
 		{
 			XElement[] messages = Jobs.Run("MapTo829", "829.edi", "Message_829");
