@@ -5,8 +5,6 @@ using System.IO;
 using System.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Mapforce.BuiltInLib;
-using Dalnezo.Mapforce.UserAppLib;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.IO;

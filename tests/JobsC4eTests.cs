@@ -10,6 +10,20 @@ namespace Mapping.Tests
 	public class JobsC4eTests
 	{
 		[Fact]
+		public void MapTo826CopiesTaxInformationExchange()
+		{
+			XElement[] messages = Jobs.Run("MapTo826", "826.edi", "Message_826");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-04-20", Jobs.Values(Jobs.Child(messages[0], "BTI"), "F373").Single());
+			Assert.Equal(new[] { "TAXPAYER SERVICES", "DIVISION 3" }, Jobs.Values(Jobs.Child(messages[0], "LoopN1"), "F93").Skip(1));
+			XElement[] tfs = Jobs.Children(messages[0], "LoopTFS");
+			Assert.Equal(new[] { "SUT", "MRT" }, tfs.Select(t => Jobs.Values(Jobs.Child(t, "TFS"), "F127_1").Single()));
+			Assert.Equal(new[] { "125340.25", "7520.42" }, Jobs.Children(tfs[0], "TIA").Select(t => Jobs.Values(t, "F782_1").Single()));
+			Assert.Equal("BARRE", Jobs.Values(tfs[0], "F19").Single());
+			Assert.Equal("4410.5", Jobs.Values(messages[1], "F782_1").Single());
+		}
+
+		[Fact]
 		public void MapTo827CopiesFinancialReturnNotice()
 		{
 			XElement[] messages = Jobs.Run("MapTo827", "827.edi", "Message_827");
