@@ -10,6 +10,21 @@ namespace Mapping.Tests
 	public class JobsC4eTests
 	{
 		[Fact]
+		public void MapTo824CopiesApplicationAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo824", "824.edi", "Message_824");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("10:10:00", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F337").Single());
+			XElement[] otis = Jobs.Children(messages[0], "LoopOTI");
+			Assert.Equal(new[] { "PO77120", "PO77121" }, otis.Select(o => Jobs.Values(Jobs.Child(o, "OTI"), "F127").Single()));
+			Assert.Equal("2024-04-24", Jobs.Values(Jobs.Child(otis[0], "OTI"), "F373").Single());
+			Assert.Equal("18450.75", Jobs.Values(Jobs.Child(otis[0], "AMT"), "F782").Single());
+			Assert.Equal(new[] { "INVALID ACCOUNT", "MISSING DATE" }, Jobs.Children(otis[0], "LoopTED").Select(t => Jobs.Values(Jobs.Child(t, "TED"), "F3").Single()));
+			Assert.Equal(new[] { "R12", "R19" }, Jobs.Values(Jobs.Child(otis[0], "LoopLM"), "F1271"));
+			Assert.Equal("PO77125", Jobs.Values(Jobs.Child(messages[1], "LoopOTI"), "F127").Single());
+		}
+
+		[Fact]
 		public void MapTo826CopiesTaxInformationExchange()
 		{
 			XElement[] messages = Jobs.Run("MapTo826", "826.edi", "Message_826");
