@@ -98,7 +98,7 @@ namespace Mapping
 								// The three fixed elements have no Exists check, so their steps
 								// run whether or not the child is present. Only the first matching
 								// child is read; later duplicates are ignored.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F591", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F591", closure.var1_first)))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F591", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F591", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2: // yield element F782
@@ -114,7 +114,7 @@ namespace Mapping
 								return true;
 							case 3: // yield element F305
 								state = 4;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F305", closure.var1_first)))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F305", closure.var1_first)))));
 								pos++;
 								return true;
 							case 4: // filter pivot for conditional filter F506_1
@@ -128,7 +128,7 @@ namespace Mapping
 								state = 7;
 								// Only the first node of the sequence is used, and any further
 								// matches are dropped.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7: // filter pivot for conditional filter F507_1
@@ -136,7 +136,7 @@ namespace Mapping
 								continue;
 							case 8: // yield element F507_1
 								state = 10;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var4_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10: // filter pivot for conditional filter F508_1
@@ -144,7 +144,7 @@ namespace Mapping
 								continue;
 							case 11: // yield element F508_1
 								state = 13;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var5_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13: // filter pivot for conditional filter F509
@@ -152,7 +152,7 @@ namespace Mapping
 								continue;
 							case 14: // yield element F509
 								state = 16;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var6_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16: // filter pivot for conditional filter F510
@@ -160,7 +160,7 @@ namespace Mapping
 								continue;
 							case 17: // yield element F510
 								state = 19;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F510", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var7_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F510", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 19: // filter pivot for conditional filter F506_2
@@ -168,7 +168,7 @@ namespace Mapping
 								continue;
 							case 20: // yield element F506_2
 								state = 22;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var8_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F506_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22: // filter pivot for conditional filter F507_2
@@ -176,7 +176,7 @@ namespace Mapping
 								continue;
 							case 23: // yield element F507_2
 								state = 25;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var9_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F507_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25: // filter pivot for conditional filter F508_2
@@ -184,7 +184,7 @@ namespace Mapping
 								continue;
 							case 26: // yield element F508_2
 								state = 28;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var10_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28: // filter pivot for conditional filter F513
@@ -195,7 +195,7 @@ namespace Mapping
 								// The date is parsed with ParseDate and re-serialised with
 								// DateToString, so the source text must be a valid date. F727
 								// below does the same.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F513", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var11_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F513", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31: // filter pivot for conditional filter F727
@@ -205,7 +205,7 @@ namespace Mapping
 								continue;
 							case 32: // yield element F727
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F727", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var12_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F727", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var12_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -270,12 +270,12 @@ namespace Mapping
 						{
 							case 1: // yield element F98_1
 								state = 2;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2: // yield element F100_1
 								state = 3;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3: // filter pivot for conditional filter F280
@@ -288,7 +288,7 @@ namespace Mapping
 								state = 6;
 								// F280 goes through ParseDecimal and DecimalToString like F782, so
 								// its text must parse as a decimal.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F280", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F280", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6: // filter pivot for conditional filter F98_2
@@ -296,7 +296,7 @@ namespace Mapping
 								continue;
 							case 7: // yield element F98_2
 								state = 9;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F98_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9: // filter pivot for conditional filter F100_2
@@ -304,7 +304,7 @@ namespace Mapping
 								continue;
 							case 10: // yield element F100_2
 								state = 12;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F100_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12: // filter pivot for conditional filter F669
@@ -312,7 +312,7 @@ namespace Mapping
 								continue;
 							case 13: // yield element F669
 								state = 15;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F669", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F669", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// F374_n, F373_n and F337_n repeat as five numbered groups (_1 to _5)
@@ -324,7 +324,7 @@ namespace Mapping
 								continue;
 							case 16: // yield element F374_1
 								state = 18;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 18: // filter pivot for conditional filter F373_1
@@ -332,7 +332,7 @@ namespace Mapping
 								continue;
 							case 19: // yield element F373_1
 								state = 21;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 21: // filter pivot for conditional filter F337_1
@@ -342,7 +342,7 @@ namespace Mapping
 								state = 24;
 								// Times are parsed with ParseTime and re-serialised with
 								// TimeToString, so the source text must be a valid time.
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_1", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 24: // filter pivot for conditional filter F374_2
@@ -350,7 +350,7 @@ namespace Mapping
 								continue;
 							case 25: // yield element F374_2
 								state = 27;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 27: // filter pivot for conditional filter F373_2
@@ -358,7 +358,7 @@ namespace Mapping
 								continue;
 							case 28: // yield element F373_2
 								state = 30;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 30: // filter pivot for conditional filter F337_2
@@ -366,7 +366,7 @@ namespace Mapping
 								continue;
 							case 31: // yield element F337_2
 								state = 33;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_2", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 33: // filter pivot for conditional filter F374_3
@@ -374,7 +374,7 @@ namespace Mapping
 								continue;
 							case 34: // yield element F374_3
 								state = 36;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 36: // filter pivot for conditional filter F373_3
@@ -382,7 +382,7 @@ namespace Mapping
 								continue;
 							case 37: // yield element F373_3
 								state = 39;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 39: // filter pivot for conditional filter F337_3
@@ -390,7 +390,7 @@ namespace Mapping
 								continue;
 							case 40: // yield element F337_3
 								state = 42;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_3", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 42: // filter pivot for conditional filter F374_4
@@ -398,7 +398,7 @@ namespace Mapping
 								continue;
 							case 43: // yield element F374_4
 								state = 45;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 45: // filter pivot for conditional filter F373_4
@@ -406,7 +406,7 @@ namespace Mapping
 								continue;
 							case 46: // yield element F373_4
 								state = 48;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 48: // filter pivot for conditional filter F337_4
@@ -414,7 +414,7 @@ namespace Mapping
 								continue;
 							case 49: // yield element F337_4
 								state = 51;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_4", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 51: // filter pivot for conditional filter F374_5
@@ -422,7 +422,7 @@ namespace Mapping
 								continue;
 							case 52: // yield element F374_5
 								state = 54;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F374_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 54: // filter pivot for conditional filter F373_5
@@ -430,7 +430,7 @@ namespace Mapping
 								continue;
 							case 55: // yield element F373_5
 								state = 57;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F373_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 57: // filter pivot for conditional filter F337_5
@@ -439,7 +439,7 @@ namespace Mapping
 								continue;
 							case 58: // yield element F337_5
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F337_5", (IMFNode)ff.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -507,7 +507,7 @@ namespace Mapping
 						{
 							case 1: // yield element F128
 								state = 2;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F128", closure.var1_current)))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(ff.Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2: // filter pivot for conditional filter F127
@@ -519,7 +519,7 @@ namespace Mapping
 								continue;
 							case 3: // yield element F127
 								state = 5;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var2_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5: // filter pivot for conditional filter F352
@@ -527,7 +527,7 @@ namespace Mapping
 								continue;
 							case 6: // yield element F352
 								state = 0;
-								current = ff.Core.CreateElement(ff.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
+								current = ff.Core.CreateElement(ff.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), ff.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode)ff.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -30,7 +30,7 @@ namespace Mapping
 								// always the first item in the sequence.
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F374", "http://www.kofax.com/2014/edixml"), 
+								"F374", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)
@@ -71,7 +71,7 @@ namespace Mapping
 								// give the same output text.
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F337", "http://www.kofax.com/2014/edixml"), 
+								"F337", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.TimeToString(
 								CoreTypes.ParseTime(
@@ -86,7 +86,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 11; goto case 11; }
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F623", "http://www.kofax.com/2014/edixml"), 
+								"F623", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)
@@ -102,7 +102,7 @@ namespace Mapping
 								// element.
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F624", "http://www.kofax.com/2014/edixml"), 
+								"F624", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
@@ -117,7 +117,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 17; goto case 17; }
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F1250", "http://www.kofax.com/2014/edixml"), 
+								"F1250", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)
@@ -134,7 +134,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 0; return false; }
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F1251", "http://www.kofax.com/2014/edixml"), 
+								"F1251", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)
@@ -220,7 +220,7 @@ namespace Mapping
 								state = 2;
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F96", "http://www.kofax.com/2014/edixml"), 
+								"F96", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
@@ -321,7 +321,7 @@ namespace Mapping
 								// written, even when the source lacks them.
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F97", "http://www.kofax.com/2014/edixml"), 
+								"F97", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
@@ -339,7 +339,7 @@ namespace Mapping
 								state = 0;
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"F28", "http://www.kofax.com/2014/edixml"), 
+								"F28", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
@@ -422,7 +422,7 @@ namespace Mapping
 								state = 2;
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"FI16", "http://www.kofax.com/2014/edixml"), 
+								"FI16", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(
@@ -440,7 +440,7 @@ namespace Mapping
 								state = 0;
 								current = Core.CreateElement(
 								Core.CreateQName(
-								"FI12", "http://www.kofax.com/2014/edixml"), 
+								"FI12", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								CoreTypes.DecimalToString(
 								CoreTypes.ParseDecimal(

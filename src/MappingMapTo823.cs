@@ -73,7 +73,7 @@ namespace Mapping
 							// (closure.var2_create_qname) that the SE trailer at state 7 uses for
 							// its second field, so both carry that element name.
 							state = 2;current = Core.CreateElement(
-																		Core.CreateQName("ST","http://www.kofax.com/2014/edixml"),
+																		Core.CreateQName("ST","http://www.galtarix.com/2014/edixml"),
 																		new Mapping.MappingMapTo823.seq7_seq_(
 																			closure.var1_first,
 																			closure.var2_create_qname
@@ -113,7 +113,7 @@ namespace Mapping
 								// node and the cached sequences must stay valid until that child
 								// is enumerated.
 								current = Core.CreateElement(
-																	Core.CreateQName("LoopN1","http://www.kofax.com/2014/edixml"),
+																	Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"),
 																	new Mapping.MappingMapTo823.seq8_join(
 																		var6_first,
 																		var7_filter_elements_nodename,
@@ -146,10 +146,10 @@ namespace Mapping
 							{
 								// These qualified names are created again for each deposit and
 								// handed to seq15_join along with the deposit's data.
-								var13_create_qname = Core.CreateQName("F782","http://www.kofax.com/2014/edixml");
-								var14_create_qname = Core.CreateQName("AMT","http://www.kofax.com/2014/edixml");
-								var15_create_qname = Core.CreateQName("F522","http://www.kofax.com/2014/edixml");
-								var16_create_qname = Core.CreateQName("F373","http://www.kofax.com/2014/edixml");
+								var13_create_qname = Core.CreateQName("F782","http://www.galtarix.com/2014/edixml");
+								var14_create_qname = Core.CreateQName("AMT","http://www.galtarix.com/2014/edixml");
+								var15_create_qname = Core.CreateQName("F522","http://www.galtarix.com/2014/edixml");
+								var16_create_qname = Core.CreateQName("F373","http://www.galtarix.com/2014/edixml");
 								// Only the first DEP and the first AMT under each LoopDEP are
 								// used.
 								var17_first = (IMFNode)(Core.First(Core.FilterElements("DEP",(IMFNode)(var12_filter_elements_nodename.Current))));
@@ -159,7 +159,7 @@ namespace Mapping
 								var21_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F896",var17_first));
 								var22_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127_2",var17_first));
 								current = Core.CreateElement(
-																	Core.CreateQName("LoopDEP","http://www.kofax.com/2014/edixml"),
+																	Core.CreateQName("LoopDEP","http://www.galtarix.com/2014/edixml"),
 																	new Mapping.MappingMapTo823.seq15_join(
 																		var17_first,
 																		var16_create_qname,
@@ -183,7 +183,7 @@ namespace Mapping
 							MFEnumerator.Dispose(var12_filter_elements_nodename);
 							var12_filter_elements_nodename = null;
 							current = Core.CreateElement(
-																	Core.CreateQName("SE","http://www.kofax.com/2014/edixml"),
+																	Core.CreateQName("SE","http://www.galtarix.com/2014/edixml"),
 																	new Mapping.MappingMapTo823.seq46_seq_(
 																		closure.var23_first,
 																		closure.var2_create_qname
@@ -248,7 +248,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;current = Core.CreateElement(
-																		Core.CreateQName("F143","http://www.kofax.com/2014/edixml"),
+																		Core.CreateQName("F143","http://www.galtarix.com/2014/edixml"),
 																		Core.Box(CoreTypes.NodeToString(
 																			(IMFNode)(Core.First(Core.FilterElements("F143",closure.var1_first)))
 																		))
@@ -351,7 +351,7 @@ namespace Mapping
 							// N1 always comes first and appears exactly once per LoopN1, even if
 							// the input N1 fields are absent.
 							state = 2;current = Core.CreateElement(
-																		Core.CreateQName("N1","http://www.kofax.com/2014/edixml"),
+																		Core.CreateQName("N1","http://www.galtarix.com/2014/edixml"),
 																		new Mapping.MappingMapTo823.seq9_join(
 																			closure.var1_first,
 																			closure.var2_filter_elements_nodename,
@@ -373,7 +373,7 @@ namespace Mapping
 							if (!var8_filter_elements_nodename.MoveNext()) { state = 4; goto case 4;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("N2","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("N2","http://www.galtarix.com/2014/edixml"),
 																			new Mapping.MappingMapTo823.seq10_map(
 																				(IMFNode)(var8_filter_elements_nodename.Current)
 																			)
@@ -393,7 +393,7 @@ namespace Mapping
 							if (!var9_filter_elements_nodename.MoveNext()) { state = 7; goto case 7;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("N3","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"),
 																			new Mapping.MappingMapTo823.seq11_map(
 																				(IMFNode)(var9_filter_elements_nodename.Current)
 																			)
@@ -413,7 +413,7 @@ namespace Mapping
 							goto case 11;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("N4","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("N4","http://www.galtarix.com/2014/edixml"),
 																			new Mapping.MappingMapTo823.seq12_join(
 																				closure.var10_filter_elements_nodename
 																			)
@@ -433,7 +433,7 @@ namespace Mapping
 								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127",(IMFNode)(var11_filter_elements_nodename.Current)));
 								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352",(IMFNode)(var11_filter_elements_nodename.Current)));
 								current = Core.CreateElement(
-																			Core.CreateQName("REF","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"),
 																			new Mapping.MappingMapTo823.seq13_join(
 																				(IMFNode)(var11_filter_elements_nodename.Current),
 																				var12_filter_elements_nodename,
@@ -461,7 +461,7 @@ namespace Mapping
 								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2",(IMFNode)(var14_filter_elements_nodename.Current)));
 								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1",(IMFNode)(var14_filter_elements_nodename.Current)));
 								current = Core.CreateElement(
-																			Core.CreateQName("PER","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"),
 																			new Mapping.MappingMapTo823.seq14_join(
 																				(IMFNode)(var14_filter_elements_nodename.Current),
 																				var15_filter_elements_nodename,
@@ -557,7 +557,7 @@ namespace Mapping
 							// F98_1 is the only field emitted unconditionally. An empty input
 							// value still produces an element.
 							state = 2;current = Core.CreateElement(
-																		Core.CreateQName("F98_1","http://www.kofax.com/2014/edixml"),
+																		Core.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"),
 																		Core.Box(CoreTypes.NodeToString(
 																			(IMFNode)(Core.First(Core.FilterElements("F98_1",closure.var1_first)))
 																		))
@@ -571,7 +571,7 @@ namespace Mapping
 							goto case 5;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(Core.First(closure.var2_filter_elements_nodename))
 																			))
@@ -584,7 +584,7 @@ namespace Mapping
 							goto case 8;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F66","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F66","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(Core.First(closure.var3_filter_elements_nodename))
 																			))
@@ -597,7 +597,7 @@ namespace Mapping
 							goto case 11;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F67","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F67","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(Core.First(closure.var4_filter_elements_nodename))
 																			))
@@ -610,7 +610,7 @@ namespace Mapping
 							goto case 14;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F706","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F706","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(Core.First(closure.var5_filter_elements_nodename))
 																			))
@@ -625,7 +625,7 @@ namespace Mapping
 							return false;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F98_2","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(Core.First(closure.var6_filter_elements_nodename))
 																			))
@@ -689,7 +689,7 @@ namespace Mapping
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(var2_filter_elements_nodename.Current)
 																			))
@@ -757,7 +757,7 @@ namespace Mapping
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3;} else
 							{
 								current = Core.CreateElement(
-																			Core.CreateQName("F166","http://www.kofax.com/2014/edixml"),
+																			Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"),
 																			Core.Box(CoreTypes.NodeToString(
 																				(IMFNode)(var2_filter_elements_nodename.Current)
 																			))

@@ -10,6 +10,23 @@ namespace Mapping.Tests
 	public class JobsC4eTests
 	{
 		[Fact]
+		public void MapTo823CopiesLockbox()
+		{
+			XElement[] messages = Jobs.Run("MapTo823", "823.edi", "Message_823");
+			Assert.Equal(2, messages.Length);
+			XElement dep = Jobs.Child(messages[0], "LoopDEP");
+			Assert.Equal(new[] { "2024-04-28", "16:00:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(dep, "DEP"), n).Single()));
+			XElement[] bps = Jobs.Children(Jobs.Child(dep, "LoopBAT"), "LoopBPS");
+			Assert.Equal(new[] { "3305.25", "2000" }, bps.Select(b => Jobs.Values(Jobs.Child(b, "BPS"), "F782").Single()));
+			Assert.Equal("2024-04-26", Jobs.Values(Jobs.Child(bps[0], "BPS"), "F513").Single());
+			Assert.Equal("PORTLAND", Jobs.Values(Jobs.Child(bps[0], "LoopN1"), "F19").Single());
+			Assert.Equal(new[] { "INV24-3108", "INV24-3112" }, Jobs.Children(bps[0], "LoopRMT").Select(r => Jobs.Values(Jobs.Child(r, "RMT"), "F127").Single()));
+			Assert.Equal("3305.25", Jobs.Values(Jobs.Child(Jobs.Child(bps[0], "LoopRMT"), "RMT"), "F782_1").Single());
+			Assert.Equal("2024-04-15", Jobs.Values(Jobs.Child(bps[1], "LoopRMT"), "F373").Single());
+			Assert.Equal("LBX77411", Jobs.Values(Jobs.Child(messages[1], "LoopDEP"), "F127_1").Single());
+		}
+
+		[Fact]
 		public void MapTo824CopiesApplicationAdvice()
 		{
 			XElement[] messages = Jobs.Run("MapTo824", "824.edi", "Message_824");
