@@ -2,8 +2,6 @@ using System;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Functions.MathW3C;
-using Dalnezo.Functions.Xslt;
 using Core = Dalnezo.Functions.Core;
 namespace Mapping
 {
