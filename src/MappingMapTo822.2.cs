@@ -3,7 +3,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 
 using MF_fnCore = Dalnezo.Functions.Core;
-using MF_fnGenerated = Dalnezo.Functions.Mapping___;
 
 namespace Mapping {
 	public partial class MappingMapTo822 : Dalnezo.TraceProvider {
@@ -28,17 +27,17 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F479", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F479", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F479", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F479", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F142", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F142", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F142", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F142", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F124", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F124", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F124", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F124", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -46,14 +45,14 @@ namespace Mapping {
 							// F373 is parsed as a date and written back with DateToString, so the
 							// output holds the date in its normalised text form, not the raw
 							// source string.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							// F337 goes through the same parse-and-format round trip as a time
 							// value.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F337", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 6:
@@ -61,19 +60,19 @@ namespace Mapping {
 							// F28 is parsed as a decimal and formatted again, so the output is the
 							// decimal's canonical text rather than the text as it appeared in the
 							// source.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F28", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F28", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F28", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F455", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F455", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F455", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F455", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							// Setting state to 0 here makes this the last element; the next
 							// MoveNext call returns false.
 							state = 0;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F480", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F480", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F480", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F480", (Dalnezo.Mapforce.IMFNode)MF_fnCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -229,12 +228,12 @@ namespace Mapping {
 							state = 2;
 							// The header segment comes first. The same qname in var2_create_qname
 							// is reused later by the trailer segment.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"ST", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"ST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"BGN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"BGN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -265,7 +264,7 @@ namespace Mapping {
 							  // The arguments do not follow the order in which the caches were
 							  // built (F337 and F623 come before F624). They must match the
 							  // parameter order of seq9_join.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq9_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var4_create_qname, var14_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq9_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, closure.var4_create_qname, var14_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -298,7 +297,7 @@ namespace Mapping {
 							{
 							  // One N2 element is written for each N2 source element, with no
 							  // caching; seq11_map receives the source node directly.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N2", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq11_map((Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq11_map((Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 							  pos++;
 							  return true;
 							}
@@ -320,7 +319,7 @@ namespace Mapping {
 							}
 							else
 							{
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N3", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq12_map((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq12_map((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 							  pos++;
 							  return true;
 							}
@@ -340,7 +339,7 @@ namespace Mapping {
 							}
 							else
 							{
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N4", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq13_join(closure.var28_filter_elements_nodename));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq13_join(closure.var28_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -366,7 +365,7 @@ namespace Mapping {
 							  // The caches are passed in a different order from the one they were
 							  // built in (F364_1 before F365_2). The order must match seq14_join's
 							  // parameters.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"PER", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -394,7 +393,7 @@ namespace Mapping {
 							  var38_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F607_2", var37_first));
 							  var39_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F782", var37_first));
 							  var40_filter_elements_nodename = new MF_fnCore.SequenceCache(MF_fnCore.FilterElements(@"F607_1", var37_first));
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopRTE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq15_join(var37_first, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, closure.var4_create_qname));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopRTE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq15_join(var37_first, var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, closure.var4_create_qname));
 							  pos++;
 							  return true;
 							}
@@ -415,7 +414,7 @@ namespace Mapping {
 							{
 							  // CUR reuses var19_create_qname, the same qname that the element at
 							  // state 5 passes to seq10_join.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CUR", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq18_join(closure.var19_create_qname, closure.var41_filter_elements_nodename));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq18_join(closure.var19_create_qname, closure.var41_filter_elements_nodename));
 							  pos++;
 							  return true;
 							}
@@ -445,7 +444,7 @@ namespace Mapping {
 							  // seq19_join gets both the N1 node and the whole LoopN1 node, plus
 							  // the three qnames shared with the other segments, so its parameter
 							  // order has to be kept exactly.
-							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopN1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq19_join(closure.var18_create_qname, closure.var19_create_qname, var45_first, var49_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var44_filter_elements_nodename, closure.var4_create_qname));
+							  current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq19_join(closure.var18_create_qname, closure.var19_create_qname, var45_first, var49_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var44_filter_elements_nodename, closure.var4_create_qname));
 							  pos++;
 							  return true;
 							}
@@ -457,14 +456,14 @@ namespace Mapping {
 							var42_filter_elements_nodename = null;
 							// The totals segment is written once, after every loop has finished,
 							// and always, with no existence check.
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CTT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq40_join(closure.var51_first, closure.var52_filter_elements_nodename, closure.var53_filter_elements_nodename, closure.var54_filter_elements_nodename, closure.var55_filter_elements_nodename, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"CTT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq40_join(closure.var51_first, closure.var52_filter_elements_nodename, closure.var53_filter_elements_nodename, closure.var54_filter_elements_nodename, closure.var55_filter_elements_nodename, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename));
 							pos++;
 							return true;
 						case 29:
 							// The trailer segment is last. It reuses var2_create_qname from the
 							// header, so both ends write an element with the same name.
 							state = 0;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"SE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo822.seq41_seq_(closure.var58_first, closure.var2_create_qname));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"SE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo822.seq41_seq_(closure.var58_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -535,7 +534,7 @@ namespace Mapping {
 						{
 						case 1:
 							state = 2;
-							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F143", @"http://www.kofax.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F143", closure.var1_first)))));
+							current = MF_fnCore.CreateElement(MF_fnCore.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"),MF_fnCore.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fnCore.First(MF_fnCore.FilterElements(@"F143", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:

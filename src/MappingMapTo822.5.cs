@@ -37,7 +37,7 @@ namespace Mapping
               return true;
             case 2 :
               state = 3 ;
-              current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 3 :
@@ -49,31 +49,31 @@ namespace Mapping
               // F280 is parsed as a decimal and written back, so the output carries the canonical
               // decimal form rather than the source text; a value that does not parse fails here
               // rather than being copied.
-              current = Core.CreateElement(Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F280",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F280",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 6 :
               state = 9 ;
               if (!Core.Exists(Core.FilterElements("F98_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 9; break; }
-              current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 9 :
               state = 12 ;
               if (!Core.Exists(Core.FilterElements("F100_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 12; break; }
-              current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 12 :
               state = 15 ;
               if (!Core.Exists(Core.FilterElements("F669",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 15; break; }
-              current = Core.CreateElement(Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F669",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F669",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 15 :
               state = 18 ;
               if (!Core.Exists(Core.FilterElements("F374_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 18; break; }
-              current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 18 :
@@ -82,7 +82,7 @@ namespace Mapping
               // Dates go through ParseDate and DateToString, so the value is normalised to the
               // runtime's date form; unparseable text fails the mapping instead of passing
               // through.
-              current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 21 :
@@ -90,73 +90,73 @@ namespace Mapping
               if (!Core.Exists(Core.FilterElements("F337_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 24; break; }
               // Times are round-tripped through ParseTime and TimeToString in the same way as
               // dates, normalising the textual form.
-              current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_1",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 24 :
               state = 27 ;
               if (!Core.Exists(Core.FilterElements("F374_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 27; break; }
-              current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 27 :
               state = 30 ;
               if (!Core.Exists(Core.FilterElements("F373_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 30; break; }
-              current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 30 :
               state = 33 ;
               if (!Core.Exists(Core.FilterElements("F337_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 33; break; }
-              current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_2",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 33 :
               state = 36 ;
               if (!Core.Exists(Core.FilterElements("F374_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 36; break; }
-              current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 36 :
               state = 39 ;
               if (!Core.Exists(Core.FilterElements("F373_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 39; break; }
-              current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 39 :
               state = 42 ;
               if (!Core.Exists(Core.FilterElements("F337_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 42; break; }
-              current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_3",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 42 :
               state = 45 ;
               if (!Core.Exists(Core.FilterElements("F374_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 45; break; }
-              current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 45 :
               state = 48 ;
               if (!Core.Exists(Core.FilterElements("F373_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 48; break; }
-              current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 48 :
               state = 51 ;
               if (!Core.Exists(Core.FilterElements("F337_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 51; break; }
-              current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_4",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 51 :
               state = 54 ;
               if (!Core.Exists(Core.FilterElements("F374_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 54; break; }
-              current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 54 :
               state = 57 ;
               if (!Core.Exists(Core.FilterElements("F373_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 57; break; }
-              current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
             case 57 :
@@ -164,7 +164,7 @@ namespace Mapping
               // The last field sets state 0 whether or not it exists, so the next call returns
               // false and the sequence ends.
               if (!Core.Exists(Core.FilterElements("F337_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename)))) { state = 0; break; }
-              current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_5",(IMFNode)Core.First(closure.var2_filter_elements_nodename))))))));
               pos++;
               return true;
           }
@@ -285,7 +285,7 @@ namespace Mapping
               // moves on to the cleanup state.
               state = 3;
               if (!var24_filter_elements_nodename.MoveNext()) { state = 4; break; }
-              current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq21_map((IMFNode)var24_filter_elements_nodename.Current));
+              current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq21_map((IMFNode)var24_filter_elements_nodename.Current));
               pos++;
               return true;
             case 4 :
@@ -298,7 +298,7 @@ namespace Mapping
             case 6 :
               state = 6;
               if (!var25_filter_elements_nodename.MoveNext()) { state = 7; break; }
-              current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq22_map((IMFNode)var25_filter_elements_nodename.Current));
+              current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq22_map((IMFNode)var25_filter_elements_nodename.Current));
               pos++;
               return true;
             case 7 :
@@ -307,7 +307,7 @@ namespace Mapping
               // N4 is emitted at most once, and only if the cached sequence from the closure has
               // any element; otherwise this state goes on to PER without yielding.
               if (!Core.Exists(closure.var12_filter_elements_nodename)) { state = 11; break; }
-              current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var12_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var12_filter_elements_nodename));
               pos++;
               return true;
             case 11 :
@@ -329,7 +329,7 @@ namespace Mapping
               // The F365 and F364 caches are passed in the order 1, F364_1, F365_2, F364_2 (var30,
               // var32, var31, var33), which differs from the order they were filtered in. Swapping
               // them changes which field seq24_join treats as which.
-              current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq24_join((IMFNode)var26_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq24_join((IMFNode)var26_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename));
               pos++;
               return true;
             case 13 :
@@ -338,7 +338,7 @@ namespace Mapping
               // CUR is optional and emitted once when the closure's currency sequence is
               // non-empty; it gets the same QName that the header element receives.
               if (!Core.Exists(closure.var19_filter_elements_nodename)) { state = 17; break; }
-              current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var2_create_qname, closure.var19_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var2_create_qname, closure.var19_filter_elements_nodename));
               pos++;
               return true;
             case 17 :
@@ -361,7 +361,7 @@ namespace Mapping
               // The ACT field caches are handed to seq26_join in an order that differs from the
               // filtering order, together with the LoopACT node itself and a QName from the
               // closure; the argument order must match seq26_join's parameters.
-              current = Core.CreateElement(Core.CreateQName("LoopACT", "http://www.kofax.com/2014/edixml"), new seq26_join(var28_first, var33_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, (IMFNode)var27_filter_elements_nodename.Current, closure.var29_create_qname));
+              current = Core.CreateElement(Core.CreateQName("LoopACT", "http://www.galtarix.com/2014/edixml"), new seq26_join(var28_first, var33_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, (IMFNode)var27_filter_elements_nodename.Current, closure.var29_create_qname));
               pos++;
               return true;
             case 19 :

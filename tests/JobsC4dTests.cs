@@ -10,6 +10,20 @@ namespace Mapping.Tests
 	public class JobsC4dTests
 	{
 		[Fact]
+		public void MapTo822CopiesAccountAnalysis()
+		{
+			XElement[] messages = Jobs.Run("MapTo822", "822.edi", "Message_822");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			Assert.Equal(new[] { "186", "187" }, Jobs.Children(messages[0], "DTM").Select(d => Jobs.Values(d, "F374").Single()));
+			XElement act = Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "LoopACT");
+			Assert.Equal("125.5", Jobs.Values(Jobs.Child(act, "ADJ"), "F782_1").Single());
+			Assert.Equal(new[] { "150000", "4320.55" }, Jobs.Children(Jobs.Child(act, "LoopBAL"), "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal(new[] { "0101", "1000" }, Jobs.Children(act, "LoopSER").Select(s => Jobs.Values(Jobs.Child(s, "SER"), "F234").Single()));
+			Assert.Equal("EA", Jobs.Values(Jobs.Child(Jobs.Child(act, "LoopSER"), "CTP"), "F355").Single());
+		}
+
+		[Fact]
 		public void MapTo864CopiesTextMessage()
 		{
 			XElement[] messages = Jobs.Run("MapTo864", "864.edi", "Message_864");
