@@ -9,7 +9,7 @@ namespace Mapping {
 		/// <summary>
 		/// Every element built through CreateEdiElement gets this namespace.
 		/// </summary>
-		private const string EdiXmlNamespace = "http://www.vendor.example/2014/edixml";
+		private const string EdiXmlNamespace = "http://www.galtarix.com/2014/edixml";
 
 		private static object CreateEdiElement(string localName, string text)
 		{

@@ -1,4 +1,3 @@
-using Dalnezo.CoreTypes;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 
@@ -6,9 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Dalnezo.Core;
 using Dalnezo.Mapforce;
-using Dalnezo.Functions.Core;
 
 namespace Mapping
 {

@@ -129,12 +129,12 @@ namespace Mapping
 								// The thirty var1..var30 sequences and var2_first are passed
 								// straight through to the LIN builder; this class does not read
 								// them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var31_create_qname, closure.var32_first, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var31_create_qname, closure.var32_first, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename));
 								++pos;
 								return true;
 							// This case only opens the PKG enumerator and yields nothing. The open
@@ -167,7 +167,7 @@ namespace Mapping
 									// The arguments are not in the order of the variables they
 									// come from. seq22_join takes them by position, so changing
 									// this order puts field values into the wrong output fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq22_join(var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq22_join(var39_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -207,7 +207,7 @@ namespace Mapping
 									// The argument order matches seq23_join's parameter positions,
 									// not the variable numbering, for example var56 first and
 									// var44 last.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.kofax.com/2014/edixml"), new seq23_join(var56_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var54_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var53_filter_elements_nodename, var45_filter_elements_nodename, var52_filter_elements_nodename, var44_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.galtarix.com/2014/edixml"), new seq23_join(var56_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var54_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var53_filter_elements_nodename, var45_filter_elements_nodename, var52_filter_elements_nodename, var44_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -226,7 +226,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRS", "http://www.kofax.com/2014/edixml"), new seq24_join(closure.var57_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRS", "http://www.galtarix.com/2014/edixml"), new seq24_join(closure.var57_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -243,7 +243,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var58_filter_elements_nodename, closure.var31_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var58_filter_elements_nodename, closure.var31_create_qname));
 									++pos;
 									return true;
 								}
@@ -265,7 +265,7 @@ namespace Mapping
 								{
 									var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
 									var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var61_filter_elements_nodename, var60_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var61_filter_elements_nodename, var60_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -283,7 +283,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq27_join(closure.var62_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var62_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -297,7 +297,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDP", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var63_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDP", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var63_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -320,13 +320,13 @@ namespace Mapping
 								{
 									// The F380 name is created again on every iteration, and var65
 									// holds it only so it can be passed to seq29_join.
-									var65_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
+									var65_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
 									var66_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FST", (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
 									var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", var66_first));
 									var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F374", var66_first));
 									var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", var66_first));
 									var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F128", var66_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFST", "http://www.kofax.com/2014/edixml"), new seq29_join(var65_create_qname, var66_first, var68_filter_elements_nodename, var69_filter_elements_nodename, var70_filter_elements_nodename, var67_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current, closure.var31_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFST", "http://www.galtarix.com/2014/edixml"), new seq29_join(var65_create_qname, var66_first, var68_filter_elements_nodename, var69_filter_elements_nodename, var70_filter_elements_nodename, var67_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current, closure.var31_create_qname));
 									++pos;
 									return true;
 								}
@@ -360,7 +360,7 @@ namespace Mapping
 									// var80 and var81 are names built once by the caller and
 									// shared by every LoopSHP. As elsewhere, the positions must
 									// match seq36_join's parameters.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSHP", "http://www.kofax.com/2014/edixml"), new seq36_join(var75_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, closure.var80_create_qname, var79_filter_elements_nodename, var73_filter_elements_nodename, closure.var81_create_qname, var78_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var71_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSHP", "http://www.galtarix.com/2014/edixml"), new seq36_join(var75_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, closure.var80_create_qname, var79_filter_elements_nodename, var73_filter_elements_nodename, closure.var81_create_qname, var78_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var71_filter_elements_nodename.Current));
 									++pos;
 									return true;
 								}
@@ -378,7 +378,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var82_filter_elements_nodename, closure.var31_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var82_filter_elements_nodename, closure.var31_create_qname));
 									++pos;
 									return true;
 								}
@@ -391,7 +391,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var83_filter_elements_nodename, closure.var31_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var83_filter_elements_nodename, closure.var31_create_qname));
 									++pos;
 									return true;
 								}
@@ -407,7 +407,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var84_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var84_filter_elements_nodename));
 									++pos;
 									return true;
 								}

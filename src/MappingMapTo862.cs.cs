@@ -90,7 +90,7 @@ namespace Mapping
 							// The first element yielded is SHP, whose children are the optional
 							// shipment fields built by seq37_join.
 							current = Core.CreateElement(
-									 Core.CreateQName("SHP", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("SHP", "http://www.galtarix.com/2014/edixml"), 
 									(System.Collections.IEnumerable)new seq37_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename));
 		
 							// Position counts the elements yielded so far, SHP included.
@@ -126,7 +126,7 @@ namespace Mapping
 								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var11_filter_elements_nodename.Current));
 		
 								current = Core.CreateElement(
-										 Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
+										 Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
 										new seq38_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
 		
 								pos++;
@@ -246,7 +246,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 		
 							pos++;
@@ -260,7 +260,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 		
 							pos++;
@@ -274,7 +274,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 		
 							pos++;
@@ -304,7 +304,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 		
 							pos++;
@@ -334,7 +334,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 		
 							pos++;
@@ -415,7 +415,7 @@ namespace Mapping
 							// Unlike the other two fields, F128 has no presence check. It is read
 							// directly from var1_current and written for every REF.
 							current = Core.CreateElement(
-									 Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 		
 							pos++;
@@ -429,7 +429,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 		
 							pos++;
@@ -445,7 +445,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 		
 							pos++;
@@ -532,7 +532,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F103", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -546,7 +546,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F80", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		
 							pos++;
@@ -560,7 +560,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F23", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -574,7 +574,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F22", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -588,7 +588,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F79", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -602,7 +602,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -616,7 +616,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		
 							pos++;
@@ -713,7 +713,7 @@ namespace Mapping
 							// F40 is written with no presence check, so it is always the first
 							// child.
 							current = Core.CreateElement(
-									 Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F40", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -727,7 +727,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F206", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -741,7 +741,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F207", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -755,7 +755,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -769,7 +769,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 		
 							pos++;
@@ -797,7 +797,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F102", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -811,7 +811,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F407", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F407", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F407", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;
@@ -825,7 +825,7 @@ namespace Mapping
 							}
 		
 							current = Core.CreateElement(
-									 Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), 
+									 Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), 
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F225", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 		
 							pos++;

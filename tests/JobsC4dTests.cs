@@ -24,6 +24,21 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo862CopiesShippingSchedule()
+		{
+			XElement[] messages = Jobs.Run("MapTo862", "862.edi", "Message_862");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "BSS"), "F373_3").Single());
+			XElement lin = Jobs.Children(messages[0], "LoopLIN")[0];
+			Assert.Equal("12.75", Jobs.Values(Jobs.Child(lin, "UIT"), "F212").Single());
+			XElement[] fsts = Jobs.Children(lin, "LoopFST");
+			Assert.Equal(new[] { "2024-03-18", "2024-03-22" }, Jobs.Values(Jobs.Child(fsts[1], "FST"), "F373"));
+			Assert.Equal(new[] { "07:00:00", "15:00:00" }, Jobs.Children(fsts[1], "LoopJIT").Select(j => Jobs.Values(Jobs.Child(j, "JIT"), "F337").Single()));
+			Assert.Equal("ROADWAY EXPRESS", Jobs.Values(Jobs.Child(lin, "TD5"), "F387").Single());
+			Assert.Equal("2900", Jobs.Values(Jobs.Child(messages[0], "CTT"), "F347").Single());
+		}
+
+		[Fact]
 		public void MapTo864CopiesTextMessage()
 		{
 			XElement[] messages = Jobs.Run("MapTo864", "864.edi", "Message_864");
