@@ -5,11 +5,8 @@ using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.XmlDom;
 using Core = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
-using interop = Dalnezo.Mapforce.Interop;
-using IntPtrholder = Dalnezo.Functions.IntPtrholder;
 
 
 namespace Mapping

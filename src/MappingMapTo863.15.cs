@@ -25,7 +25,7 @@ namespace Mapping
   						state = 2;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F950", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F950", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
@@ -44,7 +44,7 @@ namespace Mapping
   						state = 3;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F739", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
   						    Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
@@ -70,7 +70,7 @@ namespace Mapping
   						state = 6;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
@@ -90,7 +90,7 @@ namespace Mapping
   						state = 9;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F738", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
@@ -111,7 +111,7 @@ namespace Mapping
   						state = 12;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F737", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
@@ -131,7 +131,7 @@ namespace Mapping
   						state = 15;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F740", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
   						    Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
@@ -156,7 +156,7 @@ namespace Mapping
   						state = 0;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F741", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
   						    Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
@@ -235,7 +235,7 @@ namespace Mapping
   						state = 2;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
@@ -282,7 +282,7 @@ namespace Mapping
   						state = 8;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
   						    Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(
@@ -304,7 +304,7 @@ namespace Mapping
   						state = 11;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
@@ -324,7 +324,7 @@ namespace Mapping
   						state = 14;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
   						    Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
@@ -347,7 +347,7 @@ namespace Mapping
   						state = 17;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
@@ -368,7 +368,7 @@ namespace Mapping
   						state = 0;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
@@ -424,7 +424,7 @@ namespace Mapping
   						state = 2;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
@@ -444,7 +444,7 @@ namespace Mapping
   						state = 5;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
@@ -464,7 +464,7 @@ namespace Mapping
   						state = 0;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
@@ -525,7 +525,7 @@ namespace Mapping
   						state = 2;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml")
   							,
   							new seq62_join(closure.var1_first, closure.var2_filter_elements_nodename)							
   							)
@@ -557,7 +557,7 @@ namespace Mapping
   						// before F1271 even though F1271 is filtered first.
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml")
   							,
   							new seq63_join(var6_filter_elements_nodename, var5_filter_elements_nodename)							
   							)
@@ -617,7 +617,7 @@ namespace Mapping
   						state = 2;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(
@@ -639,7 +639,7 @@ namespace Mapping
   						state = 0;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
@@ -701,7 +701,7 @@ namespace Mapping
   						state = 4;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
@@ -721,7 +721,7 @@ namespace Mapping
   						state = 0;
   						current =
   						  Dalnezo.Functions.Core.CreateElement(
-  						  Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml")
+  						  Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml")
   							,
   						    Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
   						    (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))

@@ -26,7 +26,7 @@ namespace Mapping {
 								// The TMD element is always yielded first, even when there are no
 								// MEA, DTM or REF children. Its content comes from the sequences
 								// held by the closure, and seq65_join walks them lazily.
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TMD", "http://www.galtarix.com/2014/edixml" ), new seq65_join( this.closure.var1_filter_elements_nodename, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_create_qname, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TMD", "http://www.kofax.com/2014/edixml" ), new seq65_join( this.closure.var1_filter_elements_nodename, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_create_qname, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename ) );
 								++pos;
 								return true;
 							}
@@ -68,7 +68,7 @@ namespace Mapping {
 									// F737, F738, F739, C001, F740, F741, F935, F936, F752, F1373.
 									// Reordering them here changes the output order or swaps
 									// element contents.
-									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.galtarix.com/2014/edixml" ), new seq66_join( this.var18_filter_elements_nodename, this.var15_filter_elements_nodename, this.var14_filter_elements_nodename, this.var19_filter_elements_nodename, this.var17_filter_elements_nodename, this.var22_filter_elements_nodename, this.var16_filter_elements_nodename, this.var13_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename ) );
+									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.kofax.com/2014/edixml" ), new seq66_join( this.var18_filter_elements_nodename, this.var15_filter_elements_nodename, this.var14_filter_elements_nodename, this.var19_filter_elements_nodename, this.var17_filter_elements_nodename, this.var22_filter_elements_nodename, this.var16_filter_elements_nodename, this.var13_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -101,7 +101,7 @@ namespace Mapping {
 									// Unlike MEA, DTM also passes the segment node itself and the
 									// shared var8_create_qname. The order of the remaining cached
 									// lists has to match what seq68_join expects.
-									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "DTM", "http://www.galtarix.com/2014/edixml" ), new seq68_join( (Dalnezo.Mapforce.IMFNode)this.var23_filter_elements_nodename.Current, this.var24_filter_elements_nodename, this.closure.var8_create_qname, this.var26_filter_elements_nodename, this.var28_filter_elements_nodename, this.var25_filter_elements_nodename, this.var29_filter_elements_nodename, this.var27_filter_elements_nodename ) );
+									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "DTM", "http://www.kofax.com/2014/edixml" ), new seq68_join( (Dalnezo.Mapforce.IMFNode)this.var23_filter_elements_nodename.Current, this.var24_filter_elements_nodename, this.closure.var8_create_qname, this.var26_filter_elements_nodename, this.var28_filter_elements_nodename, this.var25_filter_elements_nodename, this.var29_filter_elements_nodename, this.var27_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -128,7 +128,7 @@ namespace Mapping {
 									this.var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F352", (Dalnezo.Mapforce.IMFNode)this.var30_filter_elements_nodename.Current ) );
 									// REF passes the segment node and its F127 and F352 lists, in
 									// that order.
-									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF", "http://www.galtarix.com/2014/edixml" ), new seq69_join( (Dalnezo.Mapforce.IMFNode)this.var30_filter_elements_nodename.Current, this.var31_filter_elements_nodename, this.var32_filter_elements_nodename ) );
+									this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml" ), new seq69_join( (Dalnezo.Mapforce.IMFNode)this.var30_filter_elements_nodename.Current, this.var31_filter_elements_nodename, this.var32_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -207,7 +207,7 @@ namespace Mapping {
 								// Only the first item is used. If a sequence holds more than one
 								// node, the extra nodes are dropped.
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var1_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var1_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var1_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -215,7 +215,7 @@ namespace Mapping {
 							{
 								this.state = 7;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var2_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var2_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var2_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -223,7 +223,7 @@ namespace Mapping {
 							{
 								this.state = 10;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var3_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var3_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var3_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -231,7 +231,7 @@ namespace Mapping {
 							{
 								this.state = 13;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var4_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F937", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var4_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F937", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var4_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -239,7 +239,7 @@ namespace Mapping {
 							{
 								this.state = 16;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var5_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F938", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var5_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F938", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var5_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -247,7 +247,7 @@ namespace Mapping {
 							{
 								this.state = 19;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var6_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var6_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var6_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -267,7 +267,7 @@ namespace Mapping {
 							{
 								this.state = 25;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var9_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var9_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var9_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -280,7 +280,7 @@ namespace Mapping {
 									this.state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var10_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var10_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -387,7 +387,7 @@ namespace Mapping {
 							{
 								this.state = 4;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var1_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F737", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var1_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F737", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var1_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -395,7 +395,7 @@ namespace Mapping {
 							{
 								this.state = 7;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var2_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F738", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var2_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F738", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var2_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -408,7 +408,7 @@ namespace Mapping {
 								// the output holds the canonical decimal text rather than the
 								// input text as it came in. The other fields are copied as plain
 								// text.
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F739", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var3_filter_elements_nodename ) ) ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F739", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var3_filter_elements_nodename ) ) ) ) ) );
 								++pos;
 								return true;
 							}
@@ -419,7 +419,7 @@ namespace Mapping {
 								// C001 is a composite. The whole cached sequence goes to
 								// seq67_join, which builds the nested content, rather than just
 								// the first node's text.
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "C001", "http://www.galtarix.com/2014/edixml" ), new seq67_join( this.closure.var4_filter_elements_nodename ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "C001", "http://www.kofax.com/2014/edixml" ), new seq67_join( this.closure.var4_filter_elements_nodename ) );
 								++pos;
 								return true;
 							}
@@ -427,7 +427,7 @@ namespace Mapping {
 							{
 								this.state = 16;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var5_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F740", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var5_filter_elements_nodename ) ) ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F740", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var5_filter_elements_nodename ) ) ) ) ) );
 								++pos;
 								return true;
 							}
@@ -435,7 +435,7 @@ namespace Mapping {
 							{
 								this.state = 19;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var6_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F741", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var6_filter_elements_nodename ) ) ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F741", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var6_filter_elements_nodename ) ) ) ) ) );
 								++pos;
 								return true;
 							}
@@ -443,7 +443,7 @@ namespace Mapping {
 							{
 								this.state = 22;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var7_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F935", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var7_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F935", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var7_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -451,7 +451,7 @@ namespace Mapping {
 							{
 								this.state = 25;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var8_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F936", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var8_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F936", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var8_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -459,7 +459,7 @@ namespace Mapping {
 							{
 								this.state = 28;
 								if ( !Dalnezo.Functions.Core.Exists( this.closure.var9_filter_elements_nodename ) ) continue;
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F752", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var9_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F752", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var9_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}
@@ -472,7 +472,7 @@ namespace Mapping {
 									this.state = 0;
 									return false;
 								}
-								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1373", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var10_filter_elements_nodename ) ) ) );
+								this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1373", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( this.closure.var10_filter_elements_nodename ) ) ) );
 								++pos;
 								return true;
 							}

@@ -7,8 +7,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Functions;
-using Mapping.NTtoNC;
-using Mapping.NCtoEdifact;
 using System.Web;
 using Dalnezo.Mapforce;
 
@@ -43,7 +41,7 @@ namespace Mapping
 // _INTEGRATE_
 state = 2;
 { current = Core.CreateElement(
-    Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -70,7 +68,7 @@ state = 5;
 if (!Core.Exists(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 5; goto case 5; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -93,7 +91,7 @@ state = 8;
 if (!Core.Exists(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 8; goto case 8; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -117,7 +115,7 @@ state = 11;
 if (!Core.Exists(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 11; goto case 11; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -138,7 +136,7 @@ state = 14;
 if (!Core.Exists(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 14; goto case 14; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -161,7 +159,7 @@ state = 17;
 if (!Core.Exists(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 17; goto case 17; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -184,7 +182,7 @@ state = 20;
 if (!Core.Exists(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 20; goto case 20; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -205,7 +203,7 @@ state = 23;
 if (!Core.Exists(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 23; goto case 23; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -228,7 +226,7 @@ state = 26;
 if (!Core.Exists(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 26; goto case 26; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -251,7 +249,7 @@ state = 29;
 if (!Core.Exists(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 29; goto case 29; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -272,7 +270,7 @@ state = 32;
 if (!Core.Exists(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 32; goto case 32; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -295,7 +293,7 @@ state = 35;
 if (!Core.Exists(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 35; goto case 35; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -318,7 +316,7 @@ state = 38;
 if (!Core.Exists(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 38; goto case 38; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -339,7 +337,7 @@ state = 41;
 if (!Core.Exists(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 41; goto case 41; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -364,7 +362,7 @@ state = 0;
 if (!Core.Exists(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
   { state = 0; return false; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -451,7 +449,7 @@ return true;
 // _INTEGRATE_
 state = 2;
 { current = Core.CreateElement(
-    Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -492,7 +490,7 @@ state = 8;
 if (!Core.Exists(closure.var4_filter_elements_nodename))
   { state = 8; goto case 8; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.TimeToString(
         CoreTypes.ParseTime(
@@ -511,7 +509,7 @@ state = 11;
 if (!Core.Exists(closure.var5_filter_elements_nodename))
   { state = 11; goto case 11; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(closure.var5_filter_elements_nodename))));
@@ -530,7 +528,7 @@ state = 14;
 if (!Core.Exists(closure.var6_filter_elements_nodename))
   { state = 14; goto case 14; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.DecimalToString(
         CoreTypes.ParseDecimal(
@@ -549,7 +547,7 @@ state = 17;
 if (!Core.Exists(closure.var7_filter_elements_nodename))
   { state = 17; goto case 17; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(closure.var7_filter_elements_nodename))));
@@ -567,7 +565,7 @@ state = 0;
 if (!Core.Exists(closure.var8_filter_elements_nodename))
   { state = 0; return false; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(closure.var8_filter_elements_nodename))));
@@ -670,7 +668,7 @@ return true;
 // _INTEGRATE_
 state = 2;
 { current = Core.CreateElement(
-    Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -690,7 +688,7 @@ state = 5;
 if (!Core.Exists(closure.var2_filter_elements_nodename))
   { state = 5; goto case 5; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(
@@ -710,7 +708,7 @@ state = 0;
 if (!Core.Exists(closure.var3_filter_elements_nodename))
   { state = 0; return false; } 
 { current = Core.CreateElement(
-    Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
+    Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
     Core.Box(
       CoreTypes.NodeToString(
         (IMFNode)Core.First(

@@ -32,7 +32,7 @@ namespace Mapping
 								state = 2;
 								// TSP is emitted exactly once, first, whether or not any MEA, DTM,
 								// REF or LoopLM segments follow.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TSP","http://www.galtarix.com/2014/edixml"), new seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TSP","http://www.kofax.com/2014/edixml"), new seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -69,7 +69,7 @@ namespace Mapping
 								// (F737, F738, F739, C001, F740, F741, F935, F936, F752, F1373),
 								// not the order in which the filters were built above. Swapping
 								// two arguments would put a value under the wrong element name.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.galtarix.com/2014/edixml"), new seq72_join(var12_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var10_filter_elements_nodename, var7_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.kofax.com/2014/edixml"), new seq72_join(var12_filter_elements_nodename, var9_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var10_filter_elements_nodename, var7_filter_elements_nodename, var15_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -97,7 +97,7 @@ namespace Mapping
 								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 								// Unlike MEA, the current DTM node itself is passed along with its
 								// fields, together with a shared qualified name from the closure.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new seq74_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, closure.var24_create_qname, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq74_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, closure.var24_create_qname, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -116,7 +116,7 @@ namespace Mapping
 								}
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -137,7 +137,7 @@ namespace Mapping
 								}
 								var29_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var29_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM","http://www.galtarix.com/2014/edixml"), new seq76_join(var29_first, var30_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM","http://www.kofax.com/2014/edixml"), new seq76_join(var29_first, var30_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -247,7 +247,7 @@ namespace Mapping
 								state = 2;
 								// F1312 is written even when absent from the source, unlike the
 								// optional fields that follow.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1312","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1312", closure.var1_first))))
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1312","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1312", closure.var1_first))))
 );
 								pos++;
 								return true;
@@ -262,7 +262,7 @@ namespace Mapping
 	state = 5;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -276,7 +276,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 }
 // The value is parsed as a decimal and written back out, so the output carries the canonical
 // decimal text rather than the source spelling. For example, 007.50 becomes 7.5.
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1313","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1313","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
 );
 								pos++;
 								return true;
@@ -290,7 +290,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 0;
 	return false;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -400,7 +400,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 4;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F737","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F737","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -412,7 +412,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 7;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F738","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -426,7 +426,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 }
 // F739, F740 and F741 pass through decimal parsing and formatting. The other fields are copied as
 // text unchanged.
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F739","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F739","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
 );
 								pos++;
 								return true;
@@ -440,7 +440,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 }
 // C001 is a composite element. Its contents come from seq73_join over the C001 source sequence,
 // rather than being copied as a single text value.
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001","http://www.galtarix.com/2014/edixml"),new seq73_join(closure.var4_filter_elements_nodename))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C001","http://www.kofax.com/2014/edixml"),new seq73_join(closure.var4_filter_elements_nodename))
 ;
 								pos++;
 								return true;
@@ -452,7 +452,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 16;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
 );
 								pos++;
 								return true;
@@ -464,7 +464,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 19;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))
 );
 								pos++;
 								return true;
@@ -476,7 +476,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 22;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F935","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F935","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -488,7 +488,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 25;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F936","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F936","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -500,7 +500,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 28;
 	continue;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
 );
 								pos++;
 								return true;
@@ -514,7 +514,7 @@ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQNam
 	state = 0;
 	return false;
 }
-current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1373","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))
+current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1373","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))
 );
 								pos++;
 								return true;

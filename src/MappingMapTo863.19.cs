@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Web.Script.Serialization;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;

@@ -6,9 +6,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using P5registration;
-using P5registration_4.seefood;
-using P5registration_5.elidata;
 
 namespace Mapping
 {

@@ -2,8 +2,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Core;
-using Dalnezo.Xml.Tools;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -7,7 +7,6 @@ namespace Mapping {
     using Dalnezo.Xml;
     using Dalnezo;
     
-    using Driver;
     
     #endregion
     

@@ -66,7 +66,7 @@ namespace Mapping {
                                 // always sees a non-empty sequence. Any further nodes in that
                                 // sequence are ignored, and only the first one becomes the
                                 // element's text.
-                                current = Core.CreateElement(Core.CreateQName("F939", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F939", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 4:
@@ -75,7 +75,7 @@ namespace Mapping {
                                     state = 7;
                                     goto case 7;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F940", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F940", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 7:
@@ -88,7 +88,7 @@ namespace Mapping {
                                 // value. The output holds the decimal's own string form rather
                                 // than the source text as typed, so text that is not a decimal
                                 // cannot pass through unchanged.
-                                current = Core.CreateElement(Core.CreateQName("F942", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F942", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 10:
@@ -97,7 +97,7 @@ namespace Mapping {
                                     state = 13;
                                     goto case 13;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 13:
@@ -106,7 +106,7 @@ namespace Mapping {
                                     state = 16;
                                     goto case 16;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F943", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F943", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 16:
@@ -115,7 +115,7 @@ namespace Mapping {
                                     state = 19;
                                     goto case 19;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F944", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F944", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 19:
@@ -124,7 +124,7 @@ namespace Mapping {
                                     state = 22;
                                     goto case 22;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F945", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var7_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F945", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var7_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 22:
@@ -133,7 +133,7 @@ namespace Mapping {
                                     state = 25;
                                     goto case 25;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var8_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var8_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 25:
@@ -147,7 +147,7 @@ namespace Mapping {
                                 }
                                 // The decimal round trip applies here too: the value is written in
                                 // decimal form, not copied as text.
-                                current = Core.CreateElement(Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var9_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var9_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                         }
@@ -230,7 +230,7 @@ namespace Mapping {
                                 // The first four fields and the last one are decimals and are
                                 // rewritten from the parsed value. Only the F355 field is copied
                                 // as plain text.
-                                current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var1_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 4:
@@ -239,7 +239,7 @@ namespace Mapping {
                                     state = 7;
                                     goto case 7;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 7:
@@ -248,7 +248,7 @@ namespace Mapping {
                                     state = 10;
                                     goto case 10;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F609_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F609_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 10:
@@ -257,7 +257,7 @@ namespace Mapping {
                                     state = 13;
                                     goto case 13;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F949", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F949", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 13:
@@ -266,7 +266,7 @@ namespace Mapping {
                                     state = 16;
                                     goto case 16;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 16:
@@ -278,7 +278,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F942", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F942", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                         }
@@ -338,14 +338,14 @@ namespace Mapping {
                                 // There is no existence check here. F673 is read directly from the
                                 // children of var1_current, so that node is expected to hold it,
                                 // and this step always yields.
-                                current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F673", closure.var1_current))))));
+                                current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F673", closure.var1_current))))));
                                 pos++;
                                 return true;
                             case 2:
                                 this.state = 3;
                                 // This is also unconditional. The F380 child is expected to be
                                 // present and to hold text that parses as a decimal.
-                                current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F380", closure.var1_current))))))));
+                                current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F380", closure.var1_current))))))));
                                 pos++;
                                 return true;
                             case 3:
@@ -356,7 +356,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                         }
@@ -428,7 +428,7 @@ namespace Mapping {
                                 // This step is unconditional. F374 is read directly from
                                 // var1_current's children, so the sequence always starts with this
                                 // element.
-                                current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F374", closure.var1_current))))));
+                                current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F374", closure.var1_current))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -451,7 +451,7 @@ namespace Mapping {
                                 // The text is parsed as a time and written back in time form, so
                                 // the output holds the time's string form rather than the source
                                 // text.
-                                current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var4_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 8:
@@ -460,7 +460,7 @@ namespace Mapping {
                                     state = 11;
                                     goto case 11;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var5_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 11:
@@ -471,7 +471,7 @@ namespace Mapping {
                                 }
                                 // This is a decimal field, rewritten from the parsed value like
                                 // the others.
-                                current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))))));
+                                current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var6_filter_elements_nodename)))))));
                                 pos++;
                                 return true;
                             case 14:
@@ -480,7 +480,7 @@ namespace Mapping {
                                     state = 17;
                                     goto case 17;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var7_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var7_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 17:
@@ -491,7 +491,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var8_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var8_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                         }
@@ -548,7 +548,7 @@ namespace Mapping {
                                 this.state = 2;
                                 // This step is unconditional. The F128 child of var1_current is
                                 // expected to exist, and it is always emitted first.
-                                current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current))))));
+                                current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -557,7 +557,7 @@ namespace Mapping {
                                     state = 5;
                                     goto case 5;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var2_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                             case 5:
@@ -568,7 +568,7 @@ namespace Mapping {
                                     state = 0;
                                     return false;
                                 }
-                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
+                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode) Core.First(closure.var3_filter_elements_nodename)))));
                                 pos++;
                                 return true;
                         }

@@ -7,7 +7,6 @@ using System.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.TextParser;
-using Dalnezo.TextParser.Dom;
 using Dalnezo.Mapforce;
 using X12_Envelope;
 

@@ -39,6 +39,20 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo863CopiesTestResults()
+		{
+			XElement[] messages = Jobs.Run("MapTo863", "863.edi", "Message_863");
+			Assert.Equal(2, messages.Length);
+			XElement btr = Jobs.Child(messages[0], "BTR");
+			Assert.Equal(new[] { "2024-02-26", "11:25:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(btr, n).Single()));
+			Assert.Equal(new[] { "CERT-118822", "HT-5521" }, Jobs.Values(btr, "F127"));
+			XElement cid = Jobs.Child(Jobs.Children(messages[0], "LoopLIN")[0], "LoopCID");
+			Assert.Equal(new[] { "65500", "51200" }, Jobs.Children(cid, "LoopMEA").Select(m => Jobs.Values(Jobs.Child(m, "MEA"), "F739").Single()));
+			Assert.Equal("ASTM A1011", Jobs.Values(Jobs.Child(Jobs.Children(cid, "LoopMEA")[1], "LoopLM"), "F1271").Single());
+			Assert.Equal(new[] { "0.18", "0.72" }, Jobs.Children(cid, "LoopSTA").Select(l => Jobs.Values(Jobs.Child(l, "STA"), "F739").Single()));
+		}
+
+		[Fact]
 		public void MapTo864CopiesTextMessage()
 		{
 			XElement[] messages = Jobs.Run("MapTo864", "864.edi", "Message_864");
