@@ -31,7 +31,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("N1", @"http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", @"http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								++pos;
 								return true;
 							}
@@ -96,7 +96,7 @@ namespace Mapping
 						
 						// One N2 output per source N2 element; state stays 3, so the next call
 						// resumes at label_loop1_3 and advances the same enumerator.
-						current = Core.CreateElement(Core.CreateQName("N2", @"http://www.galtarix.com/2014/edixml"), new seq40_map((IMFNode)(var8_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("N2", @"http://www.kofax.com/2014/edixml"), new seq40_map((IMFNode)(var8_filter_elements_nodename.Current)));
 						++pos;
 						return true;
 						
@@ -120,7 +120,7 @@ namespace Mapping
 							goto label_loop1_7;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("N3", @"http://www.galtarix.com/2014/edixml"), new seq41_map((IMFNode)(var9_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("N3", @"http://www.kofax.com/2014/edixml"), new seq41_map((IMFNode)(var9_filter_elements_nodename.Current)));
 						++pos;
 						return true;
 						
@@ -142,7 +142,7 @@ namespace Mapping
 							goto label_loop1_11;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("N4", @"http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var10_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N4", @"http://www.kofax.com/2014/edixml"), new seq42_join(closure.var10_filter_elements_nodename));
 						++pos;
 						return true;
 					label_loop1_11:
@@ -169,7 +169,7 @@ namespace Mapping
 						// Each REF yields its own seq43_join over the current REF node; these
 						// caches are rebuilt on every iteration, so a REF never sees another REF's
 						// values.
-						current = Core.CreateElement(Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq43_join((IMFNode)(var11_filter_elements_nodename.Current), var12_filter_elements_nodename, var13_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq43_join((IMFNode)(var11_filter_elements_nodename.Current), var12_filter_elements_nodename, var13_filter_elements_nodename));
 						++pos;
 						return true;
 						
@@ -205,7 +205,7 @@ namespace Mapping
 						// Argument order differs from creation order: var18 (F364_1) is passed
 						// before var19 (F365_2) and var17 (F364_2) comes last, which gives the
 						// output order F93, F365_1, F364_1, F365_2, F364_2.
-						current = Core.CreateElement(Core.CreateQName("PER", @"http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)(var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), new seq44_join((IMFNode)(var14_filter_elements_nodename.Current), var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
 						++pos;
 						return true;
 						
@@ -287,7 +287,7 @@ namespace Mapping
 								// F98_1 is written even when the source has no F98_1; the value is
 								// then whatever NodeToString returns for the First of an empty
 								// sequence.
-								current = Core.CreateElement(Core.CreateQName("F98_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								++pos;
 								return true;
 							}
@@ -302,7 +302,7 @@ namespace Mapping
 									
 								// Only the first node is used; any later F93 siblings in the
 								// sequence are ignored.
-								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -315,7 +315,7 @@ namespace Mapping
 									goto case 8; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F66", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -328,7 +328,7 @@ namespace Mapping
 									goto case 11; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F67", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -341,7 +341,7 @@ namespace Mapping
 									goto case 14; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F706", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -356,7 +356,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F98_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -464,7 +464,7 @@ namespace Mapping
 							goto label_loop2_3;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+						current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
 						++pos;
 						return true;
 						
@@ -563,7 +563,7 @@ namespace Mapping
 							goto label_loop3_3;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("F166", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
+						current = Core.CreateElement(Core.CreateQName("F166", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current))));
 						++pos;
 						return true;
 						
@@ -641,7 +641,7 @@ namespace Mapping
 									goto case 4; // fallthrough
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F19", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F19", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F19", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F19", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -654,7 +654,7 @@ namespace Mapping
 									goto case 7; // fallthrough
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F156", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F156", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -667,7 +667,7 @@ namespace Mapping
 									goto case 10; // fallthrough
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F116", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F116", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F116", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -680,7 +680,7 @@ namespace Mapping
 									goto case 13; // fallthrough
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F26", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F26", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -693,7 +693,7 @@ namespace Mapping
 									goto case 16; // fallthrough
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F309", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F309", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F309", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -708,7 +708,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F310", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First(Core.FilterElements("F310", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							}
@@ -773,7 +773,7 @@ namespace Mapping
 								state = 2;
 								// F128 is read from the REF node itself, while F127 and F352 come
 								// from the caches built by the caller.
-								current = Core.CreateElement(Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								++pos;
 								return true;
 							}
@@ -786,7 +786,7 @@ namespace Mapping
 									goto case 5; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -799,7 +799,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -869,7 +869,7 @@ namespace Mapping
 								state = 2;
 								// F366 is read directly from the PER node; every other field comes
 								// from a cached sequence.
-								current = Core.CreateElement(Core.CreateQName("F366", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F366", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
 								++pos;
 								return true;
 							}
@@ -882,7 +882,7 @@ namespace Mapping
 									goto case 5; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -895,7 +895,7 @@ namespace Mapping
 									goto case 8; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F365_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -908,7 +908,7 @@ namespace Mapping
 									goto case 11; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F364_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -921,7 +921,7 @@ namespace Mapping
 									goto case 14; // fallthrough
 								}
 									
-								current = Core.CreateElement(Core.CreateQName("F365_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							}
@@ -934,7 +934,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F364_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 							}

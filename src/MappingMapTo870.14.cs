@@ -10,13 +10,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using core = global::Dalnezo.Functions.Core;
-using fn = global::Dalnezo.Functions.Functions;
-using altovafn = global::Dalnezo.Functions.Functions;
-using xsd = global::Dalnezo.Functions.Functions;
-using dalnezo = global::Dalnezo.Functions.Functions;
-using op = global::Dalnezo.Functions.Operators;
 using user = global::Mapping;
-using OTH = Dalnezo.Mapforce.OutputTreeHandler;
 
 
 namespace Mapping

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

@@ -31,7 +31,7 @@ namespace Mapping {
 						switch (state) {
 							case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISR", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISR", "http://www.kofax.com/2014/edixml"), 
 								new seq58_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -61,7 +61,7 @@ namespace Mapping {
 							// built in. seq59_join writes its fields in constructor order (F750,
 							// F559, F751, F352, F752, F822, F1073), so that order sets the output
 							// element order.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), 
 								new seq59_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -78,7 +78,7 @@ namespace Mapping {
 							case 6:
 							if (!var14_filter_elements_nodename.MoveNext()) { state = 7; break; }
 							var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (IMFNode)var14_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), 
 								new seq60_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -101,7 +101,7 @@ namespace Mapping {
 							// Fields reach seq61_join in the order F373, F337, F623, F624, F1250,
 							// F1251, not the order they were filtered in. This sets their position
 							// in the output DTM element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), 
 								new seq61_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -115,7 +115,7 @@ namespace Mapping {
 							// dispose. When N1 is absent, the break falls through to state 14 with
 							// no output.
 							if (!Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), 
 								new seq62_join(closure.var23_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -127,7 +127,7 @@ namespace Mapping {
 							
 							case 15:
 							if (!var24_filter_elements_nodename.MoveNext()) { state = 16; break; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), 
 								new seq63_map((IMFNode)var24_filter_elements_nodename.Current)
 							);
 							pos++; return true;
@@ -141,7 +141,7 @@ namespace Mapping {
 							
 							case 18:
 							if (!var25_filter_elements_nodename.MoveNext()) { state = 19; break; }
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), 
 								new seq64_map((IMFNode)var25_filter_elements_nodename.Current)
 							);
 							pos++; return true;
@@ -155,7 +155,7 @@ namespace Mapping {
 							// one element. The output order TD1, TD5, TD3, TD4 is set by the state
 							// chain, not by the numbering.
 							if (!Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), 
 								new seq65_join(closure.var26_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -163,7 +163,7 @@ namespace Mapping {
 							case 23:
 							state = 26;
 							if (!Dalnezo.Functions.Core.Exists(closure.var27_filter_elements_nodename)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), 
 								new seq66_join(closure.var27_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -173,7 +173,7 @@ namespace Mapping {
 							if (!Dalnezo.Functions.Core.Exists(closure.var28_filter_elements_nodename)) break; 
 							// TD5 also receives the closure's QName that names the ISR status
 							// child, so its contents can reuse that element name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), 
 								new seq67_join(closure.var28_filter_elements_nodename, closure.var1_create_qname)
 							);
 							pos++; return true;
@@ -181,7 +181,7 @@ namespace Mapping {
 							case 29:
 							state = 32;
 							if (!Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), 
 								new seq68_join(closure.var29_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -189,7 +189,7 @@ namespace Mapping {
 							case 32:
 							state = 35;
 							if (!Dalnezo.Functions.Core.Exists(closure.var30_filter_elements_nodename)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), 
 								new seq69_join(closure.var30_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -203,7 +203,7 @@ namespace Mapping {
 							if (!var31_filter_elements_nodename.MoveNext()) { state = 37; break; }
 							var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)var31_filter_elements_nodename.Current));
 							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var31_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
 								new seq70_join((IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, var33_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -233,7 +233,7 @@ namespace Mapping {
 							// constructor parameters, which is not the order the filters were
 							// built in. To reorder SAC output fields, change this call, not the
 							// filter lines.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), 
 								new seq71_join((IMFNode)var34_filter_elements_nodename.Current, var37_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var39_filter_elements_nodename, var45_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var46_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var35_filter_elements_nodename)
 							);
 							pos++; return true;
@@ -252,7 +252,7 @@ namespace Mapping {
 							// null node.
 							var48_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (IMFNode)var47_filter_elements_nodename.Current));
 							var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var48_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), 
 								new seq72_join(var48_first, var49_filter_elements_nodename, (IMFNode)var47_filter_elements_nodename.Current)
 							);
 							pos++; return true;
@@ -355,7 +355,7 @@ namespace Mapping {
 							// The F373 text is parsed as a date and written back in standard date
 							// form, so input that cannot be parsed fails here rather than being
 							// copied as it is.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f373Elements))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f373Elements))))));
 							pos++; return true;
 							
 							case 5:
@@ -363,7 +363,7 @@ namespace Mapping {
 							// This is the last state, so an absent F641 ends the sequence directly
 							// instead of falling through.
 							if (!Dalnezo.Functions.Core.Exists(closure.f641Elements)) return false; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f641Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F641", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f641Elements))));
 							pos++; return true;
 						}
 					}
@@ -431,43 +431,43 @@ namespace Mapping {
 						switch (state) {
 							case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.pidNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.pidNode)))));
 							pos++; return true;
 							
 							case 2:
 							state = 5;
 							if (!Dalnezo.Functions.Core.Exists(closure.f750Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f750Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f750Elements))));
 							pos++; return true;
 							
 							case 5:
 							state = 8;
 							if (!Dalnezo.Functions.Core.Exists(closure.f559Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f559Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f559Elements))));
 							pos++; return true;
 							
 							case 8:
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists(closure.f751Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f751Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f751Elements))));
 							pos++; return true;
 							
 							case 11:
 							state = 14;
 							if (!Dalnezo.Functions.Core.Exists(closure.f352Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f352Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f352Elements))));
 							pos++; return true;
 							
 							case 14:
 							state = 17;
 							if (!Dalnezo.Functions.Core.Exists(closure.f752Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f752Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f752Elements))));
 							pos++; return true;
 							
 							case 17:
 							state = 20;
 							if (!Dalnezo.Functions.Core.Exists(closure.f822Elements)) break; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f822Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f822Elements))));
 							pos++; return true;
 							
 							case 20:
@@ -475,7 +475,7 @@ namespace Mapping {
 							// The final optional field returns false directly when absent, because
 							// no later state exists.
 							if (!Dalnezo.Functions.Core.Exists(closure.f1073Elements)) return false; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f1073Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f1073Elements))));
 							pos++; return true;
 						}
 					}
@@ -531,18 +531,18 @@ namespace Mapping {
 						switch (state) {
 							case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F673", closure.qtyNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F673", closure.qtyNode)))));
 							pos++; return true;
 							
 							case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", closure.qtyNode)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", closure.qtyNode)))))));
 							pos++; return true;
 							
 							case 3:
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(closure.f355Elements)) return false; 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f355Elements))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.f355Elements))));
 							pos++; return true;
 						}
 					}

@@ -35,7 +35,7 @@ namespace Mapping
 		            {
 		              // The field values are copied as text, except F373, F337 and F28, which are
 		              // parsed and written back in standard form.
-		              current = Core.CreateElement (Core.CreateQName ("F479", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F479", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
+		              current = Core.CreateElement (Core.CreateQName ("F479", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F479", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
 		              pos ++;
 		              return true;
 		            }
@@ -44,7 +44,7 @@ namespace Mapping
 		          {
 		            state = 3;
 		            {
-		              current = Core.CreateElement (Core.CreateQName ("F142", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F142", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
+		              current = Core.CreateElement (Core.CreateQName ("F142", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F142", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
 		              pos ++;
 		              return true;
 		            }
@@ -53,7 +53,7 @@ namespace Mapping
 		          {
 		            state = 4;
 		            {
-		              current = Core.CreateElement (Core.CreateQName ("F124", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F124", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
+		              current = Core.CreateElement (Core.CreateQName ("F124", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F124", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
 		              pos ++;
 		              return true;
 		            }
@@ -64,7 +64,7 @@ namespace Mapping
 		            {
 		              // F373 is parsed as a date and rewritten as date text, so the output holds
 		              // the normalised form rather than the raw input characters.
-		              current = Core.CreateElement (Core.CreateQName ("F373", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DateToString (CoreTypes.ParseDate (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F373", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
+		              current = Core.CreateElement (Core.CreateQName ("F373", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.DateToString (CoreTypes.ParseDate (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F373", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
 		              pos ++;
 		              return true;
 		            }
@@ -75,7 +75,7 @@ namespace Mapping
 		            {
 		              // F337 is parsed as a time and rewritten as time text in the same way as the
 		              // date above.
-		              current = Core.CreateElement (Core.CreateQName ("F337", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.TimeToString (CoreTypes.ParseTime (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F337", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
+		              current = Core.CreateElement (Core.CreateQName ("F337", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.TimeToString (CoreTypes.ParseTime (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F337", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
 		              pos ++;
 		              return true;
 		            }
@@ -86,7 +86,7 @@ namespace Mapping
 		            {
 		              // F28 is parsed as a decimal and rewritten, so the amount comes out in
 		              // standard decimal text.
-		              current = Core.CreateElement (Core.CreateQName ("F28", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString (CoreTypes.ParseDecimal (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F28", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
+		              current = Core.CreateElement (Core.CreateQName ("F28", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.DecimalToString (CoreTypes.ParseDecimal (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F28", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))))));
 		              pos ++;
 		              return true;
 		            }
@@ -95,7 +95,7 @@ namespace Mapping
 		          {
 		            state = 8;
 		            {
-		              current = Core.CreateElement (Core.CreateQName ("F455", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F455", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
+		              current = Core.CreateElement (Core.CreateQName ("F455", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F455", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
 		              pos ++;
 		              return true;
 		            }
@@ -105,7 +105,7 @@ namespace Mapping
 		            // This is the last field, so the state goes straight to 0.
 		            state = 0;
 		            {
-		              current = Core.CreateElement (Core.CreateQName ("F480", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F480", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
+		              current = Core.CreateElement (Core.CreateQName ("F480", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F480", (IMFNode)Core.First (this.closure.var1_filter_elements_nodename))))));
 		              pos ++;
 		              return true;
 		 	          }
@@ -267,12 +267,12 @@ namespace Mapping
 						// element name from var2_create_qname, the same name later handed to SE.
 						case 1:
 							state = 2;
-							current = Core.CreateElement (Core.CreateQName ("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_ (this.closure.var1_first, this.closure.var2_create_qname));
+							current = Core.CreateElement (Core.CreateQName ("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_ (this.closure.var1_first, this.closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement (Core.CreateQName ("BSR", "http://www.galtarix.com/2014/edixml"), new seq8_join (this.closure.var3_first, this.closure.var4_create_qname, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
+							current = Core.CreateElement (Core.CreateQName ("BSR", "http://www.kofax.com/2014/edixml"), new seq8_join (this.closure.var3_first, this.closure.var4_create_qname, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -291,7 +291,7 @@ namespace Mapping
 								// The F363 values are cached before the element is built, so the
 								// child join reads the same nodes each time it walks them.
 								var15_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F363", (IMFNode)var14_filter_elements_nodename.Current));
-								current = Core.CreateElement (Core.CreateQName ("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join (var15_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
+								current = Core.CreateElement (Core.CreateQName ("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join (var15_filter_elements_nodename, (IMFNode)var14_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -310,7 +310,7 @@ namespace Mapping
 							{
 								var17_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F127", (IMFNode)var16_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F352", (IMFNode)var16_filter_elements_nodename.Current));
-								current = Core.CreateElement (Core.CreateQName ("REF", "http://www.galtarix.com/2014/edixml"), new seq10_join ((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("REF", "http://www.kofax.com/2014/edixml"), new seq10_join ((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -325,7 +325,7 @@ namespace Mapping
 							if (!Core.Exists (this.closure.var19_filter_elements_nodename)) state = 12;
 							else
 							{
-								current = Core.CreateElement (Core.CreateQName ("TD3", "http://www.galtarix.com/2014/edixml"), new seq11_join (this.closure.var19_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("TD3", "http://www.kofax.com/2014/edixml"), new seq11_join (this.closure.var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -335,7 +335,7 @@ namespace Mapping
 							if (!Core.Exists (this.closure.var20_filter_elements_nodename)) state = 15;
 							else
 							{
-								current = Core.CreateElement (Core.CreateQName ("TD4", "http://www.galtarix.com/2014/edixml"), new seq12_join (this.closure.var20_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("TD4", "http://www.kofax.com/2014/edixml"), new seq12_join (this.closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -345,7 +345,7 @@ namespace Mapping
 							if (!Core.Exists (this.closure.var21_filter_elements_nodename)) state = 18;
 							else
 							{
-								current = Core.CreateElement (Core.CreateQName ("TD5", "http://www.galtarix.com/2014/edixml"), new seq13_join (this.closure.var21_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("TD5", "http://www.kofax.com/2014/edixml"), new seq13_join (this.closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -374,7 +374,7 @@ namespace Mapping
 								// The arguments are not in the order they were built. seq14_join
 								// expects F93, F66, F67, F706, F98_2 in that order, so keep this
 								// order if the constructor changes.
-								current = Core.CreateElement (Core.CreateQName ("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq14_join (var25_first, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("LoopN1", "http://www.kofax.com/2014/edixml"), new seq14_join (var25_first, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, (IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -397,7 +397,7 @@ namespace Mapping
 								var37_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F623", (IMFNode)var31_filter_elements_nodename.Current));
 								// The DTM fields are passed as F373, F337, F623, F624, F1250,
 								// F1251, which differs from the order they are read in.
-								current = Core.CreateElement (Core.CreateQName ("DTM", "http://www.galtarix.com/2014/edixml"), new seq23_join ((IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("DTM", "http://www.kofax.com/2014/edixml"), new seq23_join ((IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -415,7 +415,7 @@ namespace Mapping
 								// Only the first LM in each LoopLM is used.
 								var39_first = (IMFNode)Core.First (Core.FilterElements ("LM", (IMFNode)var38_filter_elements_nodename.Current));
 								var40_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F822", var39_first));
-								current = Core.CreateElement (Core.CreateQName ("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq24_join (var39_first, var40_filter_elements_nodename, (IMFNode)var38_filter_elements_nodename.Current));
+								current = Core.CreateElement (Core.CreateQName ("LoopLM", "http://www.kofax.com/2014/edixml"), new seq24_join (var39_first, var40_filter_elements_nodename, (IMFNode)var38_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -438,7 +438,7 @@ namespace Mapping
 								var45_filter_elements_nodename = new Core.SequenceCache (Core.FilterElements ("F734", var43_first));
 								// var4_create_qname is the same element name given to BSR, so the
 								// HL loops use that name too.
-								current = Core.CreateElement (Core.CreateQName ("LoopHL", "http://www.galtarix.com/2014/edixml"), new seq27_join (var43_first, var45_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode)var41_filter_elements_nodename.Current, this.closure.var4_create_qname));
+								current = Core.CreateElement (Core.CreateQName ("LoopHL", "http://www.kofax.com/2014/edixml"), new seq27_join (var43_first, var45_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, (IMFNode)var41_filter_elements_nodename.Current, this.closure.var4_create_qname));
 								pos++;
 								return true;
 							}
@@ -449,7 +449,7 @@ namespace Mapping
 							if (!Core.Exists (this.closure.var46_filter_elements_nodename)) state = 33;
 							else
 							{
-								current = Core.CreateElement (Core.CreateQName ("CTT", "http://www.galtarix.com/2014/edixml"), new seq82_join (this.closure.var46_filter_elements_nodename));
+								current = Core.CreateElement (Core.CreateQName ("CTT", "http://www.kofax.com/2014/edixml"), new seq82_join (this.closure.var46_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -458,7 +458,7 @@ namespace Mapping
 							{
 								// SE is always the last element, and it uses the same qname as ST.
 								state = 0;
-								current = Core.CreateElement (Core.CreateQName ("SE", "http://www.galtarix.com/2014/edixml"), new seq83_seq_ (this.closure.var47_first, this.closure.var2_create_qname));
+								current = Core.CreateElement (Core.CreateQName ("SE", "http://www.kofax.com/2014/edixml"), new seq83_seq_ (this.closure.var47_first, this.closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -552,7 +552,7 @@ namespace Mapping
 		          {
 		            state = 2;
 		            {
-		              current = Core.CreateElement (Core.CreateQName ("F143", "http://www.galtarix.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F143", this.closure.var1_first)))));
+		              current = Core.CreateElement (Core.CreateQName ("F143", "http://www.kofax.com/2014/edixml"), Core.Box (CoreTypes.NodeToString ((IMFNode)Core.First (Core.FilterElements ("F143", this.closure.var1_first)))));
 		              pos ++;
 		              return true;
 		            }

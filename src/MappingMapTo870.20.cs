@@ -5,7 +5,6 @@ namespace Mapping {
 	using System.Web;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xslt;
 	using Dalnezo.Types;
 	using Core = Dalnezo.Functions.Core;
 	

@@ -2,7 +2,6 @@ using System;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -25,7 +24,7 @@ namespace Mapping
 						state = 2;
 						// Yields the header element first; its children come from seq25_join,
 						// which is only enumerated when the element's content is read.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"LM", @"http://www.galtarix.com/2014/edixml")), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"LM", @"http://www.kofax.com/2014/edixml")), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2:
@@ -48,7 +47,7 @@ namespace Mapping
 						var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1270", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 						// The arguments are passed F1270 first, then F1271. seq26_join emits them
 						// in that order, so swapping them would reorder the output fields.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"LQ", @"http://www.galtarix.com/2014/edixml")), new seq26_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"LQ", @"http://www.kofax.com/2014/edixml")), new seq26_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 						pos++;
 						return true;
 					case 4:
@@ -145,7 +144,7 @@ namespace Mapping
 						state = 2;
 						// F559 is emitted with no existence check, unlike F822. Only the first
 						// matching F559 child of var1_first is used.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
 						pos++;
 						return true;
 					case 2:
@@ -158,7 +157,7 @@ namespace Mapping
 						}
 						// Only the first node of the sequence is taken. Any further matches are
 						// ignored.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					} }
@@ -246,7 +245,7 @@ namespace Mapping
 							goto case 4;
 						}
 						// Only the first F1270 node is used, converted to its string value.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
@@ -257,7 +256,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					} }

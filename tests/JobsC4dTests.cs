@@ -66,5 +66,21 @@ namespace Mapping.Tests
 			Assert.Equal("DAY02", Jobs.Values(Jobs.Child(Jobs.Child(mits[0], "LoopN1"), "N1"), "F67").Single());
 			Assert.Equal(new[] { "", "SS" }, Jobs.Children(mits[0], "MSG").Select(m => Jobs.Values(m, "F934").SingleOrDefault() ?? ""));
 		}
+
+		[Fact]
+		public void MapTo870CopiesOrderStatusReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo870", "870.edi", "Message_870");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("10:30:00", Jobs.Values(Jobs.Child(messages[0], "BSR"), "F337_1").Single());
+			XElement[] hls = Jobs.Children(messages[0], "LoopHL");
+			Assert.Equal(new[] { "O", "I", "I" }, hls.Select(h => Jobs.Values(Jobs.Child(h, "HL"), "F735").Single()));
+			XElement po1 = Jobs.Child(hls[1], "LoopPO1");
+			Assert.Equal("0.45", Jobs.Values(Jobs.Child(po1, "PO1"), "F212").Single());
+			XElement isr = Jobs.Child(po1, "LoopISR");
+			Assert.Equal("2024-03-18", Jobs.Values(Jobs.Child(isr, "ISR"), "F373").Single());
+			Assert.Equal(new[] { "300", "200" }, Jobs.Children(isr, "QTY").Select(q => Jobs.Values(q, "F380").Single()));
+			Assert.Equal("1250", Jobs.Values(Jobs.Child(isr, "SAC"), "F610").Single());
+		}
 	}
 }
