@@ -8,7 +8,6 @@ namespace Mapping
 	using Dalnezo.IO;
 	using Dalnezo.Mapforce;
 	using Dalnezo.TextParser;
-	using Dalnezo.Functions.Closures;
 	using Core = Dalnezo.Functions.Core;
 	using CoreTypes = Dalnezo.CoreTypes;
 	

@@ -1,0 +1,25 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo854, MapTo855, MapTo859 and MapTo868 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC4cTests
+	{
+		[Fact]
+		public void MapTo868CopiesElectronicFormStructure()
+		{
+			XElement[] messages = Jobs.Run("MapTo868", "868.edi", "Message_868");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "1800 F STREET NW", "ROOM 4020" }, Jobs.Values(Jobs.Child(messages[0], "DMI"), "F166"));
+			Assert.Equal(new[] { "40", "8.5" }, Jobs.Children(Jobs.Child(messages[0], "LoopE10"), "E13").Select(e => Jobs.Values(e, "F905").Single()));
+			XElement e24 = Jobs.Child(Jobs.Child(messages[0], "LoopE20"), "LoopE24");
+			Assert.Equal(new[] { "20", "20.25" }, Jobs.Children(e24, "E26").Select(e => Jobs.Values(e, "F725").Single()));
+			Assert.Equal(new[] { "SIGNATURE OF OFFEROR", "DATE SIGNED" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopE30"), "LoopE34"), "F352").Skip(1));
+			Assert.Equal("3", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopE10"), "E10"), "F490").Single());
+		}
+	}
+}
