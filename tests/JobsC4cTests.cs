@@ -10,6 +10,20 @@ namespace Mapping.Tests
 	public class JobsC4cTests
 	{
 		[Fact]
+		public void MapTo854CopiesShipmentDeliveryDiscrepancy()
+		{
+			XElement[] messages = Jobs.Run("MapTo854", "854.edi", "Message_854");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-17", "13:45:00" }, new[] { "F373", "F337" }.Select(f => Jobs.Values(Jobs.Child(messages[0], "G62"), f).Single()));
+			Assert.Equal(new[] { "SHORTAGE ON DELIVERY", "SEE DETAIL", "CONSIGNEE NOTED EXCEPTION" }, Jobs.Children(messages[0], "K1").SelectMany(k => Jobs.Values(k, "F61")));
+			XElement n1 = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopN1");
+			Assert.Equal(new[] { "DAMAGED CARTON", "CRUSHED CORNER" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "G07"), "F225"));
+			Assert.Equal(new[] { "SH", "DM" }, Jobs.Children(n1, "LoopQ8").Select(q => Jobs.Values(Jobs.Child(q, "Q8"), "F33").Single()));
+			Assert.Equal("DAYTON", Jobs.Values(Jobs.Child(Jobs.Child(n1, "LoopQ8"), "LoopN1"), "F19").Single());
+			Assert.Equal("2.5", Jobs.Values(Jobs.Child(messages[1], "LoopLX"), "F80").Single());
+		}
+
+		[Fact]
 		public void MapTo868CopiesElectronicFormStructure()
 		{
 			XElement[] messages = Jobs.Run("MapTo868", "868.edi", "Message_868");
