@@ -4,7 +4,6 @@ namespace Mapping
 	using System.Collections;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Exceptions;
 	using Dalnezo.Mapforce;
 	using System.Linq;
 
@@ -14,7 +13,7 @@ namespace Mapping
 		/// Every element this step creates is qualified with this namespace, so changing it renames
 		/// all output elements.
 		/// </summary>
-		private const string EdiXmlNamespace = "http://www.galtarix.com/2014/edixml";
+		private const string EdiXmlNamespace = "http://www.kofax.com/2014/edixml";
 
 		/// <summary>
 		/// Looks up children named name under the first node of parent only; any later parent nodes

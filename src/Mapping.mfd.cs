@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSchema;
 using DalnezoXML = Dalnezo.Xml;
 using Dalnezo.Mapforce;
 

@@ -5,10 +5,10 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -44,7 +44,7 @@ namespace Mapping
 								state = 0;
 								// F3 has no existence check, so it is always emitted. It is read
 								// from the current record rather than from the F363 source.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current)) as IMFNode)));
 								this.pos++;
 								return true;
 							default: return false;
@@ -117,7 +117,7 @@ namespace Mapping
 								state = 2;
 								// F100 is emitted without an existence check, so the source record
 								// is expected to carry it.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F100", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F100", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								// Counts emitted elements only. Skipped optional fields do not
 								// advance Position.
 								this.pos++;
@@ -127,13 +127,13 @@ namespace Mapping
 								// An absent optional field falls through to the next step in the
 								// same call. No empty element is produced for it.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F645", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F645", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F645", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F645", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F645", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F150", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F150", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F150", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 8:
@@ -142,19 +142,19 @@ namespace Mapping
 								// The value goes through a decimal parse and back to text. The
 								// text must therefore parse as a decimal, and the output is the
 								// normalised form rather than the raw source text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F58", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F58", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F503", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 14;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F503", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F503", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F503", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F503", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 14:
 								state = 17;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F504", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 17;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F504", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F504", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F504", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F504", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 17:
@@ -162,7 +162,7 @@ namespace Mapping
 								// This is the last step, so an absent F212 ends the sequence here
 								// by returning false rather than jumping on.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F212", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F212", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F212", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							default: return false;
@@ -224,31 +224,31 @@ namespace Mapping
 								// An absent F23 jumps to the F22 step, so F22 is still emitted in
 								// this call.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F23", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F23", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F23", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 4:
 								state = 5;
 								// F22 has no existence check, so it is always emitted.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F22", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F22", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F187", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F187", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F187", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F128", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 11;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F127", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 14;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F127", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F127", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 14:
@@ -256,13 +256,13 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F642", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 17;
 								// F642 is normalised through a decimal parse and back to text, so
 								// it must be numeric text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F642", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F642", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F642", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F642", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 17:
 								state = 20;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F899", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 20;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F899", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F899", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F899", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F899", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 20:
@@ -271,7 +271,7 @@ namespace Mapping
 								// F373 goes through a date parse and back to text. The source must
 								// hold a parsable date, and the output uses the date text form of
 								// the conversion.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F373", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F373", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 23:
@@ -279,7 +279,7 @@ namespace Mapping
 								// This is the final step, and an absent F898 ends the sequence
 								// directly.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F898", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F898", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F898", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F898", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F898", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							default: return false;
@@ -339,7 +339,7 @@ namespace Mapping
 							case 1:
 								state = 4;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F108", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F108", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F108", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F108", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F108", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 4:
@@ -347,13 +347,13 @@ namespace Mapping
 								// F109 is required and is converted through a date parse, so a
 								// missing or non-date value cannot be skipped the way optional
 								// fields are.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F109", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F109", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F109", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F109", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 5:
 								state = 6;
 								// F374 is emitted as plain text without an existence check.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F374", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F374", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 6:
@@ -361,19 +361,19 @@ namespace Mapping
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F111", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 9;
 								// F111 is converted through a time parse and back to text, so the
 								// source must hold a parsable time.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F111", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F111", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F111", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F111", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							case 9:
 								state = 12;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F206", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 12;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F206", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F206", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 12:
 								state = 15;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F207", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) goto case 15;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F207", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F207", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)));
 								this.pos++;
 								return true;
 							case 15:
@@ -381,7 +381,7 @@ namespace Mapping
 								// This is the last step. An absent F21 ends the sequence here.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements("F21", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode))) return false;
 								// F21 is normalised through a decimal parse.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F21", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F21", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode) as IMFNode))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F21", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F21", Functions.Core.First(closure.var1_filter_elements_nodename) as IMFNode)) as IMFNode)))));
 								this.pos++;
 								return true;
 							default: return false;

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Web;
-using StaticMembers = Dalnezo.StaticMembers;
 using FunctionLib = Dalnezo.Functions.Core;
 
 namespace Mapping

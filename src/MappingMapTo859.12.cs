@@ -1,16 +1,12 @@
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Json;
-using Dalnezo.Collections;
-using Dalnezo.Functions.DateTimeExt.Components;
 using Dalnezo.Types;
 using System;
 using System.Linq;
 using System.Collections;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Converters;
-using Dalnezo.Extensions.Globals;
+using Functions = Dalnezo.Functions;
 namespace Mapping
 {
 	public partial class MappingMapTo859 : TraceProvider

@@ -15,7 +15,7 @@ namespace Mapping
 		/// </summary>
 		private static object CreateEdiElement(string localName, object node)
 		{
-			return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(localName, "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)node)));
+			return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(localName, "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)node)));
 		}
 
 		private partial class seq48_join : System.Collections.IEnumerable

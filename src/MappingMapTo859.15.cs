@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;	
-using dalnezo_CoreLib;
 
 namespace Mapping
 {
@@ -38,7 +37,7 @@ namespace Mapping
 
 Dalnezo.Functions.Core.CreateElement(
 
-Dalnezo.Functions.Core.CreateQName("S5", "http://www.galtarix.com/2014/edixml"), 
+Dalnezo.Functions.Core.CreateQName("S5", "http://www.kofax.com/2014/edixml"), 
 new Mapping.MappingMapTo859.seq55_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 pos++;
 				return true;
@@ -88,7 +87,7 @@ pos++;
 
 Dalnezo.Functions.Core.CreateElement(
 
-Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), 
+Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), 
 new Mapping.MappingMapTo859.seq56_join(var18_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var17_filter_elements_nodename));
 pos++;
 				return true;
@@ -133,7 +132,7 @@ pos++;
 
 Dalnezo.Functions.Core.CreateElement(
 
-Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), 
+Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), 
 new Mapping.MappingMapTo859.seq57_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename));
 pos++;
 				return true;
@@ -172,7 +171,7 @@ pos++;
 
 Dalnezo.Functions.Core.CreateElement(
 
-Dalnezo.Functions.Core.CreateQName("H6", "http://www.galtarix.com/2014/edixml"), 
+Dalnezo.Functions.Core.CreateQName("H6", "http://www.kofax.com/2014/edixml"), 
 new Mapping.MappingMapTo859.seq58_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var28_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename));
 pos++;
 				return true;
@@ -221,7 +220,7 @@ pos++;
 
 Dalnezo.Functions.Core.CreateElement(
 
-Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), 
+Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), 
 new Mapping.MappingMapTo859.seq59_join(var32_first, var36_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename));
 pos++;
 				return true;
@@ -388,7 +387,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 							
 								
 								Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F165", "http://www.galtarix.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F165", "http://www.kofax.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 									Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
@@ -408,7 +407,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 							
 									
 							Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F163", "http://www.galtarix.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F163", "http://www.kofax.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -434,7 +433,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						// F81 is normalised through decimal parsing, like F165, so its text must
 						// be a valid decimal whenever it is present.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
@@ -460,7 +459,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 9;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -487,7 +486,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						// F382 is also converted through decimal parsing, while the neighbouring
 						// fields are copied as plain text.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F382", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F382", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
@@ -512,7 +511,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 15;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -538,7 +537,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						
 						// F183 gets the same decimal normalisation as F382.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
@@ -563,7 +562,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 21;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -587,7 +586,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 24;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -612,7 +611,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 27;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -639,7 +638,7 @@ public seq55_join(	Dalnezo.Mapforce.IMFNode var1_first,
 						state = 0;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F190", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F190", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -763,7 +762,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						
 						// F432 is emitted first and copied as text.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -789,7 +788,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						// F373 is parsed as a date and rewritten in the runtime's date string
 						// form. Input that ParseDate does not accept is not caught here.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 								
 							Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(
@@ -816,7 +815,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						state = 10;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -843,7 +842,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						// F337 is parsed as a time and rewritten in the runtime's time string
 						// form.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 								
 							Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(
@@ -870,7 +869,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						state = 16;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -897,7 +896,7 @@ public seq56_join(	System.Collections.IEnumerable var1_filter_elements_nodename,
 						// F624 goes through decimal parsing, so a non-numeric value fails here
 						// rather than being copied as it is.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
@@ -1016,7 +1015,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 							
 							
 							Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 							
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -1038,7 +1037,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 						state = 5;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -1062,7 +1061,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 						state = 8;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(
@@ -1089,7 +1088,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 						// Within N9, F373 is date-normalised and F337 is time-normalised, the same
 						// as in G62.
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 								
 							Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(
@@ -1115,7 +1114,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 						state = 14;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 								
 							Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(
@@ -1142,7 +1141,7 @@ public seq57_join(	Dalnezo.Mapforce.IMFNode var1_current,
 						state = 0;
 						
 						current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode) 
 										Dalnezo.Functions.Core.First(

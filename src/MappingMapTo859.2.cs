@@ -35,7 +35,7 @@ namespace Mapping
 								// Its fields come from seq5_seq_, which reads only the first node.
 								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GS", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GS", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -66,11 +66,11 @@ namespace Mapping
 								// These QNames name output fields in the EDI XML namespace. They
 								// are built once per message and handed to seq6_join with the
 								// segment sequences.
-								var7_create_qname = Dalnezo.Functions.Core.CreateQName ("F140", "http://www.galtarix.com/2014/edixml");
-								var8_create_qname = Dalnezo.Functions.Core.CreateQName ("F373_1", "http://www.galtarix.com/2014/edixml");
+								var7_create_qname = Dalnezo.Functions.Core.CreateQName ("F140", "http://www.kofax.com/2014/edixml");
+								var8_create_qname = Dalnezo.Functions.Core.CreateQName ("F373_1", "http://www.kofax.com/2014/edixml");
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Y7", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("B3A", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var11_create_qname = Dalnezo.Functions.Core.CreateQName ("F146", "http://www.galtarix.com/2014/edixml");
+								var11_create_qname = Dalnezo.Functions.Core.CreateQName ("F146", "http://www.kofax.com/2014/edixml");
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("L3", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("XH", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("M1", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
@@ -78,10 +78,10 @@ namespace Mapping
 								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("M2", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("D9", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("R1", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var19_create_qname = Dalnezo.Functions.Core.CreateQName ("F329", "http://www.galtarix.com/2014/edixml");
+								var19_create_qname = Dalnezo.Functions.Core.CreateQName ("F329", "http://www.kofax.com/2014/edixml");
 								var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F9", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("R9", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-								var22_create_qname = Dalnezo.Functions.Core.CreateQName ("F76", "http://www.galtarix.com/2014/edixml");
+								var22_create_qname = Dalnezo.Functions.Core.CreateQName ("F76", "http://www.kofax.com/2014/edixml");
 								var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CM", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C3", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								// Only the first B3, SE and ST of a message are used. Any repeated
@@ -107,7 +107,7 @@ namespace Mapping
 								// compiles but puts one segment's data under another segment's
 								// name. Its constructor parameter list must be kept in step with
 								// this call.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("Message_859", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq6_join(var27_first, var19_create_qname, var35_filter_elements_nodename, var22_create_qname, var25_first, var29_filter_elements_nodename, var11_create_qname, var36_filter_elements_nodename, var8_create_qname, var28_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var7_create_qname, var30_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var23_filter_elements_nodename, var9_filter_elements_nodename, var24_filter_elements_nodename, var5_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var26_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("Message_859", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq6_join(var27_first, var19_create_qname, var35_filter_elements_nodename, var22_create_qname, var25_first, var29_filter_elements_nodename, var11_create_qname, var36_filter_elements_nodename, var8_create_qname, var28_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var7_create_qname, var30_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var23_filter_elements_nodename, var9_filter_elements_nodename, var24_filter_elements_nodename, var5_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var26_first));
 								// pos counts the elements yielded so far and is what Position
 								// reports.
 								pos++;
@@ -126,7 +126,7 @@ namespace Mapping
 								// sequence ends without a trailer.
 								if (!Dalnezo.Functions.Core.Exists(closure.var37_filter_elements_nodename))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GE", "http://www.galtarix.com/2014/edixml"), (IEnumerable) new seq100_seq_(closure.var37_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("GE", "http://www.kofax.com/2014/edixml"), (IEnumerable) new seq100_seq_(closure.var37_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -228,19 +228,19 @@ namespace Mapping
 								state = 2;
 								// Copied as text without conversion, taken from the first F479
 								// child of the first header node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -249,7 +249,7 @@ namespace Mapping
 								// The date is parsed and then written back through DateToString.
 								// The output therefore takes the runtime's date string form rather
 								// than the source text as given.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -257,7 +257,7 @@ namespace Mapping
 								state = 6;
 								// The time is parsed and reformatted the same way as the date, so
 								// the output follows TimeToString rather than the source layout.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -266,13 +266,13 @@ namespace Mapping
 								// The amount goes through ParseDecimal and DecimalToString, so the
 								// output takes the runtime's decimal text form instead of the
 								// source text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -280,7 +280,7 @@ namespace Mapping
 								// This is the last field, so state goes to 0 and the next MoveNext
 								// returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

@@ -6,7 +6,6 @@ namespace Mapping
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
-	using Dalnezo.Functions.Core;
 	
 	public partial class MappingMapTo859 : TraceProvider
 	{

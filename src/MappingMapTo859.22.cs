@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using System.Web.Caching;
 
 using Dalnezo;
 using Dalnezo.Xml;

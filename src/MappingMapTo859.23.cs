@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Xml.Dom;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using m=System.Math;
 using Core=Dalnezo.Functions.Core;

@@ -43,7 +43,7 @@ namespace Mapping
 									break;
 								// Only the first matching child is copied. Further elements with
 								// the same name under that node are ignored.
-								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -51,7 +51,7 @@ namespace Mapping
 								state = 8;
 								if(!Core.Exists(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -59,7 +59,7 @@ namespace Mapping
 								state = 11;
 								if(!Core.Exists(Core.FilterElements("F334", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F334", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F334", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -67,7 +67,7 @@ namespace Mapping
 								state = 14;
 								if(!Core.Exists(Core.FilterElements("F335", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F335", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F335", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -75,7 +75,7 @@ namespace Mapping
 								state = 17;
 								if(!Core.Exists(Core.FilterElements("F309_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -83,7 +83,7 @@ namespace Mapping
 								state = 20;
 								if(!Core.Exists(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -91,7 +91,7 @@ namespace Mapping
 								state = 23;
 								if(!Core.Exists(Core.FilterElements("F54", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F54", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F54", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -101,7 +101,7 @@ namespace Mapping
 								state = 0;
 								if(!Core.Exists(Core.FilterElements("F352_3", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_3", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_3", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -217,7 +217,7 @@ namespace Mapping
 							// existence check, so both are emitted on every walk of the sequence.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -225,7 +225,7 @@ namespace Mapping
 								state = 5;
 								if(!Core.Exists(closure.var2_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -233,7 +233,7 @@ namespace Mapping
 								state = 8;
 								if(!Core.Exists(closure.var3_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -242,7 +242,7 @@ namespace Mapping
 							// have no effect.
 							case 8:
 								state = 9;
-								current = Core.CreateElement(Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -250,7 +250,7 @@ namespace Mapping
 								state = 12;
 								if(!Core.Exists(closure.var4_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -265,7 +265,7 @@ namespace Mapping
 									break;
 								// The existence check only tests that the element is present. Its
 								// text is not checked before it is parsed.
-								current = Core.CreateElement(Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -273,7 +273,7 @@ namespace Mapping
 								state = 18;
 								if(!Core.Exists(closure.var6_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -283,7 +283,7 @@ namespace Mapping
 								state = 21;
 								if(!Core.Exists(closure.var7_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -291,7 +291,7 @@ namespace Mapping
 								state = 24;
 								if(!Core.Exists(closure.var8_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -299,7 +299,7 @@ namespace Mapping
 								state = 27;
 								if(!Core.Exists(closure.var9_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -307,7 +307,7 @@ namespace Mapping
 								state = 30;
 								if(!Core.Exists(closure.var10_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -315,7 +315,7 @@ namespace Mapping
 								state = 33;
 								if(!Core.Exists(closure.var11_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -323,7 +323,7 @@ namespace Mapping
 								state = 36;
 								if(!Core.Exists(closure.var12_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -331,7 +331,7 @@ namespace Mapping
 								state = 39;
 								if(!Core.Exists(closure.var13_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -339,7 +339,7 @@ namespace Mapping
 								state = 42;
 								if(!Core.Exists(closure.var14_filter_elements_nodename))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -349,7 +349,7 @@ namespace Mapping
 								state = 0;
 								if(!Core.Exists(closure.var15_filter_elements_nodename))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -429,7 +429,7 @@ namespace Mapping
 									break;
 								// F220, F81, F60 and F58 are parsed and re-serialised as decimals.
 								// The others are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -437,7 +437,7 @@ namespace Mapping
 								state = 7;
 								if(!Core.Exists(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -445,7 +445,7 @@ namespace Mapping
 								state = 10;
 								if(!Core.Exists(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -453,7 +453,7 @@ namespace Mapping
 								state = 13;
 								if(!Core.Exists(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -461,7 +461,7 @@ namespace Mapping
 								state = 16;
 								if(!Core.Exists(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -469,7 +469,7 @@ namespace Mapping
 								state = 19;
 								if(!Core.Exists(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -477,7 +477,7 @@ namespace Mapping
 								state = 22;
 								if(!Core.Exists(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F122", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -485,7 +485,7 @@ namespace Mapping
 								state = 25;
 								if(!Core.Exists(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -493,7 +493,7 @@ namespace Mapping
 								state = 28;
 								if(!Core.Exists(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -501,7 +501,7 @@ namespace Mapping
 								state = 31;
 								if(!Core.Exists(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									break;
-								current = Core.CreateElement(Core.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F276", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -510,7 +510,7 @@ namespace Mapping
 								state = 0;
 								if(!Core.Exists(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

@@ -3,18 +3,13 @@ namespace Mapping {
 	using Dalnezo;
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
-	using Dalnezo.Xslt;
-	using DalnezoXML;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using Dalnezo.Functions.FunctionsProvider;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using System.Web;
-	using System.Web.UI;
-	using System.Web.UI.WebControls;
 	using System.Data.OleDb;
 	
 	public partial class MappingMapTo859 : Dalnezo.TraceProvider

@@ -29,7 +29,7 @@ namespace Mapping {
               // later duplicates are dropped.
               if (!Functions.Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var1_filter_elements_nodename)))
@@ -43,7 +43,7 @@ namespace Mapping {
               // F207 has no Exists guard. It is read straight from var2_current, so an element is
               // created every time enumeration reaches this state.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F207",
@@ -59,7 +59,7 @@ namespace Mapping {
               // the output carries the decimal's string form rather than the source text verbatim.
               // The same round trip applies to F167, F232, F205, F183, F567, F761, F65 and F189.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -72,7 +72,7 @@ namespace Mapping {
               state = 11;
               if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var4_filter_elements_nodename)))
@@ -83,7 +83,7 @@ namespace Mapping {
               state = 14;
               if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -96,7 +96,7 @@ namespace Mapping {
               state = 17;
               if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -109,7 +109,7 @@ namespace Mapping {
               state = 20;
               if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -122,7 +122,7 @@ namespace Mapping {
               state = 23;
               if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -135,7 +135,7 @@ namespace Mapping {
               state = 26;
               if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 26; goto case 26; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var9_filter_elements_nodename)))
@@ -146,7 +146,7 @@ namespace Mapping {
               state = 29;
               if (!Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 29; goto case 29; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var10_filter_elements_nodename)))
@@ -157,7 +157,7 @@ namespace Mapping {
               state = 32;
               if (!Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 32; goto case 32; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var11_filter_elements_nodename)))
@@ -168,7 +168,7 @@ namespace Mapping {
               state = 35;
               if (!Functions.Core.Exists(closure.var12_filter_elements_nodename)) { state = 35; goto case 35; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var12_filter_elements_nodename)))
@@ -179,7 +179,7 @@ namespace Mapping {
               state = 38;
               if (!Functions.Core.Exists(closure.var13_filter_elements_nodename)) { state = 38; goto case 38; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var13_filter_elements_nodename)))
@@ -190,7 +190,7 @@ namespace Mapping {
               state = 41;
               if (!Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 41; goto case 41; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var14_filter_elements_nodename)))
@@ -201,7 +201,7 @@ namespace Mapping {
               state = 44;
               if (!Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 44; goto case 44; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -214,7 +214,7 @@ namespace Mapping {
               state = 47;
               if (!Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 47; goto case 47; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var16_filter_elements_nodename)))
@@ -225,7 +225,7 @@ namespace Mapping {
               state = 50;
               if (!Functions.Core.Exists(closure.var17_filter_elements_nodename)) { state = 50; goto case 50; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var17_filter_elements_nodename)))
@@ -236,7 +236,7 @@ namespace Mapping {
               state = 53;
               if (!Functions.Core.Exists(closure.var18_filter_elements_nodename)) { state = 53; goto case 53; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -249,7 +249,7 @@ namespace Mapping {
               state = 56;
               if (!Functions.Core.Exists(closure.var19_filter_elements_nodename)) { state = 56; goto case 56; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var19_filter_elements_nodename)))
@@ -260,7 +260,7 @@ namespace Mapping {
               state = 59;
               if (!Functions.Core.Exists(closure.var20_filter_elements_nodename)) { state = 59; goto case 59; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -273,7 +273,7 @@ namespace Mapping {
               state = 62;
               if (!Functions.Core.Exists(closure.var21_filter_elements_nodename)) { state = 62; goto case 62; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -286,7 +286,7 @@ namespace Mapping {
               state = 65;
               if (!Functions.Core.Exists(closure.var22_filter_elements_nodename)) { state = 65; goto case 65; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var22_filter_elements_nodename)))
@@ -299,7 +299,7 @@ namespace Mapping {
               state = 0;
               if (!Functions.Core.Exists(closure.var23_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var23_filter_elements_nodename)))
@@ -370,7 +370,7 @@ namespace Mapping {
               // H1 is always emitted first, even when every optional header sequence is empty. Its
               // children come from seq96_join.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("H1", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("H1", "http://www.kofax.com/2014/edixml"),
                 new seq96_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)
               );
               pos++;
@@ -396,7 +396,7 @@ namespace Mapping {
               // The H2 node is taken from the cursor's Current here, because the cursor moves on
               // at the next call.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("H2", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("H2", "http://www.kofax.com/2014/edixml"),
                 new seq97_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename)
               );
               pos++;
@@ -463,7 +463,7 @@ namespace Mapping {
               // F62 has no Exists guard. It is filtered from var1_first directly rather than taken
               // from a prefiltered sequence.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F62", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F62",
@@ -476,7 +476,7 @@ namespace Mapping {
               state = 5;
               if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var2_filter_elements_nodename)))
@@ -487,7 +487,7 @@ namespace Mapping {
               state = 8;
               if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var3_filter_elements_nodename)))
@@ -498,7 +498,7 @@ namespace Mapping {
               state = 11;
               if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var4_filter_elements_nodename)))
@@ -509,7 +509,7 @@ namespace Mapping {
               state = 14;
               if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F63", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var5_filter_elements_nodename)))
@@ -520,7 +520,7 @@ namespace Mapping {
               state = 17;
               if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F200", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var6_filter_elements_nodename)))
@@ -533,7 +533,7 @@ namespace Mapping {
               // F77 is the only decimal-normalised header field; the other header fields are
               // copied as text.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F77", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.DecimalToString(
                   C.ParseDecimal(
                   C.NodeToString(
@@ -548,7 +548,7 @@ namespace Mapping {
               // emitted.
               if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var8_filter_elements_nodename)))
@@ -590,7 +590,7 @@ namespace Mapping {
               state = 2;
               // F64 has no Exists guard, unlike F274 below.
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     Functions.Core.FilterElements("F64",
@@ -604,7 +604,7 @@ namespace Mapping {
               // Only the first F274 is copied. When there is none, the H2 ends after F64.
               if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
               current = Functions.Core.CreateElement(
-                Functions.Core.CreateQName("F274", "http://www.galtarix.com/2014/edixml"),
+                Functions.Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"),
                 Functions.Core.Box(C.NodeToString(
                   (IMFNode)Functions.Core.First(
                     closure.var2_filter_elements_nodename)))

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Node;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
@@ -60,7 +59,7 @@ namespace Mapping
 						}
 						string text = CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(name, (IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						// With more than one matching child, only the first one's text is used.
-						current = Core.CreateElement(Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Core.Box(decimalFields[index] ? CoreTypes.DecimalToString(CoreTypes.ParseDecimal(text)) : text));
+						current = Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(decimalFields[index] ? CoreTypes.DecimalToString(CoreTypes.ParseDecimal(text)) : text));
 						pos++;
 						return true;
 					}
@@ -131,7 +130,7 @@ namespace Mapping
 							// This step has no presence check before F96 is read.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml") /* F96 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml") /* F96 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first)))))));
 								pos++;
 								return true;
 							case 2:
@@ -207,12 +206,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml") /* F97 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml") /* F97 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F97", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml") /* F28 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml") /* F28 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -281,12 +280,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml") /* FI16 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml") /* FI16 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml") /* FI12 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml") /* FI12 */, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

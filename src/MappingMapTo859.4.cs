@@ -1,15 +1,8 @@
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
-using Dalnezo.Xml.Xsd;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.Xsl;
 using Dalnezo.Mapforce;
-using Dalnezo.Diagnostics;
 using core = Dalnezo.Functions.Core;
-using op = Dalnezo.Operators.Core;
-using user = Mapping.UserFunctions;
 
 namespace Mapping
 {

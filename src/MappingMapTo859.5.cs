@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
  

@@ -6,6 +6,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 
 namespace Mapping

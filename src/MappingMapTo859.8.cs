@@ -5,11 +5,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 using SchemaTypes0 = Dalnezo.Xml;
-using SchemaTypes1 = DefaultNamespace;
-using SchemaTypes2 = ipteku;
-using SchemaTypes3 = www.dalnezo.com.mapforce.MapToEDIFACT.IGeneratedSchemaData;
-using SchemaTypes4 = xmlns;
-using SchemaTypes5 = xsi;
 
 namespace Mapping
 {

@@ -2,8 +2,6 @@
 
 
 using Dalnezo.Mapforce;
-using EDIX = Dalnezo.Schemas.EDIx;
-using INSTANCE = Dalnezo.Schemas.MappingMapTo859;
 
 namespace Mapping
 {

@@ -24,6 +24,22 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo859CopiesFreightInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo859", "859.edi", "Message_859");
+			Assert.Equal(2, messages.Length);
+			XElement b3 = Jobs.Child(messages[0], "B3");
+			Assert.Equal(new[] { "2024-03-18", "1525.75" }, new[] { "F373_1", "F193" }.Select(f => Jobs.Values(b3, f).Single()));
+			Assert.Equal(new[] { "ABCD", "WXYZ" }, Jobs.Values(Jobs.Child(messages[0], "R1"), "F140"));
+			Assert.Equal("DELIVERED TO DOCK 4", Jobs.Values(Jobs.Child(messages[0], "NTE"), "F3").Single());
+			Assert.Equal(new[] { "SEAL1", "SEAL2", "SEAL3" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN7"), "M7"), "F225"));
+			XElement l0 = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopL0");
+			Assert.Equal(new[] { "1365", "150" }, Jobs.Children(l0, "L1").Select(l => Jobs.Values(l, "F58").Single()));
+			Assert.Equal("14:32:00", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "POD"), "F337").Single());
+			Assert.Equal("410", Jobs.Values(Jobs.Child(messages[1], "L3"), "F58").Single());
+		}
+
+		[Fact]
 		public void MapTo868CopiesElectronicFormStructure()
 		{
 			XElement[] messages = Jobs.Run("MapTo868", "868.edi", "Message_868");
