@@ -82,7 +82,7 @@ namespace Mapping
 								goto case 4;
 							}
 							// Creates the element from the text of the first matching node only.
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -93,7 +93,7 @@ namespace Mapping
 								m_state = 7;
 								goto case 7;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -104,7 +104,7 @@ namespace Mapping
 								m_state = 10;
 								goto case 10;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -115,7 +115,7 @@ namespace Mapping
 								m_state = 13;
 								goto case 13;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -126,7 +126,7 @@ namespace Mapping
 								m_state = 16;
 								goto case 16;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F387", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F387", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -137,7 +137,7 @@ namespace Mapping
 								m_state = 19;
 								goto case 19;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F368", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F368", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -148,7 +148,7 @@ namespace Mapping
 								m_state = 22;
 								goto case 22;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var7_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var7_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -159,7 +159,7 @@ namespace Mapping
 								m_state = 25;
 								goto case 25;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var8_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var8_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -170,7 +170,7 @@ namespace Mapping
 								m_state = 28;
 								goto case 28;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F731", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var9_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F731", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var9_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -181,7 +181,7 @@ namespace Mapping
 								m_state = 31;
 								goto case 31;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F732", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var10_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F732", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var10_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -196,7 +196,7 @@ namespace Mapping
 							// written back out, so the output form follows DecimalToString rather
 							// than the source spelling. Input that ParseDecimal rejects fails
 							// here, not at the Exists check.
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F733", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var11_filter_elements_nodename))))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F733", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var11_filter_elements_nodename))))));
 							m_pos++;
 							return true;
 						
@@ -209,7 +209,7 @@ namespace Mapping
 								m_state = 0;
 								return false;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F284", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var12_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F284", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var12_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -340,7 +340,7 @@ namespace Mapping
 							m_state = 2;
 							// Only the first F40 child counts, and any other F40 children are
 							// ignored.
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F40", m_closure.var1_current)))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F40", m_closure.var1_current)))));
 							m_pos++;
 							return true;
 						
@@ -354,7 +354,7 @@ namespace Mapping
 								m_state = 5;
 								goto case 5;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -365,7 +365,7 @@ namespace Mapping
 								m_state = 8;
 								goto case 8;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -376,7 +376,7 @@ namespace Mapping
 								m_state = 11;
 								goto case 11;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -390,7 +390,7 @@ namespace Mapping
 							// The value makes a round trip through decimal, so its textual form
 							// follows DecimalToString and not the source text. Non-numeric input
 							// is handled, or rejected, by ParseDecimal.
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))))));
 							m_pos++;
 							return true;
 						
@@ -401,7 +401,7 @@ namespace Mapping
 								m_state = 17;
 								goto case 17;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -412,7 +412,7 @@ namespace Mapping
 								m_state = 20;
 								goto case 20;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var7_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var7_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -423,7 +423,7 @@ namespace Mapping
 								m_state = 23;
 								goto case 23;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F407", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var8_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F407", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var8_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -436,7 +436,7 @@ namespace Mapping
 								m_state = 0;
 								return false;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var9_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var9_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -550,7 +550,7 @@ namespace Mapping
 								m_state = 4;
 								goto case 4;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -561,7 +561,7 @@ namespace Mapping
 								m_state = 7;
 								goto case 7;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -572,7 +572,7 @@ namespace Mapping
 								m_state = 10;
 								goto case 10;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -585,7 +585,7 @@ namespace Mapping
 								m_state = 0;
 								return false;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -685,7 +685,7 @@ namespace Mapping
 								m_state = 4;
 								goto case 4;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var1_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -696,7 +696,7 @@ namespace Mapping
 								m_state = 7;
 								goto case 7;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F753", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F753", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var2_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -707,7 +707,7 @@ namespace Mapping
 								m_state = 10;
 								goto case 10;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var3_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -718,7 +718,7 @@ namespace Mapping
 								m_state = 13;
 								goto case 13;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F754", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F754", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var4_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -729,7 +729,7 @@ namespace Mapping
 								m_state = 16;
 								goto case 16;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var5_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -741,7 +741,7 @@ namespace Mapping
 								m_state = 0;
 								return false;
 							}
-							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F400", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
+							m_current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(m_closure.var6_filter_elements_nodename))));
 							m_pos++;
 							return true;
 						
@@ -793,45 +793,6 @@ namespace Mapping
 		private System.Collections.IEnumerable var4_filter_elements_nodename;
 		private System.Collections.IEnumerable var5_filter_elements_nodename;
 		private System.Collections.IEnumerable var6_filter_elements_nodename;
-	}
-	private partial class seq54_join : System.Collections.IEnumerable
-	{
-		private System.Collections.IEnumerable var1_filter_elements_nodename;
-		private System.Collections.IEnumerable var2_filter_elements_nodename;
-		private System.Collections.IEnumerable var3_filter_elements_nodename;
-		private System.Collections.IEnumerable var4_filter_elements_nodename;
-		private System.Collections.IEnumerable var5_filter_elements_nodename;
-		private System.Collections.IEnumerable var6_filter_elements_nodename;
-		private System.Collections.IEnumerable var7_filter_elements_nodename;
-		private System.Collections.IEnumerable var8_filter_elements_nodename;
-		private System.Collections.IEnumerable var9_filter_elements_nodename;
-		private System.Collections.IEnumerable var10_filter_elements_nodename;
-		private System.Collections.IEnumerable var11_filter_elements_nodename;
-		private System.Collections.IEnumerable var12_filter_elements_nodename;
-		private System.Collections.IEnumerable var13_filter_elements_nodename;
-		private System.Collections.IEnumerable var14_filter_elements_nodename;
-		private System.Collections.IEnumerable var15_filter_elements_nodename;
-		private System.Collections.IEnumerable var16_filter_elements_nodename;
-		private System.Collections.IEnumerable var17_filter_elements_nodename;
-		private System.Collections.IEnumerable var18_filter_elements_nodename;
-		private System.Collections.IEnumerable var19_filter_elements_nodename;
-		private System.Collections.IEnumerable var20_filter_elements_nodename;
-		private System.Collections.IEnumerable var21_filter_elements_nodename;
-		private System.Collections.IEnumerable var22_filter_elements_nodename;
-		private System.Collections.IEnumerable var23_filter_elements_nodename;
-		private System.Collections.IEnumerable var24_filter_elements_nodename;
-		private System.Collections.IEnumerable var25_filter_elements_nodename;
-		/// <summary>
-		/// The only field held as a single node rather than as a sequence of candidate nodes.
-		/// </summary>
-		private Dalnezo.Mapforce.IMFNode var26_current;
-		private System.Collections.IEnumerable var46_filter_elements_nodename;
-		private System.Collections.IEnumerable var91_filter_elements_nodename;
-		private System.Collections.IEnumerable var114_filter_elements_nodename;
-		private System.Collections.IEnumerable var133_filter_elements_nodename;
-		private System.Collections.IEnumerable var147_filter_elements_nodename;
-		private System.Collections.IEnumerable var187_filter_elements_nodename;
-		private System.Collections.IEnumerable var248_filter_elements_nodename;
 	}
 
 #endregion

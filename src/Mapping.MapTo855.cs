@@ -30,7 +30,7 @@ namespace Mapping {
                                     // The value for each child is passed as a lazy join sequence,
                                     // so the child's content is read only when the element itself
                                     // is read, not here.
-                                    current = Core.CreateElement(Core.CreateQName(@"SLN", @"http://www.kofax.com/2014/edixml"), new seq115_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"SLN", @"http://www.galtarix.com/2014/edixml"), new seq115_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
                                     // pos counts the elements handed out so far and goes up by one
                                     // on every true return.
                                     pos++;
@@ -76,7 +76,7 @@ namespace Mapping {
                                     // were created in. The join's parameter order decides where
                                     // each value goes, so a swap here would quietly put data in
                                     // the wrong field.
-                                    current = Core.CreateElement(Core.CreateQName(@"SI", @"http://www.kofax.com/2014/edixml"), new seq116_join(siNode, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var46_filter_elements_nodename, var34_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"SI", @"http://www.galtarix.com/2014/edixml"), new seq116_join(siNode, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var39_filter_elements_nodename, var46_filter_elements_nodename, var34_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var33_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 // The enumerator of the group just finished is disposed and
@@ -103,7 +103,7 @@ namespace Mapping {
                                     var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F751", pidNode));
                                     var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F752", pidNode));
                                     var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F822", pidNode));
-                                    current = Core.CreateElement(Core.CreateQName(@"PID", @"http://www.kofax.com/2014/edixml"), new seq117_join(pidNode, var49_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"PID", @"http://www.galtarix.com/2014/edixml"), new seq117_join(pidNode, var49_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var50_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 7: state = 9;
@@ -122,7 +122,7 @@ namespace Mapping {
                                     // The shared QName values from the closure are passed through
                                     // unchanged so the join can build child names in the same
                                     // namespace.
-                                    current = Core.CreateElement(Core.CreateQName(@"PO3", @"http://www.kofax.com/2014/edixml"), new seq118_join(po3Node, var61_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, var60_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"PO3", @"http://www.galtarix.com/2014/edixml"), new seq118_join(po3Node, var61_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, var60_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 10: state = 12;
@@ -145,7 +145,7 @@ namespace Mapping {
                                     // Unlike the other groups, the CTP join gets no reference to
                                     // the CTP node itself, only the cached field sequences. So its
                                     // output can depend only on those fields.
-                                    current = Core.CreateElement(Core.CreateQName(@"CTP", @"http://www.kofax.com/2014/edixml"), new seq119_join(var70_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, closure.var3_create_qname, var67_filter_elements_nodename, closure.var4_create_qname, var71_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"CTP", @"http://www.galtarix.com/2014/edixml"), new seq119_join(var70_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, closure.var3_create_qname, var67_filter_elements_nodename, closure.var4_create_qname, var71_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 13: state = 15;
@@ -187,7 +187,7 @@ namespace Mapping {
                                     // The ACK join takes about thirty inputs and they are given in
                                     // a different order from the creation order above. Keep the
                                     // argument order in step with the join's constructor.
-                                    current = Core.CreateElement(Core.CreateQName(@"ACK", @"http://www.kofax.com/2014/edixml"), new seq120_join(ackNode, var80_filter_elements_nodename, closure.var3_create_qname, var91_filter_elements_nodename, closure.var4_create_qname, var73_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var79_filter_elements_nodename, var100_filter_elements_nodename, var94_filter_elements_nodename, var88_filter_elements_nodename, var78_filter_elements_nodename, var99_filter_elements_nodename, var93_filter_elements_nodename, var87_filter_elements_nodename, var77_filter_elements_nodename, var98_filter_elements_nodename, var92_filter_elements_nodename, var86_filter_elements_nodename, var76_filter_elements_nodename, var97_filter_elements_nodename, var90_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename, var96_filter_elements_nodename, var89_filter_elements_nodename, var85_filter_elements_nodename, var83_filter_elements_nodename, var74_filter_elements_nodename, var95_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"ACK", @"http://www.galtarix.com/2014/edixml"), new seq120_join(ackNode, var80_filter_elements_nodename, closure.var3_create_qname, var91_filter_elements_nodename, closure.var4_create_qname, var73_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var79_filter_elements_nodename, var100_filter_elements_nodename, var94_filter_elements_nodename, var88_filter_elements_nodename, var78_filter_elements_nodename, var99_filter_elements_nodename, var93_filter_elements_nodename, var87_filter_elements_nodename, var77_filter_elements_nodename, var98_filter_elements_nodename, var92_filter_elements_nodename, var86_filter_elements_nodename, var76_filter_elements_nodename, var97_filter_elements_nodename, var90_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename, var96_filter_elements_nodename, var89_filter_elements_nodename, var85_filter_elements_nodename, var83_filter_elements_nodename, var74_filter_elements_nodename, var95_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 16: state = 18;
@@ -212,7 +212,7 @@ namespace Mapping {
                                     var113_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F1301", sacNode));
                                     // Only the second QName value from the closure is passed here,
                                     // not both of them as in some other groups.
-                                    current = Core.CreateElement(Core.CreateQName(@"SAC", @"http://www.kofax.com/2014/edixml"), new seq121_join(sacNode, var111_filter_elements_nodename, var106_filter_elements_nodename, var113_filter_elements_nodename, var109_filter_elements_nodename, var105_filter_elements_nodename, var112_filter_elements_nodename, var104_filter_elements_nodename, var103_filter_elements_nodename, closure.var4_create_qname, var102_filter_elements_nodename, var110_filter_elements_nodename, var107_filter_elements_nodename, var108_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"SAC", @"http://www.galtarix.com/2014/edixml"), new seq121_join(sacNode, var111_filter_elements_nodename, var106_filter_elements_nodename, var113_filter_elements_nodename, var109_filter_elements_nodename, var105_filter_elements_nodename, var112_filter_elements_nodename, var104_filter_elements_nodename, var103_filter_elements_nodename, closure.var4_create_qname, var102_filter_elements_nodename, var110_filter_elements_nodename, var107_filter_elements_nodename, var108_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 19: state = 21;
@@ -229,7 +229,7 @@ namespace Mapping {
                                     var118_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F337", dtmNode));
                                     var119_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F373", dtmNode));
                                     var120_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F1250", dtmNode));
-                                    current = Core.CreateElement(Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), new seq122_join(dtmNode, var119_filter_elements_nodename, var118_filter_elements_nodename, var116_filter_elements_nodename, var117_filter_elements_nodename, var120_filter_elements_nodename, var115_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), new seq122_join(dtmNode, var119_filter_elements_nodename, var118_filter_elements_nodename, var116_filter_elements_nodename, var117_filter_elements_nodename, var120_filter_elements_nodename, var115_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 // PO4 is not a repeating group. It is emitted at most once, and
@@ -243,7 +243,7 @@ namespace Mapping {
                                     // the PO4 case is never entered a second time whichever way it
                                     // goes.
                                     if (!Core.Exists(closure.var121_filter_elements_nodename)) break;
-                                    current = Core.CreateElement(Core.CreateQName(@"PO4", @"http://www.kofax.com/2014/edixml"), new seq123_join(closure.var121_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"PO4", @"http://www.galtarix.com/2014/edixml"), new seq123_join(closure.var121_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 case 26: state = 27;
@@ -268,7 +268,7 @@ namespace Mapping {
                                     // The whole loop node is passed as well, together with its
                                     // cached N4 children, so the join can reach data outside the
                                     // single N1 it was given.
-                                    current = Core.CreateElement(Core.CreateQName(@"LoopN1", @"http://www.kofax.com/2014/edixml"), new seq124_join(var124_first, var125_filter_elements_nodename, var126_filter_elements_nodename, var129_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, loopN1Node, var123_filter_elements_nodename));
+                                    current = Core.CreateElement(Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new seq124_join(var124_first, var125_filter_elements_nodename, var126_filter_elements_nodename, var129_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, loopN1Node, var123_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 // Setting the state to 0 stops the while loop from running again.

@@ -1,5 +1,6 @@
 using System;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;

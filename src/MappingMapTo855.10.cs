@@ -30,7 +30,7 @@ namespace Mapping
                                 // Emitted with no existence check, unlike every later case, so an
                                 // F355_1 element is always the first item of this sequence. Keep
                                 // this case first: later states assume it has already run.
-                                current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
 
                             case 2:
                                 // The next state is set before the existence check. The skip
@@ -44,12 +44,12 @@ namespace Mapping
                                 // The source text is parsed as a decimal and written back out, so
                                 // the output holds the decimal's text form rather than the raw
                                 // input. The input must therefore parse as a decimal.
-                                current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 5:
                                 state = 8;
                                 if (!(Core.Exists(Core.FilterElements("F649_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 8; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_1", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 8:
                                 state = 11;
@@ -57,64 +57,64 @@ namespace Mapping
                                 // fields after them go through decimal conversion. The triple
                                 // repeats for suffixes 1 to 5 in this fixed order.
                                 if (!(Core.Exists(Core.FilterElements("F355_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 11; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
 
                             case 11:
                                 state = 14;
                                 if (!(Core.Exists(Core.FilterElements("F1018_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 14; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 14:
                                 state = 17;
                                 if (!(Core.Exists(Core.FilterElements("F649_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 17; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_2", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 17:
                                 state = 20;
                                 if (!(Core.Exists(Core.FilterElements("F355_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 20; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
 
                             case 20:
                                 state = 23;
                                 if (!(Core.Exists(Core.FilterElements("F1018_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 23; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 23:
                                 state = 26;
                                 if (!(Core.Exists(Core.FilterElements("F649_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 26; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_3", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 26:
                                 state = 29;
                                 if (!(Core.Exists(Core.FilterElements("F355_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 29; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
 
                             case 29:
                                 state = 32;
                                 if (!(Core.Exists(Core.FilterElements("F1018_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 32; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 32:
                                 state = 35;
                                 if (!(Core.Exists(Core.FilterElements("F649_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 35; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_4", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 35:
                                 state = 38;
                                 if (!(Core.Exists(Core.FilterElements("F355_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 38; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F355_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))); pos++; return true;
 
                             case 38:
                                 state = 41;
                                 if (!(Core.Exists(Core.FilterElements("F1018_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 41; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F1018_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
 
                             case 41:
                                 // This is the last field, so the state goes to 0. Whether F649_5
                                 // is emitted or skipped, the next MoveNext call returns false.
                                 state = 0;
                                 if (!(Core.Exists(Core.FilterElements("F649_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))) { state = 0; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F649_5", (IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))))); pos++; return true;
                         }
                     }
                 }
@@ -221,14 +221,14 @@ namespace Mapping
                                 // F755 is emitted unconditionally and read straight from the
                                 // current node. The other fields come from node sequences the
                                 // caller filtered in advance.
-                                current = Core.CreateElement(Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F755", closure.var1_current))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((Core.FilterElements("F755", closure.var1_current))))))); pos++; return true;
 
                             case 2:
                                 state = 5;
                                 // Only the presence of the pre-filtered sequence is tested. When
                                 // it holds several nodes, only the first becomes F756.
                                 if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 5; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var2_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var2_filter_elements_nodename)))))); pos++; return true;
 
                             case 5:
                                 state = 8;
@@ -236,27 +236,27 @@ namespace Mapping
                                 // F757 is the only numeric field in this group. It is normalized
                                 // through decimal parsing, so its source text must be a valid
                                 // decimal.
-                                current = Core.CreateElement(Core.CreateQName("F757", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var3_filter_elements_nodename)))))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F757", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var3_filter_elements_nodename)))))))); pos++; return true;
 
                             case 8:
                                 state = 11;
                                 if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state = 11; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var4_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var4_filter_elements_nodename)))))); pos++; return true;
 
                             case 11:
                                 state = 14;
                                 if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state = 14; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var5_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var5_filter_elements_nodename)))))); pos++; return true;
 
                             case 14:
                                 state = 17;
                                 if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state = 17; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var6_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var6_filter_elements_nodename)))))); pos++; return true;
 
                             case 17:
                                 state = 20;
                                 if (!(Core.Exists(closure.var7_filter_elements_nodename))) { state = 20; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var7_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var7_filter_elements_nodename)))))); pos++; return true;
 
                             case 20:
                                 // This is the last case, so the enumerator ends after C002 whether
@@ -266,7 +266,7 @@ namespace Mapping
                                 // The C002 element's content is a seq29_map wrapped around the
                                 // same sequence. Its F704 children are enumerated only when that
                                 // content is read, not here.
-                                current = Core.CreateElement(Core.CreateQName("C002", "http://www.kofax.com/2014/edixml"), new seq29_map(closure.var8_filter_elements_nodename)); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("C002", "http://www.galtarix.com/2014/edixml"), new seq29_map(closure.var8_filter_elements_nodename)); pos++; return true;
                         }
                     }
                 }
@@ -361,7 +361,7 @@ namespace Mapping
                                 // 3, which releases it and ends the sequence. No element is
                                 // emitted for an empty input.
                                 if (!var2_filter_elements_nodename.MoveNext()) { state = 3; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F704", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current)))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F704", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current)))); pos++; return true;
 
                             case 3:
                                 state = 0;
@@ -460,34 +460,34 @@ namespace Mapping
                                 if (!(Core.Exists(closure.var1_filter_elements_nodename))) { state = 4; continue; }
                                 // Only the first node of the source sequence is used. Any further
                                 // matches are ignored.
-                                current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var1_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var1_filter_elements_nodename)))))); pos++; return true;
 
                             case 4:
                                 state = 7;
                                 if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 7; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F753", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var2_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F753", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var2_filter_elements_nodename)))))); pos++; return true;
 
                             case 7:
                                 state = 10;
                                 if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state = 10; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var3_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var3_filter_elements_nodename)))))); pos++; return true;
 
                             case 10:
                                 state = 13;
                                 if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state = 13; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F754", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var4_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F754", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var4_filter_elements_nodename)))))); pos++; return true;
 
                             case 13:
                                 state = 16;
                                 if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state = 16; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var5_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var5_filter_elements_nodename)))))); pos++; return true;
 
                             case 16:
                                 // The last case leads to state 0, so the sequence ends after F400
                                 // or after skipping it.
                                 state = 0;
                                 if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state = 0; continue; }
-                                current = Core.CreateElement(Core.CreateQName("F400", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var6_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement(Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((closure.var6_filter_elements_nodename)))))); pos++; return true;
                         }
                     }
                 }

@@ -30,7 +30,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -45,7 +45,7 @@ namespace Mapping
 									state = 4;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq42_map((IMFNode) var8_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq42_map((IMFNode) var8_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -66,7 +66,7 @@ namespace Mapping
 									state = 7;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq43_map((IMFNode) var9_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq43_map((IMFNode) var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -84,7 +84,7 @@ namespace Mapping
 									state = 11;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var10_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq44_join(closure.var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 									state = 13;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("NX2", "http://www.kofax.com/2014/edixml"), new seq45_seq_((IMFNode) var11_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq45_seq_((IMFNode) var11_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -122,7 +122,7 @@ namespace Mapping
 									// the order of the FilterElements calls.
 									var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var12_filter_elements_nodename.Current));
 									var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode) var12_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq46_join((IMFNode) var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq46_join((IMFNode) var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -147,7 +147,7 @@ namespace Mapping
 									var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode) var15_filter_elements_nodename.Current));
 									var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode) var15_filter_elements_nodename.Current));
 									var20_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode) var15_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq47_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq47_join((IMFNode) var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -161,7 +161,7 @@ namespace Mapping
 									state = 23;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq48_join(closure.var21_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq48_join(closure.var21_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -187,7 +187,7 @@ namespace Mapping
 									// Arguments follow seq49_join's parameter order; F355 and F187
 									// also appear under TD3 but are filtered separately per
 									// segment node.
-									current = Core.CreateElement(Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq49_join(var25_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq49_join(var25_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -218,7 +218,7 @@ namespace Mapping
 									var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F387", (IMFNode) var31_filter_elements_nodename.Current));
 									// Twelve cached TD5 fields are handed over in constructor
 									// order, which differs from the order of filtering.
-									current = Core.CreateElement(Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq50_join(var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq50_join(var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -245,7 +245,7 @@ namespace Mapping
 									var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F187", (IMFNode) var44_filter_elements_nodename.Current));
 									// TD3 passes its current node as well as its cached fields, so
 									// the join can reach children beyond those listed.
-									current = Core.CreateElement(Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq51_join((IMFNode) var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq51_join((IMFNode) var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var48_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -266,7 +266,7 @@ namespace Mapping
 									var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var53_filter_elements_nodename.Current));
 									var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F152", (IMFNode) var53_filter_elements_nodename.Current));
 									var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F208", (IMFNode) var53_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq52_join(var56_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq52_join(var56_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -289,7 +289,7 @@ namespace Mapping
 									var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F753", (IMFNode) var58_filter_elements_nodename.Current));
 									var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var58_filter_elements_nodename.Current));
 									var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F754", (IMFNode) var58_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq53_join(var60_filter_elements_nodename, var62_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq53_join(var60_filter_elements_nodename, var62_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -412,7 +412,7 @@ namespace Mapping
 								state = 2;
 								// F98_1 is written unconditionally; it is converted from the first
 								// F98_1 child of var1_first even when there is none.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -426,7 +426,7 @@ namespace Mapping
 								}
 								// Only the first F93 node is used; further F93 siblings in the
 								// source are dropped.
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -436,7 +436,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
@@ -446,7 +446,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -456,7 +456,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
@@ -468,7 +468,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						
@@ -553,7 +553,7 @@ namespace Mapping
 									state = 3;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -653,7 +653,7 @@ namespace Mapping
 									state = 3;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}

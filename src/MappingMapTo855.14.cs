@@ -113,7 +113,7 @@ namespace Mapping {
                                     }
                                     // Only the first matching F19 child is copied, and it is
                                     // copied as plain text. Any further F19 siblings are ignored.
-                                    current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     // pos counts emitted elements only, because skipped fields
                                     // never reach this line. After the first element, Position is
                                     // 1.
@@ -127,7 +127,7 @@ namespace Mapping {
                                         state = MapForceState.F116;
                                         goto case MapForceState.F116;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -138,7 +138,7 @@ namespace Mapping {
                                         state = MapForceState.F26;
                                         goto case MapForceState.F26;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -149,7 +149,7 @@ namespace Mapping {
                                         state = MapForceState.F309;
                                         goto case MapForceState.F309;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -160,7 +160,7 @@ namespace Mapping {
                                         state = MapForceState.F310;
                                         goto case MapForceState.F310;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -175,7 +175,7 @@ namespace Mapping {
                                         state = MapForceState.Nothing;
                                         return false;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -245,7 +245,7 @@ namespace Mapping {
                                     // F1106 has no existence check. The element is always emitted,
                                     // with its text taken from the first F1106 child of the
                                     // current node.
-                                    current = Core.CreateElement(Core.CreateQName("F1106", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1106", closure.var1_current)))));
+                                    current = Core.CreateElement(Core.CreateQName("F1106", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1106", closure.var1_current)))));
                                     pos++;
                                     return true;
                                 }
@@ -254,7 +254,7 @@ namespace Mapping {
                                     // Nothing is set before F166 is returned, so a third call
                                     // returns false.
                                     state = MapForceState.Nothing;
-                                    current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F166", closure.var1_current)))));
+                                    current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F166", closure.var1_current)))));
                                     pos++;
                                     return true;
                                 }
@@ -323,7 +323,7 @@ namespace Mapping {
                                     state = MapForceState.F127;
                                     // F128 is required here, so this step has no existence check
                                     // and always emits an element.
-                                    current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+                                    current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
                                     pos++;
                                     return true;
                                 }
@@ -339,7 +339,7 @@ namespace Mapping {
                                     }
                                     // Only the first node of the sequence is copied, even if the
                                     // caller's filter matched several.
-                                    current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -352,7 +352,7 @@ namespace Mapping {
                                         state = MapForceState.Nothing;
                                         return false;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -434,7 +434,7 @@ namespace Mapping {
                                     // F366 has no existence check and always comes first. Its text
                                     // is read from the current node rather than from a supplied
                                     // sequence.
-                                    current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
+                                    current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
                                     pos++;
                                     return true;
                                 }
@@ -448,7 +448,7 @@ namespace Mapping {
                                         state = MapForceState.F365_1;
                                         goto case MapForceState.F365_1;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -462,7 +462,7 @@ namespace Mapping {
                                     // var3 feeds F365_1, var4 feeds F364_1, and so on. The
                                     // constructor's parameter order fixes which source lands in
                                     // which element.
-                                    current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -473,7 +473,7 @@ namespace Mapping {
                                         state = MapForceState.F365_2;
                                         goto case MapForceState.F365_2;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -484,7 +484,7 @@ namespace Mapping {
                                         state = MapForceState.F364_2;
                                         goto case MapForceState.F364_2;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -497,7 +497,7 @@ namespace Mapping {
                                         state = MapForceState.Nothing;
                                         return false;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -571,7 +571,7 @@ namespace Mapping {
                                     state = MapForceState.F309_1;
                                     // F146 is emitted without an existence check, so it always
                                     // appears first, even when the others are all missing.
-                                    current = Core.CreateElement(Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F146", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F146", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -585,7 +585,7 @@ namespace Mapping {
                                         state = MapForceState.F352_1;
                                         goto case MapForceState.F352_1;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -596,7 +596,7 @@ namespace Mapping {
                                         state = MapForceState.F334;
                                         goto case MapForceState.F334;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -607,7 +607,7 @@ namespace Mapping {
                                         state = MapForceState.F335;
                                         goto case MapForceState.F335;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F334", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F334", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -618,7 +618,7 @@ namespace Mapping {
                                         state = MapForceState.F309_2;
                                         goto case MapForceState.F309_2;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F335", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F335", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -629,7 +629,7 @@ namespace Mapping {
                                         state = MapForceState.F352_2;
                                         goto case MapForceState.F352_2;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -640,7 +640,7 @@ namespace Mapping {
                                         state = MapForceState.F54;
                                         goto case MapForceState.F54;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -651,7 +651,7 @@ namespace Mapping {
                                         state = MapForceState.F352_3;
                                         goto case MapForceState.F352_3;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F54", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F54", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -663,7 +663,7 @@ namespace Mapping {
                                         state = MapForceState.Nothing;
                                         return false;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -759,7 +759,7 @@ namespace Mapping {
                                         state = MapForceState.F80;
                                         goto case MapForceState.F80;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -773,7 +773,7 @@ namespace Mapping {
                                     // F80 is parsed as a decimal and written back from that value,
                                     // so the output is the decimal's string form, not the source
                                     // text. The source value must parse as a number.
-                                    current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -784,7 +784,7 @@ namespace Mapping {
                                         state = MapForceState.F22;
                                         goto case MapForceState.F22;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -795,7 +795,7 @@ namespace Mapping {
                                         state = MapForceState.F79;
                                         goto case MapForceState.F79;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -806,7 +806,7 @@ namespace Mapping {
                                         state = MapForceState.F187;
                                         goto case MapForceState.F187;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -817,7 +817,7 @@ namespace Mapping {
                                         state = MapForceState.F81;
                                         goto case MapForceState.F81;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }
@@ -830,7 +830,7 @@ namespace Mapping {
                                     }
                                     // F81 goes through the same decimal parse and reformat as F80.
                                     // The other fields here are copied as text unchanged.
-                                    current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+                                    current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
                                     pos++;
                                     return true;
                                 }
@@ -843,7 +843,7 @@ namespace Mapping {
                                         state = MapForceState.Nothing;
                                         return false;
                                     }
-                                    current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+                                    current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
                                     pos++;
                                     return true;
                                 }

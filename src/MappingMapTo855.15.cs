@@ -1,15 +1,10 @@
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Grouping;
-using Dalnezo.Emf;
 using System;
 using System.Collections;
 using System.Web;
-using Dalnezo.Mapforce.BuiltInFunctions;
-using Dalnezo.Mapforce.GeneratedSource;
 using System.Xml.XPath;
 using System.IO.Compression;
 using System.Security.Cryptography;

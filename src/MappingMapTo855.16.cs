@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;

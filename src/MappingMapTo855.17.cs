@@ -107,7 +107,7 @@ namespace Mapping
 				/// Every emitted element is qualified with this namespace. Changing it changes the
 				/// names of all 25 output elements.
 				/// </summary>
-				private const string ediNamespace = "http://www.kofax.com/2014/edixml";
+				private const string ediNamespace = "http://www.galtarix.com/2014/edixml";
 
 				/// <summary>
 				/// Must stay index-aligned with the sources array in the constructor. Both hold 25

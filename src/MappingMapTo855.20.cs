@@ -36,7 +36,7 @@ namespace Mapping
 							// Unlike every later field, F355_1 has no Exists check, so this case
 							// always produces an element. It reads the first F355_1 child of the
 							// first node in var1_filter_elements_nodename.
-							current = Core.CreateElement( Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
 							++pos;
 							return true;
 
@@ -47,14 +47,14 @@ namespace Mapping
 							// DecimalToString rather than copied as text. The output value is
 							// therefore the normalised decimal form, which can differ in spelling
 							// from the source text.
-							current = Core.CreateElement( Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 5:
 							state = 8;
 							if (!Core.Exists( Core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 8;
-							current = Core.CreateElement( Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
@@ -65,77 +65,77 @@ namespace Mapping
 							// from 1 to 5. Only the F355 fields are copied as plain text; the
 							// other two are normalised as decimals. Reordering these cases changes
 							// the element order in the output.
-							current = Core.CreateElement( Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 11:
 							state = 14;
 							if (!Core.Exists( Core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 14;
-							current = Core.CreateElement( Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 14:
 							state = 17;
 							if (!Core.Exists( Core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 17;
-							current = Core.CreateElement( Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 17:
 							state = 20;
 							if (!Core.Exists( Core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 20;
-							current = Core.CreateElement( Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 20:
 							state = 23;
 							if (!Core.Exists( Core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 23;
-							current = Core.CreateElement( Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 23:
 							state = 26;
 							if (!Core.Exists( Core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 26;
-							current = Core.CreateElement( Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 26:
 							state = 29;
 							if (!Core.Exists( Core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 29;
-							current = Core.CreateElement( Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 29:
 							state = 32;
 							if (!Core.Exists( Core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 32;
-							current = Core.CreateElement( Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 32:
 							state = 35;
 							if (!Core.Exists( Core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 35;
-							current = Core.CreateElement( Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_4", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 35:
 							state = 38;
 							if (!Core.Exists( Core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 38;
-							current = Core.CreateElement( Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F355_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) );
 							++pos;
 							return true;
 
 							case 38:
 							state = 41;
 							if (!Core.Exists( Core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) goto case 41;
-							current = Core.CreateElement( Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F1018_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 
@@ -144,7 +144,7 @@ namespace Mapping
 							// The last field sets state 0 whether or not it is present. Once it
 							// has been handled, every later MoveNext call returns false.
 							if (!Core.Exists( Core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) )) { state = 0; return false; }
-							current = Core.CreateElement( Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F649_5", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename) ) ) ) ) ) ) );
 							++pos;
 							return true;
 						}
@@ -202,7 +202,7 @@ namespace Mapping
 							state = 2;
 							// PID is emitted unconditionally. Its children are produced lazily by
 							// seq63_join from the values captured when this sequence was built.
-							current = Core.CreateElement( Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq63_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename) );
+							current = Core.CreateElement( Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq63_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename) );
 							++pos;
 							return true;
 
@@ -236,7 +236,7 @@ namespace Mapping
 							// var10: F737, F738, F739, C001, F740, F741, F935, F936, F752, F1373.
 							// This differs from the order in which the fields are fetched above,
 							// so keep the two lists aligned when editing.
-							current = Core.CreateElement( Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq64_join(var16_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var12_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename) );
+							current = Core.CreateElement( Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq64_join(var16_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var12_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename) );
 							++pos;
 							return true;
 
@@ -343,7 +343,7 @@ namespace Mapping
 							state = 2;
 							// F349 is read directly from var1_first with no Exists check, so this
 							// case always produces an element.
-							current = Core.CreateElement( Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F349", closure.var1_first) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F349", closure.var1_first) ) ) ) );
 							++pos;
 							return true;
 
@@ -353,28 +353,28 @@ namespace Mapping
 							// item. Only the first item is copied, as text, and any further items
 							// are ignored.
 							if (!Core.Exists( closure.var2_filter_elements_nodename )) goto case 5;
-							current = Core.CreateElement( Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
 							case 5:
 							state = 8;
 							if (!Core.Exists( closure.var3_filter_elements_nodename )) goto case 8;
-							current = Core.CreateElement( Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
 							case 8:
 							state = 11;
 							if (!Core.Exists( closure.var4_filter_elements_nodename )) goto case 11;
-							current = Core.CreateElement( Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
 							case 11:
 							state = 14;
 							if (!Core.Exists( closure.var5_filter_elements_nodename )) goto case 14;
-							current = Core.CreateElement( Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
@@ -383,14 +383,14 @@ namespace Mapping
 							if (!Core.Exists( closure.var6_filter_elements_nodename )) goto case 17;
 							// var6 is written out under the name F752. The output element name
 							// comes from this line, not from the position of the variable.
-							current = Core.CreateElement( Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
 							case 17:
 							state = 20;
 							if (!Core.Exists( closure.var7_filter_elements_nodename )) goto case 20;
-							current = Core.CreateElement( Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 
@@ -399,7 +399,7 @@ namespace Mapping
 							// F1073 is the last field, so state is set to 0 whether or not it is
 							// present, and later calls return false.
 							if (!Core.Exists( closure.var8_filter_elements_nodename )) { state = 0; return false; }
-							current = Core.CreateElement( Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename ) ) ) );
 							++pos;
 							return true;
 						}

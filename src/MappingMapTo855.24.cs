@@ -40,7 +40,7 @@ namespace Mapping
 								}
 								// Only the first node of the source is used and further matches
 								// are ignored. The text is copied unchanged.
-								current = CreateElement(CreateQName("F336","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F336","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -52,7 +52,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = CreateElement(CreateQName("F333","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F333","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -66,7 +66,7 @@ namespace Mapping
 								}
 								// Parsed to a decimal and written back, so the output holds the
 								// normalised decimal form rather than the source text.
-								current = CreateElement(CreateQName("F338","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F338","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -80,7 +80,7 @@ namespace Mapping
 								}
 								// Round-trips through a date value, so the output holds the
 								// normalised date form rather than the source text.
-								current = CreateElement(CreateQName("F370","http://www.kofax.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F370","http://www.galtarix.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -92,7 +92,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = CreateElement(CreateQName("F351","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F351","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -104,7 +104,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = CreateElement(CreateQName("F446","http://www.kofax.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F446","http://www.galtarix.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -116,7 +116,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = CreateElement(CreateQName("F386","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F386","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -128,7 +128,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = CreateElement(CreateQName("F362","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F362","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -140,7 +140,7 @@ namespace Mapping
 									state = 28;
 									goto case 28;
 								}
-								current = CreateElement(CreateQName("F388","http://www.kofax.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var9_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F388","http://www.galtarix.com/2014/edixml"), Box(DateToString(ParseDate(NodeToString((IMFNode)First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -152,7 +152,7 @@ namespace Mapping
 									state = 31;
 									goto case 31;
 								}
-								current = CreateElement(CreateQName("F389","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F389","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -164,7 +164,7 @@ namespace Mapping
 									state = 34;
 									goto case 34;
 								}
-								current = CreateElement(CreateQName("F342","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var11_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F342","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -176,7 +176,7 @@ namespace Mapping
 									state = 37;
 									goto case 37;
 								}
-								current = CreateElement(CreateQName("F352","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var12_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F352","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -188,7 +188,7 @@ namespace Mapping
 									state = 40;
 									goto case 40;
 								}
-								current = CreateElement(CreateQName("F765","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var13_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F765","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var13_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -200,7 +200,7 @@ namespace Mapping
 									state = 43;
 									goto case 43;
 								}
-								current = CreateElement(CreateQName("F107","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var14_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F107","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -214,7 +214,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F954","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var15_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F954","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var15_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -300,14 +300,14 @@ namespace Mapping
 								state = 2;
 								// Each field is looked up afresh among the children of
 								// var1_current, taking the first match.
-								current = CreateElement(CreateQName("F653","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F653",closure.var1_current)))));
+								current = CreateElement(CreateQName("F653","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F653",closure.var1_current)))));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = CreateElement(CreateQName("F654","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F654",closure.var1_current)))));
+								current = CreateElement(CreateQName("F654","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F654",closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -316,21 +316,21 @@ namespace Mapping
 								state = 4;
 								// Numeric fields are parsed and rewritten as decimals; the others
 								// are copied as text.
-								current = CreateElement(CreateQName("F655","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F655",closure.var1_current)))))));
+								current = CreateElement(CreateQName("F655","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F655",closure.var1_current)))))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = CreateElement(CreateQName("F656","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F656",closure.var1_current)))));
+								current = CreateElement(CreateQName("F656","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F656",closure.var1_current)))));
 								pos++;
 								return true;
 							}
 							case 5:
 							{
 								state = 6;
-								current = CreateElement(CreateQName("F657","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F657",closure.var1_current)))))));
+								current = CreateElement(CreateQName("F657","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F657",closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -344,7 +344,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F658","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F658","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -416,28 +416,28 @@ namespace Mapping
 								state = 2;
 								// First of var1 is evaluated again in every state rather than
 								// kept, so the source is enumerated once per field.
-								current = CreateElement(CreateQName("F336","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F336", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F336","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F336", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = CreateElement(CreateQName("F355","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F355", (IMFNode)First(closure.var1_filter_elements_nodename))))));
+								current = CreateElement(CreateQName("F355","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F355", (IMFNode)First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 3:
 							{
 								state = 4;
-								current = CreateElement(CreateQName("F380_1","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F380_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F380_1","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F380_1", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = CreateElement(CreateQName("F380_2","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F380_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F380_2","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F380_2", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -449,7 +449,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F782","http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F782", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F782","http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(FilterElements("F782", (IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -551,7 +551,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = CreateElement(CreateQName("F325","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F325","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -563,7 +563,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = CreateElement(CreateQName("F309_1","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F309_1","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -575,7 +575,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = CreateElement(CreateQName("F310_1","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F310_1","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -587,7 +587,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = CreateElement(CreateQName("F309_2","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F309_2","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -599,7 +599,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = CreateElement(CreateQName("F310_2","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F310_2","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -611,7 +611,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = CreateElement(CreateQName("F309_3","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F309_3","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -623,7 +623,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = CreateElement(CreateQName("F310_3","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F310_3","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -635,7 +635,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = CreateElement(CreateQName("F309_4","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F309_4","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -647,7 +647,7 @@ namespace Mapping
 									state = 28;
 									goto case 28;
 								}
-								current = CreateElement(CreateQName("F310_4","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var9_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F310_4","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -659,7 +659,7 @@ namespace Mapping
 									state = 31;
 									goto case 31;
 								}
-								current = CreateElement(CreateQName("F309_5","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F309_5","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -671,7 +671,7 @@ namespace Mapping
 									state = 34;
 									goto case 34;
 								}
-								current = CreateElement(CreateQName("F310_5","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var11_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F310_5","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -683,7 +683,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F441","http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var12_filter_elements_nodename))));
+								current = CreateElement(CreateQName("F441","http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

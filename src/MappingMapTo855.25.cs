@@ -37,7 +37,7 @@ namespace Mapping
 								// from the first F146 child.
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F146", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F146", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -67,7 +67,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F309_1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F309_1", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -86,7 +86,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_1", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -105,7 +105,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F334", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F334", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -124,7 +124,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F335", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F335", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -143,7 +143,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F309_2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F309_2", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -162,7 +162,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_2", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -181,7 +181,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F54", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F54", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -203,7 +203,7 @@ namespace Mapping
 									break;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_3", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_3", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
@@ -347,7 +347,7 @@ namespace Mapping
 								// sequence starts with it.
 								state = 2;
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F355", closure.var1_current)
@@ -365,7 +365,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)
 									)));
@@ -378,7 +378,7 @@ namespace Mapping
 								// optional, and each member of a pair is tested on its own.
 								state = 6;
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_01", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_01", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F67_01", closure.var1_current)
@@ -394,7 +394,7 @@ namespace Mapping
 								// the source text. Text that does not parse as a decimal cannot
 								// pass through this step unchanged.
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_01", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_01", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -417,7 +417,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_02", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_02", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)
 									)));
@@ -435,7 +435,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_02", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_02", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -453,7 +453,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_03", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_03", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)
 									)));
@@ -469,7 +469,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_03", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_03", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -487,7 +487,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_04", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_04", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)
 									)));
@@ -503,7 +503,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_04", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_04", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -521,7 +521,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_05", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_05", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)
 									)));
@@ -537,7 +537,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_05", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_05", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -555,7 +555,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_06", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_06", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)
 									)));
@@ -571,7 +571,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_06", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_06", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -589,7 +589,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_07", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_07", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)
 									)));
@@ -605,7 +605,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_07", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_07", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -623,7 +623,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_08", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_08", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)
 									)));
@@ -639,7 +639,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_08", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_08", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -657,7 +657,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_09", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_09", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename)
 									)));
@@ -673,7 +673,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_09", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_09", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -691,7 +691,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F67_10", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F67_10", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var19_filter_elements_nodename)
 									)));
@@ -707,7 +707,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F380_10", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F380_10", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -728,7 +728,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var21_filter_elements_nodename)
 									)));
@@ -825,7 +825,7 @@ namespace Mapping
 								// with it.
 								state = 2;
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)
@@ -845,7 +845,7 @@ namespace Mapping
 								// The date is parsed and written back as text, so the output is in
 								// canonical date form, whatever form the source uses.
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 										Dalnezo.CoreTypes.ParseDate(
 										Dalnezo.CoreTypes.NodeToString(
@@ -865,7 +865,7 @@ namespace Mapping
 								// Like F373, the time is parsed and reformatted into canonical
 								// time form.
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 										Dalnezo.CoreTypes.ParseTime(
 										Dalnezo.CoreTypes.NodeToString(
@@ -883,7 +883,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)
 									)));
@@ -901,7 +901,7 @@ namespace Mapping
 								// F624 is re-parsed as a decimal, in the same way as the F380
 								// quantities.
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F624", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F624", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 										Dalnezo.CoreTypes.NodeToString(
@@ -919,7 +919,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)
 									)));
@@ -937,7 +937,7 @@ namespace Mapping
 									break;
 								}
 								_current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)
 									)));

@@ -58,7 +58,7 @@ namespace Mapping
 							state = 2;
 							// Only the first F40 child of the current source node is used. Any
 							// further F40 children are ignored.
-							current = Core.CreateElement(Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F40", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F40", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
@@ -67,19 +67,19 @@ namespace Mapping
 							// F206 falls through to F207 without emitting anything, and pos is not
 							// advanced.
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-							current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-							current = Core.CreateElement(Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-							current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -88,25 +88,25 @@ namespace Mapping
 							// F81 is not copied as text. It is parsed as a decimal and written
 							// back out, so its output form is the decimal formatting of that
 							// value, not the source spelling.
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
 							state = 20;
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; }
-							current = Core.CreateElement(Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20:
 							state = 23;
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; }
-							current = Core.CreateElement(Core.CreateQName("F407", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F407", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 23:
@@ -114,7 +114,7 @@ namespace Mapping
 							// This is the last field. Whether or not F225 exists, state is already
 							// 0, so the next MoveNext returns false.
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -195,26 +195,26 @@ namespace Mapping
 							// If var1 is empty, control jumps straight to F208 within the same
 							// MoveNext call, so the caller still gets the next present field.
 							if (!Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-							current = Core.CreateElement(Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-							current = Core.CreateElement(Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
-							current = Core.CreateElement(Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
 							state = 0;
 							// F352 is the final field, so an empty var4 ends the sequence.
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -315,7 +315,7 @@ namespace Mapping
 							// The child sequence is handed over as an object, not as built
 							// elements. Its fields are produced only when the element's content is
 							// enumerated.
-							current = Core.CreateElement(Core.CreateQName("ACK", "http://www.kofax.com/2014/edixml"), new MappingMapTo855.seq87_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("ACK", "http://www.galtarix.com/2014/edixml"), new MappingMapTo855.seq87_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -325,7 +325,7 @@ namespace Mapping
 							if (!Core.Exists(closure.var30_filter_elements_nodename)) { state = 0; return false; }
 							// The whole var30 sequence is passed on, not just its first item. How
 							// many items are used is up to seq88_join.
-							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo855.seq88_join(closure.var30_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo855.seq88_join(closure.var30_filter_elements_nodename));
 							pos++;
 							return true;
 						}

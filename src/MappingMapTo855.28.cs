@@ -11,11 +11,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using generateXSDs.xsd;
-using D12A;
-using EDIObjectLibraryReDefined;
-using EDI.EDISchemas;
-using EDI.Table;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -40,7 +36,7 @@ namespace Mapping
 						state = 2;
 						// The source node is converted to string text, so child structure under
 						// F668 is dropped and only its text value goes into the new element.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F668", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F668", closure.var1_first)))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F668", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F668", closure.var1_first)))));
 						pos++;
 						return true;
 
@@ -51,7 +47,7 @@ namespace Mapping
 						// F380 passes through ParseDecimal and DecimalToString, so it is
 						// normalised rather than copied. Unparsable text fails here instead of
 						// producing an element.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 						pos++;
 						return true;
 
@@ -59,7 +55,7 @@ namespace Mapping
 						state = 8;
 						if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 							goto case 8;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -67,7 +63,7 @@ namespace Mapping
 						state = 11;
 						if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 							goto case 11;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -76,7 +72,7 @@ namespace Mapping
 						if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 							goto case 14;
 						// F373 is reparsed as a date and rewritten, as in the sibling field sets.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						return true;
 
@@ -84,7 +80,7 @@ namespace Mapping
 						state = 17;
 						if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 							goto case 17;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F326", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F326", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -95,7 +91,7 @@ namespace Mapping
 						// F235 and F234 alternate in pairs _01 through _10. Keeping each F235
 						// directly before its F234 partner depends on this case order, so
 						// reordering the cases would split the pairs.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -103,7 +99,7 @@ namespace Mapping
 						state = 23;
 						if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 							goto case 23;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -111,7 +107,7 @@ namespace Mapping
 						state = 26;
 						if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
 							goto case 26;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -119,7 +115,7 @@ namespace Mapping
 						state = 29;
 						if (!Functions.Core.Exists(closure.var10_filter_elements_nodename))
 							goto case 29;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -127,7 +123,7 @@ namespace Mapping
 						state = 32;
 						if (!Functions.Core.Exists(closure.var11_filter_elements_nodename))
 							goto case 32;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -135,7 +131,7 @@ namespace Mapping
 						state = 35;
 						if (!Functions.Core.Exists(closure.var12_filter_elements_nodename))
 							goto case 35;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -143,7 +139,7 @@ namespace Mapping
 						state = 38;
 						if (!Functions.Core.Exists(closure.var13_filter_elements_nodename))
 							goto case 38;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -151,7 +147,7 @@ namespace Mapping
 						state = 41;
 						if (!Functions.Core.Exists(closure.var14_filter_elements_nodename))
 							goto case 41;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -159,7 +155,7 @@ namespace Mapping
 						state = 44;
 						if (!Functions.Core.Exists(closure.var15_filter_elements_nodename))
 							goto case 44;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -167,7 +163,7 @@ namespace Mapping
 						state = 47;
 						if (!Functions.Core.Exists(closure.var16_filter_elements_nodename))
 							goto case 47;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -175,7 +171,7 @@ namespace Mapping
 						state = 50;
 						if (!Functions.Core.Exists(closure.var17_filter_elements_nodename))
 							goto case 50;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -183,7 +179,7 @@ namespace Mapping
 						state = 53;
 						if (!Functions.Core.Exists(closure.var18_filter_elements_nodename))
 							goto case 53;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -191,7 +187,7 @@ namespace Mapping
 						state = 56;
 						if (!Functions.Core.Exists(closure.var19_filter_elements_nodename))
 							goto case 56;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -199,7 +195,7 @@ namespace Mapping
 						state = 59;
 						if (!Functions.Core.Exists(closure.var20_filter_elements_nodename))
 							goto case 59;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -207,7 +203,7 @@ namespace Mapping
 						state = 62;
 						if (!Functions.Core.Exists(closure.var21_filter_elements_nodename))
 							goto case 62;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -215,7 +211,7 @@ namespace Mapping
 						state = 65;
 						if (!Functions.Core.Exists(closure.var22_filter_elements_nodename))
 							goto case 65;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -223,7 +219,7 @@ namespace Mapping
 						state = 68;
 						if (!Functions.Core.Exists(closure.var23_filter_elements_nodename))
 							goto case 68;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -231,7 +227,7 @@ namespace Mapping
 						state = 71;
 						if (!Functions.Core.Exists(closure.var24_filter_elements_nodename))
 							goto case 71;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -239,7 +235,7 @@ namespace Mapping
 						state = 74;
 						if (!Functions.Core.Exists(closure.var25_filter_elements_nodename))
 							goto case 74;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -247,7 +243,7 @@ namespace Mapping
 						state = 77;
 						if (!Functions.Core.Exists(closure.var26_filter_elements_nodename))
 							goto case 77;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -255,7 +251,7 @@ namespace Mapping
 						state = 80;
 						if (!Functions.Core.Exists(closure.var27_filter_elements_nodename))
 							goto case 80;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -263,7 +259,7 @@ namespace Mapping
 						state = 83;
 						if (!Functions.Core.Exists(closure.var28_filter_elements_nodename))
 							goto case 83;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -273,7 +269,7 @@ namespace Mapping
 						state = 0;
 						if (!Functions.Core.Exists(closure.var29_filter_elements_nodename))	
 							return false;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var29_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var29_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -346,7 +342,7 @@ namespace Mapping
 					{
 					case 1:
 						state = 2;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 
@@ -360,7 +356,7 @@ namespace Mapping
 						// The text is parsed as a date and written back out, so the output carries
 						// the canonical date form rather than the source text. A value that does
 						// not parse fails here and never reaches the writer.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -370,7 +366,7 @@ namespace Mapping
 							goto case 8;
 						// The round trip through ParseTime and TimeToString normalises the time
 						// text the same way the date field above normalises dates.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -378,7 +374,7 @@ namespace Mapping
 						state = 11;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F623", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 11;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 
@@ -388,7 +384,7 @@ namespace Mapping
 							goto case 14;
 						// F624 is parsed as a decimal and reformatted, so source text such as
 						// "012.50" comes out in canonical decimal form, not verbatim.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 
@@ -396,7 +392,7 @@ namespace Mapping
 						state = 17;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 17;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 
@@ -407,7 +403,7 @@ namespace Mapping
 						state = 0;
 						if (!Functions.Core.Exists(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))	
 							return false;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
@@ -473,7 +469,7 @@ namespace Mapping
 					{
 					case 1:
 						state = 2;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F88_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F88_1", closure.var1_current)))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F88_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F88_1", closure.var1_current)))));
 						pos++;
 						return true;
 
@@ -487,7 +483,7 @@ namespace Mapping
 						state = 3;
 						if (!var2_filter_elements_nodename.MoveNext())
 							goto case 4;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F87_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F87_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -502,7 +498,7 @@ namespace Mapping
 						// var1_current, unlike the F87 children around it.
 						if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 							goto case 8;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F88_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F88_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 
@@ -514,7 +510,7 @@ namespace Mapping
 						state = 9;
 						if (!var4_filter_elements_nodename.MoveNext())
 							goto case 10;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F87_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F87_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)var4_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -594,7 +590,7 @@ namespace Mapping
 					{
 					case 1:
 						state = 2;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))); 
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F522", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))); 
 						pos++;
 						return true;
 
@@ -603,7 +599,7 @@ namespace Mapping
 						state = 0;
 						// F782 is normalised through decimal parsing, so text that is not numeric
 						// fails here.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))))); 
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))))))); 
 						pos++;
 						return true;
 					}

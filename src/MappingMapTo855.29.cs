@@ -25,7 +25,7 @@ namespace Mapping
 							state = 2;
 							// F963 is written with no Exists check, so an element is always
 							// emitted, even when the current node has no F963 child.
-							current = /* 911 */ Dalnezo.Functions.Core.CreateElement( /* 910 */ Dalnezo.Functions.Core.CreateQName( "F963", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 916 */ (Dalnezo.Mapforce.IMFNode) /* 915 */ Dalnezo.Functions.Core.First( /* 914 */ Dalnezo.Functions.Core.FilterElements( "F963", closure.var1_current ) ) ) )  );
+							current = /* 911 */ Dalnezo.Functions.Core.CreateElement( /* 910 */ Dalnezo.Functions.Core.CreateQName( "F963", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 916 */ (Dalnezo.Mapforce.IMFNode) /* 915 */ Dalnezo.Functions.Core.First( /* 914 */ Dalnezo.Functions.Core.FilterElements( "F963", closure.var1_current ) ) ) )  );
 							pos++;
 							return true;
 						}
@@ -38,7 +38,7 @@ namespace Mapping
 							// Parsing to decimal and writing it back normalises the text, so
 							// 007.50 and 7.5 come out in one form; text that is not a number makes
 							// ParseDecimal fail here.
-							current = /* 932 */ Dalnezo.Functions.Core.CreateElement( /* 920 */ Dalnezo.Functions.Core.CreateQName( "F782", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 927 */ (Dalnezo.Mapforce.IMFNode) /* 926 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ))  );
+							current = /* 932 */ Dalnezo.Functions.Core.CreateElement( /* 920 */ Dalnezo.Functions.Core.CreateQName( "F782", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 927 */ (Dalnezo.Mapforce.IMFNode) /* 926 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
@@ -47,35 +47,35 @@ namespace Mapping
 							if ( !Dalnezo.Functions.Core.Exists( /* 934 */ closure.var3_filter_elements_nodename ) ) { state = 8; goto case 8; }
 							// F954 is normalised through a decimal in the same way as F782; the
 							// text fields around it are copied as they stand.
-							current = /* 945 */ Dalnezo.Functions.Core.CreateElement( /* 933 */ Dalnezo.Functions.Core.CreateQName( "F954", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 940 */ (Dalnezo.Mapforce.IMFNode) /* 939 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ))  );
+							current = /* 945 */ Dalnezo.Functions.Core.CreateElement( /* 933 */ Dalnezo.Functions.Core.CreateQName( "F954", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 940 */ (Dalnezo.Mapforce.IMFNode) /* 939 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
 							case 8: {
 							state = 11;
 							if ( !Dalnezo.Functions.Core.Exists( /* 947 */ closure.var4_filter_elements_nodename ) ) { state = 11; goto case 11; }
-							current = /* 958 */ Dalnezo.Functions.Core.CreateElement( /* 946 */ Dalnezo.Functions.Core.CreateQName( "F955", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 953 */ (Dalnezo.Mapforce.IMFNode) /* 952 */ Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) )  );
+							current = /* 958 */ Dalnezo.Functions.Core.CreateElement( /* 946 */ Dalnezo.Functions.Core.CreateQName( "F955", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 953 */ (Dalnezo.Mapforce.IMFNode) /* 952 */ Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 11: {
 							state = 14;
 							if ( !Dalnezo.Functions.Core.Exists( /* 960 */ closure.var5_filter_elements_nodename ) ) { state = 14; goto case 14; }
-							current = /* 971 */ Dalnezo.Functions.Core.CreateElement( /* 959 */ Dalnezo.Functions.Core.CreateQName( "F956", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 966 */ (Dalnezo.Mapforce.IMFNode) /* 965 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) )  );
+							current = /* 971 */ Dalnezo.Functions.Core.CreateElement( /* 959 */ Dalnezo.Functions.Core.CreateQName( "F956", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 966 */ (Dalnezo.Mapforce.IMFNode) /* 965 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 14: {
 							state = 17;
 							if ( !Dalnezo.Functions.Core.Exists( /* 973 */ closure.var6_filter_elements_nodename ) ) { state = 17; goto case 17; }
-							current = /* 984 */ Dalnezo.Functions.Core.CreateElement( /* 972 */ Dalnezo.Functions.Core.CreateQName( "F441", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 979 */ (Dalnezo.Mapforce.IMFNode) /* 978 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) )  );
+							current = /* 984 */ Dalnezo.Functions.Core.CreateElement( /* 972 */ Dalnezo.Functions.Core.CreateQName( "F441", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 979 */ (Dalnezo.Mapforce.IMFNode) /* 978 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 17: {
 							state = 20;
 							if ( !Dalnezo.Functions.Core.Exists( /* 986 */ closure.var7_filter_elements_nodename ) ) { state = 20; goto case 20; }
-							current = /* 997 */ Dalnezo.Functions.Core.CreateElement( /* 985 */ Dalnezo.Functions.Core.CreateQName( "F662", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 992 */ (Dalnezo.Mapforce.IMFNode) /* 991 */ Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) )  );
+							current = /* 997 */ Dalnezo.Functions.Core.CreateElement( /* 985 */ Dalnezo.Functions.Core.CreateQName( "F662", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 992 */ (Dalnezo.Mapforce.IMFNode) /* 991 */ Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -84,7 +84,7 @@ namespace Mapping
 							if ( !Dalnezo.Functions.Core.Exists( /* 999 */ closure.var8_filter_elements_nodename ) ) { state = 23; goto case 23; }
 							// F828 is the third decimal field in this sequence; the rest are
 							// copied unchanged.
-							current = /* 1010 */ Dalnezo.Functions.Core.CreateElement( /* 998 */ Dalnezo.Functions.Core.CreateQName( "F828", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1005 */ (Dalnezo.Mapforce.IMFNode) /* 1004 */ Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) ))  );
+							current = /* 1010 */ Dalnezo.Functions.Core.CreateElement( /* 998 */ Dalnezo.Functions.Core.CreateQName( "F828", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1005 */ (Dalnezo.Mapforce.IMFNode) /* 1004 */ Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
@@ -95,7 +95,7 @@ namespace Mapping
 							// The final field returns false directly, because there is no later
 							// case to fall through to.
 							if ( !Dalnezo.Functions.Core.Exists( /* 1012 */ closure.var9_filter_elements_nodename ) ) {  state = 0; return false; }
-							current = /* 1023 */ Dalnezo.Functions.Core.CreateElement( /* 1011 */ Dalnezo.Functions.Core.CreateQName( "F325", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1018 */ (Dalnezo.Mapforce.IMFNode) /* 1017 */ Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) )  );
+							current = /* 1023 */ Dalnezo.Functions.Core.CreateElement( /* 1011 */ Dalnezo.Functions.Core.CreateQName( "F325", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1018 */ (Dalnezo.Mapforce.IMFNode) /* 1017 */ Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -166,7 +166,7 @@ namespace Mapping
 							state = 2;
 							// PKG always appears, even when all six field sequences are empty; it
 							// then has no children.
-							current = /* 1206 */ Dalnezo.Functions.Core.CreateElement( /* 1205 */ Dalnezo.Functions.Core.CreateQName( "PKG", "http://www.kofax.com/2014/edixml" ), /* 1209 */ new MappingMapTo855.seq93_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename ) );
+							current = /* 1206 */ Dalnezo.Functions.Core.CreateElement( /* 1205 */ Dalnezo.Functions.Core.CreateQName( "PKG", "http://www.galtarix.com/2014/edixml" ), /* 1209 */ new MappingMapTo855.seq93_join( closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -200,7 +200,7 @@ namespace Mapping
 							// in its own parameter order, which runs F737, F738, F739, C001, F740,
 							// F741, F935, F936, F752, F1373. Reordering the arguments changes the
 							// output element order.
-							current = /* 1298 */ Dalnezo.Functions.Core.CreateElement( /* 1297 */ Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.kofax.com/2014/edixml" ), /* 1299 */ new MappingMapTo855.seq94_join( var14_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var10_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var18_filter_elements_nodename ) );
+							current = /* 1298 */ Dalnezo.Functions.Core.CreateElement( /* 1297 */ Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.galtarix.com/2014/edixml" ), /* 1299 */ new MappingMapTo855.seq94_join( var14_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var10_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var18_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -285,35 +285,35 @@ namespace Mapping
 							// Every field here is copied as text without numeric normalisation; an
 							// absent field is skipped and produces no element.
 							if ( !Dalnezo.Functions.Core.Exists( /* 1325 */ closure.var1_filter_elements_nodename ) ) { state = 4; goto case 4; }
-							current = /* 1336 */ Dalnezo.Functions.Core.CreateElement( /* 1324 */ Dalnezo.Functions.Core.CreateQName( "F349", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1331 */ (Dalnezo.Mapforce.IMFNode) /* 1330 */ Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) )  );
+							current = /* 1336 */ Dalnezo.Functions.Core.CreateElement( /* 1324 */ Dalnezo.Functions.Core.CreateQName( "F349", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1331 */ (Dalnezo.Mapforce.IMFNode) /* 1330 */ Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 4: {
 							state = 7;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1338 */ closure.var2_filter_elements_nodename ) ) { state = 7; goto case 7; }
-							current = /* 1349 */ Dalnezo.Functions.Core.CreateElement( /* 1337 */ Dalnezo.Functions.Core.CreateQName( "F753", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1344 */ (Dalnezo.Mapforce.IMFNode) /* 1343 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) )  );
+							current = /* 1349 */ Dalnezo.Functions.Core.CreateElement( /* 1337 */ Dalnezo.Functions.Core.CreateQName( "F753", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1344 */ (Dalnezo.Mapforce.IMFNode) /* 1343 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 7: {
 							state = 10;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1351 */ closure.var3_filter_elements_nodename ) ) { state = 10; goto case 10; }
-							current = /* 1362 */ Dalnezo.Functions.Core.CreateElement( /* 1350 */ Dalnezo.Functions.Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1357 */ (Dalnezo.Mapforce.IMFNode) /* 1356 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) )  );
+							current = /* 1362 */ Dalnezo.Functions.Core.CreateElement( /* 1350 */ Dalnezo.Functions.Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1357 */ (Dalnezo.Mapforce.IMFNode) /* 1356 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 10: {
 							state = 13;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1364 */ closure.var4_filter_elements_nodename ) ) { state = 13; goto case 13; }
-							current = /* 1375 */ Dalnezo.Functions.Core.CreateElement( /* 1363 */ Dalnezo.Functions.Core.CreateQName( "F754", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1370 */ (Dalnezo.Mapforce.IMFNode) /* 1369 */ Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) )  );
+							current = /* 1375 */ Dalnezo.Functions.Core.CreateElement( /* 1363 */ Dalnezo.Functions.Core.CreateQName( "F754", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1370 */ (Dalnezo.Mapforce.IMFNode) /* 1369 */ Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 13: {
 							state = 16;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1377 */ closure.var5_filter_elements_nodename ) ) { state = 16; goto case 16; }
-							current = /* 1388 */ Dalnezo.Functions.Core.CreateElement( /* 1376 */ Dalnezo.Functions.Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1383 */ (Dalnezo.Mapforce.IMFNode) /* 1382 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) )  );
+							current = /* 1388 */ Dalnezo.Functions.Core.CreateElement( /* 1376 */ Dalnezo.Functions.Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1383 */ (Dalnezo.Mapforce.IMFNode) /* 1382 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -322,7 +322,7 @@ namespace Mapping
 							// F400 whether or not F400 is emitted.
 							state = 0;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1390 */ closure.var6_filter_elements_nodename ) ) {  state = 0; return false; }
-							current = /* 1401 */ Dalnezo.Functions.Core.CreateElement( /* 1389 */ Dalnezo.Functions.Core.CreateQName( "F400", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1396 */ (Dalnezo.Mapforce.IMFNode) /* 1395 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) )  );
+							current = /* 1401 */ Dalnezo.Functions.Core.CreateElement( /* 1389 */ Dalnezo.Functions.Core.CreateQName( "F400", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1396 */ (Dalnezo.Mapforce.IMFNode) /* 1395 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -386,14 +386,14 @@ namespace Mapping
 							case 1: {
 							state = 4;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1436 */ closure.var1_filter_elements_nodename ) ) { state = 4; goto case 4; }
-							current = /* 1447 */ Dalnezo.Functions.Core.CreateElement( /* 1435 */ Dalnezo.Functions.Core.CreateQName( "F737", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1442 */ (Dalnezo.Mapforce.IMFNode) /* 1441 */ Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) )  );
+							current = /* 1447 */ Dalnezo.Functions.Core.CreateElement( /* 1435 */ Dalnezo.Functions.Core.CreateQName( "F737", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1442 */ (Dalnezo.Mapforce.IMFNode) /* 1441 */ Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 4: {
 							state = 7;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1449 */ closure.var2_filter_elements_nodename ) ) { state = 7; goto case 7; }
-							current = /* 1460 */ Dalnezo.Functions.Core.CreateElement( /* 1448 */ Dalnezo.Functions.Core.CreateQName( "F738", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1455 */ (Dalnezo.Mapforce.IMFNode) /* 1454 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) )  );
+							current = /* 1460 */ Dalnezo.Functions.Core.CreateElement( /* 1448 */ Dalnezo.Functions.Core.CreateQName( "F738", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1455 */ (Dalnezo.Mapforce.IMFNode) /* 1454 */ Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -402,7 +402,7 @@ namespace Mapping
 							if ( !Dalnezo.Functions.Core.Exists( /* 1462 */ closure.var3_filter_elements_nodename ) ) { state = 10; goto case 10; }
 							// F739 goes through ParseDecimal, so a value like 12.000 is written in
 							// canonical decimal form; non-numeric input fails here.
-							current = /* 1473 */ Dalnezo.Functions.Core.CreateElement( /* 1461 */ Dalnezo.Functions.Core.CreateQName( "F739", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1468 */ (Dalnezo.Mapforce.IMFNode) /* 1467 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ))  );
+							current = /* 1473 */ Dalnezo.Functions.Core.CreateElement( /* 1461 */ Dalnezo.Functions.Core.CreateQName( "F739", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1468 */ (Dalnezo.Mapforce.IMFNode) /* 1467 */ Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
@@ -411,7 +411,7 @@ namespace Mapping
 							if ( !Dalnezo.Functions.Core.Exists( /* 1475 */ closure.var4_filter_elements_nodename ) ) { state = 13; goto case 13; }
 							// C001 is a composite: its children come from seq95 over the whole
 							// C001 sequence, not from just the first node.
-							current = /* 1486 */ Dalnezo.Functions.Core.CreateElement( /* 1474 */ Dalnezo.Functions.Core.CreateQName( "C001", "http://www.kofax.com/2014/edixml" ), /* 1487 */ new MappingMapTo855.seq95_join( closure.var4_filter_elements_nodename ) );
+							current = /* 1486 */ Dalnezo.Functions.Core.CreateElement( /* 1474 */ Dalnezo.Functions.Core.CreateQName( "C001", "http://www.galtarix.com/2014/edixml" ), /* 1487 */ new MappingMapTo855.seq95_join( closure.var4_filter_elements_nodename ) );
 							pos++;
 							return true;
 						}
@@ -420,35 +420,35 @@ namespace Mapping
 							if ( !Dalnezo.Functions.Core.Exists( /* 1489 */ closure.var5_filter_elements_nodename ) ) { state = 16; goto case 16; }
 							// F740 and F741 are normalised through a decimal in the same way as
 							// F739.
-							current = /* 1500 */ Dalnezo.Functions.Core.CreateElement( /* 1488 */ Dalnezo.Functions.Core.CreateQName( "F740", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1495 */ (Dalnezo.Mapforce.IMFNode) /* 1494 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) ))  );
+							current = /* 1500 */ Dalnezo.Functions.Core.CreateElement( /* 1488 */ Dalnezo.Functions.Core.CreateQName( "F740", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1495 */ (Dalnezo.Mapforce.IMFNode) /* 1494 */ Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
 							case 16: {
 							state = 19;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1502 */ closure.var6_filter_elements_nodename ) ) { state = 19; goto case 19; }
-							current = /* 1513 */ Dalnezo.Functions.Core.CreateElement( /* 1501 */ Dalnezo.Functions.Core.CreateQName( "F741", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1508 */ (Dalnezo.Mapforce.IMFNode) /* 1507 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) ))  );
+							current = /* 1513 */ Dalnezo.Functions.Core.CreateElement( /* 1501 */ Dalnezo.Functions.Core.CreateQName( "F741", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString( /* 1508 */ (Dalnezo.Mapforce.IMFNode) /* 1507 */ Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) ) ) ))  );
 							pos++;
 							return true;
 						}
 							case 19: {
 							state = 22;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1515 */ closure.var7_filter_elements_nodename ) ) { state = 22; goto case 22; }
-							current = /* 1526 */ Dalnezo.Functions.Core.CreateElement( /* 1514 */ Dalnezo.Functions.Core.CreateQName( "F935", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1521 */ (Dalnezo.Mapforce.IMFNode) /* 1520 */ Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) )  );
+							current = /* 1526 */ Dalnezo.Functions.Core.CreateElement( /* 1514 */ Dalnezo.Functions.Core.CreateQName( "F935", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1521 */ (Dalnezo.Mapforce.IMFNode) /* 1520 */ Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 22: {
 							state = 25;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1528 */ closure.var8_filter_elements_nodename ) ) { state = 25; goto case 25; }
-							current = /* 1539 */ Dalnezo.Functions.Core.CreateElement( /* 1527 */ Dalnezo.Functions.Core.CreateQName( "F936", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1534 */ (Dalnezo.Mapforce.IMFNode) /* 1533 */ Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) )  );
+							current = /* 1539 */ Dalnezo.Functions.Core.CreateElement( /* 1527 */ Dalnezo.Functions.Core.CreateQName( "F936", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1534 */ (Dalnezo.Mapforce.IMFNode) /* 1533 */ Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
 							case 25: {
 							state = 28;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1541 */ closure.var9_filter_elements_nodename ) ) { state = 28; goto case 28; }
-							current = /* 1552 */ Dalnezo.Functions.Core.CreateElement( /* 1540 */ Dalnezo.Functions.Core.CreateQName( "F752", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1547 */ (Dalnezo.Mapforce.IMFNode) /* 1546 */ Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) )  );
+							current = /* 1552 */ Dalnezo.Functions.Core.CreateElement( /* 1540 */ Dalnezo.Functions.Core.CreateQName( "F752", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1547 */ (Dalnezo.Mapforce.IMFNode) /* 1546 */ Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}
@@ -457,7 +457,7 @@ namespace Mapping
 							// present.
 							state = 0;
 							if ( !Dalnezo.Functions.Core.Exists( /* 1554 */ closure.var10_filter_elements_nodename ) ) {  state = 0; return false; }
-							current = /* 1565 */ Dalnezo.Functions.Core.CreateElement( /* 1553 */ Dalnezo.Functions.Core.CreateQName( "F1373", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1560 */ (Dalnezo.Mapforce.IMFNode) /* 1559 */ Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) )  );
+							current = /* 1565 */ Dalnezo.Functions.Core.CreateElement( /* 1553 */ Dalnezo.Functions.Core.CreateQName( "F1373", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( /* 1560 */ (Dalnezo.Mapforce.IMFNode) /* 1559 */ Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename ) ) )  );
 							pos++;
 							return true;
 						}

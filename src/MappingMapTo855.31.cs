@@ -33,7 +33,7 @@ namespace Mapping
 								// N1 is emitted exactly once and unconditionally. Its children are
 								// built lazily by seq100_join from the values held in the closure.
 								state = 2;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq100_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq100_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -53,7 +53,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq101_map((global::Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq101_map((global::Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4:
@@ -72,7 +72,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq102_map((global::Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq102_map((global::Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -89,7 +89,7 @@ namespace Mapping
 								}
 								// Only the existence of the sequence is checked here. seq103_join
 								// receives the whole sequence and decides what it reads from it.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq103_join(closure.var10_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq103_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -103,7 +103,7 @@ namespace Mapping
 									state = 13;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NX2", "http://www.kofax.com/2014/edixml"), new seq104_seq_((global::Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq104_seq_((global::Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 13:
@@ -128,7 +128,7 @@ namespace Mapping
 								// F352 here, the reverse of the order they were built in, to match
 								// the seq105_join parameter list. Swapping them would put each
 								// value under the wrong output element.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq105_join((global::Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq105_join((global::Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							case 16:
@@ -152,7 +152,7 @@ namespace Mapping
 								// The argument order differs from the build order: F364_1 (var20)
 								// comes before F365_2 (var19) and F364_2 (var18). Keep it in step
 								// with the seq106_join constructor.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq106_join((global::Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq106_join((global::Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							case 19:
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 23;
 									continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq107_join(closure.var21_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq107_join(closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -191,7 +191,7 @@ namespace Mapping
 								// SCH passes the current node and eight cached field sequences in
 								// seq108_join parameter order. This order differs from the order
 								// they are filtered in above.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), new seq108_join((global::Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SCH", "http://www.galtarix.com/2014/edixml"), new seq108_join((global::Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var29_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 25:
@@ -218,7 +218,7 @@ namespace Mapping
 								// TD1 passes no source node, only the cached field sequences.
 								// seq109_join therefore sees nothing of the TD1 element beyond
 								// these eight fields.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq109_join(var34_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq109_join(var34_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename));
 								pos++;
 								return true;
 							case 28:
@@ -249,7 +249,7 @@ namespace Mapping
 								// TD5 also passes only its twelve field sequences, in seq110_join
 								// parameter order. Check each position against the constructor
 								// before adding or moving one.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq110_join(var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var50_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq110_join(var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var50_filter_elements_nodename));
 								pos++;
 								return true;
 							case 31:
@@ -273,7 +273,7 @@ namespace Mapping
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F81", (global::Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
 								var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F102", (global::Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
 								var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F187", (global::Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq111_join((global::Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq111_join((global::Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var60_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename));
 								pos++;
 								return true;
 							case 34:
@@ -295,7 +295,7 @@ namespace Mapping
 								var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F208", (global::Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
 								// TD4 passes four field sequences and no node. The positional
 								// order F152, F208, F209, F352 must match seq112_join.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq112_join(var65_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq112_join(var65_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename));
 								pos++;
 								return true;
 							case 37:
@@ -319,7 +319,7 @@ namespace Mapping
 								var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F754", (global::Dalnezo.Mapforce.IMFNode)var67_filter_elements_nodename.Current));
 								// PKG passes six field sequences in seq113_join parameter order,
 								// which is not the order they were filtered in.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq113_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var68_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq113_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var68_filter_elements_nodename));
 								pos++;
 								return true;
 							case 40:
@@ -437,7 +437,7 @@ namespace Mapping
 								// F98_1 is written without an Exists check, unlike the optional
 								// fields that follow. The value is the first F98_1 child of
 								// var1_first, converted to text.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2: // content of if instruction
@@ -451,7 +451,7 @@ namespace Mapping
 								}
 								// Only the first node is taken. With two F93 values in the
 								// sequence, only one F93 element is written.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5: // content of if instruction
@@ -461,7 +461,7 @@ namespace Mapping
 								    state = 8;
 								    continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8: // content of if instruction
@@ -471,7 +471,7 @@ namespace Mapping
 								    state = 11;
 								    continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11: // content of if instruction
@@ -481,7 +481,7 @@ namespace Mapping
 								    state = 14;
 								    continue;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14: // content of if instruction
@@ -493,7 +493,7 @@ namespace Mapping
 								    state = 0;
 								    return false;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

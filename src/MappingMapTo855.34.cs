@@ -1,5 +1,3 @@
-using Mapping.Schemas;
-using Mapping.Schemas.AceParser;
 
 using System.Collections;
 using System.Collections.Generic;
@@ -14,6 +12,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Functions;
 
 namespace Mapping
@@ -122,7 +121,7 @@ namespace Mapping
 								// Only the first node's string value is used. Any further nodes in
 								// the source are ignored, so duplicate source values never produce
 								// repeated elements.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -142,7 +141,7 @@ namespace Mapping
 								
 								// The first node's text becomes the F208 content, in the same
 								// namespace as the other fields.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -159,7 +158,7 @@ namespace Mapping
 								}
 								
 								// The first node's text becomes the F209 content.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -180,7 +179,7 @@ namespace Mapping
 								
 								// The first node's text becomes the F352 content. This is the last
 								// element this sequence can emit.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -309,7 +308,7 @@ namespace Mapping
 								
 								// Only the first node of the source is used, as its string value.
 								// Additional nodes are dropped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -326,7 +325,7 @@ namespace Mapping
 								}
 								
 								// The first node's text becomes the F753 content.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F753", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F753", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -343,7 +342,7 @@ namespace Mapping
 								}
 								
 								// The first node's text becomes the F559 content.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -360,7 +359,7 @@ namespace Mapping
 								}
 								
 								// The first node's text becomes the F754 content.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F754", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F754", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -378,7 +377,7 @@ namespace Mapping
 								
 								// F352 appears in this sequence too, built the same way from its
 								// own source's first node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								
 								pos++;
 								
@@ -399,7 +398,7 @@ namespace Mapping
 								
 								// The first node's text becomes the F400 content, which is the
 								// final element this sequence can emit.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F400", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								
 								pos++;
 								

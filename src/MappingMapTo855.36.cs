@@ -6,10 +6,8 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;
 using System.Linq;
-using Authentication;
 
 // Schemas (S = Source, T = Target)
-using S0 = Dalnezo.Xml.Node;
 
 namespace Mapping
 {
@@ -40,7 +38,7 @@ namespace Mapping
 									goto case 4;
 								// Only the first node of the filtered sequence is copied, as its
 								// string value. Any further nodes with the same name are ignored.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F687", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F687", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))
 					));
 								// The position moves only when an element is actually returned.
@@ -50,7 +48,7 @@ namespace Mapping
 								state = 7;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 7;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F236", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F236", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))
 					));
 								pos++;
@@ -63,7 +61,7 @@ namespace Mapping
 								// decimal, so the output holds the normalised decimal text and not
 								// the raw source text. Input that is not a valid decimal is
 								// handled by the runtime's ParseDecimal, not here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
 					));
 								pos++;
@@ -95,7 +93,7 @@ namespace Mapping
 								state = 19;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									goto case 19;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))
 					));
 								pos++;
@@ -106,7 +104,7 @@ namespace Mapping
 									goto case 22;
 								// The value gets decimal normalisation, like the other numeric
 								// steps in this sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))))
 					));
 								pos++;
@@ -117,7 +115,7 @@ namespace Mapping
 									goto case 25;
 								// The value gets decimal normalisation, like the other numeric
 								// steps in this sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))
 					));
 								pos++;
@@ -131,7 +129,7 @@ namespace Mapping
 								// nothing more is produced on this call.
 								if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))
 					));
 								pos++;
@@ -312,7 +310,7 @@ namespace Mapping
 								state = 2;	//end sequence
 								// The source is filtered from the current node directly, rather
 								// than through a sequence the caller passes in.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F668", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F668", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F668", closure.var1_current)))
 					));
 								pos++;
@@ -346,7 +344,7 @@ namespace Mapping
 								state = 11;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 11;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))
 					));
 								pos++;
@@ -358,7 +356,7 @@ namespace Mapping
 								// The value is parsed as a date and written back as a date, so the
 								// output uses the runtime's date text form and not the raw source
 								// text. Input that is not a valid date is handled by ParseDate.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))
 					));
 								pos++;
@@ -367,7 +365,7 @@ namespace Mapping
 								state = 17;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									goto case 17;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F326", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F326", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))
 					));
 								pos++;
@@ -380,7 +378,7 @@ namespace Mapping
 								// pairs numbered 01 to 10. Each pair is emitted in that order, and
 								// each member is skipped on its own when its source is absent. A
 								// missing F235 does not suppress its F234.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))
 					));
 								pos++;
@@ -389,7 +387,7 @@ namespace Mapping
 								state = 23;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 									goto case 23;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))
 					));
 								pos++;
@@ -398,7 +396,7 @@ namespace Mapping
 								state = 26;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									goto case 26;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))
 					));
 								pos++;
@@ -407,7 +405,7 @@ namespace Mapping
 								state = 29;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									goto case 29;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))
 					));
 								pos++;
@@ -416,7 +414,7 @@ namespace Mapping
 								state = 32;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename))
 									goto case 32;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))
 					));
 								pos++;
@@ -425,7 +423,7 @@ namespace Mapping
 								state = 35;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))
 									goto case 35;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))
 					));
 								pos++;
@@ -437,7 +435,7 @@ namespace Mapping
 								state = 38;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))
 									goto case 38;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))
 					));
 								pos++;
@@ -446,7 +444,7 @@ namespace Mapping
 								state = 41;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename))
 									goto case 41;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename))
 					));
 								pos++;
@@ -455,7 +453,7 @@ namespace Mapping
 								state = 44;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))
 									goto case 44;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename))
 					));
 								pos++;
@@ -464,7 +462,7 @@ namespace Mapping
 								state = 47;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var18_filter_elements_nodename))
 									goto case 47;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var18_filter_elements_nodename))
 					));
 								pos++;
@@ -473,7 +471,7 @@ namespace Mapping
 								state = 50;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var19_filter_elements_nodename))
 									goto case 50;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var19_filter_elements_nodename))
 					));
 								pos++;
@@ -482,7 +480,7 @@ namespace Mapping
 								state = 53;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var20_filter_elements_nodename))
 									goto case 53;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var20_filter_elements_nodename))
 					));
 								pos++;
@@ -491,7 +489,7 @@ namespace Mapping
 								state = 56;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var21_filter_elements_nodename))
 									goto case 56;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var21_filter_elements_nodename))
 					));
 								pos++;
@@ -500,7 +498,7 @@ namespace Mapping
 								state = 59;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var22_filter_elements_nodename))
 									goto case 59;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var22_filter_elements_nodename))
 					));
 								pos++;
@@ -509,7 +507,7 @@ namespace Mapping
 								state = 62;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename))
 									goto case 62;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var23_filter_elements_nodename))
 					));
 								pos++;
@@ -518,7 +516,7 @@ namespace Mapping
 								state = 65;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var24_filter_elements_nodename))
 									goto case 65;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var24_filter_elements_nodename))
 					));
 								pos++;
@@ -527,7 +525,7 @@ namespace Mapping
 								state = 68;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var25_filter_elements_nodename))
 									goto case 68;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var25_filter_elements_nodename))
 					));
 								pos++;
@@ -536,7 +534,7 @@ namespace Mapping
 								state = 71;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename))
 									goto case 71;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var26_filter_elements_nodename))
 					));
 								pos++;
@@ -545,7 +543,7 @@ namespace Mapping
 								state = 74;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var27_filter_elements_nodename))
 									goto case 74;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var27_filter_elements_nodename))
 					));
 								pos++;
@@ -554,7 +552,7 @@ namespace Mapping
 								state = 77;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var28_filter_elements_nodename))
 									goto case 77;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var28_filter_elements_nodename))
 					));
 								pos++;
@@ -563,7 +561,7 @@ namespace Mapping
 								state = 80;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename))
 									goto case 80;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var29_filter_elements_nodename))
 					));
 								pos++;
@@ -574,7 +572,7 @@ namespace Mapping
 								state = 83;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var30_filter_elements_nodename))
 									goto case 83;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var30_filter_elements_nodename))
 					));
 								pos++;
@@ -586,7 +584,7 @@ namespace Mapping
 								state = 0;	//end sequence
 								if (!Dalnezo.Functions.Core.Exists(closure.var31_filter_elements_nodename))
 									return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 					Dalnezo.Functions.Core.Box(
 						Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var31_filter_elements_nodename))
 					));
 								pos++;

@@ -23,16 +23,16 @@ namespace Mapping
 					{
 						// Every field reads the first element of the first node in the filtered
 						// sequence, so repeated source elements are ignored beyond the first.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))); pos++; return true;
-						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))); pos++; return true;
+						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))); pos++; return true;
 						// The text is parsed as a decimal and written back, so the output holds
 						// the normalized decimal form rather than the source text, and text that
 						// is not a number fails in ParseDecimal.
-						case 3: state = 4; current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
-						case 4: state = 5; current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
+						case 3: state = 4; current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
+						case 4: state = 5; current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
 						// F782 is the only optional field of this sequence; when it is absent the
 						// enumerator stops at once instead of yielding an empty element.
-						case 5: state = 0; if (!Core.Exists(Core.FilterElements("F782", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
+						case 5: state = 0; if (!Core.Exists(Core.FilterElements("F782", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))); pos++; return true;
 					}
 					return false;
 				}
@@ -134,21 +134,21 @@ namespace Mapping
 					{
 						// F374 is required: it is read with First from the current node without an
 						// existence check, so a missing F374 still produces an element.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", this.closure.var1_current))))); pos++; return true;
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", this.closure.var1_current))))); pos++; return true;
 						// The next state is set before the existence check, so an absent date
 						// skips only F373 and the optional steps after it still run.
-						case 2: state = 5; if (!Core.Exists(this.closure.var2_filter_elements_nodename)) { state = 5; break; } current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))))); pos++; return true;
+						case 2: state = 5; if (!Core.Exists(this.closure.var2_filter_elements_nodename)) { state = 5; break; } current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))))); pos++; return true;
 						// The time is parsed and written back with TimeToString, so its output
 						// format comes from the library rather than the source.
-						case 5: state = 8; if (!Core.Exists(this.closure.var3_filter_elements_nodename)) { state = 8; break; } current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename)))))); pos++; return true;
-						case 8: state = 11; if (!Core.Exists(this.closure.var4_filter_elements_nodename)) { state = 11; break; } current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename)))); pos++; return true;
+						case 5: state = 8; if (!Core.Exists(this.closure.var3_filter_elements_nodename)) { state = 8; break; } current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename)))))); pos++; return true;
+						case 8: state = 11; if (!Core.Exists(this.closure.var4_filter_elements_nodename)) { state = 11; break; } current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var4_filter_elements_nodename)))); pos++; return true;
 						// F624 is the only numeric field here and goes through the same decimal
 						// round trip as the other quantities.
-						case 11: state = 14; if (!Core.Exists(this.closure.var5_filter_elements_nodename)) { state = 14; break; } current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename)))))); pos++; return true;
-						case 14: state = 17; if (!Core.Exists(this.closure.var6_filter_elements_nodename)) { state = 17; break; } current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename)))); pos++; return true;
+						case 11: state = 14; if (!Core.Exists(this.closure.var5_filter_elements_nodename)) { state = 14; break; } current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var5_filter_elements_nodename)))))); pos++; return true;
+						case 14: state = 17; if (!Core.Exists(this.closure.var6_filter_elements_nodename)) { state = 17; break; } current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var6_filter_elements_nodename)))); pos++; return true;
 						// The last optional step ends the sequence either way: state 0 is set
 						// first, so a later MoveNext returns false even after F1251 was yielded.
-						case 17: state = 0; if (!Core.Exists(this.closure.var7_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var7_filter_elements_nodename)))); pos++; return true;
+						case 17: state = 0; if (!Core.Exists(this.closure.var7_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var7_filter_elements_nodename)))); pos++; return true;
 					}
 					// Reached only after state has become 0, either after the last field or after
 					// a Reset.
@@ -220,12 +220,12 @@ namespace Mapping
 					{
 						// F345, F380 and F344 are required and yielded in this order; F380 is
 						// normalized through a decimal parse.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F345", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F345", this.closure.var1_current))))); pos++; return true;
-						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", this.closure.var1_current))))))); pos++; return true;
-						case 3: state = 4; current = Core.CreateElement(Core.CreateQName("F344", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F344", this.closure.var1_current))))); pos++; return true;
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F345", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F345", this.closure.var1_current))))); pos++; return true;
+						case 2: state = 3; current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", this.closure.var1_current))))))); pos++; return true;
+						case 3: state = 4; current = Core.CreateElement(Core.CreateQName("F344", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F344", this.closure.var1_current))))); pos++; return true;
 						// F373 is optional and last, so its absence ends the sequence after F344;
 						// the date is parsed and reformatted, not copied as raw text.
-						case 4: state = 0; if (!Core.Exists(this.closure.var2_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))))); pos++; return true;
+						case 4: state = 0; if (!Core.Exists(this.closure.var2_filter_elements_nodename)) { state = 0; return false; } current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))))); pos++; return true;
 					}
 					return false;
 				}

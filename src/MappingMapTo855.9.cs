@@ -10,8 +10,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Timing;
-using Dalnezo.IO.File;
 
 namespace Mapping
 {

@@ -24,6 +24,23 @@ namespace Mapping.Tests
 		}
 
 		[Fact]
+		public void MapTo855CopiesPurchaseOrderAcknowledgment()
+		{
+			XElement[] messages = Jobs.Run("MapTo855", "855.edi", "Message_855");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-18", Jobs.Values(Jobs.Child(messages[0], "BAK"), "F323").Single());
+			Assert.Equal(new[] { "SSCC001", "SSCC002" }, Jobs.Values(Jobs.Child(messages[0], "MAN"), "F87_1"));
+			XElement n1 = Jobs.Child(messages[0], "LoopN1");
+			Assert.Equal(new[] { "4500 44TH ST SW", "DOCK B" }, Jobs.Values(Jobs.Child(n1, "N3"), "F166"));
+			Assert.Equal("FDEG", Jobs.Values(Jobs.Child(n1, "TD5"), "F67").Single());
+			XElement[] items = Jobs.Children(messages[0], "LoopPO1");
+			Assert.Equal(new[] { "4.25", "18.5" }, items.Select(i => Jobs.Values(Jobs.Child(i, "PO1"), "F212").Single()));
+			Assert.Equal(new[] { "STORE01", "STORE02" }, new[] { "F67_01", "F67_02" }.Select(f => Jobs.Values(Jobs.Child(items[0], "SDQ"), f).Single()));
+			Assert.Equal(new[] { "2024-04-01", "2024-04-15" }, Jobs.Children(items[0], "LoopACK").Select(a => Jobs.Values(a, "F373").Single()));
+			Assert.Equal("RD", Jobs.Values(Jobs.Child(messages[1], "BAK"), "F587").Single());
+		}
+
+		[Fact]
 		public void MapTo859CopiesFreightInvoice()
 		{
 			XElement[] messages = Jobs.Run("MapTo859", "859.edi", "Message_859");
