@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo872, MapTo875, MapTo878, MapTo879 and MapTo889 on their inputs in tests/data.
+	/// </summary>
+	public class JobsC5bTests
+	{
+		[Fact]
+		public void MapTo878CopiesProductAuthorization()
+		{
+			XElement[] messages = Jobs.Run("MapTo878", "878.edi", "Message_878");
+			Assert.Equal(2, messages.Length);
+			XElement[] items = Jobs.Children(messages[0], "Loop0200");
+			Assert.Equal(new[] { "2024-04-15", "2024-04-15" }, items.Select(i => Jobs.Values(Jobs.Child(i, "G21"), "F373").Single()));
+			Assert.Equal(new[] { "CHEDDAR CRACKERS 12 OZ", "FAMILY SIZE" }, Jobs.Values(items[0], "F369"));
+			XElement store = Jobs.Children(items[0], "Loop0210")[0];
+			Assert.Equal(new[] { "06:00:00" }, Jobs.Values(store, "F337"));
+			Assert.Equal(new[] { "2024-04-15", "2024-09-30" }, Jobs.Children(store, "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal("6", Jobs.Values(Jobs.Child(store, "G22"), "F420").Single());
+			Assert.Equal(new[] { "FRESHWAY MARKETS", "CORPORATE BUYING" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "Loop0100"), "N2"), "F93"));
+			Assert.Equal("0.99", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "Loop0200"), "G21"), "F212").Single());
+		}
+	}
+}
