@@ -2,13 +2,11 @@ using Dalnezo;
 using Dalnezo.IO;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.DalnezoXml;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using System.Xml;
 using System.Collections;
 using Core = Dalnezo.Functions.Core;
-using Dalnezo.Text.NonTabular;
 
 namespace Mapping
 {

@@ -24,5 +24,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "FRESHWAY MARKETS", "CORPORATE BUYING" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "Loop0100"), "N2"), "F93"));
 			Assert.Equal("0.99", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "Loop0200"), "G21"), "F212").Single());
 		}
+
+		[Fact]
+		public void MapTo879CopiesPriceInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo879", "879.edi", "Message_879");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-01", "08:00:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "N9"), n).Single()));
+			Assert.Equal(new[] { "NEW PRICES EFFECTIVE MAY 1", "ALL PRICES IN USD" }, Jobs.Children(messages[0], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
+			XElement[] items = Jobs.Children(messages[0], "Loop0200");
+			Assert.Equal(new[] { "21.6", "36" }, items.Select(i => Jobs.Values(Jobs.Child(i, "G40"), "F418").Single()));
+			Assert.Equal(new[] { "5", "10" }, Jobs.Values(Jobs.Child(items[0], "SAC"), "F339"));
+			Assert.Equal(new[] { "C310", "D240" }, Jobs.Children(items[0], "SAC").Select(s => Jobs.Values(s, "F1300").Single()));
+			Assert.Equal("144", Jobs.Values(Jobs.Child(messages[1], "G93"), "F380").Single());
+		}
 	}
 }
