@@ -6,8 +6,6 @@ using System.Xml.Schema;
 using System.Security.Policy;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
-using Dalnezo.Schema;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 
@@ -35,12 +33,12 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G50", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G50", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -70,7 +68,7 @@ namespace Mapping
 							// The child constructor takes arguments by position, not in variable
 							// order: F127, F369, F373, F337, F623. Swapping two of them writes a
 							// value under the wrong field.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq9_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq9_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -93,7 +91,7 @@ namespace Mapping
 							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 							// One G61 is produced per source G61, built from its F365, F364 and
 							// F443 values.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq10_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq10_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -116,7 +114,7 @@ namespace Mapping
 							var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 							// The argument order here is F432, F373, F176, F337, F623, F624. It
 							// must match the parameter order of seq11_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq11_join(var23_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq11_join(var23_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -134,7 +132,7 @@ namespace Mapping
 							var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 							// One NTE is produced per source NTE. Its F363 values and the source
 							// node itself are passed on.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq12_join(var27_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq12_join(var27_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 14:
@@ -148,7 +146,7 @@ namespace Mapping
 								state = 18;
 								goto case 18;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G66", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq13_join(closure.var28_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G66", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq13_join(closure.var28_filter_elements_nodename));
 							pos++;
 							return true;
 						case 18:
@@ -179,7 +177,7 @@ namespace Mapping
 							// Fourteen cached field sequences go to seq14_join positionally, in an
 							// order unrelated to their variable numbers. Keep this order in step
 							// with the constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var43_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq14_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var43_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename, var30_filter_elements_nodename));
 							pos++;
 							return true;
 						case 20:
@@ -204,7 +202,7 @@ namespace Mapping
 							var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var47_first));
 							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var47_first));
 							var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var47_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq15_join(var47_first, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq15_join(var47_first, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var46_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename));
 							pos++;
 							return true;
 						case 23:
@@ -232,7 +230,7 @@ namespace Mapping
 							var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F770", var54_first));
 							var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F332", var54_first));
 							var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F769", var54_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq20_join(var54_first, var58_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq20_join(var54_first, var58_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 26:
@@ -265,7 +263,7 @@ namespace Mapping
 							var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F237", var65_first));
 							// Thirteen G68 field sequences are passed in a fixed positional order
 							// that must match seq22_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq22_join(closure.var79_create_qname, var65_first, closure.var80_create_qname, var78_filter_elements_nodename, var68_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var67_filter_elements_nodename, var76_filter_elements_nodename, var70_filter_elements_nodename, var66_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq22_join(closure.var79_create_qname, var65_first, closure.var80_create_qname, var78_filter_elements_nodename, var68_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var73_filter_elements_nodename, var67_filter_elements_nodename, var76_filter_elements_nodename, var70_filter_elements_nodename, var66_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var64_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 29:
@@ -273,7 +271,7 @@ namespace Mapping
 							Dalnezo.Mapforce.MFEnumerator.Dispose(var64_filter_elements_nodename); var64_filter_elements_nodename = null;
 							// G76 is always emitted exactly once, whether or not any Loop0300 was
 							// present. Its inputs all come from the closure, not from a loop.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G76", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq29_join(closure.var79_create_qname, closure.var81_first, closure.var80_create_qname, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename, closure.var88_filter_elements_nodename, closure.var89_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G76", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq29_join(closure.var79_create_qname, closure.var81_first, closure.var80_create_qname, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename, closure.var86_filter_elements_nodename, closure.var87_filter_elements_nodename, closure.var88_filter_elements_nodename, closure.var89_filter_elements_nodename));
 							pos++;
 							return true;
 						case 31:
@@ -282,7 +280,7 @@ namespace Mapping
 							// returning ends the sequence on the next call. It receives the same
 							// qualified name as ST in case 1, so both segments use one element
 							// name for that field.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo875.seq30_seq_(closure.var90_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo875.seq30_seq_(closure.var90_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -369,7 +367,7 @@ namespace Mapping
 							state = 2;
 							// The value is copied as text from the first F143 under the source
 							// node. Any further F143 elements are ignored.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -439,19 +437,19 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F473", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F473", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F473", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F473", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							// The date is parsed and written back in the runtime's standard date
 							// form, so the output text can differ from the source text.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F323", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F323", closure.var1_first)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F323", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F323", closure.var1_first)))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F324", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F324", closure.var1_first)))));
 							pos++;
 							return true;
 						case 4:
@@ -463,7 +461,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 7:
@@ -473,7 +471,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F474", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F474", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -486,7 +484,7 @@ namespace Mapping
 							// The decimal is parsed and rewritten in canonical form, which can
 							// change its text relative to the source, for example through trailing
 							// zeros or a leading plus sign.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F472", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F472", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
@@ -498,7 +496,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F92", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F92", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

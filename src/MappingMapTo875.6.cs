@@ -1,12 +1,10 @@
 using System.Linq;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsd;
 #region Imports
+using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.RuntimeAdapter;
-using MFTarget = Dalnezo.Mapforce.MFTarget;
 using _Core  = Dalnezo.Functions.Core;
 #endregion
 
@@ -66,7 +64,7 @@ namespace Mapping
 								// State moves on before the yield, so the next call starts the G73
 								// pass. G72 is always yielded first and exactly once.
 								state =  2;
-								current = _Core.CreateElement (_Core.CreateQName("G72","http://www.kofax.com/2014/edixml"), new seq21_join (closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = _Core.CreateElement (_Core.CreateQName("G72","http://www.galtarix.com/2014/edixml"), new seq21_join (closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								// pos counts the elements yielded so far and is what Position
 								// reports.
 								pos++;
@@ -84,7 +82,7 @@ namespace Mapping
 									// Only the first F369 child of each input G73 is copied. Each
 									// input G73 gives exactly one output G73, in input order,
 									// holding that single F369.
-									current = _Core.CreateElement (_Core.CreateQName("G73","http://www.kofax.com/2014/edixml"), _Core.Box(_Core.CreateElement (_Core.CreateQName("F369","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F369", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)))))));
+									current = _Core.CreateElement (_Core.CreateQName("G73","http://www.galtarix.com/2014/edixml"), _Core.Box(_Core.CreateElement (_Core.CreateQName("F369","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F369", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current)))))));
 									pos++;
 									return true;
 								}
@@ -184,13 +182,13 @@ namespace Mapping
 								// F340 and F331 have no Exists check, unlike every field after
 								// them, so these two are written on every run.
 								state =  2;
-								current = _Core.CreateElement (_Core.CreateQName("F340","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F340", closure.var1_first)))));
+								current = _Core.CreateElement (_Core.CreateQName("F340","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F340", closure.var1_first)))));
 								pos++;
 								return true;
 
 							case  2:
 								state =  3;
-								current = _Core.CreateElement (_Core.CreateQName("F331","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F331", closure.var1_first)))));
+								current = _Core.CreateElement (_Core.CreateQName("F331","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(_Core.FilterElements ("F331", closure.var1_first)))));
 								pos++;
 								return true;
 
@@ -208,7 +206,7 @@ namespace Mapping
 								}
 								// Only the first element of each sequence is used, and further
 								// matches are ignored.
-								current = _Core.CreateElement (_Core.CreateQName("F341","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var2_filter_elements_nodename))));
+								current = _Core.CreateElement (_Core.CreateQName("F341","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -219,7 +217,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F769","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var3_filter_elements_nodename))));
+								current = _Core.CreateElement (_Core.CreateQName("F769","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -235,7 +233,7 @@ namespace Mapping
 								// rather than the captured string. F339, F360, F332 and F828 are
 								// handled the same way, while F341, F769, F355 and F770 are copied
 								// as text.
-								current = _Core.CreateElement (_Core.CreateQName("F359","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var4_filter_elements_nodename))))));
+								current = _Core.CreateElement (_Core.CreateQName("F359","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -246,7 +244,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F339","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var5_filter_elements_nodename))))));
+								current = _Core.CreateElement (_Core.CreateQName("F339","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -257,7 +255,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F355","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var6_filter_elements_nodename))));
+								current = _Core.CreateElement (_Core.CreateQName("F355","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -268,7 +266,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F360","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var7_filter_elements_nodename))))));
+								current = _Core.CreateElement (_Core.CreateQName("F360","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -279,7 +277,7 @@ namespace Mapping
 									state = 24;
 									goto case 24;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F332","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var8_filter_elements_nodename))))));
+								current = _Core.CreateElement (_Core.CreateQName("F332","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -290,7 +288,7 @@ namespace Mapping
 									state = 27;
 									goto case 27;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F828","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var9_filter_elements_nodename))))));
+								current = _Core.CreateElement (_Core.CreateQName("F828","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -304,7 +302,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = _Core.CreateElement (_Core.CreateQName("F770","http://www.kofax.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var10_filter_elements_nodename))));
+								current = _Core.CreateElement (_Core.CreateQName("F770","http://www.galtarix.com/2014/edixml"), _Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)_Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 

@@ -36,7 +36,7 @@ namespace Mapping
                                 // the G69 pass instead of building G68 again. The G68 content is
                                 // read lazily by seq23_join from the nodes and field sequences
                                 // held in the closure.
-                                current = Core.CreateElement( Core.CreateQName("G68", "http://www.kofax.com/2014/edixml"), new seq23_join( closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("G68", "http://www.galtarix.com/2014/edixml"), new seq23_join( closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename ) ); pos++; return true;
                             case 2:
                                 state = 3;
                                 // The enumerator over G69 children lives in a field, not a local,
@@ -53,7 +53,7 @@ namespace Mapping
                                 // Only the first F369 under each G69 is copied. Any later F369
                                 // siblings are dropped, and the value is copied as text with no
                                 // numeric rewrite.
-                                current = Core.CreateElement( Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement( Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F369", (IMFNode)var18_filter_elements_nodename.Current))))) ) ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("G69", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement( Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F369", (IMFNode)var18_filter_elements_nodename.Current))))) ) ) ); pos++; return true;
                             case 4:
                                 state = 6;
                                 // The G69 enumerator is disposed and set to null once it is used
@@ -82,7 +82,7 @@ namespace Mapping
                                 // fetches above. It has to match the parameter positions of the
                                 // seq24_join constructor, so reordering either side changes which
                                 // source field feeds which output field.
-                                current = Core.CreateElement( Core.CreateQName("G70", "http://www.kofax.com/2014/edixml"), new seq24_join( var28_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("G70", "http://www.galtarix.com/2014/edixml"), new seq24_join( var28_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var21_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename ) ); pos++; return true;
                             case 7:
                                 state = 9;
                                 MFEnumerator.Dispose(var19_filter_elements_nodename); var19_filter_elements_nodename = null;
@@ -100,7 +100,7 @@ namespace Mapping
                                 // seq25_join can read more from the segment than these five cached
                                 // fields. The argument order is tied to the seq25_join
                                 // constructor.
-                                current = Core.CreateElement( Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq25_join( (IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq25_join( (IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var33_filter_elements_nodename ) ); pos++; return true;
                             case 10:
                                 state = 12;
                                 MFEnumerator.Dispose(var29_filter_elements_nodename); var29_filter_elements_nodename = null;
@@ -126,7 +126,7 @@ namespace Mapping
                                 // The G23 node and its fourteen field sequences go to seq26_join
                                 // in an order that differs from the fetch order. The constructor's
                                 // parameter positions set the mapping, so keep both in step.
-                                current = Core.CreateElement( Core.CreateQName("G23", "http://www.kofax.com/2014/edixml"), new seq26_join( (IMFNode)var35_filter_elements_nodename.Current, var49_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var41_filter_elements_nodename, var46_filter_elements_nodename, var40_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("G23", "http://www.galtarix.com/2014/edixml"), new seq26_join( (IMFNode)var35_filter_elements_nodename.Current, var49_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var41_filter_elements_nodename, var46_filter_elements_nodename, var40_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename ) ); pos++; return true;
                             case 13:
                                 state = 15;
                                 MFEnumerator.Dispose(var35_filter_elements_nodename); var35_filter_elements_nodename = null;
@@ -151,7 +151,7 @@ namespace Mapping
                                 var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F769", var51_first));
                                 // The argument order here is tied to the seq27_join constructor,
                                 // just as for the other joins.
-                                current = Core.CreateElement( Core.CreateQName("Loop0310", "http://www.kofax.com/2014/edixml"), new seq27_join( var51_first, var55_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, (IMFNode)var50_filter_elements_nodename.Current ) ); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("Loop0310", "http://www.galtarix.com/2014/edixml"), new seq27_join( var51_first, var55_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, (IMFNode)var50_filter_elements_nodename.Current ) ); pos++; return true;
                             case 16:
                                 // The state is set to 0 before the last cleanup, so any further
                                 // MoveNext call leaves the while loop at once and returns false.
@@ -216,54 +216,54 @@ namespace Mapping
                                 if (!Core.Exists(closure.var4_filter_elements_nodename)) goto case 6;
                                 // Only the first item of the sequence is used. Its text goes
                                 // through a decimal parse and format, like F330.
-                                current = Core.CreateElement( Core.CreateQName("F237", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F237", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))); pos++; return true;
                             case 6:
                                 state = 9;
                                 if (!Core.Exists(closure.var5_filter_elements_nodename)) goto case 9;
-                                current = Core.CreateElement( Core.CreateQName("F438", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F438", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))); pos++; return true;
                             case 9:
                                 state = 12;
                                 if (!Core.Exists(closure.var6_filter_elements_nodename)) goto case 12;
-                                current = Core.CreateElement( Core.CreateQName("F235_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F235_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))); pos++; return true;
                             case 12:
                                 state = 15;
                                 if (!Core.Exists(closure.var7_filter_elements_nodename)) goto case 15;
-                                current = Core.CreateElement( Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))); pos++; return true;
                             case 15:
                                 state = 18;
                                 if (!Core.Exists(closure.var8_filter_elements_nodename)) goto case 18;
-                                current = Core.CreateElement( Core.CreateQName("F235_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F235_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))); pos++; return true;
                             case 18:
                                 state = 21;
                                 if (!Core.Exists(closure.var9_filter_elements_nodename)) goto case 21;
-                                current = Core.CreateElement( Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))); pos++; return true;
                             case 21:
                                 state = 24;
                                 if (!Core.Exists(closure.var10_filter_elements_nodename)) goto case 24;
-                                current = Core.CreateElement( Core.CreateQName("F417", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F417", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))); pos++; return true;
                             case 24:
                                 state = 27;
                                 if (!Core.Exists(closure.var11_filter_elements_nodename)) goto case 27;
                                 // F258 is one of the fields rewritten in decimal form. The fields
                                 // around it are copied as text.
-                                current = Core.CreateElement( Core.CreateQName("F258", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F258", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename)))))); pos++; return true;
                             case 27:
                                 state = 30;
                                 if (!Core.Exists(closure.var12_filter_elements_nodename)) goto case 30;
-                                current = Core.CreateElement( Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename)))); pos++; return true;
                             case 30:
                                 state = 33;
                                 if (!Core.Exists(closure.var13_filter_elements_nodename)) goto case 33;
-                                current = Core.CreateElement( Core.CreateQName("F439", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F439", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename)))); pos++; return true;
                             case 33:
                                 state = 36;
                                 if (!Core.Exists(closure.var14_filter_elements_nodename)) goto case 36;
-                                current = Core.CreateElement( Core.CreateQName("F440", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename)))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F440", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename)))); pos++; return true;
                             case 36:
                                 state = 39;
                                 if (!Core.Exists(closure.var15_filter_elements_nodename)) goto case 39;
                                 // F857 and F858 both go through the same decimal parse and format.
-                                current = Core.CreateElement( Core.CreateQName("F857", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F857", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename)))))); pos++; return true;
                             case 39:
                                 // This is the last field. The state goes to 0 first, so the
                                 // enumerator ends after F858 whether or not F858 is present.
@@ -271,7 +271,7 @@ namespace Mapping
                                 // When F858 is absent the sequence ends here and this call yields
                                 // nothing.
                                 if (!Core.Exists(closure.var16_filter_elements_nodename)) { state = 0; return false; }
-                                current = Core.CreateElement( Core.CreateQName("F858", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename)))))); pos++; return true;
+                                current = Core.CreateElement( Core.CreateQName("F858", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename)))))); pos++; return true;
                         }
                     }
                     return false;

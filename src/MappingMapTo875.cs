@@ -10,11 +10,9 @@ namespace Mapping
     using Dalnezo;
     using Dalnezo.IO;
     using Dalnezo.Xml;
-    using Dalnezo.Xml.Adaptive;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.TextParser;
-    using Wd = Dalnezo.XmlWd;
     using F = Dalnezo.Functions;
 
     using Core = Dalnezo.Functions.Core;

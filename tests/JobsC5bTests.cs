@@ -38,5 +38,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "C310", "D240" }, Jobs.Children(items[0], "SAC").Select(s => Jobs.Values(s, "F1300").Single()));
 			Assert.Equal("144", Jobs.Values(Jobs.Child(messages[1], "G93"), "F380").Single());
 		}
+
+		[Fact]
+		public void MapTo875CopiesGroceryPurchaseOrder()
+		{
+			XElement[] messages = Jobs.Run("MapTo875", "875.edi", "Message_875");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-15", "2024-04-16" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G50"), "F323").Single()));
+			Assert.Equal(new[] { "2024-04-19", "2024-04-22" }, Jobs.Children(messages[0], "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal("2024-04-25", Jobs.Values(Jobs.Child(messages[0], "G23"), "F370").Single());
+			XElement[] lines = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "21.6", "36" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "G68"), "F237").Single()));
+			Assert.Equal(new[] { "LINE ALLOWANCE", "SPRING PROMOTION" }, Jobs.Values(Jobs.Child(lines[0], "Loop0310"), "F369"));
+			Assert.Equal("415.5", Jobs.Values(Jobs.Child(messages[0], "G76"), "F81").Single());
+		}
 	}
 }
