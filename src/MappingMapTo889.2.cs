@@ -107,14 +107,14 @@ namespace Mapping
 							// source segments are missing.
 							case 1:
 								state = 2;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", @"http://www.edixml.example/2014/edixml"), 
 									new seq7_seq_(closure.var1_first, closure.var2_create_qname)
 								);
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G42", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G42", @"http://www.edixml.example/2014/edixml"), 
 									new seq8_seq_(closure.var3_first, closure.var4_create_qname)
 								);
 								pos++;
@@ -147,7 +147,7 @@ namespace Mapping
 									var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 									var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 									var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", @"http://www.edixml.example/2014/edixml"), 
 										new seq9_join((Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var10_filter_elements_nodename)
 									);
 									pos++;
@@ -171,7 +171,7 @@ namespace Mapping
 									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 									var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 									var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", @"http://www.edixml.example/2014/edixml"), 
 										new seq10_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename)
 									);
 									pos++;
@@ -199,7 +199,7 @@ namespace Mapping
 									// The cached sequences are passed in a different order from
 									// the order they were built. seq11_join binds them by
 									// position, so this argument order must match its constructor.
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", @"http://www.edixml.example/2014/edixml"), 
 										new seq11_join(var20_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var22_filter_elements_nodename)
 									);
 									pos++;
@@ -219,7 +219,7 @@ namespace Mapping
 								else
 								{
 									var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.edixml.example/2014/edixml"), 
 										new seq12_join(var24_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)
 									);
 									pos++;
@@ -241,7 +241,7 @@ namespace Mapping
 									var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F767", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F687", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G43", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G43", @"http://www.edixml.example/2014/edixml"), 
 										new seq13_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename)
 									);
 									pos++;
@@ -262,7 +262,7 @@ namespace Mapping
 								{
 									// The whole sequence goes to seq14_join rather than a single
 									// node, so that join decides how many items it reads.
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G23", @"http://www.edixml.example/2014/edixml"), 
 										new seq14_join(closure.var29_filter_elements_nodename)
 									);
 									pos++;
@@ -291,7 +291,7 @@ namespace Mapping
 									var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var33_first));
 									var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var33_first));
 									var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var33_first));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", @"http://www.edixml.example/2014/edixml"), 
 										new seq15_join(var33_first, var36_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var38_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename)
 									);
 									pos++;
@@ -313,9 +313,9 @@ namespace Mapping
 									// The F293 name is created again for every Loop0200 and handed
 									// to seq20_join. Only the first G94 of the loop is passed
 									// along.
-									var40_create_qname = Dalnezo.Functions.Core.CreateQName("F293", @"http://www.galtarix.com/2014/edixml");
+									var40_create_qname = Dalnezo.Functions.Core.CreateQName("F293", @"http://www.edixml.example/2014/edixml");
 									var41_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("G94", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", @"http://www.galtarix.com/2014/edixml"), 
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", @"http://www.edixml.example/2014/edixml"), 
 										new seq20_join(var40_create_qname, var41_first, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current)
 									);
 									pos++;
@@ -337,8 +337,8 @@ namespace Mapping
 									// Each Loop0300 receives the F554 name and also the same
 									// closure name used for the second G42 field. A change to
 									// var4_create_qname therefore affects both places.
-									var43_create_qname = Dalnezo.Functions.Core.CreateQName("F554", @"http://www.galtarix.com/2014/edixml");
-									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", @"http://www.galtarix.com/2014/edixml"), 
+									var43_create_qname = Dalnezo.Functions.Core.CreateQName("F554", @"http://www.edixml.example/2014/edixml");
+									current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", @"http://www.edixml.example/2014/edixml"), 
 										new seq23_join(var43_create_qname, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, closure.var4_create_qname)
 									);
 									pos++;
@@ -350,7 +350,7 @@ namespace Mapping
 		case 29:							state = 0;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var42_filter_elements_nodename);
 								var42_filter_elements_nodename = null;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", @"http://www.edixml.example/2014/edixml"), 
 									new seq36_seq_(closure.var44_first, closure.var2_create_qname)
 								);
 								pos++;
@@ -438,7 +438,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", @"http://www.edixml.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first))) )
 								);
 								pos++;
@@ -514,7 +514,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F423", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F423", @"http://www.edixml.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F423", closure.var1_first))) )
 								);
 								pos++;
@@ -596,7 +596,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.edixml.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))) )
 								);
 								pos++;
@@ -611,7 +611,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.edixml.example/2014/edixml"), 
 									Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)) )
 								);
 								pos++;
@@ -623,7 +623,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", @"http://www.edixml.example/2014/edixml"), 
 									Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)) )
 								);
 								pos++;
@@ -638,7 +638,7 @@ namespace Mapping
 								// F373 is parsed as a date and written back in the standard date
 								// text form. A value that does not parse as a date fails here
 								// instead of being copied.
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.edixml.example/2014/edixml"), 
 									Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))) )
 								);
 								pos++;
@@ -652,7 +652,7 @@ namespace Mapping
 								}
 								// F337 goes through the same round trip for times, so the output
 								// holds the standard time text form.
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.edixml.example/2014/edixml"), 
 									Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))) )
 								);
 								pos++;
@@ -666,7 +666,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", @"http://www.galtarix.com/2014/edixml"), 
+								current =  Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", @"http://www.edixml.example/2014/edixml"), 
 									Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)) )
 								);
 								pos++;

@@ -3,8 +3,6 @@ using System.Xml.XPath;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using CoreTypes = Dalnezo.Types.CoreFunctionLibrary;
-using DateTimeTypes = Dalnezo.Types.DateTimeFunctionLibrary;
 using Core = Dalnezo.Functions.Core;
 using Dalnezo;
 
@@ -34,7 +32,7 @@ namespace Mapping
 								// check. Its children are built lazily from the six values
 								// captured by the outer sequence.
 								this.state = 2;
-								this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N1", "http://edi.example/2014/edixml" ), new seq16_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename ));
+								this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N1", "http://www.edixml.example/2014/edixml" ), new seq16_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename ));
 								++this.pos;
 								return true;
 							}
@@ -49,7 +47,7 @@ namespace Mapping
 								}
 								else
 								{
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N2", "http://edi.example/2014/edixml" ), new seq17_map( closure.var7_filter_elements_nodename ));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N2", "http://www.edixml.example/2014/edixml" ), new seq17_map( closure.var7_filter_elements_nodename ));
 									++this.pos;
 									return true;
 								}
@@ -75,7 +73,7 @@ namespace Mapping
 								}
 								else
 								{
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N3", "http://edi.example/2014/edixml" ), new seq18_map((global::Dalnezo.Mapforce.IMFNode) this.var9_filter_elements_nodename.Current));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N3", "http://www.edixml.example/2014/edixml" ), new seq18_map((global::Dalnezo.Mapforce.IMFNode) this.var9_filter_elements_nodename.Current));
 									++this.pos;
 									return true;
 								}
@@ -96,7 +94,7 @@ namespace Mapping
 								}
 								else
 								{
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N4", "http://edi.example/2014/edixml" ), new seq19_join( closure.var10_filter_elements_nodename ));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName( "N4", "http://www.edixml.example/2014/edixml" ), new seq19_join( closure.var10_filter_elements_nodename ));
 									++this.pos;
 									return true;
 								}
@@ -182,7 +180,7 @@ namespace Mapping
 									// Unlike the later fields, F98_1 has no Exists check. An
 									// element is always created from the first F98_1 child of
 									// var1_first.
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F98_1", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F98_1", closure.var1_first )))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F98_1", closure.var1_first )))));
 									++this.pos;
 									return true;
 								case 2:
@@ -194,7 +192,7 @@ namespace Mapping
 										this.state = 5;
 										goto case 5;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F93", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
 									++this.pos;
 									return true;
 								case 5:
@@ -203,7 +201,7 @@ namespace Mapping
 										this.state = 8;
 										goto case 8;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F66", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
 									++this.pos;
 									return true;
 								case 8:
@@ -212,7 +210,7 @@ namespace Mapping
 										this.state = 11;
 										goto case 11;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F67", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
 									++this.pos;
 									return true;
 								case 11:
@@ -221,7 +219,7 @@ namespace Mapping
 										this.state = 14;
 										goto case 14;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F706", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F706", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
 									++this.pos;
 									return true;
 								case 14:
@@ -232,7 +230,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F98_2", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
 									++this.pos;
 									return true;
 							}
@@ -308,7 +306,7 @@ namespace Mapping
 									}
 									else
 									{
-										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F93", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
+										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
 										++this.pos;
 										return true;
 									}
@@ -397,7 +395,7 @@ namespace Mapping
 									}
 									else
 									{
-										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F166", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
+										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F166", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
 										++this.pos;
 										return true;
 									}
@@ -474,7 +472,7 @@ namespace Mapping
 										this.state = 4;
 										goto case 4;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F19", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F19", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F19", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 4:
@@ -483,7 +481,7 @@ namespace Mapping
 										this.state = 7;
 										goto case 7;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F156", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F156", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F156", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 7:
@@ -492,7 +490,7 @@ namespace Mapping
 										this.state = 10;
 										goto case 10;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F116", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F116", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F116", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F116", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 10:
@@ -501,7 +499,7 @@ namespace Mapping
 										this.state = 13;
 										goto case 13;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F26", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F26", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F26", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 13:
@@ -510,7 +508,7 @@ namespace Mapping
 										this.state = 16;
 										goto case 16;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F309", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F309", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F309", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F309", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 16:
@@ -522,7 +520,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F310", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F310", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F310", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F310", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 							}
@@ -592,7 +590,7 @@ namespace Mapping
 									this.state = 2;
 									// G94 is always produced once before any G95, even when
 									// var3_current has no G95 children.
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("G94", "http://edi.example/2014/edixml" ), new seq21_seq_( closure.var1_create_qname, closure.var2_first ));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("G94", "http://www.edixml.example/2014/edixml" ), new seq21_seq_( closure.var1_create_qname, closure.var2_first ));
 									++this.pos;
 									return true;
 								case 2:
@@ -621,7 +619,7 @@ namespace Mapping
 										// This differs from the order in which they are built
 										// above, so swapping arguments would change the output
 										// order.
-										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("G95", "http://edi.example/2014/edixml" ), new seq22_join( closure.var1_create_qname, (global::Dalnezo.Mapforce.IMFNode) this.var4_filter_elements_nodename.Current, this.var5_filter_elements_nodename, this.var7_filter_elements_nodename, this.var8_filter_elements_nodename, this.var6_filter_elements_nodename ));
+										this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("G95", "http://www.edixml.example/2014/edixml" ), new seq22_join( closure.var1_create_qname, (global::Dalnezo.Mapforce.IMFNode) this.var4_filter_elements_nodename.Current, this.var5_filter_elements_nodename, this.var7_filter_elements_nodename, this.var8_filter_elements_nodename, this.var6_filter_elements_nodename ));
 										++this.pos;
 										return true;
 									}
@@ -701,7 +699,7 @@ namespace Mapping
 									// The state is set to 0 before the second element is returned,
 									// so the following call ends the sequence.
 									this.state = 0;
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F770", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F770", closure.var2_first )))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F770", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F770", closure.var2_first )))));
 									++this.pos;
 									return true;
 							}
@@ -778,7 +776,7 @@ namespace Mapping
 									return true;
 								case 2:
 									this.state = 3;
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F422", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F422", closure.var2_current )))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F422", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( global::Dalnezo.Functions.Core.FilterElements( "F422", closure.var2_current )))));
 									++this.pos;
 									return true;
 								case 3:
@@ -791,7 +789,7 @@ namespace Mapping
 										this.state = 6;
 										goto case 6;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F554", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F554", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 6:
@@ -803,7 +801,7 @@ namespace Mapping
 									// Like F554, the value is normalised by parsing it as a
 									// decimal and rendering it again. The parse depends on the
 									// first node holding numeric text.
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F380", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F380", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
 									++this.pos;
 									return true;
 								case 9:
@@ -814,7 +812,7 @@ namespace Mapping
 									}
 									// F355 is copied verbatim as a string, with no numeric
 									// conversion.
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F355", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
 									++this.pos;
 									return true;
 								case 12:
@@ -825,7 +823,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F3", "http://edi.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
+									this.current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F3", "http://www.edixml.example/2014/edixml" ), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
 									++this.pos;
 									return true;
 							}

@@ -108,7 +108,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"LX", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(
 										Dalnezo.Functions.Core.CreateElement(
 										  closure.var1_create_qname, 
@@ -179,7 +179,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement(
 								  Dalnezo.Functions.Core.CreateQName(
 									"G46", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.edixml.example/2014/edixml"), 
 								  (System.Collections.IEnumerable)new MappingMapTo889.seq24_join(
 									(Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, 
 								  var4_filter_elements_nodename, 
@@ -217,7 +217,7 @@ namespace Mapping
 									// sequence, and seq26_seq_ reads its F293 and F770 from that.
 									var14_create_qname = Dalnezo.Functions.Core.CreateQName(
 									"F293", 
-									"http://www.kofax.com/2014/edixml");
+									"http://www.edixml.example/2014/edixml");
 									var15_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("G94", 
 									  (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current));
 									  // closure.var1_create_qname is passed through as well, so
@@ -226,7 +226,7 @@ namespace Mapping
 									  current = Dalnezo.Functions.Core.CreateElement(
 								  Dalnezo.Functions.Core.CreateQName(
 									"Loop0310", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.edixml.example/2014/edixml"), 
 								  (System.Collections.IEnumerable)new MappingMapTo889.seq25_join(
 									  var14_create_qname, 
 									  var15_first, 
@@ -298,7 +298,7 @@ namespace Mapping
 									  current = Dalnezo.Functions.Core.CreateElement(
 								  Dalnezo.Functions.Core.CreateQName(
 									"Loop0320", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.edixml.example/2014/edixml"), 
 								  (System.Collections.IEnumerable)new MappingMapTo889.seq28_join(
 									  var26_filter_elements_nodename, 
 									  var34_filter_elements_nodename, 
@@ -433,7 +433,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F340", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F340", 
 									  closure.var1_current)))));
 									pos++;
@@ -444,7 +444,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F331", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F331", 
 									  closure.var1_current)))));
 									pos++;
@@ -465,7 +465,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F359", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 									pos++;
 									return true;
@@ -479,7 +479,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F355", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -493,7 +493,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F360", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
@@ -507,7 +507,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F378", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -521,7 +521,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F332", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
@@ -535,7 +535,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F769", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -549,7 +549,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F770", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -563,7 +563,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F3", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -581,7 +581,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F236", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
@@ -670,7 +670,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"G94", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 								  (System.Collections.IEnumerable)new MappingMapTo889.seq26_seq_(
 									  closure.var1_create_qname, 
 									  closure.var2_first)
@@ -709,7 +709,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement(
 								  Dalnezo.Functions.Core.CreateQName(
 									"G95", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.edixml.example/2014/edixml"), 
 								  (System.Collections.IEnumerable)new MappingMapTo889.seq27_join(
 									  closure.var1_create_qname, 
 									(Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, 
@@ -815,7 +815,7 @@ namespace Mapping
 									current = Dalnezo.Functions.Core.CreateElement(
 									  Dalnezo.Functions.Core.CreateQName(
 										"F770", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.edixml.example/2014/edixml"), 
 									  Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F770", 
 									  closure.var2_first)))));
 									pos++;

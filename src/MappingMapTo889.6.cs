@@ -7,9 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.Linq;
-using Dalnezo.Xml.Schema;
 
 namespace Mapping
 {
@@ -39,7 +36,7 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F422","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F422", closure.var2_current))))));
+								current = Core.CreateElement(Core.CreateQName("F422","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F422", closure.var2_current))))));
 								pos++;
 								return true;
 							case 3:
@@ -60,7 +57,7 @@ namespace Mapping
 								{
 									goto case 9;
 								}
-								current = Core.CreateElement(Core.CreateQName("F380","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F380","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 9:
@@ -71,7 +68,7 @@ namespace Mapping
 								}
 								// F355 is copied as text with no numeric conversion, unlike F380
 								// just before it.
-								current = Core.CreateElement(Core.CreateQName("F355","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F355","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 12:
@@ -82,7 +79,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var7_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F3","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -220,7 +217,7 @@ namespace Mapping
 							// built only when the element is read.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("G45","http://www.kofax.com/2014/edixml"), new seq29_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G45","http://www.edixml.example/2014/edixml"), new seq29_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -241,7 +238,7 @@ namespace Mapping
 								}
 								// Each source G69 gives one target G69 that holds only F369. Only
 								// the first F369 under it is copied.
-								current = Core.CreateElement(Core.CreateQName("G69","http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F369","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)(var16_filter_elements_nodename.Current)))))))));
+								current = Core.CreateElement(Core.CreateQName("G69","http://www.edixml.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F369","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)(var16_filter_elements_nodename.Current)))))))));
 								pos++;
 								return true;
 							case 4:
@@ -272,7 +269,7 @@ namespace Mapping
 								// filled (F432, F373, F176, F337, F623, F624). seq33_join reads
 								// them by position, so keep this argument order in step with its
 								// constructor.
-								current = Core.CreateElement(Core.CreateQName("G43","http://www.kofax.com/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)(var17_filter_elements_nodename.Current), var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G43","http://www.edixml.example/2014/edixml"), new seq30_join((Dalnezo.Mapforce.IMFNode)(var17_filter_elements_nodename.Current), var18_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -284,7 +281,7 @@ namespace Mapping
 								{
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("G51","http://www.kofax.com/2014/edixml"), new seq31_join(closure.var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G51","http://www.edixml.example/2014/edixml"), new seq31_join(closure.var21_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -293,7 +290,7 @@ namespace Mapping
 								{
 									goto case 14;
 								}
-								current = Core.CreateElement(Core.CreateQName("G23","http://www.kofax.com/2014/edixml"), new seq32_join(closure.var22_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G23","http://www.edixml.example/2014/edixml"), new seq32_join(closure.var22_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -318,7 +315,7 @@ namespace Mapping
 								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F432", (Dalnezo.Mapforce.IMFNode)(var23_filter_elements_nodename.Current)));
 								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)(var23_filter_elements_nodename.Current)));
 								var29_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)(var23_filter_elements_nodename.Current)));
-								current = Core.CreateElement(Core.CreateQName("G62","http://www.kofax.com/2014/edixml"), new seq33_join(var27_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G62","http://www.edixml.example/2014/edixml"), new seq33_join(var27_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename));
 								pos++;
 								return true;
 							case 16:
@@ -330,7 +327,7 @@ namespace Mapping
 								{
 									goto case 20;
 								}
-								current = Core.CreateElement(Core.CreateQName("G22","http://www.kofax.com/2014/edixml"), new seq34_join(closure.var30_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("G22","http://www.edixml.example/2014/edixml"), new seq34_join(closure.var30_filter_elements_nodename));
 								pos++;
 								return true;
 							case 20:
@@ -341,7 +338,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("QTY","http://www.kofax.com/2014/edixml"), new seq35_join(closure.var31_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("QTY","http://www.edixml.example/2014/edixml"), new seq35_join(closure.var31_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -454,7 +451,7 @@ namespace Mapping
 								{
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F438","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F438","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
@@ -463,7 +460,7 @@ namespace Mapping
 								{
 									goto case 7;
 								}
-								current = Core.CreateElement(Core.CreateQName("F766","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F766","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 7:
@@ -483,7 +480,7 @@ namespace Mapping
 								{
 									goto case 13;
 								}
-								current = Core.CreateElement(Core.CreateQName("F769","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F769","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 13:
@@ -492,7 +489,7 @@ namespace Mapping
 								{
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F235","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F235","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 16:
@@ -501,7 +498,7 @@ namespace Mapping
 								{
 									goto case 19;
 								}
-								current = Core.CreateElement(Core.CreateQName("F234","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var7_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F234","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 19:
@@ -513,7 +510,7 @@ namespace Mapping
 								// F356, F357, F810 and F359 go through decimal parsing and
 								// formatting, so their text is normalised to a decimal form. The
 								// other fields are copied as their string value.
-								current = Core.CreateElement(Core.CreateQName("F356","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var8_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F356","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var8_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 22:
@@ -522,7 +519,7 @@ namespace Mapping
 								{
 									goto case 25;
 								}
-								current = Core.CreateElement(Core.CreateQName("F357","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var9_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F357","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var9_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 25:
@@ -531,7 +528,7 @@ namespace Mapping
 								{
 									goto case 28;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var10_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F355","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 28:
@@ -540,7 +537,7 @@ namespace Mapping
 								{
 									goto case 31;
 								}
-								current = Core.CreateElement(Core.CreateQName("F432","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var11_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F432","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var11_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 31:
@@ -551,7 +548,7 @@ namespace Mapping
 								}
 								// F373 is parsed as a date and reformatted, so the output carries
 								// the date in the library's standard date form.
-								current = Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var12_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F373","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var12_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 34:
@@ -560,7 +557,7 @@ namespace Mapping
 								{
 									goto case 37;
 								}
-								current = Core.CreateElement(Core.CreateQName("F810","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var13_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F810","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var13_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 37:
@@ -571,7 +568,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F359","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var14_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F359","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var14_filter_elements_nodename)))))));
 								pos++;
 								return true;
 						}
@@ -652,7 +649,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F771","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F771", closure.var1_current))))));
+								current = Core.CreateElement(Core.CreateQName("F771","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F771", closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
@@ -661,7 +658,7 @@ namespace Mapping
 								{
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F767","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F767","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 5:
@@ -670,7 +667,7 @@ namespace Mapping
 								{
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("F3","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F3","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 8:
@@ -681,7 +678,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F687","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F687","http://www.edixml.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}

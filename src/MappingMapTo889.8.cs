@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Types;
 using CoreFunctions = Dalnezo.Functions.Core;
 
@@ -22,7 +21,7 @@ case 1:
 state = 2;
 // F673 is copied as text unchanged. Every field is read from the first matching source record
 // only; later records are ignored.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F673",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
 pos++;
 return true;
@@ -30,7 +29,7 @@ case 2:
 state = 3;
 // F380 is parsed as a decimal and written back as decimal text, so the output holds the normalized
 // number rather than the source spelling; a non-numeric value fails in ParseDecimal.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F380",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
@@ -39,7 +38,7 @@ state = 0;
 // F355 is optional: when the source record lacks it, the sequence ends after two elements instead
 // of emitting an empty F355.
 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F355", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F355",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))));
 pos++;
 return true;
@@ -118,7 +117,7 @@ case 1:
 state = 2;
 // F96 is written as decimal text, so a numeric value is re-formatted rather than copied as it
 // appears in the source.
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F96", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F96", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F96",this.closure.var1_first)))))));
 pos++;
 return true;
@@ -198,13 +197,13 @@ while (state != 0) switch(state)
 {
 case 1:
 state = 2;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F97", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F97", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F97",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 case 2:
 state = 0;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F28", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F28", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F28",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
@@ -274,13 +273,13 @@ while (state != 0) switch(state)
 {
 case 1:
 state = 2;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI16", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI16", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("FI16",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;
 case 2:
 state = 0;
-current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI12", "http://www.kofax.com/2014/edixml"),
+current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("FI12", "http://www.edixml.example/2014/edixml"),
 CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("FI12",(Dalnezo.Mapforce.IMFNode)CoreFunctions.First(this.closure.var1_filter_elements_nodename))))))));
 pos++;
 return true;

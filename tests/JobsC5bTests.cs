@@ -52,5 +52,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "LINE ALLOWANCE", "SPRING PROMOTION" }, Jobs.Values(Jobs.Child(lines[0], "Loop0310"), "F369"));
 			Assert.Equal("415.5", Jobs.Values(Jobs.Child(messages[0], "G76"), "F81").Single());
 		}
+
+		[Fact]
+		public void MapTo889CopiesPromotionAnnouncement()
+		{
+			XElement[] messages = Jobs.Run("MapTo889", "889.edi", "Message_889");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "PR-24-117", "PR-24-118" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G42"), "F423").Single()));
+			Assert.Equal(new[] { "D", "A" }, Jobs.Children(Jobs.Child(messages[0], "Loop0200"), "G95").Select(g => Jobs.Values(g, "F422").Single()));
+			XElement[] lines = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "0.5", "1.25" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "G46"), "F359").Single()));
+			XElement item = Jobs.Children(lines[0], "Loop0320")[0];
+			Assert.Equal("2024-06-01", Jobs.Values(Jobs.Child(item, "G45"), "F373").Single());
+			Assert.Equal(new[] { "2024-06-01", "2024-06-30" }, Jobs.Children(item, "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal("23:59:00", Jobs.Values(Jobs.Children(item, "G62")[1], "F337").Single());
+			Assert.Equal("48.5", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "Loop0300"), "Loop0320"), "QTY"), "F380").Single());
+		}
 	}
 }
