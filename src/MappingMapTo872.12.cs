@@ -31,7 +31,7 @@ namespace Mapping
 							// MCD's children come lazily from seq38_join. The parent QNames and
 							// the source sequence are passed through so the child can read the MCD
 							// fields itself.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MCD", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MCD", "http://www.galtarix.com/2014/edixml"),
 								new seq38_join(closure.var1_create_qname, closure.var2_filter_elements_nodename, closure.var3_create_qname));
 							pos++;
 							return true;
@@ -55,7 +55,7 @@ namespace Mapping
 							}
 							// Each source AMT node is handed to seq39_seq_ as its own context, so
 							// F522 and F782 are read from that AMT only.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"),
 								new seq39_seq_((global::Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 							pos++;
 							return true;
@@ -187,7 +187,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F782_2", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("MCD", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))))));
 							pos++;
 							return true;
@@ -201,7 +201,7 @@ namespace Mapping
 								return false;
 							}
 							// F93 is copied as plain text with no numeric or date conversion.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F93", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("MCD", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 							pos++;
 							return true;
@@ -283,7 +283,7 @@ namespace Mapping
 							// F522 is read only from the AMT node this instance was built with,
 							// not from the whole document.
 							state = 2;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F522", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F522", closure.var1_current)))));
 							pos++;
 							return true;
@@ -291,7 +291,7 @@ namespace Mapping
 							// Setting state 0 here makes F782 the final item, so the sequence has
 							// exactly two elements.
 							state = 0;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F782", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -379,7 +379,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("BUY", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("BUY", "http://www.galtarix.com/2014/edixml"),
 								new seq41_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 							pos++;
 							return true;
@@ -405,7 +405,7 @@ namespace Mapping
 							// The arguments are passed as F355, F380, F954, which is the reverse
 							// of the order they were built in. seq42_join's var1, var2 and var3
 							// match its output order F355, F380, F954.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TBA", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TBA", "http://www.galtarix.com/2014/edixml"),
 								new seq42_join(var9_filter_elements_nodename, var8_filter_elements_nodename, var7_filter_elements_nodename));
 							pos++;
 							return true;
@@ -503,13 +503,13 @@ namespace Mapping
 							state = 2;
 							// F1084 and F1091 have no Exists test, so they are written even when
 							// the source lacks them.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1084", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1084", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F1084", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1091", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1091", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F1091", closure.var1_first)))));
 							pos++;
 							return true;
@@ -522,7 +522,7 @@ namespace Mapping
 								state = 6;
 								goto case 6;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -535,7 +535,7 @@ namespace Mapping
 								state = 9;
 								goto case 9;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954_1", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -548,7 +548,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954_2", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -637,7 +637,7 @@ namespace Mapping
 							}
 							// F355 keeps its source text unchanged, unlike the two amount fields
 							// that follow.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
@@ -648,7 +648,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F380", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -661,7 +661,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
@@ -747,7 +747,7 @@ namespace Mapping
 							state = 2;
 							// PRJ's fields are read by seq44_join from the same source sequence.
 							// var2_create_qname names PRJ's date element.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PRJ", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PRJ", "http://www.galtarix.com/2014/edixml"),
 								new seq44_join(closure.var1_filter_elements_nodename, closure.var2_create_qname));
 							pos++;
 							return true;
@@ -774,7 +774,7 @@ namespace Mapping
 							// The argument order is F93, F365_1, F364_1, F365_2, F364_2, so
 							// seq45_join's var4 holds F364_1 and var5 holds F365_2. Keep this
 							// pairing if either side changes.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
 								new seq45_join(((global::Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current), var4_filter_elements_nodename, var5_filter_elements_nodename, var7_filter_elements_nodename, var6_filter_elements_nodename, var8_filter_elements_nodename));
 							pos++;
 							return true;
@@ -866,7 +866,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F93 has no Exists test, so it is emitted even when PRJ lacks it.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F93", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PRJ", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
@@ -879,7 +879,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F128", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F128", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PRJ", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
@@ -890,7 +890,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.edixml.example/2014/edixml"),
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
 								global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F127", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("PRJ", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;

@@ -4,7 +4,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 
-using userCollection;
 namespace Mapping
 {
     public partial class MappingMapTo872 : Dalnezo.TraceProvider

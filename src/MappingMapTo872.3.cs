@@ -37,7 +37,7 @@ namespace Mapping
                                 // N1 is emitted exactly once and unconditionally, ahead of every
                                 // repeated section. Its fields come from nodes captured by the
                                 // enclosing sequence.
-                                current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -55,7 +55,7 @@ namespace Mapping
                                 state = 3;
                                 if( !var8_filter_elements_nodename.MoveNext() )
                                     goto case 4;
-                                current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq11_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq11_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
 
@@ -77,7 +77,7 @@ namespace Mapping
                                 // filtered results so the second pass sees the same items.
                                 var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", ( Dalnezo.Mapforce.IMFNode )var9_filter_elements_nodename.Current));
                                 var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", ( Dalnezo.Mapforce.IMFNode )var9_filter_elements_nodename.Current));
-                                current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq12_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq12_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var11_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -102,7 +102,7 @@ namespace Mapping
                                 // caches were built. seq13_join emits its third to sixth fields as
                                 // F365_1, F364_1, F365_2, F364_2, so the pairs interleave.
                                 // Swapping two of these would swap the fields in the target PER.
-                                current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq13_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq13_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -131,7 +131,7 @@ namespace Mapping
                                 // same order to seq15_join, which builds N4. Their order is F19,
                                 // F156, F116, F26, F309, F310, which differs from the order in
                                 // which they were filtered.
-                                current = Core.CreateElement(Core.CreateQName("LoopN4", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq14_join(var21_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("LoopN4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq14_join(var21_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
 
@@ -229,7 +229,7 @@ namespace Mapping
                                 // F98_1 is written without an Exists check, unlike the fields
                                 // after it. It is taken from the first F98_1 under the captured
                                 // node.
-                                current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+                                current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
                                 pos++;
                                 return true;
 
@@ -241,28 +241,28 @@ namespace Mapping
                                 if( !Core.Exists(closure.var2_filter_elements_nodename) ) { state = 5; goto case 5; }
                                 // Only the first item of the sequence is used. If the source
                                 // repeats this field, the extra values are dropped.
-                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 5:
                                 state = 8;
                                 if( !Core.Exists(closure.var3_filter_elements_nodename) ) { state = 8; goto case 8; }
-                                current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 8:
                                 state = 11;
                                 if( !Core.Exists(closure.var4_filter_elements_nodename) ) { state = 11; goto case 11; }
-                                current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 11:
                                 state = 14;
                                 if( !Core.Exists(closure.var5_filter_elements_nodename) ) { state = 14; goto case 14; }
-                                current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -271,7 +271,7 @@ namespace Mapping
                                 // This is the last optional field. When it is absent the sequence
                                 // ends here rather than yielding an empty element.
                                 if( !Core.Exists(closure.var6_filter_elements_nodename) ) { state = 0; return false; }
-                                current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -340,7 +340,7 @@ namespace Mapping
                                 state = 2;
                                 if( !var2_filter_elements_nodename.MoveNext() )
                                     goto case 3;
-                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
 
@@ -412,14 +412,14 @@ namespace Mapping
                                 state = 2;
                                 // F128 is read straight from the REF node, while the optional
                                 // fields come from caches built by the caller.
-                                current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 5;
                                 if( !Core.Exists(closure.var2_filter_elements_nodename) ) { state = 5; goto case 5; }
-                                current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -428,7 +428,7 @@ namespace Mapping
                                 // When F352 is absent the sequence ends at once, because nothing
                                 // follows it.
                                 if( !Core.Exists(closure.var3_filter_elements_nodename) ) { state = 0; return false; }
-                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -499,42 +499,42 @@ namespace Mapping
                                 state = 2;
                                 // Written without an Exists check, like the other leading fields
                                 // of each segment.
-                                current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 5;
                                 if( !Core.Exists(closure.var2_filter_elements_nodename) ) { state = 5; goto case 5; }
-                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 5:
                                 state = 8;
                                 if( !Core.Exists(closure.var3_filter_elements_nodename) ) { state = 8; goto case 8; }
-                                current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 8:
                                 state = 11;
                                 if( !Core.Exists(closure.var4_filter_elements_nodename) ) { state = 11; goto case 11; }
-                                current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 11:
                                 state = 14;
                                 if( !Core.Exists(closure.var5_filter_elements_nodename) ) { state = 14; goto case 14; }
-                                current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
                             case 14:
                                 state = 0;
                                 if( !Core.Exists(closure.var6_filter_elements_nodename) ) { state = 0; return false; }
-                                current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
 
@@ -608,7 +608,7 @@ namespace Mapping
                                 state = 2;
                                 // N4 is always emitted, even though its fields were cached from a
                                 // node that First may not have found.
-                                current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq15_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq15_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
 
@@ -625,7 +625,7 @@ namespace Mapping
                                     goto case 4;
                                 // Each N3 gets its own seq16_map over that source node, so the N3
                                 // elements are independent of each other.
-                                current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo872.seq16_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo872.seq16_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
 

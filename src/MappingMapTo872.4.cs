@@ -42,7 +42,7 @@ namespace Mapping
                                 }
                                 // Only the first matching node is used. Any further nodes with the
                                 // same name in the source are ignored.
-                                current = CreateElement(CreateQName("F19", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var1_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var1_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 4:
@@ -52,7 +52,7 @@ namespace Mapping
                                     state = 7;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F156", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var2_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var2_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 7:
@@ -62,7 +62,7 @@ namespace Mapping
                                     state = 10;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F116", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var3_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 10:
@@ -72,7 +72,7 @@ namespace Mapping
                                     state = 13;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F26", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var4_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var4_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 13:
@@ -82,7 +82,7 @@ namespace Mapping
                                     state = 16;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F309", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var5_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var5_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             case 16:
@@ -95,7 +95,7 @@ namespace Mapping
                                     state = 0;
                                     return false;
                                 }
-                                current = CreateElement(CreateQName("F310", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var6_filter_elements_nodename))));
+                                current = CreateElement(CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
                         }
@@ -188,7 +188,7 @@ namespace Mapping
                                     state = 3;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("F166", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)var2_filter_elements_nodename.Current)));
+                                current = CreateElement(CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.NodeToString((MapForce.IMFNode)var2_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
                             case 3:
@@ -313,7 +313,7 @@ namespace Mapping
                                 // through ParseDecimal and DecimalToString, so the output carries
                                 // the decimal's own text form rather than the source spelling, and
                                 // the source text must be readable as a decimal.
-                                current = CreateElement(CreateQName("LX", "http://www.kofax.com/2014/edixml"), Box(CreateElement(CreateQName("F554", "http://www.kofax.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((MapForce.IMFNode)First(FilterElements("F554", (MapForce.IMFNode)First(FilterElements("LX", closure.var1_current)))))))))));
+                                current = CreateElement(CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Box(CreateElement(CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((MapForce.IMFNode)First(FilterElements("F554", (MapForce.IMFNode)First(FilterElements("LX", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             case 2:
@@ -340,7 +340,7 @@ namespace Mapping
                                     state = 5;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq19_map((MapForce.IMFNode)var10_filter_elements_nodename.Current));
+                                current = CreateElement(CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq19_map((MapForce.IMFNode)var10_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             case 5:
@@ -359,7 +359,7 @@ namespace Mapping
                                     state = 8;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq20_map((MapForce.IMFNode)var11_filter_elements_nodename.Current));
+                                current = CreateElement(CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq20_map((MapForce.IMFNode)var11_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             case 8:
@@ -374,7 +374,7 @@ namespace Mapping
                                     state = 12;
                                     continue;
                                 }
-                                current = CreateElement(CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename));
+                                current = CreateElement(CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var12_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 12:
@@ -393,7 +393,7 @@ namespace Mapping
                                 // node again.
                                 var14_filter_elements_nodename = new SequenceCache(FilterElements("F127", (MapForce.IMFNode)var13_filter_elements_nodename.Current));
                                 var15_filter_elements_nodename = new SequenceCache(FilterElements("F352", (MapForce.IMFNode)var13_filter_elements_nodename.Current));
-                                current = CreateElement(CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq22_join((MapForce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
+                                current = CreateElement(CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq22_join((MapForce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 14:
@@ -412,10 +412,10 @@ namespace Mapping
                                 // Everything from here down to the LoopMII element is rebuilt for
                                 // each LoopMII source node, so the values below always belong to
                                 // the current loop and never to an earlier one.
-                                var17_create_qname = CreateQName("F782_1", "http://www.kofax.com/2014/edixml");
+                                var17_create_qname = CreateQName("F782_1", "http://www.galtarix.com/2014/edixml");
                                 var18_filter_elements_nodename = new SequenceCache(FilterElements("LoopREA", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
                                 var19_filter_elements_nodename = new SequenceCache(FilterElements("LoopPRJ", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
-                                var20_create_qname = CreateQName("F380_1", "http://www.kofax.com/2014/edixml");
+                                var20_create_qname = CreateQName("F380_1", "http://www.galtarix.com/2014/edixml");
                                 var21_filter_elements_nodename = new SequenceCache(FilterElements("RAT", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
                                 var22_filter_elements_nodename = new SequenceCache(FilterElements("PAY", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
                                 var23_filter_elements_nodename = new SequenceCache(FilterElements("LoopMCD", (MapForce.IMFNode)var16_filter_elements_nodename.Current));
@@ -490,7 +490,7 @@ namespace Mapping
                                 // share a type. Swapping two of them still compiles but moves
                                 // values into the wrong output fields, so this list must follow
                                 // the constructor's parameter order exactly.
-                                current = CreateElement(CreateQName("LoopMII", "http://www.kofax.com/2014/edixml"), new seq23_join(var24_first, var41_filter_elements_nodename, var28_filter_elements_nodename, var59_filter_elements_nodename, var66_filter_elements_nodename, var46_filter_elements_nodename, var30_filter_elements_nodename, var57_filter_elements_nodename, var45_filter_elements_nodename, var29_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, (MapForce.IMFNode)var16_filter_elements_nodename.Current, var17_create_qname, var26_first, var65_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var32_filter_elements_nodename, var51_filter_elements_nodename, var64_filter_elements_nodename, var43_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var31_filter_elements_nodename, var50_filter_elements_nodename, var25_first, var60_filter_elements_nodename, var78_filter_elements_nodename, var35_filter_elements_nodename, var63_filter_elements_nodename, var42_filter_elements_nodename, var83_filter_elements_nodename, var70_filter_elements_nodename, var80_filter_elements_nodename, var34_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var79_filter_elements_nodename, var33_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var27_first, var20_create_qname, var74_filter_elements_nodename, var52_filter_elements_nodename, var81_filter_elements_nodename, var73_filter_elements_nodename, var39_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, closure.var84_create_qname, var19_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname));
+                                current = CreateElement(CreateQName("LoopMII", "http://www.galtarix.com/2014/edixml"), new seq23_join(var24_first, var41_filter_elements_nodename, var28_filter_elements_nodename, var59_filter_elements_nodename, var66_filter_elements_nodename, var46_filter_elements_nodename, var30_filter_elements_nodename, var57_filter_elements_nodename, var45_filter_elements_nodename, var29_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var58_filter_elements_nodename, var67_filter_elements_nodename, (MapForce.IMFNode)var16_filter_elements_nodename.Current, var17_create_qname, var26_first, var65_filter_elements_nodename, var37_filter_elements_nodename, var36_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var32_filter_elements_nodename, var51_filter_elements_nodename, var64_filter_elements_nodename, var43_filter_elements_nodename, var68_filter_elements_nodename, var71_filter_elements_nodename, var31_filter_elements_nodename, var50_filter_elements_nodename, var25_first, var60_filter_elements_nodename, var78_filter_elements_nodename, var35_filter_elements_nodename, var63_filter_elements_nodename, var42_filter_elements_nodename, var83_filter_elements_nodename, var70_filter_elements_nodename, var80_filter_elements_nodename, var34_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var79_filter_elements_nodename, var33_filter_elements_nodename, var48_filter_elements_nodename, var54_filter_elements_nodename, var40_filter_elements_nodename, var72_filter_elements_nodename, var77_filter_elements_nodename, var27_first, var20_create_qname, var74_filter_elements_nodename, var52_filter_elements_nodename, var81_filter_elements_nodename, var73_filter_elements_nodename, var39_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, closure.var84_create_qname, var19_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname));
                                 pos++;
                                 return true;
                             case 17:

@@ -1,7 +1,5 @@
 namespace Mapping {
-	using Dalnezo.Content;
 	using Dalnezo.Types;
-	using Dalnezo.TypeInfo;
 	public partial class MappingMapTo872 : Dalnezo.TraceProvider
 	{
 		/// @brief seq-join processing

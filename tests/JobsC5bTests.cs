@@ -68,5 +68,23 @@ namespace Mapping.Tests
 			Assert.Equal("23:59:00", Jobs.Values(Jobs.Children(item, "G62")[1], "F337").Single());
 			Assert.Equal("48.5", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "Loop0300"), "Loop0320"), "QTY"), "F380").Single());
 		}
+
+		[Fact]
+		public void MapTo872CopiesMortgageInsuranceApplication()
+		{
+			XElement[] messages = Jobs.Run("MapTo872", "872.edi", "Message_872");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-22", "2024-04-22" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BGN"), "F373").Single()));
+			Assert.Equal("11:10:00", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F337").Single());
+			Assert.Equal(new[] { "800 NICOLLET MALL", "SUITE 1400" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "LoopN4"), "F166"));
+			Assert.Equal(new[] { "JAMES T OLSEN", "ELENA M RUIZ" }, messages.Select(m => Jobs.Values(Jobs.Child(Jobs.Child(m, "LoopLX"), "N1"), "F93").Single()));
+			XElement mii = Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopMII");
+			Assert.Equal("6.875", Jobs.Values(Jobs.Child(mii, "LRQ"), "F954").Single());
+			Assert.Equal(new[] { "8450", "112500" }, Jobs.Children(Jobs.Child(mii, "LoopREA"), "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal("2024-04-15", Jobs.Values(Jobs.Child(Jobs.Child(mii, "LoopREA"), "REA"), "F373_1").Single());
+			Assert.Equal(new[] { "A1", "B2" }, Jobs.Values(Jobs.Child(Jobs.Child(mii, "LoopPWK"), "PWK"), "F704"));
+			Assert.Equal(new[] { "JAMES", "OLSEN" }, Jobs.Children(Jobs.Child(mii, "LoopIN1"), "IN2").Select(i => Jobs.Values(i, "F93").Single()));
+			Assert.Equal("145500.5", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopLX"), "LoopMII"), "LN1"), "F782_1").Single());
+		}
 	}
 }
