@@ -25,7 +25,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 2;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F479", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
@@ -34,7 +34,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 3;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F142", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
@@ -43,7 +43,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 4;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F124", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
@@ -54,7 +54,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 5;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
@@ -63,7 +63,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 6;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
@@ -74,7 +74,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 7;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F28", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))))
 								);
 							pos++;
@@ -83,7 +83,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 8;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F455", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
@@ -92,7 +92,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 0;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F480", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(closure.var1_filter_elements_nodename)))))
 								);
 							pos++;
@@ -245,7 +245,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 2;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("ST", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
 									new MappingMapTo104.seq7_seq_(closure.var1_first, closure.var2_create_qname)
 								);
 							pos++;
@@ -271,7 +271,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N2", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq9_map(closure.var11_filter_elements_nodename)
 									);
 								pos++;
@@ -294,7 +294,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq10_map(closure.var12_filter_elements_nodename)
 									);
 								pos++;
@@ -315,7 +315,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq11_join(closure.var13_filter_elements_nodename)
 									);
 								pos++;
@@ -355,7 +355,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 								
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("N9", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("N9", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq12_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename)
 									);
 								pos++;
@@ -379,7 +379,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("PER", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq13_join(closure.var21_filter_elements_nodename)
 									);
 								pos++;
@@ -400,7 +400,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("P1", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("P1", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq14_join(closure.var22_filter_elements_nodename)
 									);
 								pos++;
@@ -421,7 +421,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("G47", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("G47", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq15_seq_(closure.var23_filter_elements_nodename)
 									);
 								pos++;
@@ -442,7 +442,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("F9", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("F9", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq16_join(closure.var24_filter_elements_nodename)
 									);
 								pos++;
@@ -471,7 +471,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 								var27_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("C3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								// The F146 QName is built again for every loop iteration and then
 								// passed to seq17_join.
-								var28_create_qname = DalnezoCoreFunctions.CreateQName("F146", "http://www.kofax.com/2014/edixml");
+								var28_create_qname = DalnezoCoreFunctions.CreateQName("F146", "http://www.galtarix.com/2014/edixml");
 								var29_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("H3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var30_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("X1", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var31_filter_elements_nodename = new DalnezoCoreFunctions.SequenceCache(DalnezoCoreFunctions.FilterElements("H2", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
@@ -508,7 +508,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 								// to match that constructor's parameter order exactly.
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("LoopFOB", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("LoopFOB", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq17_join(var28_create_qname, var35_first, var47_filter_elements_nodename, var48_filter_elements_nodename, var43_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var49_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var36_first, var40_filter_elements_nodename, var38_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var37_filter_elements_nodename, var45_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var33_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname)
 									);
 								pos++;
@@ -530,7 +530,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("L3", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("L3", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq44_join(closure.var53_filter_elements_nodename)
 									);
 								pos++;
@@ -553,7 +553,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 								
 								current = 
 									DalnezoCoreFunctions.CreateElement(
-										DalnezoCoreFunctions.CreateQName("NTE", "http://www.kofax.com/2014/edixml"),
+										DalnezoCoreFunctions.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"),
 										new MappingMapTo104.seq45_join(var55_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current)
 									);
 								pos++;
@@ -572,7 +572,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 0;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("SE", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
 									new MappingMapTo104.seq46_seq_(closure.var56_first, closure.var2_create_qname)
 								);
 							pos++;
@@ -635,7 +635,7 @@ public partial class MappingMapTo104: Dalnezo.TraceProvider {
 							state = 2;
 							current = 
 								DalnezoCoreFunctions.CreateElement(
-									DalnezoCoreFunctions.CreateQName("F143", "http://www.kofax.com/2014/edixml"),
+									DalnezoCoreFunctions.CreateQName("F143", "http://www.galtarix.com/2014/edixml"),
 									DalnezoCoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoCoreFunctions.First(DalnezoCoreFunctions.FilterElements("F143", closure.var1_first))))
 								);
 							pos++;

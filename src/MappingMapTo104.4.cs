@@ -30,7 +30,7 @@ namespace Mapping
 								state = 2;
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"FOB", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"FOB", @"http://www.galtarix.com/2014/edixml"),
 									new seq18_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename)
 									);
 								// pos counts the elements yielded so far and backs Position; every
@@ -42,7 +42,7 @@ namespace Mapping
 								state = 3;
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"SL1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"SL1", @"http://www.galtarix.com/2014/edixml"),
 									new seq19_join(closure.var11_first, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var1_create_qname, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename)
 									);
 								pos++;
@@ -79,7 +79,7 @@ namespace Mapping
 								// together.
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"N9", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"N9", @"http://www.galtarix.com/2014/edixml"),
 									new seq20_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename)
 									);
 								pos++;
@@ -107,7 +107,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F152", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"TD4", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"TD4", @"http://www.galtarix.com/2014/edixml"),
 									new seq21_join(var31_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename)
 									);
 								pos++;
@@ -129,7 +129,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"H1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"H1", @"http://www.galtarix.com/2014/edixml"),
 									new seq22_join(closure.var32_filter_elements_nodename)
 									);
 								pos++;
@@ -144,7 +144,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"H2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"H2", @"http://www.galtarix.com/2014/edixml"),
 									new seq23_join(closure.var33_filter_elements_nodename)
 									);
 								pos++;
@@ -159,7 +159,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"H3", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"H3", @"http://www.galtarix.com/2014/edixml"),
 									new seq24_join(closure.var34_filter_elements_nodename)
 									);
 								pos++;
@@ -174,7 +174,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"),
 									new seq25_join(closure.var35_filter_elements_nodename)
 									);
 								pos++;
@@ -189,7 +189,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"M1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"M1", @"http://www.galtarix.com/2014/edixml"),
 									new seq26_join(closure.var36_filter_elements_nodename)
 									);
 								pos++;
@@ -204,7 +204,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"C3", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"C3", @"http://www.galtarix.com/2014/edixml"),
 									new seq27_join(closure.var37_filter_elements_nodename)
 									);
 								pos++;
@@ -219,7 +219,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"X1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"X1", @"http://www.galtarix.com/2014/edixml"),
 									new seq28_join(closure.var38_filter_elements_nodename)
 									);
 								pos++;
@@ -236,7 +236,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"X2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"X2", @"http://www.galtarix.com/2014/edixml"),
 									new seq29_join(closure.var39_filter_elements_nodename)
 									);
 								pos++;
@@ -258,7 +258,7 @@ namespace Mapping
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F363", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"NTE", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"NTE", @"http://www.galtarix.com/2014/edixml"),
 									new seq30_join(var41_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current)
 									);
 								pos++;
@@ -296,7 +296,7 @@ namespace Mapping
 								// party.
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"),
 									new seq31_join(closure.var53_create_qname, closure.var54_create_qname, var47_first, var49_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current, var44_filter_elements_nodename)
 									);
 								pos++;
@@ -333,7 +333,7 @@ namespace Mapping
 								// F-number order of the caches built above. Keep the two in step.
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"LoopL5", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"LoopL5", @"http://www.galtarix.com/2014/edixml"),
 									new seq38_join(var59_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var58_filter_elements_nodename, var66_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var62_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current)
 									);
 								pos++;
@@ -359,7 +359,7 @@ namespace Mapping
 								// places.
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"ACS", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"ACS", @"http://www.galtarix.com/2014/edixml"),
 									new seq43_join((Dalnezo.Mapforce.IMFNode)var67_filter_elements_nodename.Current, var69_filter_elements_nodename, var68_filter_elements_nodename, closure.var1_create_qname)
 									);
 								pos++;
@@ -517,7 +517,7 @@ namespace Mapping
 								// in the constructor arguments.
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F309_1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F309_1", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
@@ -534,7 +534,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_1", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_1", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
@@ -551,7 +551,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F334", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F334", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
@@ -568,7 +568,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F335", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F335", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
@@ -585,7 +585,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F309_2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F309_2", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
@@ -602,7 +602,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_2", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_2", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
@@ -619,7 +619,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F54", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F54", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
@@ -638,7 +638,7 @@ namespace Mapping
 								}
 								current = 
 									Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName(@"F352_3", @"http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName(@"F352_3", @"http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 									(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))

@@ -37,7 +37,7 @@ public partial class MappingMapTo104
 						// The L5 group is emitted once, before any L0, L1 or L4 group. Its ten
 						// fields come from the closure, so they are gathered outside this
 						// enumerator and not from closure.var11_current.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L5", "http://www.kofax.com/2014/edixml")), new MappingMapTo104.seq39_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml")), new MappingMapTo104.seq39_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 						pos++;
 						return true;
 					
@@ -72,7 +72,7 @@ public partial class MappingMapTo104
 						// seq40 reads parameter N as its Nth output field: var19 (F213) goes first
 						// and var13 (F56) last. If you reorder these arguments, values end up
 						// under the wrong target names.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L0", "http://www.kofax.com/2014/edixml")), new MappingMapTo104.seq40_join(var19_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml")), new MappingMapTo104.seq40_join(var19_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var17_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename));
 						pos++;
 						return true;
 					
@@ -108,7 +108,7 @@ public partial class MappingMapTo104
 						var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 						// As with L0, the argument order decides which source field fills which
 						// seq41 slot. var43 (F213) is slot 1 and var32 (F221) is slot 18.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L1", "http://www.kofax.com/2014/edixml")), new MappingMapTo104.seq41_join(var43_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var39_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L1", "http://www.galtarix.com/2014/edixml")), new MappingMapTo104.seq41_join(var43_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var39_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename));
 						pos++;
 						return true;
 					
@@ -125,7 +125,7 @@ public partial class MappingMapTo104
 						var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current));
 						// L4 passes the source node itself along with its F380 child, so seq42 can
 						// read more than that one cached field.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L4", "http://www.kofax.com/2014/edixml")), new MappingMapTo104.seq42_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml")), new MappingMapTo104.seq42_join((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename));
 						pos++;
 						return true;
 					
@@ -240,7 +240,7 @@ public partial class MappingMapTo104
 							// F213 is parsed as a decimal and written back out, so texts with the
 							// same decimal value give the same output. Only the first matching
 							// source element is used; any later duplicates are dropped.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -249,56 +249,56 @@ public partial class MappingMapTo104
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; } 
 							// F79 and the fields after it are copied as text, with no numeric
 							// normalisation.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F79", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 10:
 							state = 13;
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 13:
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 16:
 							state = 19;
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F87", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F87", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 19:
 							state = 22;
 							if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F88", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F88", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 22:
 							state = 25;
 							if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 25:
 							state = 28;
 							if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -307,7 +307,7 @@ public partial class MappingMapTo104
 							// returns false.
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 0; break; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F595", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -405,7 +405,7 @@ public partial class MappingMapTo104
 							// Only the first F213 of the source L0 is read, then parsed and
 							// re-rendered as a decimal, so leading zeros and similar formatting
 							// may change.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -414,7 +414,7 @@ public partial class MappingMapTo104
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; } 
 							// F220 is numeric here, although F220 in seq38's L1 group goes through
 							// seq41, not this class.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F220", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
@@ -422,7 +422,7 @@ public partial class MappingMapTo104
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; } 
 							// F221 is copied as text. It is not parsed like its neighbours.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F221", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -430,14 +430,14 @@ public partial class MappingMapTo104
 							state = 13;
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; } 
 							// F81 is normalised as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
 						case 13:
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -445,14 +445,14 @@ public partial class MappingMapTo104
 							state = 19;
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; } 
 							// F183 is normalised as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
 						case 19:
 							state = 22;
 							if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -460,28 +460,28 @@ public partial class MappingMapTo104
 							state = 25;
 							if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; } 
 							// F80 is normalised as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						
 						case 25:
 							state = 28;
 							if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F211", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F211", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 28:
 							state = 31;
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 31; goto case 31; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F458", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F458", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						
 						case 31:
 							state = 34;
 							if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 34; goto case 34; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						
@@ -490,7 +490,7 @@ public partial class MappingMapTo104
 							// ends the sequence.
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) { state = 0; break; } 
-							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

@@ -3,6 +3,7 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

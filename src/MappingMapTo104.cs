@@ -3,8 +3,6 @@ using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using C = Dalnezo.Functions.Core;
-using F = Dalnezo.Functions.Fn;
-using M = Dalnezo.Functions.Math;
 using Dalnezo.Xml;
 using System.Xml;
 using System.Text.RegularExpressions;
