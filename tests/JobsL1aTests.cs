@@ -28,5 +28,20 @@ namespace Mapping.Tests
 			Assert.Equal("45", Jobs.Values(Jobs.Child(fob, "ACS"), "F58").Single());
 			Assert.Equal("SD", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopFOB"), "SL1"), "F284_1").Single());
 		}
+
+		[Fact]
+		public void MapTo129CopiesVehicleCarrierRateUpdate()
+		{
+			XElement[] messages = Jobs.Run("MapTo129", "129.edi", "Message_129");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "UP4501", "UP4502" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "VR"), "F171").Single()));
+			Assert.Equal(new[] { "2024-04-01", "2024-06-30" }, Jobs.Children(messages[0], "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal("23:59:00", Jobs.Values(Jobs.Children(messages[0], "G62")[1], "F337").Single());
+			XElement[] rates = Jobs.Children(messages[0], "LoopRT");
+			Assert.Equal(new[] { "440712", "442100" }, rates.Select(r => Jobs.Values(Jobs.Child(r, "RT"), "F154").Single()));
+			Assert.Equal("125.5", Jobs.Values(Jobs.Child(rates[0], "RT"), "F294").Single());
+			Assert.Equal(new[] { "485", "612.75" }, Jobs.Children(rates[0], "RT1").Select(r => Jobs.Values(r, "F60").Single()));
+			Assert.Equal("RM", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopRT"), "RT1"), "F377").Single());
+		}
 	}
 }
