@@ -21,17 +21,17 @@ while (state != 0) {
 switch (state) {
 case 1:
 	state = 2;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F479",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F479",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 2:
 	state = 3;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F142",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F142",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 3:
 	state = 4;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F124",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F124",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 4:
@@ -39,28 +39,28 @@ case 4:
 	// F373 goes through ParseDate/DateToString, F337 through ParseTime/TimeToString and F28
 	// through ParseDecimal/DecimalToString, so malformed source values in these fields fail at
 	// conversion rather than being copied through.
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	pos++;
 	return true;
 case 5:
 	state = 6;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	pos++;
 	return true;
 case 6:
 	state = 7;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F28",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F28",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 	pos++;
 	return true;
 case 7:
 	state = 8;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F455",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F455",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 8:
 	// Returning to state 0 here makes F480 the final field.
 	state = 0;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F480",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F480",(IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 	pos++;
 	return true;
 }
@@ -205,17 +205,17 @@ switch (state) {
 case 1:
 	state = 2;
 	// The ST element's children are built lazily by seq7_seq_ from var1_first.
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first,closure.var2_create_qname ));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first,closure.var2_create_qname ));
 	pos++;
 	return true;
 case 2:
 	state = 3;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("BGN", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename ));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first,closure.var4_create_qname,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename ));
 	pos++;
 	return true;
 case 3:
 	state = 4;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("SLI", "http://www.kofax.com/2014/edixml"), new seq9_join(closure.var10_create_qname,closure.var11_first,closure.var12_create_qname,closure.var13_create_qname,closure.var14_create_qname,closure.var15_create_qname,closure.var16_create_qname,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename,closure.var19_filter_elements_nodename,closure.var20_filter_elements_nodename,closure.var21_filter_elements_nodename,closure.var22_filter_elements_nodename,closure.var23_filter_elements_nodename,closure.var24_filter_elements_nodename,closure.var25_filter_elements_nodename,closure.var26_filter_elements_nodename,closure.var27_filter_elements_nodename ));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("SLI", "http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var10_create_qname,closure.var11_first,closure.var12_create_qname,closure.var13_create_qname,closure.var14_create_qname,closure.var15_create_qname,closure.var16_create_qname,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename,closure.var19_filter_elements_nodename,closure.var20_filter_elements_nodename,closure.var21_filter_elements_nodename,closure.var22_filter_elements_nodename,closure.var23_filter_elements_nodename,closure.var24_filter_elements_nodename,closure.var25_filter_elements_nodename,closure.var26_filter_elements_nodename,closure.var27_filter_elements_nodename ));
 	pos++;
 	return true;
 case 4:
@@ -242,7 +242,7 @@ case 5:
 		var32_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F782_3",(IMFNode) var29_filter_elements_nodename.Current));
 		// Zero DB nodes in the source produce no DB elements; the machine falls straight through
 		// to the DEF check.
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DB", "http://www.kofax.com/2014/edixml"), new seq10_join((IMFNode) var29_filter_elements_nodename.Current,closure.var12_create_qname,var31_filter_elements_nodename,closure.var13_create_qname,var32_filter_elements_nodename,var30_filter_elements_nodename ));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DB", "http://www.galtarix.com/2014/edixml"), new seq10_join((IMFNode) var29_filter_elements_nodename.Current,closure.var12_create_qname,var31_filter_elements_nodename,closure.var13_create_qname,var32_filter_elements_nodename,var30_filter_elements_nodename ));
 		pos++;
 		return true;
 	}
@@ -263,7 +263,7 @@ case 6:
 	}
 	else
 	{
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DEF", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var33_filter_elements_nodename ));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DEF", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var33_filter_elements_nodename ));
 		pos++;
 		return true;
 	}
@@ -284,7 +284,7 @@ case 11:
 	}
 	else
 	{
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq12_seq_((IMFNode) var34_filter_elements_nodename.Current ));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq12_seq_((IMFNode) var34_filter_elements_nodename.Current ));
 		pos++;
 		return true;
 	}
@@ -326,7 +326,7 @@ case 14:
 		var50_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F66_1",var41_first));
 		// The argument order must match the seq13_join constructor exactly, because many of the
 		// parameters share a type and a swap would still compile.
-		current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopENT", "http://www.kofax.com/2014/edixml"), new seq13_join(var44_filter_elements_nodename,var48_filter_elements_nodename,var50_filter_elements_nodename,var43_filter_elements_nodename,var46_filter_elements_nodename,var47_filter_elements_nodename,var49_filter_elements_nodename,var42_filter_elements_nodename,var45_filter_elements_nodename,(IMFNode) var35_filter_elements_nodename.Current,var37_filter_elements_nodename,closure.var15_create_qname,closure.var16_create_qname,var40_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var38_filter_elements_nodename,closure.var10_create_qname,closure.var12_create_qname,closure.var14_create_qname,closure.var13_create_qname,closure.var4_create_qname ));
+		current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopENT", "http://www.galtarix.com/2014/edixml"), new seq13_join(var44_filter_elements_nodename,var48_filter_elements_nodename,var50_filter_elements_nodename,var43_filter_elements_nodename,var46_filter_elements_nodename,var47_filter_elements_nodename,var49_filter_elements_nodename,var42_filter_elements_nodename,var45_filter_elements_nodename,(IMFNode) var35_filter_elements_nodename.Current,var37_filter_elements_nodename,closure.var15_create_qname,closure.var16_create_qname,var40_filter_elements_nodename,var36_filter_elements_nodename,var39_filter_elements_nodename,var38_filter_elements_nodename,closure.var10_create_qname,closure.var12_create_qname,closure.var14_create_qname,closure.var13_create_qname,closure.var4_create_qname ));
 		pos++;
 		return true;
 	}
@@ -338,7 +338,7 @@ case 15:
 	var35_filter_elements_nodename = null;
 	// The SE trailer reuses var2_create_qname, the same QName that seq7_seq_ uses for its second
 	// ST field.
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq46_seq_(closure.var51_first,closure.var2_create_qname ));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq46_seq_(closure.var51_first,closure.var2_create_qname ));
 	pos++;
 	return true;
 }
@@ -402,7 +402,7 @@ while (state != 0) {
 switch (state) {
 case 1:
 	state = 2;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F143",closure.var1_first)))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F143",closure.var1_first)))));
 	pos++;
 	return true;
 case 2:
@@ -474,7 +474,7 @@ while (state != 0) {
 switch (state) {
 case 1:
 	state = 2;
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F353",closure.var1_first)))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F353",closure.var1_first)))));
 	pos++;
 	return true;
 case 2:
@@ -486,7 +486,7 @@ case 3:
 	state = 4;
 	// The F373 value is parsed as a date and re-serialised, so its format is normalised. Input
 	// that ParseDate rejects fails here, not later.
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373",closure.var1_first)))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F373",closure.var1_first)))))));
 	pos++;
 	return true;
 case 4:
@@ -500,7 +500,7 @@ case 4:
 	}
 	// Only the first node of var3 is used, parsed as a time and re-serialised. Any further nodes
 	// are ignored.
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))))));
 	pos++;
 	return true;
 case 7:
@@ -510,7 +510,7 @@ case 7:
 		state = 10;
 		goto case 10;
 	}
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 	pos++;
 	return true;
 case 10:
@@ -520,7 +520,7 @@ case 10:
 		state = 13;
 		goto case 13;
 	}
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 	pos++;
 	return true;
 case 13:
@@ -530,7 +530,7 @@ case 13:
 		state = 16;
 		goto case 16;
 	}
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
 	pos++;
 	return true;
 case 16:
@@ -541,7 +541,7 @@ case 16:
 		state = 0;
 		return false;
 	}
-	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
+	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
 	pos++;
 	return true;
 }

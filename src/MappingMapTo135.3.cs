@@ -4,9 +4,6 @@ using Dalnezo.Types;
 using System.Collections.Generic;
 using msxsl = System.Xml.Xsl;
 using MF_fn = Dalnezo.Functions.Core;
-using FlowFactory = Dalnezo.BlockProcessing.FlowFactory;
-using BlockSort = Dalnezo.BlockProcessing.Sort;
-using BlockSort_OutOfMemory = Dalnezo.BlockProcessing.Sort_OutOfMemory;
 
 namespace Mapping
 	{
@@ -145,7 +142,7 @@ namespace Mapping
 							// This element's name is built inline, unlike the neighbouring fields,
 							// whose names arrive through the constructor. Its value is still read
 							// from the same source node.
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1086", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1086", closure.var2_first)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1086", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1086", closure.var2_first)))));
 							pos++;
 							return true;
 						case 6:
@@ -172,7 +169,7 @@ namespace Mapping
 								goto case 11;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F127", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var8_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
@@ -183,7 +180,7 @@ namespace Mapping
 								goto case 14;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var9_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
@@ -194,7 +191,7 @@ namespace Mapping
 								goto case 17;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_2", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var10_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
@@ -205,7 +202,7 @@ namespace Mapping
 								goto case 20;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_2", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var11_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20:
@@ -216,7 +213,7 @@ namespace Mapping
 								goto case 23;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_3", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var12_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 23:
@@ -227,7 +224,7 @@ namespace Mapping
 								goto case 26;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_3", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var13_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 26:
@@ -238,7 +235,7 @@ namespace Mapping
 								goto case 29;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var14_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var14_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:
@@ -249,7 +246,7 @@ namespace Mapping
 								goto case 32;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var15_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var15_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 32:
@@ -260,7 +257,7 @@ namespace Mapping
 								goto case 35;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var16_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var16_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 35:
@@ -271,7 +268,7 @@ namespace Mapping
 								goto case 38;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var17_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var17_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This is the last optional field. If it is absent, the sequence ends in
@@ -286,7 +283,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var18_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -375,12 +372,12 @@ namespace Mapping
 						// constructor. All three are emitted on every pass.
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
@@ -409,7 +406,7 @@ namespace Mapping
 								goto case 10;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var5_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This is the last optional field. When it is absent the sequence finishes
@@ -422,7 +419,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var6_filter_elements_nodename))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -495,17 +492,17 @@ namespace Mapping
 						// yields the same first item each time it is enumerated.
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1264", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1264", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1264", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1264", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// Only the last field is tested for presence. The three before it are
@@ -521,7 +518,7 @@ namespace Mapping
 								return false;
 							}
 
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1265", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1265", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1265", (Dalnezo.Mapforce.IMFNode)MF_fn.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -590,19 +587,19 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F374", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F374", closure.var1_current)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1250", closure.var1_current)))));
 							pos++;
 							return true;
 						// The state is set to 0 before the return, so this third element is the
 						// last one and the next call returns false.
 						case 3:
 							state = 0;
-							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
+							current = MF_fn.CreateElement(MF_fn.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), MF_fn.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)MF_fn.First(MF_fn.FilterElements("F1251", closure.var1_current)))));
 							pos++;
 							return true;
 						}

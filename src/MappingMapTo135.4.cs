@@ -25,7 +25,7 @@ namespace Mapping
 								
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENT", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq14_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENT", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq14_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								++pos;return true;
 								
 							case 2:
@@ -103,7 +103,7 @@ namespace Mapping
 					// more than once: once for the existence check and once to read the first
 					// value.
 					var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F363", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq15_join(var12_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq15_join(var12_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 					++pos;return true;
 					}
 					L1: 
@@ -121,7 +121,7 @@ namespace Mapping
 						state = 8;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENR", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq16_join(closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ENR", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq16_join(closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname));
 					++pos;return true;
 					}
 					L2: 
@@ -130,7 +130,7 @@ namespace Mapping
 						state = 11;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FNA", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq17_join(closure.var16_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FNA", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq17_join(closure.var16_filter_elements_nodename));
 					++pos;return true;
 					}
 					L3: 
@@ -144,7 +144,7 @@ namespace Mapping
 						state = 13;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq18_seq_((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq18_seq_((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 					++pos;return true;
 					}
 					L5: 
@@ -172,7 +172,7 @@ namespace Mapping
 					var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F752", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 					var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F741", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 					var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F936", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq19_join(var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var27_filter_elements_nodename, var19_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq19_join(var21_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var27_filter_elements_nodename, var19_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
 					++pos;return true;
 					}
 					L7: 
@@ -193,7 +193,7 @@ namespace Mapping
 					var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1251", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
 					var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F380", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
 					var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1250", (Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCT", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq21_join(var31_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCT", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq21_join(var31_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename));
 					++pos;return true;
 					}
 					L9: 
@@ -204,7 +204,7 @@ namespace Mapping
 						state = 23;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq22_seq_(closure.var35_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq22_seq_(closure.var35_filter_elements_nodename));
 					++pos;return true;
 					}
 					L10: 
@@ -213,7 +213,7 @@ namespace Mapping
 						state = 26;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Y6", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq23_join(closure.var36_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Y6", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq23_join(closure.var36_filter_elements_nodename));
 					++pos;return true;
 					}
 					L11: 
@@ -222,7 +222,7 @@ namespace Mapping
 						state = 29;
 					}
 					else {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq24_join(closure.var37_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq24_join(closure.var37_filter_elements_nodename));
 					++pos;return true;
 					}
 					L12: 
@@ -248,7 +248,7 @@ namespace Mapping
 					var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1250", var40_first));
 					// The loop node itself is passed along as well, so the child sequence can
 					// reach siblings beyond PLI and N4.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPLI", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq30_join(closure.var46_create_qname, var40_first, closure.var47_create_qname, closure.var48_create_qname, var41_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, closure.var49_create_qname, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var39_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPLI", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq30_join(closure.var46_create_qname, var40_first, closure.var47_create_qname, closure.var48_create_qname, var41_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, closure.var49_create_qname, var44_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, var39_filter_elements_nodename));
 					++pos;return true;
 					}
 					L14: 
@@ -272,7 +272,7 @@ namespace Mapping
 					var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F128", var53_first));
 					var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", var53_first));
 					var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1069", var53_first));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIN1", @"http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo135.seq35_join(var53_first, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var52_filter_elements_nodename, var51_filter_elements_nodename, closure.var59_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIN1", @"http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo135.seq35_join(var53_first, var55_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var52_filter_elements_nodename, var51_filter_elements_nodename, closure.var59_create_qname));
 					++pos;return true;
 					}
 					L16: 
@@ -366,7 +366,7 @@ namespace Mapping
 								// output is normalized to decimal form, unlike the other fields
 								// here, which are copied as text. A value that is not a valid
 								// decimal fails at this point instead of being copied.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;return true;
 								
 							case 4:
@@ -375,7 +375,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 7:
@@ -384,7 +384,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 10:
@@ -393,7 +393,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 13:
@@ -402,7 +402,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 16:
@@ -411,7 +411,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 19:
@@ -420,7 +420,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 22:
@@ -429,7 +429,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 25:
@@ -440,7 +440,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 								++pos;return true;
 								
 							
@@ -529,7 +529,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F363", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 								++pos;return true;
 								
 							case 4:
@@ -539,7 +539,7 @@ namespace Mapping
 								state = 0;
 								// F3 is filtered straight from the segment node rather than passed
 								// in as a cached sequence, and it is read only once.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3", closure.var2_current)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F3", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F3", closure.var2_current)))));
 								++pos;return true;
 								
 							

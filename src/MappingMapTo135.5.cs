@@ -5,6 +5,7 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -30,7 +31,7 @@ namespace Mapping
 							// The first field has no existence check. If the source lacks it,
 							// First yields nothing and the element is still created from whatever
 							// NodeToString returns for that.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
@@ -46,7 +47,7 @@ namespace Mapping
 							// the output carries the normalised number rather than the source
 							// text. A value that does not parse as a decimal fails here, not
 							// later.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
@@ -56,7 +57,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 8:
@@ -66,7 +67,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:
@@ -76,7 +77,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:
@@ -86,7 +87,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 17:
@@ -96,7 +97,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 20:
@@ -106,7 +107,7 @@ namespace Mapping
 								state = 23;
 								goto case 23;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 23:
@@ -116,7 +117,7 @@ namespace Mapping
 								state = 26;
 								goto case 26;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 26:
@@ -126,7 +127,7 @@ namespace Mapping
 								state = 29;
 								goto case 29;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 29:
@@ -136,7 +137,7 @@ namespace Mapping
 								state = 32;
 								goto case 32;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 32:
@@ -146,7 +147,7 @@ namespace Mapping
 								state = 35;
 								goto case 35;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_4", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 35:
@@ -156,7 +157,7 @@ namespace Mapping
 								state = 38;
 								goto case 38;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 38:
@@ -166,7 +167,7 @@ namespace Mapping
 								state = 41;
 								goto case 41;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1018_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 41:
@@ -180,7 +181,7 @@ namespace Mapping
 								// instead of falling through to another case.
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F649_5", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -257,7 +258,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1141", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1141", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -270,7 +271,7 @@ namespace Mapping
 							// F380 is the only numeric field in this group. It is normalised
 							// through a decimal parse, so non-numeric text there fails the
 							// mapping.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -280,7 +281,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1139", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1139", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -290,7 +291,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 13:
@@ -300,7 +301,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -356,17 +357,17 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -423,12 +424,12 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F313", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F313", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F313", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F313", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 5;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F151", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F151", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F151", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F151", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
@@ -436,7 +437,7 @@ namespace Mapping
 							// F275 is parsed as a date and then written back with DateToString, so
 							// its output form is the normalised date, not the source text. Text
 							// that is not a valid date fails at this step.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F275", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F275", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F275", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F275", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -507,7 +508,7 @@ namespace Mapping
 							// N1 is emitted unconditionally, even when the source has no N1. Its
 							// content comes from the whole party node, not from a filtered N1
 							// child.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq25_join(closure.var1_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq25_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -526,7 +527,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq26_map((IMFNode)var2_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq26_map((IMFNode)var2_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -542,7 +543,7 @@ namespace Mapping
 							}
 							// N4 is single and optional. Its children come from the party node, so
 							// seq27_join does its own filtering.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq27_join(closure.var1_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq27_join(closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -558,7 +559,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq28_join((IMFNode)var3_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq28_join((IMFNode)var3_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 10:
@@ -576,7 +577,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq29_join((IMFNode)var4_filter_elements_nodename.Current));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo135.seq29_join((IMFNode)var4_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 13:

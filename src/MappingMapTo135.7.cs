@@ -2,8 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.XmlSec;
 
 namespace Mapping
 {

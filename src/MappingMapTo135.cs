@@ -1,7 +1,6 @@
 namespace Mapping {
 	using Dalnezo;
 	using Dalnezo.Types;
-	using Dalnezo.CoreExtensions;
 	using Dalnezo.Xml;
 	using System;
 	

@@ -43,5 +43,22 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "485", "612.75" }, Jobs.Children(rates[0], "RT1").Select(r => Jobs.Values(r, "F60").Single()));
 			Assert.Equal("RM", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopRT"), "RT1"), "F377").Single());
 		}
+
+		[Fact]
+		public void MapTo135CopiesStudentLoanApplication()
+		{
+			XElement[] messages = Jobs.Run("MapTo135", "135.edi", "Message_135");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("6.53", Jobs.Values(Jobs.Child(messages[0], "SLI"), "F953").Single());
+			XElement ent = Jobs.Child(messages[0], "LoopENT");
+			Assert.Equal(new[] { "F", "D8", "20250516", "15" }, new[] { "F641", "F1250_1", "F1251_1", "F1144" }.Select(n => Jobs.Values(Jobs.Child(ent, "ENR"), n).Single()));
+			Assert.Equal("3200", Jobs.Values(Jobs.Child(ent, "FNA"), "F782").Single());
+			Assert.Equal(new[] { "18500", "3200" }, Jobs.Children(ent, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			XElement mea = Jobs.Child(ent, "MEA");
+			Assert.Equal(new[] { "3.45", "ZZ", "1", "4" }, new[] { "F739", "F355_1", "F1018_1", "F741" }.Select(n => Jobs.Values(mea, n).Single()));
+			Assert.Equal("2024-03-18", Jobs.Values(Jobs.Child(ent, "Y6"), "F275").Single());
+			Assert.Equal(new[] { "JOHN", "STUDENT" }, Jobs.Children(Jobs.Child(ent, "LoopIN1"), "IN2").Select(i => Jobs.Values(i, "F93").Single()));
+			Assert.Equal("9200.5", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopENT"), "AMT"), "F782").Single());
+		}
 	}
 }
