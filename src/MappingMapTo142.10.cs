@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using xsltLib = global::Dalnezo.Xslt;
+using Functions = Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;
 
@@ -32,7 +32,7 @@ namespace Mapping
 								// PRR is emitted unconditionally, so a product group with no PRR
 								// source fields still gets an empty PRR element as its first
 								// child.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRR", "http://www.kofax.com/2014/edixml"), new seq37_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRR", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -49,7 +49,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq38_join(closure.var10_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -63,7 +63,7 @@ namespace Mapping
 								}
 								// LOC also receives var12_create_qname, a name built once by the
 								// caller, so every LOC in the output shares the same QName object.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var11_filter_elements_nodename, closure.var12_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LOC", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var11_filter_elements_nodename, closure.var12_create_qname));
 								pos++;
 								return true;
 							}
@@ -75,7 +75,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var13_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -89,7 +89,7 @@ namespace Mapping
 								}
 								// DTM and each LoopCID share var15_create_qname from the closure;
 								// changing it affects both segments.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var14_filter_elements_nodename, closure.var15_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var14_filter_elements_nodename, closure.var15_create_qname));
 								pos++;
 								return true;
 							}
@@ -116,7 +116,7 @@ namespace Mapping
 								// can test and read them more than once without filtering the
 								// source node again.
 								var18_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F934", (IMFNode)var17_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq42_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq42_join((IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -133,7 +133,7 @@ namespace Mapping
 									state = 20;
 									goto case 20;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RC", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var19_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("RC", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -145,7 +145,7 @@ namespace Mapping
 									state = 23;
 									goto case 23;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var20_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq44_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -195,7 +195,7 @@ namespace Mapping
 								// the fields were filtered in; it has to match seq45_join's
 								// constructor parameters, so reorder both together or the wrong
 								// field values land in the wrong target elements.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PSC", "http://www.kofax.com/2014/edixml"), new seq45_join((IMFNode)var21_filter_elements_nodename.Current, var32_filter_elements_nodename, var43_filter_elements_nodename, var31_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var25_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var39_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var22_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PSC", "http://www.galtarix.com/2014/edixml"), new seq45_join((IMFNode)var21_filter_elements_nodename.Current, var32_filter_elements_nodename, var43_filter_elements_nodename, var31_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var25_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var39_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var22_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -227,7 +227,7 @@ namespace Mapping
 								var48_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F359", (IMFNode)var44_filter_elements_nodename.Current));
 								var49_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F360", (IMFNode)var44_filter_elements_nodename.Current));
 								var50_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F352", (IMFNode)var44_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("SSS", "http://www.kofax.com/2014/edixml"), new seq46_join((IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("SSS", "http://www.galtarix.com/2014/edixml"), new seq46_join((IMFNode)var44_filter_elements_nodename.Current, var45_filter_elements_nodename, var48_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -263,7 +263,7 @@ namespace Mapping
 								// The LoopCID node itself is passed along with the cached CID
 								// fields, so seq47_join can read other children of the loop, not
 								// just CID.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopCID", "http://www.kofax.com/2014/edixml"), new seq47_join(var54_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode)var51_filter_elements_nodename.Current, closure.var15_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopCID", "http://www.galtarix.com/2014/edixml"), new seq47_join(var54_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode)var51_filter_elements_nodename.Current, closure.var15_create_qname));
 								pos++;
 								return true;
 							}
@@ -390,7 +390,7 @@ namespace Mapping
 								}
 								// Only the first node's text value is copied; if the source
 								// repeats this field, the extra occurrences are dropped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -405,7 +405,7 @@ namespace Mapping
 								// The source fields are renamed with _1 and _2 suffixes on the
 								// target side, so the position of var2 and var6, and of var3 and
 								// var7, decides which suffix each one gets.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -417,7 +417,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -429,7 +429,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1229", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -441,7 +441,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -453,7 +453,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -465,7 +465,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -477,7 +477,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1233", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1233", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -491,7 +491,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1234", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1234", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

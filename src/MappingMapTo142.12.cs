@@ -8,9 +8,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
-using Dalnezo.Xslt;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping

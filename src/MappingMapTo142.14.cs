@@ -2,7 +2,6 @@ using System;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Mapping;
 
 using System.Xml.XPath;
@@ -32,7 +31,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = p.CreateElement(
-									p.CreateQName("MEA","http://www.kofax.com/2014/edixml")
+									p.CreateQName("MEA","http://www.galtarix.com/2014/edixml")
 									, new seq51_join(
 										closure.var1_filter_elements_nodename
 										,
@@ -64,7 +63,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("DTM","http://www.kofax.com/2014/edixml")
+									p.CreateQName("DTM","http://www.galtarix.com/2014/edixml")
 									, new seq53_join(
 										closure.var11_filter_elements_nodename
 										,
@@ -203,7 +202,7 @@ namespace Mapping
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current
 								));
 								current = p.CreateElement(
-									p.CreateQName("LIN","http://www.kofax.com/2014/edixml")
+									p.CreateQName("LIN","http://www.galtarix.com/2014/edixml")
 									, new seq54_join(
 										var25_filter_elements_nodename
 										,
@@ -408,7 +407,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F737","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F737","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -420,7 +419,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F738","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F738","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -432,7 +431,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F739","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F739","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
@@ -444,7 +443,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("C001","http://www.kofax.com/2014/edixml")
+									p.CreateQName("C001","http://www.galtarix.com/2014/edixml")
 									, new seq52_join(
 										closure.var4_filter_elements_nodename
 										));
@@ -458,7 +457,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F740","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F740","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
@@ -470,7 +469,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F741","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F741","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.DecimalToString(y.ParseDecimal(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
@@ -482,7 +481,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F935","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F935","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -494,7 +493,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F936","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F936","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -506,7 +505,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F752","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F752","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -518,7 +517,7 @@ namespace Mapping
 									continue;
 								}
 								current = p.CreateElement(
-									p.CreateQName("F1373","http://www.kofax.com/2014/edixml")
+									p.CreateQName("F1373","http://www.galtarix.com/2014/edixml")
 									, p.Box(y.NodeToString((Dalnezo.Mapforce.IMFNode)p.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;

@@ -41,7 +41,7 @@ namespace Mapping
 									// The field value is copied as its string content into a new
 									// element in the edixml namespace. The output element name may
 									// differ from the source field it is read from.
-									current = Core.CreateElement(Core.CreateQName("F350","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F350","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									// pos counts the elements emitted so far, so after F350 and
 									// F235_1 it is 2. Position reports this count.
 									pos++;
@@ -59,7 +59,7 @@ namespace Mapping
 								state = 7;
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F235_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F235_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -72,7 +72,7 @@ namespace Mapping
 								state = 10;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F234_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F234_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -85,7 +85,7 @@ namespace Mapping
 								state = 13;
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F235_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F235_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -98,7 +98,7 @@ namespace Mapping
 								state = 16;
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F234_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F234_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -111,7 +111,7 @@ namespace Mapping
 								state = 19;
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F559_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F559_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -124,7 +124,7 @@ namespace Mapping
 								state = 22;
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F822_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F822_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -137,7 +137,7 @@ namespace Mapping
 								state = 25;
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1226_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1226_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -150,7 +150,7 @@ namespace Mapping
 								state = 28;
 								if (Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F352_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -163,7 +163,7 @@ namespace Mapping
 								state = 31;
 								if (Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F559_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F559_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -176,7 +176,7 @@ namespace Mapping
 								state = 34;
 								if (Core.Exists(closure.var11_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F822_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F822_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -189,7 +189,7 @@ namespace Mapping
 								state = 37;
 								if (Core.Exists(closure.var12_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1227","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1227","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -202,7 +202,7 @@ namespace Mapping
 								state = 40;
 								if (Core.Exists(closure.var13_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F235_3","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F235_3","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -215,7 +215,7 @@ namespace Mapping
 								state = 43;
 								if (Core.Exists(closure.var14_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F234_3","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F234_3","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -228,7 +228,7 @@ namespace Mapping
 								state = 46;
 								if (Core.Exists(closure.var15_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1226_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1226_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -241,7 +241,7 @@ namespace Mapping
 								state = 49;
 								if (Core.Exists(closure.var16_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F352_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -254,7 +254,7 @@ namespace Mapping
 								state = 52;
 								if (Core.Exists(closure.var17_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F559_3","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F559_3","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -267,7 +267,7 @@ namespace Mapping
 								state = 55;
 								if (Core.Exists(closure.var18_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F822_3","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F822_3","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -280,7 +280,7 @@ namespace Mapping
 								state = 58;
 								if (Core.Exists(closure.var19_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -295,7 +295,7 @@ namespace Mapping
 								state = 0;
 								if (Core.Exists(closure.var20_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F553","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F553","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -405,7 +405,7 @@ namespace Mapping
 								state = 5;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -420,7 +420,7 @@ namespace Mapping
 								state = 0;
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -517,7 +517,7 @@ namespace Mapping
 								state = 2;
 								// Both the source child and the output element are named F98_1.
 								// Only the first matching child is copied.
-								current = Core.CreateElement(Core.CreateQName("F98_1","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1",closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1",closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -526,7 +526,7 @@ namespace Mapping
 								state = 5;
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -539,7 +539,7 @@ namespace Mapping
 								state = 8;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F66","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F66","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -552,7 +552,7 @@ namespace Mapping
 								state = 11;
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F67","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F67","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -565,7 +565,7 @@ namespace Mapping
 								state = 14;
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F706","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F706","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -580,7 +580,7 @@ namespace Mapping
 								state = 0;
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F98_2","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -671,7 +671,7 @@ namespace Mapping
 								{
 									// Only the first F235 child is copied. If there are several,
 									// the rest produce no output.
-									current = Core.CreateElement(Core.CreateQName("F235","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F235","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -684,7 +684,7 @@ namespace Mapping
 								state = 7;
 								if (Core.Exists(Core.FilterElements("F234",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F234","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F234","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -697,7 +697,7 @@ namespace Mapping
 								state = 10;
 								if (Core.Exists(Core.FilterElements("F93",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F93",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F93",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -710,7 +710,7 @@ namespace Mapping
 								state = 13;
 								if (Core.Exists(Core.FilterElements("F559",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F559","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F559","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -723,7 +723,7 @@ namespace Mapping
 								state = 16;
 								if (Core.Exists(Core.FilterElements("F822",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F822","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F822",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F822","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F822",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -736,7 +736,7 @@ namespace Mapping
 								state = 19;
 								if (Core.Exists(Core.FilterElements("F1228",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1228","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1228",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1228","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1228",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -749,7 +749,7 @@ namespace Mapping
 								state = 22;
 								if (Core.Exists(Core.FilterElements("F352",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -762,7 +762,7 @@ namespace Mapping
 								state = 25;
 								if (Core.Exists(Core.FilterElements("F933",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F933","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F933","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -777,7 +777,7 @@ namespace Mapping
 								state = 0;
 								if (Core.Exists(Core.FilterElements("F1073",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1073","http://www.kofax.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1073",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1073","http://www.galtarix.com/2014/edixml"),Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1073",(Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}

@@ -89,7 +89,7 @@ namespace Mapping // target namespace
 
 								// The ten inputs are handed to seq64_join in this order, which
 								// fixes the order of the MEA children.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq64_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq64_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -105,7 +105,7 @@ namespace Mapping // target namespace
 									break;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq66_join(closure.var11_filter_elements_nodename, closure.var12_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var11_filter_elements_nodename, closure.var12_create_qname));
 								pos++;
 								return true;
 							case 5:
@@ -163,7 +163,7 @@ namespace Mapping // target namespace
 								// The arguments are not in declaration order. They must match the
 								// parameter order of seq67_join positionally, so reordering either
 								// side silently moves field values into the wrong elements.
-								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq67_join(var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var21_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var18_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var27_filter_elements_nodename, var17_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var16_filter_elements_nodename, var38_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var41_filter_elements_nodename, var32_filter_elements_nodename, var43_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq67_join(var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var21_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var18_filter_elements_nodename, var36_filter_elements_nodename, var34_filter_elements_nodename, var27_filter_elements_nodename, var17_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var26_filter_elements_nodename, var16_filter_elements_nodename, var38_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var41_filter_elements_nodename, var32_filter_elements_nodename, var43_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7:
@@ -334,7 +334,7 @@ namespace Mapping // target namespace
 
 								// F737, F738, F935, F936, F752 and F1373 are copied as text,
 								// without conversion.
-								current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -346,7 +346,7 @@ namespace Mapping // target namespace
 									goto case 7;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
@@ -362,7 +362,7 @@ namespace Mapping // target namespace
 								// text, so their output can differ in form from the source text.
 								// The parse happens during enumeration, so a value that does not
 								// parse only surfaces when this element is reached.
-								current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -376,7 +376,7 @@ namespace Mapping // target namespace
 
 								// C001 gets a nested sequence built from var4. That content is
 								// produced only when the consumer enumerates this element.
-								current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq65_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq65_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -388,7 +388,7 @@ namespace Mapping // target namespace
 									goto case 16;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
@@ -400,7 +400,7 @@ namespace Mapping // target namespace
 									goto case 19;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 19:
@@ -412,7 +412,7 @@ namespace Mapping // target namespace
 									goto case 22;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 22:
@@ -424,7 +424,7 @@ namespace Mapping // target namespace
 									goto case 25;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 25:
@@ -436,7 +436,7 @@ namespace Mapping // target namespace
 									goto case 28;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 28:
@@ -450,7 +450,7 @@ namespace Mapping // target namespace
 									return false;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.BuiltInExtensions;
-using Dalnezo.Spy;
 
 
 namespace Mapping
@@ -33,7 +31,7 @@ namespace Mapping
 							// children come from seq69_join, which is built from the closure's
 							// captured sequences, so the element's content is taken from the
 							// values this enumerator was built with.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IT1", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IT1", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -92,7 +90,7 @@ namespace Mapping
 							// parameters, not in the order the variables were declared above.
 							// Matching them up by variable number would put field values under the
 							// wrong child elements.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq70_join(var37_filter_elements_nodename, (IMFNode)var26_filter_elements_nodename.Current, var33_filter_elements_nodename, var54_filter_elements_nodename, var47_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var52_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var39_filter_elements_nodename, var29_filter_elements_nodename, var51_filter_elements_nodename, var45_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var27_filter_elements_nodename, var49_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var55_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq70_join(var37_filter_elements_nodename, (IMFNode)var26_filter_elements_nodename.Current, var33_filter_elements_nodename, var54_filter_elements_nodename, var47_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var52_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var30_filter_elements_nodename, var48_filter_elements_nodename, var46_filter_elements_nodename, var39_filter_elements_nodename, var29_filter_elements_nodename, var51_filter_elements_nodename, var45_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var35_filter_elements_nodename, var27_filter_elements_nodename, var49_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var32_filter_elements_nodename, var53_filter_elements_nodename, var44_filter_elements_nodename, var55_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -124,7 +122,7 @@ namespace Mapping
 							var61_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F706", (IMFNode)var56_filter_elements_nodename.Current));
 							// The current N1 node is passed to seq71_join along with its field
 							// caches, so the child join can also read that segment directly.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq71_join((IMFNode)var56_filter_elements_nodename.Current, var60_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq71_join((IMFNode)var56_filter_elements_nodename.Current, var60_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -168,7 +166,7 @@ namespace Mapping
 								break;
 							}
 
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PRT", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.var71_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PRT", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var71_filter_elements_nodename));
 							pos++;
 							return true;
 
@@ -204,7 +202,7 @@ namespace Mapping
 							// closure.var3_create_qname, the same QName that is given to
 							// seq69_join for IT1. The other fourteen arguments are per-segment
 							// caches, again in constructor-parameter order.
-							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq74_join((IMFNode)var72_filter_elements_nodename.Current, var83_filter_elements_nodename, var86_filter_elements_nodename, var85_filter_elements_nodename, var77_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var74_filter_elements_nodename, var80_filter_elements_nodename, var73_filter_elements_nodename, closure.var3_create_qname, var76_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename, var75_filter_elements_nodename, var79_filter_elements_nodename));
+							current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq74_join((IMFNode)var72_filter_elements_nodename.Current, var83_filter_elements_nodename, var86_filter_elements_nodename, var85_filter_elements_nodename, var77_filter_elements_nodename, var84_filter_elements_nodename, var81_filter_elements_nodename, var74_filter_elements_nodename, var80_filter_elements_nodename, var73_filter_elements_nodename, closure.var3_create_qname, var76_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename, var75_filter_elements_nodename, var79_filter_elements_nodename));
 							pos++;
 							return true;
 

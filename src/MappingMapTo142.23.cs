@@ -3,6 +3,7 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -37,7 +38,7 @@ namespace Mapping
 								// The element name is built in the edixml namespace. Every element
 								// in these joins uses that same namespace URI, so changing it here
 								// alone would split the output across two namespaces.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F350",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F350",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -45,12 +46,12 @@ namespace Mapping
 								// F235_01 and F234_01 have no existence check and are always
 								// written. They are read from var2_current, not from a prefiltered
 								// sequence.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_01",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F235_01", closure.var2_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_01",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F235_01", closure.var2_current)))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_01",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F234_01", closure.var2_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_01",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F234_01", closure.var2_current)))));
 								pos++;
 								return true;
 							case 6:
@@ -59,163 +60,163 @@ namespace Mapping
 								// to _15. Each member is tested on its own, so a pair can be
 								// written half-filled.
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 9; goto case 9; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_02",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_02",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 9:
 								state = 12;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 12; goto case 12; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_02",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_02",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 12:
 								state = 15;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 15; goto case 15; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_03",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_03",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 15:
 								state = 18;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 18; goto case 18; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_03",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_03",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 18:
 								state = 21;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 21; goto case 21; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_04",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_04",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 21:
 								state = 24;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 24; goto case 24; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_04",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_04",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 24:
 								state = 27;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 27; goto case 27; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_05",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_05",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 27:
 								state = 30;
 								if (!Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 30; goto case 30; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_05",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_05",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 30:
 								state = 33;
 								if (!Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 33; goto case 33; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_06",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_06",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 33:
 								state = 36;
 								if (!Functions.Core.Exists(closure.var12_filter_elements_nodename)) { state = 36; goto case 36; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_06",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_06",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 36:
 								state = 39;
 								if (!Functions.Core.Exists(closure.var13_filter_elements_nodename)) { state = 39; goto case 39; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_07",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_07",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 39:
 								state = 42;
 								if (!Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 42; goto case 42; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_07",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_07",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 42:
 								state = 45;
 								if (!Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 45; goto case 45; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_08",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_08",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 45:
 								state = 48;
 								if (!Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 48; goto case 48; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_08",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_08",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 48:
 								state = 51;
 								if (!Functions.Core.Exists(closure.var17_filter_elements_nodename)) { state = 51; goto case 51; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_09",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_09",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 51:
 								state = 54;
 								if (!Functions.Core.Exists(closure.var18_filter_elements_nodename)) { state = 54; goto case 54; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_09",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_09",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 54:
 								state = 57;
 								if (!Functions.Core.Exists(closure.var19_filter_elements_nodename)) { state = 57; goto case 57; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_10",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_10",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var19_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 57:
 								state = 60;
 								if (!Functions.Core.Exists(closure.var20_filter_elements_nodename)) { state = 60; goto case 60; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_10",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_10",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var20_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 60:
 								state = 63;
 								if (!Functions.Core.Exists(closure.var21_filter_elements_nodename)) { state = 63; goto case 63; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_11",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_11",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var21_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 63:
 								state = 66;
 								if (!Functions.Core.Exists(closure.var22_filter_elements_nodename)) { state = 66; goto case 66; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_11",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_11",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var22_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 66:
 								state = 69;
 								if (!Functions.Core.Exists(closure.var23_filter_elements_nodename)) { state = 69; goto case 69; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_12",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_12",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var23_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 69:
 								state = 72;
 								if (!Functions.Core.Exists(closure.var24_filter_elements_nodename)) { state = 72; goto case 72; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_12",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_12",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var24_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 72:
 								state = 75;
 								if (!Functions.Core.Exists(closure.var25_filter_elements_nodename)) { state = 75; goto case 75; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_13",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_13",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var25_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 75:
 								state = 78;
 								if (!Functions.Core.Exists(closure.var26_filter_elements_nodename)) { state = 78; goto case 78; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_13",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_13",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var26_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 78:
 								state = 81;
 								if (!Functions.Core.Exists(closure.var27_filter_elements_nodename)) { state = 81; goto case 81; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_14",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_14",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var27_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 81:
 								state = 84;
 								if (!Functions.Core.Exists(closure.var28_filter_elements_nodename)) { state = 84; goto case 84; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_14",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_14",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var28_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 84:
 								state = 87;
 								if (!Functions.Core.Exists(closure.var29_filter_elements_nodename)) { state = 87; goto case 87; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_15",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var29_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F235_15",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var29_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 87:
@@ -224,7 +225,7 @@ namespace Mapping
 								// ends here without yielding, so the caller sees false directly
 								// after the previous element.
 								if (!Functions.Core.Exists(closure.var30_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_15",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var30_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F234_15",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var30_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -314,7 +315,7 @@ namespace Mapping
 								// Required field, looked up by name under var1_current. The value
 								// is copied as its string form into an element of the same local
 								// name.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F98_1",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F98_1", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F98_1",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F98_1", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -322,32 +323,32 @@ namespace Mapping
 								// Both the test and the read use the same filtered sequence. Only
 								// its first node is written, and any further matches are ignored.
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F93",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F93",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F66",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F66",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F67",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F67",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F706",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F706",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
 								// Ends the sequence without yielding when F98_2 is absent.
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F98_2",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F98_2",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -430,13 +431,13 @@ namespace Mapping
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 5; goto case 5; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F127",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F127",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 8; goto case 8; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F369",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F369",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
@@ -454,13 +455,13 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 14; goto case 14; }
 								// Same treatment for time: ParseTime, then TimeToString. F337 is
 								// optional, so an absent time never reaches the parser.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F337",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F337",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F623",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F623",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -523,7 +524,7 @@ namespace Mapping
 								// to var1_filter_elements_nodename again at each step rather than
 								// cached, so every field must be found under the same first node
 								// each time.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F1225",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F1225", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F1225",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F1225", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -532,20 +533,20 @@ namespace Mapping
 								// the test and again for the read, and both must name the same
 								// field or the written value will not match the check.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements(@"F559", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 5; goto case 5; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F559",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F559", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F559",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F559", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(Functions.Core.FilterElements(@"F822", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 8; goto case 8; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F822",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F822", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F822",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F822", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 0;
 								// Absence of F1073 ends the sequence without yielding.
 								if (!Functions.Core.Exists(Functions.Core.FilterElements(@"F1073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F1073",@"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F1073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F1073",@"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F1073", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
-using System.Web.UI;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 

@@ -33,14 +33,14 @@ namespace Mapping
 								// Each step sets the next state before yielding, so the following
 								// call resumes one step later. Currency fields always come from
 								// the first CUR under the first source node only.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								// pos counts the elements yielded so far and is exposed as
 								// Position.
 								pos++;
 								goto result;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 3:
@@ -51,31 +51,31 @@ namespace Mapping
 								// The value is parsed as a decimal and written back, so the output
 								// holds the normalised decimal form rather than the raw source
 								// text.
-								current = Core.CreateElement(Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F280", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F280", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 6:
 								state = 9;
 								if (!Core.Exists(Core.FilterElements("F98_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 9; goto case 9;}
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 9:
 								state = 12;
 								if (!Core.Exists(Core.FilterElements("F100_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 12; goto case 12;}
-								current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 12:
 								state = 15;
 								if (!Core.Exists(Core.FilterElements("F669", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 15; goto case 15;}
-								current = Core.CreateElement(Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F669", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F669", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 15:
 								state = 18;
 								if (!Core.Exists(Core.FilterElements("F374_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 18; goto case 18;}
-								current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 18:
@@ -83,80 +83,80 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F373_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 21; goto case 21;}
 								// Dates are parsed and reformatted rather than copied, so the
 								// output carries the runtime's normalised date form.
-								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 21:
 								state = 24;
 								if (!Core.Exists(Core.FilterElements("F337_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 24; goto case 24;}
 								// Times are parsed and reformatted in the same way as dates.
-								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_1", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 24:
 								state = 27;
 								if (!Core.Exists(Core.FilterElements("F374_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 27; goto case 27;}
-								current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 27:
 								state = 30;
 								if (!Core.Exists(Core.FilterElements("F373_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 30; goto case 30;}
-								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 30:
 								state = 33;
 								if (!Core.Exists(Core.FilterElements("F337_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 33; goto case 33;}
-								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_2", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 33:
 								state = 36;
 								if (!Core.Exists(Core.FilterElements("F374_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 36; goto case 36;}
-								current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 36:
 								state = 39;
 								if (!Core.Exists(Core.FilterElements("F373_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 39; goto case 39;}
-								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 39:
 								state = 42;
 								if (!Core.Exists(Core.FilterElements("F337_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 42; goto case 42;}
-								current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_3", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 42:
 								state = 45;
 								if (!Core.Exists(Core.FilterElements("F374_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 45; goto case 45;}
-								current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 45:
 								state = 48;
 								if (!Core.Exists(Core.FilterElements("F373_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 48; goto case 48;}
-								current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 48:
 								state = 51;
 								if (!Core.Exists(Core.FilterElements("F337_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 51; goto case 51;}
-								current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_4", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 51:
 								state = 54;
 								if (!Core.Exists(Core.FilterElements("F374_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 54; goto case 54;}
-								current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								goto result;
 							case 54:
 								state = 57;
 								if (!Core.Exists(Core.FilterElements("F373_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 57; goto case 57;}
-								current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 57:
@@ -165,7 +165,7 @@ namespace Mapping
 								// here. When it is present the state is already 0, so the next
 								// call falls out of the loop and returns false.
 								if (!Core.Exists(Core.FilterElements("F337_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))))) { state = 0; return false;}
-								current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_5", Core.First(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 
@@ -257,7 +257,7 @@ namespace Mapping
 								state = 2;
 								// TDS is always written. Its content is produced lazily by
 								// seq80_join when the element is read.
-								current = Core.CreateElement(Core.CreateQName("TDS", "http://www.kofax.com/2014/edixml"), (object)new seq80_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TDS", "http://www.galtarix.com/2014/edixml"), (object)new seq80_join(closure.var1_filter_elements_nodename));
 								pos++;
 								goto result;
 							case 2:
@@ -276,7 +276,7 @@ namespace Mapping
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 4; goto case 4;}
 								// Each TXI is mapped from its own source node, not from the shared
 								// root.
-								current = Core.CreateElement(Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), (object)new seq81_join((Mapforce.IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), (object)new seq81_join((Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								goto result;
 							case 4:
@@ -293,7 +293,7 @@ namespace Mapping
 								// CUR is optional. Without a source CUR the header ends after the
 								// last TXI.
 								if (!Core.Exists(Core.FilterElements("CUR", Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false;}
-								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), (object)new seq82_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), (object)new seq82_join(closure.var1_filter_elements_nodename));
 								pos++;
 								goto result;
 						}
@@ -381,19 +381,19 @@ namespace Mapping
 								state = 2;
 								// Every TDS value is parsed as a decimal and written back, which
 								// normalises its textual form.
-								current = Core.CreateElement(Core.CreateQName("F361", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F361", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F361", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F361", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 2:
 								state = 5;
 								if (!Core.Exists(Core.FilterElements("F390", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename)))))) { state = 5; goto case 5;}
-								current = Core.CreateElement(Core.CreateQName("F390", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F390", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F390", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F390", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 5:
 								state = 8;
 								if (!Core.Exists(Core.FilterElements("F391", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename)))))) { state = 8; goto case 8;}
-								current = Core.CreateElement(Core.CreateQName("F391", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F391", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F391", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F391", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 							case 8:
@@ -401,7 +401,7 @@ namespace Mapping
 								// F362 is the last field, so its absence ends the sequence
 								// directly.
 								if (!Core.Exists(Core.FilterElements("F362", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename)))))) { state = 0; return false;}
-								current = Core.CreateElement(Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F362", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F362", Core.First(Core.FilterElements("TDS", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								goto result;
 						}

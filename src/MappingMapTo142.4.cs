@@ -34,7 +34,7 @@ namespace Mapping
 								state = 2;
 								// Only the first LX under the current node, and the first F554
 								// inside it, are read. Any further ones are ignored.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
@@ -105,7 +105,7 @@ namespace Mapping
 								// numbering, still compiles but puts source fields into the wrong
 								// output fields. This list must stay in step with the
 								// constructor's parameter order.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.kofax.com/2014/edixml"), new MappingMapTo142.seq19_join(var21_filter_elements_nodename, var15_first, var29_filter_elements_nodename, var36_filter_elements_nodename, var43_filter_elements_nodename, var18_filter_elements_nodename, var27_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var19_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var17_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var39_filter_elements_nodename, var16_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var44_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var45_create_qname, var12_filter_elements_nodename, closure.var8_create_qname, closure.var3_create_qname, var14_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq19_join(var21_filter_elements_nodename, var15_first, var29_filter_elements_nodename, var36_filter_elements_nodename, var43_filter_elements_nodename, var18_filter_elements_nodename, var27_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var19_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename, var17_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var39_filter_elements_nodename, var16_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var44_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var45_create_qname, var12_filter_elements_nodename, closure.var8_create_qname, closure.var3_create_qname, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							// The finished LoopLIN enumerator is disposed and set to null before
@@ -136,7 +136,7 @@ namespace Mapping
 								var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var48_first));
 								// The argument order has to match the parameters of seq29_join,
 								// for the same reason as with seq19_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo142.seq29_join(var48_first, var52_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var53_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname, closure.var8_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq29_join(var48_first, var52_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var53_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var47_filter_elements_nodename, closure.var2_create_qname, closure.var3_create_qname, closure.var8_create_qname));
 								pos++;
 								return true;
 							// The LoopN1 enumerator is released and set to null before LoopPRR is
@@ -172,7 +172,7 @@ namespace Mapping
 								var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559_2", var61_first));
 								var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559_1", var61_first));
 								// The argument order has to match seq36_join's parameter list.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPRR", "http://www.kofax.com/2014/edixml"), new MappingMapTo142.seq36_join(var64_filter_elements_nodename, var70_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename, var63_filter_elements_nodename, var69_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, closure.var45_create_qname, var56_filter_elements_nodename, var60_filter_elements_nodename, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, var55_filter_elements_nodename, var59_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPRR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq36_join(var64_filter_elements_nodename, var70_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename, var63_filter_elements_nodename, var69_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, closure.var45_create_qname, var56_filter_elements_nodename, var60_filter_elements_nodename, closure.var8_create_qname, (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, var55_filter_elements_nodename, var59_filter_elements_nodename));
 								pos++;
 								return true;
 							// The LoopPRR enumerator is released and set to null before LoopREP is
@@ -215,7 +215,7 @@ namespace Mapping
 								var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F235_2", var73_first));
 								// seq55_join receives twenty field sequences and a few more values
 								// by position. The order has to match its constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREP", "http://www.kofax.com/2014/edixml"), new MappingMapTo142.seq55_join(var78_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var93_filter_elements_nodename, var77_filter_elements_nodename, var82_filter_elements_nodename, var87_filter_elements_nodename, var92_filter_elements_nodename, var76_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename, var91_filter_elements_nodename, var75_filter_elements_nodename, var80_filter_elements_nodename, var85_filter_elements_nodename, var90_filter_elements_nodename, var74_filter_elements_nodename, var79_filter_elements_nodename, var84_filter_elements_nodename, var89_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var71_filter_elements_nodename.Current, closure.var3_create_qname, var72_filter_elements_nodename, closure.var8_create_qname, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq55_join(var78_filter_elements_nodename, var83_filter_elements_nodename, var88_filter_elements_nodename, var93_filter_elements_nodename, var77_filter_elements_nodename, var82_filter_elements_nodename, var87_filter_elements_nodename, var92_filter_elements_nodename, var76_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename, var91_filter_elements_nodename, var75_filter_elements_nodename, var80_filter_elements_nodename, var85_filter_elements_nodename, var90_filter_elements_nodename, var74_filter_elements_nodename, var79_filter_elements_nodename, var84_filter_elements_nodename, var89_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var71_filter_elements_nodename.Current, closure.var3_create_qname, var72_filter_elements_nodename, closure.var8_create_qname, closure.var2_create_qname));
 								pos++;
 								return true;
 							// State is set to 0 before either return, so any later MoveNext call
@@ -230,7 +230,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var94_filter_elements_nodename)) {									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopAMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo142.seq75_join(closure.var94_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopAMT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo142.seq75_join(closure.var94_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -345,7 +345,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) {									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5: 
@@ -353,7 +353,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) {									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8: 
@@ -375,7 +375,7 @@ namespace Mapping
 								// The value is passed through ParseTime and TimeToString, so the
 								// output carries the rewritten time form rather than the source
 								// text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14: 
@@ -385,7 +385,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) {									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -34,7 +34,7 @@ namespace Mapping
 								// F248, F559 and F560 are written without an existence check. If
 								// the source element is missing, First gets an empty sequence and
 								// the output still has the element.
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F248", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F248", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F248", closure.var1_current))))
 									);
 								// pos counts the elements yielded so far, so the first element is
@@ -46,7 +46,7 @@ namespace Mapping
 							// var1_rowid instance template head
 							this.state = 3;
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_current))))
 									);
 								++this.pos;
@@ -56,7 +56,7 @@ namespace Mapping
 							// var1_rowid instance template head
 							this.state = 4;
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F560", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F560", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F560", closure.var1_current))))
 									);
 								++this.pos;
@@ -81,7 +81,7 @@ namespace Mapping
 								this.state = 7;
 								// var2_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F561", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F561", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -104,7 +104,7 @@ namespace Mapping
 								this.state = 10;
 								// var3_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F359", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F359", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -123,7 +123,7 @@ namespace Mapping
 								this.state = 13;
 								// var4_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F360", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F360", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -144,7 +144,7 @@ namespace Mapping
 								this.state = 16;
 								// var5_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -163,7 +163,7 @@ namespace Mapping
 								this.state = 19;
 								// var6_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F380", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F380", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -188,7 +188,7 @@ namespace Mapping
 								this.state = 0;
 								// var7_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F822", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F822", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -281,7 +281,7 @@ namespace Mapping
 								// N1 is always emitted, even when every optional field inside it
 								// is missing. Its content is built lazily by seq30_join from the
 								// sequences held by the closure.
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1", @"http://www.kofax.com/2014/edixml"), new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N1", @"http://www.galtarix.com/2014/edixml"), new seq30_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								++this.pos;
 							
 							return true; // found a pending result in var1_first_rowid
@@ -308,7 +308,7 @@ namespace Mapping
 							this.state = 3;
 							// var1_first elem-equal contained instance template head
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2", @"http://www.kofax.com/2014/edixml"), new seq31_map((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"), new seq31_map((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
 								++this.pos;
 							
 							return true; // give back another copy of current
@@ -337,7 +337,7 @@ namespace Mapping
 							this.state = 6;
 							// var1_first elem-non-equal contained instance template head
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3", @"http://www.kofax.com/2014/edixml"), new seq32_map((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"), new seq32_map((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
 								++this.pos;
 							
 							return true; // give back another copy of current
@@ -357,7 +357,7 @@ namespace Mapping
 								this.state = 11;
 								// var10_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.kofax.com/2014/edixml"), new seq33_join(closure.var10_filter_elements_nodename));
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var10_filter_elements_nodename));
 									++this.pos;
 								
 								return true; // give back another copy of current
@@ -440,7 +440,7 @@ namespace Mapping
 							this.state = 15;
 							// var1_first elem-non-equal contained instance template head
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.kofax.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
 								++this.pos;
 							
 							return true; // give back another copy of current
@@ -542,7 +542,7 @@ namespace Mapping
 							
 								// F98_1 is read straight from var1_first rather than from a
 								// passed-in sequence, so it is always emitted, even when empty.
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F98_1", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F98_1", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first))))
 									);
 								++this.pos;
@@ -562,7 +562,7 @@ namespace Mapping
 								this.state = 5;
 								// var2_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -581,7 +581,7 @@ namespace Mapping
 								this.state = 8;
 								// var3_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -600,7 +600,7 @@ namespace Mapping
 								this.state = 11;
 								// var4_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F67", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F67", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -619,7 +619,7 @@ namespace Mapping
 								this.state = 14;
 								// var5_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F706", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F706", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -639,7 +639,7 @@ namespace Mapping
 								this.state = 0;
 								// var6_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F98_2", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F98_2", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 										);
 									++this.pos;
@@ -716,7 +716,7 @@ namespace Mapping
 							this.state = 2;
 							// var1_current instance template head
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current))
 									);
 								++this.pos;
@@ -801,7 +801,7 @@ namespace Mapping
 							this.state = 2;
 							// var1_current instance template head
 							
-								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.kofax.com/2014/edixml"), 
+								this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.galtarix.com/2014/edixml"), 
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current))
 									);
 								++this.pos;
@@ -877,7 +877,7 @@ namespace Mapping
 								this.state = 4;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -896,7 +896,7 @@ namespace Mapping
 								this.state = 7;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -915,7 +915,7 @@ namespace Mapping
 								this.state = 10;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -934,7 +934,7 @@ namespace Mapping
 								this.state = 13;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -953,7 +953,7 @@ namespace Mapping
 								this.state = 16;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;
@@ -974,7 +974,7 @@ namespace Mapping
 								this.state = 0;
 								// var1_filter_elements_nodename_rowid instance template head
 								
-									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"), 
+									this.current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									++this.pos;

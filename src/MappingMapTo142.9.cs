@@ -126,7 +126,7 @@ namespace Mapping
 										state = 5;
 										goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var3_filter_elements_nodename))));
 								++pos;
@@ -138,7 +138,7 @@ namespace Mapping
 										state = 8;
 										goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F369", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F369", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var4_filter_elements_nodename))));
 								++pos;
@@ -170,7 +170,7 @@ namespace Mapping
 								// As with the date, the time text is parsed and re-serialised so
 								// the output time is normalised. Only the first matching source
 								// node is used, even when several exist.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.TimeToString(
 										Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 											closure.var7_filter_elements_nodename))))));
@@ -186,7 +186,7 @@ namespace Mapping
 										state = 0;
 										return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var8_filter_elements_nodename))));
 								++pos;
@@ -273,7 +273,7 @@ namespace Mapping
 								state = 2;
 								// The output uses the same local name, F366, as the source child
 								// it is read from, but places it in the target namespace.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F366", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F366", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(							
 										Dalnezo.Functions.Core.FilterElements(@"F366", closure.var1_current)))));
 								++pos;
@@ -288,7 +288,7 @@ namespace Mapping
 										state = 5;
 										goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var2_filter_elements_nodename))));
 								++pos;
@@ -304,7 +304,7 @@ namespace Mapping
 								// F365_1, F364_1, F365_2, F364_2. Each comes from its own source
 								// sequence, so either half of a pair can be present without the
 								// other.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var3_filter_elements_nodename))));
 								++pos;
@@ -316,7 +316,7 @@ namespace Mapping
 										state = 11;
 										goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var4_filter_elements_nodename))));
 								++pos;
@@ -328,7 +328,7 @@ namespace Mapping
 										state = 14;
 										goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F365_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var5_filter_elements_nodename))));
 								++pos;
@@ -342,7 +342,7 @@ namespace Mapping
 										state = 0;
 										return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F364_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 										closure.var6_filter_elements_nodename))));
 								++pos;

@@ -8,11 +8,7 @@ namespace Mapping {
 	using System.Collections.Generic;
 	using System.Diagnostics.Eventing;
 	using System.Diagnostics.Tracing;
-	using Dalnezo.CoreTypes;
-	using Dalnezo.Collections;
 	using Dalnezo.Types;
-	using Dalnezo.XmlSchema;
-	using Mapforce;
 
 	public partial class MappingMapTo142 : global::Dalnezo.TraceProvider {
 		private partial class seq47_join : System.Collections.IEnumerable {
@@ -28,7 +24,7 @@ namespace Mapping {
 							// The CID element comes first and appears exactly once, even when none
 							// of its seven field sources has a value. In that case it is written
 							// with no children.
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CID", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo142.seq48_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CID", "http://www.galtarix.com/2014/edixml" ), new Mapping.MappingMapTo142.seq48_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename) );
 							pos++;
 							return true;
 						case 2:
@@ -62,7 +58,7 @@ namespace Mapping {
 							// F373 (var18) goes seventh as the date field, and F822 (var15) goes
 							// last. Swapping two arguments would silently write one field's value
 							// under another field's name.
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TMD", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo142.seq49_join(var17_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, closure.var19_create_qname, var16_filter_elements_nodename, var15_filter_elements_nodename) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TMD", "http://www.galtarix.com/2014/edixml" ), new Mapping.MappingMapTo142.seq49_join(var17_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, closure.var19_create_qname, var16_filter_elements_nodename, var15_filter_elements_nodename) );
 							pos++;
 							return true;
 						case 4:
@@ -104,7 +100,7 @@ namespace Mapping {
 							// The last one is the LoopMEA node itself, passed so the nested output
 							// can still reach the whole loop and not only the fields picked out
 							// here.
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopMEA", "http://www.kofax.com/2014/edixml" ), new Mapping.MappingMapTo142.seq50_join(var25_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode) this.var20_filter_elements_nodename.Current) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopMEA", "http://www.galtarix.com/2014/edixml" ), new Mapping.MappingMapTo142.seq50_join(var25_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename, closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode) this.var20_filter_elements_nodename.Current) );
 							pos++;
 							return true;
 						case 7:
@@ -214,7 +210,7 @@ namespace Mapping {
 								goto case 4;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F738", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F738", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -226,7 +222,7 @@ namespace Mapping {
 								goto case 7;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -238,7 +234,7 @@ namespace Mapping {
 								goto case 10;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -250,7 +246,7 @@ namespace Mapping {
 								goto case 13;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -262,7 +258,7 @@ namespace Mapping {
 								goto case 16;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -274,7 +270,7 @@ namespace Mapping {
 								goto case 19;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -290,7 +286,7 @@ namespace Mapping {
 							
 							// The seventh source is written under the name F1073. Its output name
 							// is fixed here, whatever the source field was called.
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1073", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1073", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -393,7 +389,7 @@ namespace Mapping {
 								goto case 4;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F750", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -405,7 +401,7 @@ namespace Mapping {
 								goto case 7;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F559", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -417,7 +413,7 @@ namespace Mapping {
 								goto case 10;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F751", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -429,7 +425,7 @@ namespace Mapping {
 								goto case 13;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F937", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F937", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -441,7 +437,7 @@ namespace Mapping {
 								goto case 16;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F938", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F938", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -453,7 +449,7 @@ namespace Mapping {
 								goto case 19;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F352", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -483,7 +479,7 @@ namespace Mapping {
 								goto case 25;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename) )) );
 							pos++;
 							return true;
 
@@ -497,7 +493,7 @@ namespace Mapping {
 								return false;
 							} else {
 							
-							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename) )) );
+							this.current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F822", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename) )) );
 							pos++;
 							return true;
 

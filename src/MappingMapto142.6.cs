@@ -2,7 +2,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping

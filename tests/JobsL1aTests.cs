@@ -60,5 +60,27 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "JOHN", "STUDENT" }, Jobs.Children(Jobs.Child(ent, "LoopIN1"), "IN2").Select(i => Jobs.Values(i, "F93").Single()));
 			Assert.Equal("9200.5", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopENT"), "AMT"), "F782").Single());
 		}
+
+		[Fact]
+		public void MapTo142CopiesProductServiceClaim()
+		{
+			XElement[] messages = Jobs.Run("MapTo142", "142.edi", "Message_142");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-21", Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Single());
+			XElement lx = Jobs.Child(messages[0], "LoopLX");
+			XElement lin = Jobs.Child(lx, "LoopLIN");
+			Assert.Equal(new[] { "1", "WF45R6100AW", "4BX21A7Q90" }, new[] { "F350", "F234_01", "F234_02" }.Select(n => Jobs.Values(Jobs.Child(lin, "LIN"), n).Single()));
+			Assert.Equal(new[] { "FRONT LOAD WASHER", "DRUM BEARING FAILURE" }, Jobs.Children(lin, "PID").Select(p => Jobs.Values(p, "F352").Single()));
+			Assert.Equal("BASEMENT", Jobs.Values(Jobs.Child(lin, "LOC"), "F127_1").Single());
+			Assert.Equal("DC97-16350C", Jobs.Values(Jobs.Child(Jobs.Child(lx, "LoopPRR"), "LIN"), "F234_01").Single());
+			XElement rep = Jobs.Child(lx, "LoopREP");
+			Assert.Equal(new[] { "2024-03-18", "2024-03-20" }, Jobs.Children(rep, "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			Assert.Equal("16:00:00", Jobs.Values(Jobs.Children(rep, "DTM")[1], "F337").Single());
+			Assert.Equal("WF45R6100AW", Jobs.Values(Jobs.Child(rep, "LIN"), "F234_02").Single());
+			Assert.Equal("PART RETURNED FOR ANALYSIS", Jobs.Values(Jobs.Child(rep, "MSG"), "F933").Single());
+			Assert.Equal("2.5", Jobs.Values(Jobs.Child(Jobs.Child(rep, "LoopMEA"), "MEA"), "F739").Single());
+			Assert.Equal("267.5", Jobs.Values(Jobs.Child(Jobs.Child(lx, "LoopAMT"), "AMT"), "F782").Single());
+			Assert.Equal("REFRIGERATOR", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopLX"), "LoopLIN"), "PID"), "F352").Single());
+		}
 	}
 }
