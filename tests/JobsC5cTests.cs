@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo893, MapTo894, MapTo895, MapTo896, MapTo920, MapTo924, MapTo925 and MapTo928 on
+	/// their inputs in tests/data.
+	/// </summary>
+	public class JobsC5cTests
+	{
+		[Fact]
+		public void MapTo893CopiesItemInformationRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo893", "893.edi", "Message_893");
+			Assert.Equal(2, messages.Length);
+			XElement[] items = Jobs.Children(messages[0], "G39");
+			Assert.Equal(new[] { "012345678905", "012345678912" }, items.Select(i => Jobs.Values(i, "F234_1").Single()));
+			Assert.Equal(new[] { "12.5", "8" }, items.Select(i => Jobs.Values(i, "F395_1").Single()));
+			Assert.Equal("REQUEST FOR CURRENT CASE DIMENSIONS", Jobs.Values(Jobs.Child(messages[0], "G69"), "F369").Single());
+			XElement buyer = Jobs.Child(messages[0], "Loop0100");
+			Assert.Equal(new[] { "400 HARBOR BLVD", "BUILDING C", "DOCK 7" }, Jobs.Children(buyer, "N3").SelectMany(n => Jobs.Values(n, "F166")));
+			Assert.Equal("94607", Jobs.Values(Jobs.Child(buyer, "N4"), "F116").Single());
+			Assert.Equal("012345678929", Jobs.Values(Jobs.Child(messages[1], "G39"), "F438").Single());
+		}
+	}
+}
