@@ -24,5 +24,20 @@ namespace Mapping.Tests
 			Assert.Equal("94607", Jobs.Values(Jobs.Child(buyer, "N4"), "F116").Single());
 			Assert.Equal("012345678929", Jobs.Values(Jobs.Child(messages[1], "G39"), "F438").Single());
 		}
+
+		[Fact]
+		public void MapTo894CopiesDeliveryReturnBaseRecord()
+		{
+			XElement[] messages = Jobs.Run("MapTo894", "894.edi", "Message_894");
+			Assert.Equal(2, messages.Length);
+			XElement g82 = Jobs.Child(messages[0], "G82");
+			Assert.Equal(new[] { "2024-03-18", "2024-03-19" }, new[] { "F872", "F873" }.Select(n => Jobs.Values(g82, n).Single()));
+			XElement[] lines = Jobs.Children(messages[0], "Loop0100");
+			Assert.Equal(new[] { "012345678905", "012345678912" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "G83"), "F234_1").Single()));
+			Assert.Equal("12.5", Jobs.Values(Jobs.Child(lines[0], "G83"), "F237").Single());
+			Assert.Equal("AL0031", Jobs.Values(Jobs.Child(lines[0], "G72"), "F341").Single());
+			Assert.Equal("490", Jobs.Values(Jobs.Child(messages[0], "G72"), "F340").Single());
+			Assert.Equal(new[] { "67.6", "37.5" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G84"), "F361").Single()));
+		}
 	}
 }
