@@ -39,5 +39,20 @@ namespace Mapping.Tests
 			Assert.Equal("490", Jobs.Values(Jobs.Child(messages[0], "G72"), "F340").Single());
 			Assert.Equal(new[] { "67.6", "37.5" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G84"), "F361").Single()));
 		}
+
+		[Fact]
+		public void MapTo895CopiesDeliveryReturnAdjustment()
+		{
+			XElement[] messages = Jobs.Run("MapTo895", "895.edi", "Message_895");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "4471002", "4471003" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G87"), "F861").Single()));
+			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(messages[0], "G88"), "F323").Single());
+			XElement line = Jobs.Child(messages[0], "Loop0100");
+			Assert.Equal("12.5", Jobs.Values(Jobs.Child(line, "G89"), "F237").Single());
+			Assert.Equal(new[] { "AL0031", "RT7731" }, Jobs.Children(line, "G72").Select(g => Jobs.Values(g, "F341").Single()));
+			Assert.Equal("2024-03-28", Jobs.Values(Jobs.Child(line, "G23"), "F370").Single());
+			Assert.Equal("61.09", Jobs.Values(Jobs.Child(messages[0], "G84"), "F361").Single());
+			Assert.Equal("G7H8", Jobs.Values(Jobs.Child(messages[1], "G85"), "F866").Single());
+		}
 	}
 }
