@@ -54,5 +54,22 @@ namespace Mapping.Tests
 			Assert.Equal("61.09", Jobs.Values(Jobs.Child(messages[0], "G84"), "F361").Single());
 			Assert.Equal("G7H8", Jobs.Values(Jobs.Child(messages[1], "G85"), "F866").Single());
 		}
+
+		[Fact]
+		public void MapTo896CopiesProductDimensionMaintenance()
+		{
+			XElement[] messages = Jobs.Run("MapTo896", "896.edi", "Message_896");
+			Assert.Equal(2, messages.Length);
+			XElement vendor = Jobs.Child(messages[0], "Loop0100");
+			Assert.Equal(new[] { "SUNRISE BAKERY INC", "PRODUCT DATA" }, Jobs.Values(Jobs.Child(vendor, "N2"), "F93"));
+			Assert.Equal("10:30:00", Jobs.Values(Jobs.Child(messages[0], "N9"), "F337").Single());
+			XElement[] items = Jobs.Children(messages[0], "Loop0200");
+			Assert.Equal(new[] { "SOURDOUGH LOAF 24OZ", "RYE LOAF 16OZ" }, items.Select(i => Jobs.Values(Jobs.Child(i, "ID1"), "F369").Single()));
+			Assert.Equal(new[] { "4.5", "4" }, items.Select(i => Jobs.Values(Jobs.Child(i, "ID1"), "F65").Single()));
+			Assert.Equal("2024-04-01", Jobs.Values(Jobs.Child(items[0], "ID1"), "F373").Single());
+			Assert.Equal(new[] { "NW", "RP" }, Jobs.Values(Jobs.Child(items[0], "ID2"), "F878"));
+			Assert.Equal("1.58", Jobs.Values(Jobs.Child(items[0], "ID3"), "F183").Single());
+			Assert.Equal("BAGUETTE 12OZ", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "Loop0200"), "ID1"), "F369").Single());
+		}
 	}
 }
