@@ -71,5 +71,21 @@ namespace Mapping.Tests
 			Assert.Equal("1.58", Jobs.Values(Jobs.Child(items[0], "ID3"), "F183").Single());
 			Assert.Equal("BAGUETTE 12OZ", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "Loop0200"), "ID1"), "F369").Single());
 		}
+
+		[Fact]
+		public void MapTo920CopiesLossOrDamageClaim()
+		{
+			XElement[] messages = Jobs.Run("MapTo920", "920.edi", "Message_920");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "1875.4", "212" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "F01"), "F610").Single()));
+			Assert.Equal("2024-03-01", Jobs.Values(Jobs.Child(messages[0], "N9"), "F373").Single());
+			XElement shipment = Jobs.Child(messages[0], "LoopF02");
+			Assert.Equal(new[] { "SEAL001", "SEAL002", "SEAL003" }, Jobs.Values(Jobs.Child(shipment, "M7"), "F225"));
+			XElement[] lines = Jobs.Children(shipment, "LoopF09");
+			Assert.Equal(new[] { "CORDLESS DRILLS", "CIRCULAR SAWS" }, lines.Select(l => Jobs.Values(Jobs.Child(l, "F09"), "F352").Single()));
+			Assert.Equal("480", Jobs.Values(Jobs.Child(lines[0], "F04"), "F81_1").Single());
+			Assert.Equal(new[] { "TWO UNITS MISSING", "SEE INSPECTION REPORT" }, Jobs.Children(lines[1], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
+			Assert.Equal("778990", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopF02"), "F02"), "F207").Single());
+		}
 	}
 }
