@@ -87,5 +87,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "TWO UNITS MISSING", "SEE INSPECTION REPORT" }, Jobs.Children(lines[1], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
 			Assert.Equal("778990", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopF02"), "F02"), "F207").Single());
 		}
+
+		[Fact]
+		public void MapTo924CopiesMotorVehicleClaim()
+		{
+			XElement[] messages = Jobs.Run("MapTo924", "924.edi", "Message_924");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "1FTFW1E50PFA12345", "1FTFW1E52PFA12346" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "F6X"), "F833").Single()));
+			Assert.Equal("2024-03-08", Jobs.Values(Jobs.Child(messages[0], "F6X"), "F373_2").Single());
+			Assert.Equal("INSP-0042", Jobs.Values(Jobs.Child(messages[0], "F12"), "F127_2").Single());
+			XElement[] damages = Jobs.Children(messages[0], "F07");
+			Assert.Equal(new[] { "112.5", "95" }, damages.Select(d => Jobs.Values(d, "F552").Single()));
+			Assert.Equal("LEFT FRONT DOOR DENT", Jobs.Values(damages[0], "F369").Single());
+			Assert.Equal("1450", Jobs.Values(Jobs.Child(messages[0], "F01"), "F610").Single());
+		}
 	}
 }
