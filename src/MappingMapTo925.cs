@@ -9,7 +9,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.TypeInfo;
 using Dalnezo.Functions;
 
 using Dalnezo.Mapforce;

@@ -101,5 +101,17 @@ namespace Mapping.Tests
 			Assert.Equal("LEFT FRONT DOOR DENT", Jobs.Values(damages[0], "F369").Single());
 			Assert.Equal("1450", Jobs.Values(Jobs.Child(messages[0], "F01"), "F610").Single());
 		}
+
+		[Fact]
+		public void MapTo925CopiesClaimTracer()
+		{
+			XElement[] messages = Jobs.Run("MapTo925", "925.edi", "Message_925");
+			Assert.Equal(2, messages.Length);
+			XElement[] claims = Jobs.Children(messages[0], "LoopF10");
+			Assert.Equal(new[] { "CLM-24-0088", "CLM-24-0091" }, claims.Select(c => Jobs.Values(Jobs.Child(c, "F10"), "F127_1").Single()));
+			Assert.Equal(new[] { "2024-03-15", "2024-03-18" }, claims.Select(c => Jobs.Values(Jobs.Child(c, "F10"), "F373").Single()));
+			Assert.Equal("BOL778812", Jobs.Values(Jobs.Child(claims[0], "F02"), "F127_1").Single());
+			Assert.Equal("2024-03-10", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopF10"), "F02"), "F373").Single());
+		}
 	}
 }
