@@ -113,5 +113,17 @@ namespace Mapping.Tests
 			Assert.Equal("BOL778812", Jobs.Values(Jobs.Child(claims[0], "F02"), "F127_1").Single());
 			Assert.Equal("2024-03-10", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopF10"), "F02"), "F373").Single());
 		}
+
+		[Fact]
+		public void MapTo928CopiesAutomotiveInspectionDetail()
+		{
+			XElement[] messages = Jobs.Run("MapTo928", "928.edi", "Message_928");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-20", "2024-03-21" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BIX"), "F373").Single()));
+			Assert.Equal(new[] { "AUTX", "NSRR" }, Jobs.Values(Jobs.Child(messages[0], "TI"), "F140"));
+			XElement[] vehicles = Jobs.Children(messages[0], "LoopVC");
+			Assert.Equal(new[] { "1FTFW1E50PFA12345", "1FTFW1E52PFA12346" }, vehicles.Select(v => Jobs.Values(Jobs.Child(v, "VC"), "F833").Single()));
+			Assert.Equal(new[] { "03", "07" }, Jobs.Children(vehicles[0], "ID").Select(d => Jobs.Values(d, "F556").Single()));
+		}
 	}
 }
