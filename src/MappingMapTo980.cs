@@ -5,6 +5,7 @@ using System.Collections;
 using System.Linq;
 using Dalnezo;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 

@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs of batch C5 (worktree c5d) on their inputs in tests/data.
+	/// </summary>
+	public class JobsC5dTests
+	{
+		[Fact]
+		public void MapTo980CopiesFunctionalGroupTotals()
+		{
+			XElement[] messages = Jobs.Run("MapTo980", "980.edi", "Message_980");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-18", Jobs.Values(Jobs.Child(messages[0].Parent, "GS"), "F373").Single());
+			XElement[] totals = Jobs.Children(messages[0], "BT1");
+			Assert.Equal(new[] { "410", "404" }, totals.Select(t => Jobs.Values(t, "F143").Single()));
+			Assert.Equal(new[] { "1", "45210.5", "182400" }, new[] { "F515", "F518_2", "F518_3" }.Select(n => Jobs.Values(totals[0], n).Single()));
+			Assert.Equal("25", Jobs.Values(Jobs.Child(messages[1], "BT1"), "F518_1").Single());
+		}
+	}
+}
