@@ -20,5 +20,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "1", "45210.5", "182400" }, new[] { "F515", "F518_2", "F518_3" }.Select(n => Jobs.Values(totals[0], n).Single()));
 			Assert.Equal("25", Jobs.Values(Jobs.Child(messages[1], "BT1"), "F518_1").Single());
 		}
+
+		[Fact]
+		public void MapTo996CopiesFileTransfer()
+		{
+			XElement[] messages = Jobs.Run("MapTo996", "996.edi", "Message_996");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-19", Jobs.Values(Jobs.Child(messages[0].Parent, "GS"), "F373").Single());
+			Assert.Equal(new[] { "850", "PO", "PO-2024-03-0117" }, Jobs.Child(messages[0], "BGF").Elements().Select(e => e.Value));
+			XElement[] records = Jobs.Children(messages[0], "K3");
+			Assert.Equal("DTL0001WIDGET ASSY 3/8 IN   000120EA", Jobs.Values(records[1], "F449").Single());
+			Assert.Equal(new[] { "FB", "FB" }, Jobs.Values(messages[0], "F1333"));
+			Assert.Equal("BOL884213", Jobs.Values(Jobs.Child(messages[1], "BGF"), "F127").Single());
+			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
+		}
 	}
 }
