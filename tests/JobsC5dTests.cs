@@ -34,5 +34,16 @@ namespace Mapping.Tests
 			Assert.Equal("BOL884213", Jobs.Values(Jobs.Child(messages[1], "BGF"), "F127").Single());
 			Assert.Equal("6", Jobs.Values(Jobs.Child(messages[0], "SE"), "F96").Single());
 		}
+
+		[Fact]
+		public void MapTo998CopiesSetCancellation()
+		{
+			XElement[] messages = Jobs.Run("MapTo998", "998.edi", "Message_998");
+			Assert.Equal(2, messages.Length);
+			XElement[] deletions = messages.Select(m => Jobs.Child(m, "ZD")).ToArray();
+			Assert.Equal(new[] { "404", "SH2024031877", "TTGX", "973456", "CN", "2024-03-19", "A", "BNSF" }, deletions[0].Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "417", "GATX", "204511", "D" }, deletions[1].Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "3", "3" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "SE"), "F96").Single()));
+		}
 	}
 }
