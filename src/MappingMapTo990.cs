@@ -2,6 +2,7 @@ using System;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -45,5 +45,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "417", "GATX", "204511", "D" }, deletions[1].Elements().Select(e => e.Value));
 			Assert.Equal(new[] { "3", "3" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "SE"), "F96").Single()));
 		}
+
+		[Fact]
+		public void MapTo990CopiesLoadTenderResponse()
+		{
+			XElement[] messages = Jobs.Run("MapTo990", "990.edi", "Message_990");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-21", "2024-03-21" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B1"), "F239").Single()));
+			Assert.Equal(new[] { "08:00:00", "15:30:00" }, Jobs.Children(messages[0], "G62").Select(g => Jobs.Values(g, "F337").Single()));
+			Assert.Equal("1250.75", Jobs.Values(Jobs.Child(messages[0], "L9"), "F149").Single());
+			Assert.Equal(new[] { "DRIVER TO CALL 30 MIN PRIOR", "DOCK 7" }, Jobs.Values(Jobs.Child(messages[0], "K1"), "F61"));
+			XElement[] stops = Jobs.Children(messages[0], "Loop0100");
+			Assert.Equal(new[] { "18500", "20000" }, stops.Select(s => Jobs.Values(Jobs.Child(s, "S5"), "F81").Single()));
+			Assert.Equal(new[] { "450078813", "BOL77120" }, Jobs.Children(stops[1], "N9").Select(n => Jobs.Values(n, "F127").Single()));
+		}
 	}
 }
