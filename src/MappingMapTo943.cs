@@ -65,7 +65,7 @@ namespace Mapping
 		public void Run(Dalnezo.IO.Input Name943Source, 
 			Dalnezo.IO.Output Name9433Target)
 		{
-			WriteTrace(@"Parsing Text...\n");
+			WriteTrace("Parsing Text...\n");
 			X12_Envelope.X12_EnvelopeDocument Name9433Source = new X12_Envelope.X12_EnvelopeDocument();
 			// The source is decoded as ISO-8859-1, a single-byte encoding where every byte maps to
 			// one character. Decoding as UTF-8 instead would reject or alter non-ASCII bytes in

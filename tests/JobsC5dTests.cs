@@ -59,5 +59,19 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "18500", "20000" }, stops.Select(s => Jobs.Values(Jobs.Child(s, "S5"), "F81").Single()));
 			Assert.Equal(new[] { "450078813", "BOL77120" }, Jobs.Children(stops[1], "N9").Select(n => Jobs.Values(n, "F127").Single()));
 		}
+
+		[Fact]
+		public void MapTo943CopiesStockTransferShipmentAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo943", "943.edi", "Message_943");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "W06"), "F435").Single());
+			Assert.Equal(new[] { "4100 INDUSTRIAL PKWY", "DOCK 12" }, Jobs.Values(Jobs.Child(messages[0], "Loop0100"), "F166"));
+			Assert.Equal(new[] { "SL44120", "SL44121" }, Jobs.Values(Jobs.Child(messages[0], "W10"), "F225"));
+			XElement[] items = Jobs.Children(messages[0], "Loop0200");
+			Assert.Equal(new[] { "HX-2201", "BR-0718" }, items.Select(i => Jobs.Values(Jobs.Child(i, "W04"), "F234_1").Single()));
+			Assert.Equal(new[] { "STEEL BRACKET 2 IN", "PRIMED GREY" }, Jobs.Values(items[1], "F369"));
+			Assert.Equal(new[] { "2412.75", "940" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "W03"), "F81").Single()));
+		}
 	}
 }
