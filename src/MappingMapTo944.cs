@@ -7,9 +7,6 @@ using System.Xml.XPath;
 using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.DB;
-using Dalnezo.XmlSec;
-using Dalnezo.Json;
 using Dalnezo.TextParser;
 
 namespace Mapping
@@ -73,7 +70,7 @@ namespace Mapping
 			
 			// The envelope document class describes the X12 interchange/group/transaction layout
 			// that the parser expects. Its generated tree is the only source the mapping reads.
-			Mapping.X12_Envelope.X12_EnvelopeDocument document1 = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+			X12_Envelope.X12_EnvelopeDocument document1 = new X12_Envelope.X12_EnvelopeDocument();
 			// Input bytes are decoded as ISO-8859-1, so every byte maps to one character. Text in
 			// another encoding is read without error but may come out garbled.
 			document1.SetEncoding("ISO-8859-1", false, false);

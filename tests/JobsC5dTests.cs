@@ -73,5 +73,20 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "STEEL BRACKET 2 IN", "PRIMED GREY" }, Jobs.Values(items[1], "F369"));
 			Assert.Equal(new[] { "2412.75", "940" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "W03"), "F81").Single()));
 		}
+
+		[Fact]
+		public void MapTo944CopiesStockTransferReceiptAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo944", "944.edi", "Message_944");
+			Assert.Equal(2, messages.Length);
+			XElement receipt = Jobs.Child(messages[0], "W17");
+			Assert.Equal(new[] { "2024-03-25", "15:45:00", "1250.5" }, new[] { "F530", "F337", "F472" }.Select(n => Jobs.Values(receipt, n).Single()));
+			Assert.Equal(new[] { "CW", "DL" }, Jobs.Children(messages[0], "W18").Select(w => Jobs.Values(w, "F456").Single()));
+			XElement item = Jobs.Children(messages[0], "Loop0200")[0];
+			XElement[] exceptions = Jobs.Children(item, "Loop0210");
+			Assert.Equal(new[] { "D", "O" }, exceptions.Select(e => Jobs.Values(Jobs.Child(e, "W13"), "F412").Single()));
+			Assert.Equal("DMG-7781", Jobs.Values(Jobs.Child(exceptions[0], "N9"), "F127").Single());
+			Assert.Equal(new[] { "163", "10" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "W14"), "F413").Single()));
+		}
 	}
 }
