@@ -88,5 +88,21 @@ namespace Mapping.Tests
 			Assert.Equal("DMG-7781", Jobs.Values(Jobs.Child(exceptions[0], "N9"), "F127").Single());
 			Assert.Equal(new[] { "163", "10" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "W14"), "F413").Single()));
 		}
+
+		[Fact]
+		public void MapTo999_A1CopiesImplementationAcknowledgment()
+		{
+			XElement[] messages = Jobs.Run("MapTo999_A1", "999-A1.edi", "Message_999-A1");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "101", "102" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "AK1"), "F28").Single()));
+			XElement[] sets = Jobs.Children(messages[0], "Loop2000-AK2");
+			Assert.Equal(new[] { "R", "A" }, sets.Select(s => Jobs.Values(Jobs.Child(s, "IK5"), "F717").Single()));
+			XElement error = Jobs.Children(sets[0], "Loop2100-AK2")[0];
+			Assert.Equal(new[] { "SITUATIONAL TRIGGER", "CLM", "22", "5", "3", "1325" }, Jobs.Child(error, "CTX_1").Descendants().Where(e => !e.HasElements).Select(e => e.Value));
+			Assert.Equal(new[] { "CLM01", "PAT-445120" }, Jobs.Values(Jobs.Child(error, "CTX_2"), "F9999").Concat(Jobs.Values(Jobs.Child(error, "CTX_2"), "F9998")));
+			XElement[] elements = Jobs.Children(error, "Loop2110-AK2");
+			Assert.Equal(new[] { "7", "1" }, elements.Select(e => Jobs.Values(Jobs.Child(e, "IK4"), "F621").Single()));
+			Assert.Equal(new[] { "66", "67" }, Jobs.Values(Jobs.Child(elements[0], "CTX"), "F725"));
+		}
 	}
 }
