@@ -35,43 +35,43 @@ namespace Mapping
 					while (state != 0) {
 						switch (state) {
 							case 1: state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F479")));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F479")));
 									pos++;
 									return true;
 							case 2: state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F142")));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F142")));
 									pos++;
 									return true;
 							case 3: state = 4;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F124")));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F124")));
 									pos++;
 									return true;
 							case 4: state = 5;
 									// The date is parsed and then written back out, so the output
 									// carries the library's date format rather than the raw source
 									// text.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(FieldText("F373")))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(FieldText("F373")))));
 									pos++;
 									return true;
 							case 5: state = 6;
 									// The time is round-tripped through the same parse-then-format
 									// step as the date above.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(FieldText("F337")))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(FieldText("F337")))));
 									pos++;
 									return true;
 							case 6: state = 7;
 									// The decimal is round-tripped the same way, so its output
 									// text comes from DecimalToString rather than the original
 									// characters.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(FieldText("F28")))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(FieldText("F28")))));
 									pos++;
 									return true;
 							case 7: state = 8;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F455")));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F455")));
 									pos++;
 									return true;
 							case 8: state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F480")));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(FieldText("F480")));
 									pos++;
 									return true;
 						}
@@ -238,11 +238,11 @@ namespace Mapping
 						// updated wherever it is the target.
 						switch (state) {
 							case 1: state = 2;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.stNode, closure.createdQName));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.stNode, closure.createdQName));
 									pos++;
 									return true;
 							case 2: state = 3;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W05", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.w05Node, closure.w05Elements1, closure.w05Elements2, closure.w05Elements3, closure.w05Elements4, closure.w05Elements5));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W05", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.w05Node, closure.w05Elements1, closure.w05Elements2, closure.w05Elements3, closure.w05Elements4, closure.w05Elements5));
 									pos++;
 									return true;
 							case 3: state = 4;
@@ -271,7 +271,7 @@ namespace Mapping
 									// The fields above are overwritten on the next iteration. Each
 									// child sequence is therefore given its own references through
 									// its constructor and never reads these fields later.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.kofax.com/2014/edixml"), new seq9_join(n1Node, n1F93, n1F66, n1F67, n1F706, n1F98_2, n2Elements, (Dalnezo.Mapforce.IMFNode)loop0100Enumerator.Current, n4Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0100", "http://www.galtarix.com/2014/edixml"), new seq9_join(n1Node, n1F93, n1F66, n1F67, n1F706, n1F98_2, n2Elements, (Dalnezo.Mapforce.IMFNode)loop0100Enumerator.Current, n4Elements));
 									pos++;
 									return true;
 							case 5: state = 7;
@@ -288,7 +288,7 @@ namespace Mapping
 									n9F623 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)n9Enumerator.Current));
 									n9F373 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)n9Enumerator.Current));
 									n9F337 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)n9Enumerator.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)n9Enumerator.Current, n9F127, n9F369, n9F373, n9F337, n9F623));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)n9Enumerator.Current, n9F127, n9F369, n9F373, n9F337, n9F623));
 									pos++;
 									return true;
 							case 8: state = 10;
@@ -303,7 +303,7 @@ namespace Mapping
 									g61F365 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365", (Dalnezo.Mapforce.IMFNode)g61Enumerator.Current));
 									g61F364 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364", (Dalnezo.Mapforce.IMFNode)g61Enumerator.Current));
 									g61F443 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (Dalnezo.Mapforce.IMFNode)g61Enumerator.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"), new seq15_join((Dalnezo.Mapforce.IMFNode)g61Enumerator.Current, g61F365, g61F364, g61F443));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"), new seq15_join((Dalnezo.Mapforce.IMFNode)g61Enumerator.Current, g61F365, g61F364, g61F443));
 									pos++;
 									return true;
 							case 11: state = 13;
@@ -323,7 +323,7 @@ namespace Mapping
 									g62F624 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)g62Enumerator.Current));
 									// Unlike the other segments, G62 passes only its field
 									// sequences and not the G62 node itself.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq16_join(g62F432, g62F373, g62F176, g62F337, g62F623, g62F624));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq16_join(g62F432, g62F373, g62F176, g62F337, g62F623, g62F624));
 									pos++;
 									return true;
 							case 14: state = 16;
@@ -336,7 +336,7 @@ namespace Mapping
 										break;
 									}
 									nteF363 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)nteEnumerator.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq17_join(nteF363, (Dalnezo.Mapforce.IMFNode)nteEnumerator.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq17_join(nteF363, (Dalnezo.Mapforce.IMFNode)nteEnumerator.Current));
 									pos++;
 									return true;
 							case 17: state = 21;
@@ -347,19 +347,19 @@ namespace Mapping
 									// case falls through to the next state without yielding.
 									if (!Dalnezo.Functions.Core.Exists(closure.w09Elements))
 										break;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W09", "http://www.kofax.com/2014/edixml"), new seq18_join(closure.w09Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W09", "http://www.galtarix.com/2014/edixml"), new seq18_join(closure.w09Elements));
 									pos++;
 									return true;
 							case 21: state = 24;
 									if (!Dalnezo.Functions.Core.Exists(closure.w66Elements))
 										break;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W66", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.w66Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W66", "http://www.galtarix.com/2014/edixml"), new seq19_join(closure.w66Elements));
 									pos++;
 									return true;
 							case 24: state = 27;
 									if (!Dalnezo.Functions.Core.Exists(closure.w6Elements))
 										break;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W6", "http://www.kofax.com/2014/edixml"), new seq20_map(closure.w6Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W6", "http://www.galtarix.com/2014/edixml"), new seq20_map(closure.w6Elements));
 									pos++;
 									return true;
 							case 27: state = 28;
@@ -372,7 +372,7 @@ namespace Mapping
 									// Only the first LM in each Loop0200 is mapped.
 									lmNode = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)loop0200Enumerator.Current));
 									lmF822 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", lmNode));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.kofax.com/2014/edixml"), new seq21_join(lmNode, lmF822, (Dalnezo.Mapforce.IMFNode)loop0200Enumerator.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0200", "http://www.galtarix.com/2014/edixml"), new seq21_join(lmNode, lmF822, (Dalnezo.Mapforce.IMFNode)loop0200Enumerator.Current));
 									pos++;
 									return true;
 							case 29: state = 31;
@@ -386,7 +386,7 @@ namespace Mapping
 									}
 									// The F355 name is rebuilt on every Loop0300 pass and handed
 									// to seq24_join together with that loop's W01 fields.
-									f355QName = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+									f355QName = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
 									atElements = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("AT", (Dalnezo.Mapforce.IMFNode)loop0300Enumerator.Current));
 									amtElements = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("AMT", (Dalnezo.Mapforce.IMFNode)loop0300Enumerator.Current));
 									g66Elements = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("G66", (Dalnezo.Mapforce.IMFNode)loop0300Enumerator.Current));
@@ -406,7 +406,7 @@ namespace Mapping
 									w01F438 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F438", w01Node));
 									w01F121 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F121", w01Node));
 									w01F234_1 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_1", w01Node));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.kofax.com/2014/edixml"), new seq24_join(w01Node, f355QName, w01F438, w01F235_1, w01F234_1, w01F235_2, w01F234_2, w01F59, w01F121, w01F23, w01F22, w01F416, w01F451, w01F286, (Dalnezo.Mapforce.IMFNode)loop0300Enumerator.Current, atElements, amtElements, g66Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop0300", "http://www.galtarix.com/2014/edixml"), new seq24_join(w01Node, f355QName, w01F438, w01F235_1, w01F234_1, w01F235_2, w01F234_2, w01F59, w01F121, w01F23, w01F22, w01F416, w01F451, w01F286, (Dalnezo.Mapforce.IMFNode)loop0300Enumerator.Current, atElements, amtElements, g66Elements));
 									pos++;
 									return true;
 							case 32: state = 36;
@@ -414,13 +414,13 @@ namespace Mapping
 									loop0300Enumerator = null;
 									if (!Dalnezo.Functions.Core.Exists(closure.w76Elements))
 										break;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W76", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.w76Elements));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("W76", "http://www.galtarix.com/2014/edixml"), new seq44_join(closure.w76Elements));
 									pos++;
 									return true;
 							// SE is always the final element. It reuses the same createdQName that
 							// ST received, so both envelope segments share one name value.
 							case 36: state = 0;
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq45_seq_(closure.seNode, closure.createdQName));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq45_seq_(closure.seNode, closure.createdQName));
 									pos++;
 									return true;
 						}

@@ -36,7 +36,7 @@ namespace Mapping
 
 								// F143 has no existence check, so it is always emitted, taking the
 								// text of the first F143 child of var1_first.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F143", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F143", closure.var1_first))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F143", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F143", closure.var1_first))))));
 
 								#endregion
 								pos++;
@@ -145,7 +145,7 @@ namespace Mapping
 								#region Create element F473
 								// F473 and F285 are read straight from var1_first with no
 								// existence check, so they are always present in the output.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F473", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F473", closure.var1_first))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F473", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F473", closure.var1_first))))));
 
 								#endregion
 								pos++;
@@ -154,7 +154,7 @@ namespace Mapping
 								state = 3;
 
 								#region Create element F285
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F285", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F285", closure.var1_first))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F285", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F285", closure.var1_first))))));
 
 								#endregion
 								pos++;
@@ -169,7 +169,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F324", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F324", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -185,7 +185,7 @@ namespace Mapping
 								// F472 is not copied as text. It goes through ParseDecimal and
 								// DecimalToString, so the output is the decimal form of the source
 								// value rather than its raw characters.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F472", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))/*parse-decimal*/)));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F472", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))/*parse-decimal*/)));
 
 								#endregion
 								pos++;
@@ -198,7 +198,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F474", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F474", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -211,7 +211,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F640", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F640", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -227,7 +227,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F306", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F306", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -320,7 +320,7 @@ namespace Mapping
 								// N1 always appears. Its children come from seq10_join using
 								// var1_first and var2 to var6, so those inputs must match the N1
 								// field order F98_1, F93, F66, F67, F706, F98_2.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N1", "http://www.kofax.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N1", "http://www.galtarix.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq10_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 
 								#endregion
 								pos++;
@@ -335,7 +335,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N2", "http://www.kofax.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq11_map(closure.var7_filter_elements_nodename));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N2", "http://www.galtarix.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq11_map(closure.var7_filter_elements_nodename));
 
 								#endregion
 								pos++;
@@ -357,7 +357,7 @@ namespace Mapping
 								#region Create element N3
 								// Each N3 wraps the current source N3 node, and seq12_map reads
 								// that node's F166 children.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N3", "http://www.kofax.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq12_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N3", "http://www.galtarix.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq12_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 
 								#endregion
 								pos++;
@@ -376,7 +376,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N4", "http://www.kofax.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq13_join(closure.var10_filter_elements_nodename));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"N4", "http://www.galtarix.com/2014/edixml" ) /*create element*/, new MappingMapTo940.seq13_join(closure.var10_filter_elements_nodename));
 
 								#endregion
 								pos++;
@@ -463,7 +463,7 @@ namespace Mapping
 								#region Create element F98_1
 								// F98_1 comes from var1_first without a check, unlike the other N1
 								// fields, which arrive as prefiltered sequences.
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F98_1", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F98_1", closure.var1_first))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F98_1", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F98_1", closure.var1_first))))));
 
 								#endregion
 								pos++;
@@ -476,7 +476,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F93", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F93", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -489,7 +489,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F66", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F66", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -502,7 +502,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F67", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F67", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -515,7 +515,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F706", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F706", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -530,7 +530,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F98_2", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F98_2", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 
 								#endregion
 								pos++;
@@ -609,7 +609,7 @@ namespace Mapping
 								}
 								#region Create element F93
 
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F93", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F93", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 
 								#endregion
 								pos++;
@@ -695,7 +695,7 @@ namespace Mapping
 								}
 								#region Create element F166
 
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F166", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F166", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 
 								#endregion
 								pos++;
@@ -777,7 +777,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F19", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F19", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;
@@ -790,7 +790,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F156", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F156", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;
@@ -803,7 +803,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F116", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F116", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;
@@ -816,7 +816,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F26", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F26", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;
@@ -829,7 +829,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F309", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F309", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;
@@ -844,7 +844,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F310", "http://www.kofax.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
+								current=Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName ( @"F310", "http://www.galtarix.com/2014/edixml" ) /*create element*/, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))));
 
 								#endregion
 								pos++;

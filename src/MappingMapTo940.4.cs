@@ -5,6 +5,7 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -37,7 +38,7 @@ namespace Mapping
 								// even when the source has no F146; the value then comes from the
 								// library's conversion of an empty First result.
 								current = Functions.Core.CreateElement(
-									Functions.Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), 
+									Functions.Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), 
 									Functions.Core.Box(
 										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 											Functions.Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -47,7 +48,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Functions.Core.CreateElement(
-									Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), 
+									Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), 
 									Functions.Core.Box(
 										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 											Functions.Core.FilterElements("F91", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -67,7 +68,7 @@ namespace Mapping
 									// copied; any further repeats are ignored. The same holds for
 									// every single-valued field below.
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F399", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F399", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F399", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -83,7 +84,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F400", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F400", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -99,7 +100,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F387", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F387", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -115,7 +116,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F433", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F433", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F433", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -131,7 +132,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F434", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F434", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F434", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -147,7 +148,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F625", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F625", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F625", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -167,7 +168,7 @@ namespace Mapping
 									// source text. A value that cannot be parsed as a decimal
 									// raises here and stops the sequence.
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.DecimalToString(
 												CoreTypes.ParseDecimal(
@@ -187,7 +188,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))))
 								{
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F140", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(
@@ -282,7 +283,7 @@ namespace Mapping
 									else
 									{
 										current = Functions.Core.CreateElement(
-											Functions.Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), 
+											Functions.Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), 
 											Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 										pos++;
 										return true;
@@ -370,7 +371,7 @@ namespace Mapping
 									// inputs, so its children are worked out only when the element
 									// content is read.
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), 
 										(new seq22_join(closure.var1_first, closure.var2_filter_elements_nodename)));
 									pos++;
 									return true;
@@ -398,7 +399,7 @@ namespace Mapping
 										var5_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1271", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 										var6_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1270", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
 										current = Functions.Core.CreateElement(
-											Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), 
+											Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), 
 											(new seq23_join(var6_filter_elements_nodename, var5_filter_elements_nodename)));
 										pos++;
 										return true;
@@ -475,7 +476,7 @@ namespace Mapping
 									// Like F146, F559 is not checked for existence. A missing
 									// source F559 still produces an F559 element.
 									current = Functions.Core.CreateElement(
-										Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), 
+										Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), 
 										Functions.Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 												Functions.Core.FilterElements("F559", closure.var1_first)))));
@@ -493,7 +494,7 @@ namespace Mapping
 										// Only the first F822 is used, even if the passed sequence
 										// holds several.
 										current = Functions.Core.CreateElement(
-											Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), 
+											Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), 
 											Functions.Core.Box(
 												CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 													closure.var2_filter_elements_nodename))));
@@ -569,7 +570,7 @@ namespace Mapping
 										closure.var1_filter_elements_nodename))
 									{
 										current = Functions.Core.CreateElement(
-											Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), 
+											Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), 
 											Functions.Core.Box(
 												CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 													closure.var1_filter_elements_nodename))));
@@ -585,7 +586,7 @@ namespace Mapping
 										closure.var2_filter_elements_nodename))
 									{
 										current = Functions.Core.CreateElement(
-											Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 
+											Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 
 											Functions.Core.Box(
 												CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 													closure.var2_filter_elements_nodename))));

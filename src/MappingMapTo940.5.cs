@@ -36,7 +36,7 @@ namespace Mapping
                             // Always the first child: a W01 element is produced on every run,
                             // built from the single node held in closure.var1_first, before any
                             // repeating segment is looked at.
-                            current = Core.CreateElement(Core.CreateQName("W01", "http://www.kofax.com/2014/edixml"), new seq25_join(this.closure.var1_first, this.closure.var2_create_qname, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename, this.closure.var13_filter_elements_nodename, this.closure.var14_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("W01", "http://www.galtarix.com/2014/edixml"), new seq25_join(this.closure.var1_first, this.closure.var2_create_qname, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename, this.closure.var13_filter_elements_nodename, this.closure.var14_filter_elements_nodename));
                             pos++;
                             return true;
                           
@@ -60,7 +60,7 @@ namespace Mapping
                               
                               // Only the first F369 child of each G69 is copied as text. Any
                               // further F369 children in the same G69 are ignored.
-                              current = Core.CreateElement(Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current)))))));
+                              current = Core.CreateElement(Core.CreateQName("G69", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current)))))));
                               pos++;
                               return true;
                             }
@@ -89,7 +89,7 @@ namespace Mapping
                               // The arguments follow the join's parameter order, not the order the
                               // caches were built above. F623 is passed last. Reordering them
                               // would move values into the wrong output fields.
-                              current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -112,7 +112,7 @@ namespace Mapping
                               var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F188", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F355_1", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F397", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F357", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F356", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F183", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F355_2", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F395", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)); var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
                               // The argument order is set by seq27_join's constructor and differs
                               // from the build order above. Keep it in step with that constructor.
-                              current = Core.CreateElement(Core.CreateQName("W20", "http://www.kofax.com/2014/edixml"), new seq27_join(var28_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("W20", "http://www.galtarix.com/2014/edixml"), new seq27_join(var28_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var24_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var26_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -130,7 +130,7 @@ namespace Mapping
                             {
                               // All matching source nodes go into one AT element as a whole
                               // sequence. They are not split into one AT per node.
-                              current = Core.CreateElement(Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), new seq28_join(this.closure.var34_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new seq28_join(this.closure.var34_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -151,7 +151,7 @@ namespace Mapping
                               // The shared qname in var2_create_qname is passed down as well. The
                               // W01 join uses the same qname for its F355 field, so the two stay
                               // consistent.
-                              current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, this.closure.var2_create_qname));
+                              current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, this.closure.var2_create_qname));
                               pos++;
                               return true;
                             }
@@ -166,7 +166,7 @@ namespace Mapping
                               state = 20;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq30_seq_(this.closure.var37_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq30_seq_(this.closure.var37_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -184,7 +184,7 @@ namespace Mapping
                             else
                             {
                               var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F176", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)); var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)); var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)); var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F432", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)); var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)); var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
-                              current = Core.CreateElement(Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq31_join(var42_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq31_join(var42_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -199,7 +199,7 @@ namespace Mapping
                               state = 26;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("G66", "http://www.kofax.com/2014/edixml"), new seq32_join(this.closure.var45_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("G66", "http://www.galtarix.com/2014/edixml"), new seq32_join(this.closure.var45_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -220,7 +220,7 @@ namespace Mapping
                               // passed on as well. The join can then read anything not cached here
                               // straight from that node.
                               var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current)); var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current)); var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current)); var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current)); var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
-                              current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var50_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, var50_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -243,7 +243,7 @@ namespace Mapping
                               // are not read here. The loop node itself is also passed so the join
                               // can reach its other children.
                               var53_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current)); var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F822", var53_first));
-                              current = Core.CreateElement(Core.CreateQName("Loop0310", "http://www.kofax.com/2014/edixml"), new seq34_join(var53_first, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
+                              current = Core.CreateElement(Core.CreateQName("Loop0310", "http://www.galtarix.com/2014/edixml"), new seq34_join(var53_first, var54_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
                               pos++;
                               return true;
                             }
@@ -265,7 +265,7 @@ namespace Mapping
                               // They are separate from the top-level N1 parties emitted in case
                               // 27.
                               var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
-                              current = Core.CreateElement(Core.CreateQName("Loop0320", "http://www.kofax.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, var56_filter_elements_nodename));
+                              current = Core.CreateElement(Core.CreateQName("Loop0320", "http://www.galtarix.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, var56_filter_elements_nodename));
                               pos++;
                               return true;
                             }
@@ -417,7 +417,7 @@ namespace Mapping
                             // F330 is always emitted. Its text is parsed as a decimal and written
                             // back out, so the output is the decimal form of the value rather than
                             // the raw source text.
-                            current = Core.CreateElement(Core.CreateQName("F330", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F330", this.closure.var1_first)))))));
+                            current = Core.CreateElement(Core.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F330", this.closure.var1_first)))))));
                             pos++;
                             return true;
                           
@@ -438,7 +438,7 @@ namespace Mapping
                               state = 6;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F438", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F438", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -450,7 +450,7 @@ namespace Mapping
                               state = 9;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F235_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F235_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -462,7 +462,7 @@ namespace Mapping
                               state = 12;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -474,7 +474,7 @@ namespace Mapping
                               state = 15;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F235_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F235_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -486,7 +486,7 @@ namespace Mapping
                               state = 18;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -498,7 +498,7 @@ namespace Mapping
                               state = 21;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F59", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -510,7 +510,7 @@ namespace Mapping
                               state = 24;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F121", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -522,7 +522,7 @@ namespace Mapping
                               state = 27;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -534,7 +534,7 @@ namespace Mapping
                               state = 30;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -548,7 +548,7 @@ namespace Mapping
                             {
                               // F416, like F330, passes through decimal parsing and formatting.
                               // The other optional fields are copied as plain text.
-                              current = Core.CreateElement(Core.CreateQName("F416", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename))))));
+                              current = Core.CreateElement(Core.CreateQName("F416", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename))))));
                               pos++;
                               return true;
                             }
@@ -560,7 +560,7 @@ namespace Mapping
                               state = 36;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F451", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var13_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F451", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var13_filter_elements_nodename))));
                               pos++;
                               return true;
                             }
@@ -573,7 +573,7 @@ namespace Mapping
                               state = 0;
                             else
                             {
-                              current = Core.CreateElement(Core.CreateQName("F286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var14_filter_elements_nodename))));
+                              current = Core.CreateElement(Core.CreateQName("F286", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var14_filter_elements_nodename))));
                               pos++;
                               return true;
                             }

@@ -7,7 +7,6 @@ namespace Mapping
 	using global::System.Xml.Schema;
 	using global::System.Xml.XPath;
 	using global::Dalnezo.Xml;
-	using global::Dalnezo.Xml.XSLT;
 	using global::Dalnezo.Types;
 	using global::Dalnezo;
 	using global::Dalnezo.Mapforce;
@@ -35,7 +34,7 @@ namespace Mapping
 								// F128 has no existence check, so this element is always the first
 								// one produced, whether or not the source has an F128 child. Only
 								// its first match is read.
-								current = va.CreateElement(va.CreateQName("F128","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F128",closure.var1_current)))));
+								current = va.CreateElement(va.CreateQName("F128","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F128",closure.var1_current)))));
 								++pos;
 								return true;}
 							case 2:
@@ -54,7 +53,7 @@ namespace Mapping
 									// one without returning.
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F127","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F127","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 5:
@@ -69,7 +68,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F369","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F369","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 8:
@@ -84,7 +83,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F373","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F373","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 11:
@@ -99,7 +98,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F337","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F337","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 14:
@@ -116,7 +115,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F623","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F623","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;}
 						}
@@ -243,7 +242,7 @@ namespace Mapping
 								// carries the decimal's string form rather than the captured text.
 								// Only existence is checked beforehand, not whether the text
 								// parses.
-								current = va.CreateElement(va.CreateQName("F356","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F356","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 4:
@@ -258,7 +257,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F357","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F357","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
@@ -276,7 +275,7 @@ namespace Mapping
 								// F355_1 and F355_2 are distinct output names fed from different
 								// arguments. The suffix is part of the element name in the target
 								// namespace.
-								current = va.CreateElement(va.CreateQName("F355_1","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F355_1","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 10:
@@ -291,7 +290,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F81","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F81","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
@@ -306,7 +305,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F187","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F187","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 16:
@@ -321,7 +320,7 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F188","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F188","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 19:
@@ -336,7 +335,7 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F395","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var7_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F395","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var7_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 22:
@@ -351,7 +350,7 @@ namespace Mapping
 									state = 25;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F183","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var8_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F183","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var8_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 25:
@@ -366,7 +365,7 @@ namespace Mapping
 									state = 28;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F355_2","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var9_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F355_2","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var9_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 28:
@@ -381,7 +380,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F397","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var10_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F397","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var10_filter_elements_nodename))));
 								++pos;
 								return true;}
 						}
@@ -470,7 +469,7 @@ namespace Mapping
 								// The output element takes the same local name as the source
 								// child, in the edixml namespace. If several children share the
 								// name, only the first is copied.
-								current = va.CreateElement(va.CreateQName("F1281","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1281",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1281","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1281",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 4:
@@ -485,7 +484,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1282","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1282",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1282","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1282",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
@@ -500,7 +499,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1283","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1283",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1283","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1283",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 10:
@@ -515,7 +514,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1284","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1284",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1284","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1284",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
@@ -530,7 +529,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1285","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1285",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1285","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1285",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 16:
@@ -545,7 +544,7 @@ namespace Mapping
 									state = 19;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1286","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1286",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1286","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1286",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 19:
@@ -560,7 +559,7 @@ namespace Mapping
 									state = 22;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1287","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1287",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1287","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1287",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 22:
@@ -575,7 +574,7 @@ namespace Mapping
 									state = 25;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F1288","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1288",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F1288","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F1288",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 25:
@@ -590,7 +589,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F352","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F352",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F352","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F352",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 						}
@@ -669,13 +668,13 @@ namespace Mapping
 								state = 2;
 								// F673 and F380 have no existence check, so both are always
 								// emitted, in this order, even when the source lacks them.
-								current = va.CreateElement(va.CreateQName("F673","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F673",closure.var1_current)))));
+								current = va.CreateElement(va.CreateQName("F673","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F673",closure.var1_current)))));
 								++pos;
 								return true;}
 							case 2:
 							{
 								state = 3;
-								current = va.CreateElement(va.CreateQName("F380","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F380",closure.var1_current)))))));
+								current = va.CreateElement(va.CreateQName("F380","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F380",closure.var1_current)))))));
 								++pos;
 								return true;}
 							case 3:
@@ -765,13 +764,13 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = va.CreateElement(va.CreateQName("F522","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F522",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F522","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F522",(IMFNode)va.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 2:
 							{
 								state = 0;
-								current = va.CreateElement(va.CreateQName("F782","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F782",(IMFNode)va.First(closure.var1_filter_elements_nodename))))))));
+								current = va.CreateElement(va.CreateQName("F782","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(va.FilterElements("F782",(IMFNode)va.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;}
 						}
@@ -864,7 +863,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F432","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F432","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var1_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 4:
@@ -881,7 +880,7 @@ namespace Mapping
 								}
 								// Dates go through ParseDate and DateToString, so the written
 								// value is the date's string form, not the captured text.
-								current = va.CreateElement(va.CreateQName("F373","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F373","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)va.First(closure.var2_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 7:
@@ -896,7 +895,7 @@ namespace Mapping
 									state = 10;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F176","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F176","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 10:
@@ -912,7 +911,7 @@ namespace Mapping
 									break;
 								}
 								// Times are written the same way via ParseTime and TimeToString.
-								current = va.CreateElement(va.CreateQName("F337","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F337","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)va.First(closure.var4_filter_elements_nodename))))));
 								++pos;
 								return true;}
 							case 13:
@@ -927,7 +926,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F623","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
+								current = va.CreateElement(va.CreateQName("F623","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.NodeToString((IMFNode)va.First(closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;}
 							case 16:
@@ -942,7 +941,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = va.CreateElement(va.CreateQName("F624","http://www.kofax.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))))));
+								current = va.CreateElement(va.CreateQName("F624","http://www.galtarix.com/2014/edixml"),va.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)va.First(closure.var6_filter_elements_nodename))))));
 								++pos;
 								return true;}
 						}

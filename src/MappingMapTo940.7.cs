@@ -2,8 +2,6 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Type;
-using Dalnezo.XmlSec;
 using Dalnezo.Functions;
 using System.Xml.Xsl;
 using System.Xml.XPath;
@@ -111,7 +109,7 @@ namespace Mapping
 								// The filter is evaluated again here rather than reused from the
 								// Exists check. If the source has several F146 children, only the
 								// first is copied.
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F146",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F146", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F146",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F146", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								// pos counts emitted elements only, so skipped fields do not
 								// advance it.
 								pos++;
@@ -124,7 +122,7 @@ namespace Mapping
 									this.state = 7;
 									goto case 7;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F91", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F91", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -135,7 +133,7 @@ namespace Mapping
 									this.state = 10;
 									goto case 10;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F399",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F399", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F399",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F399", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -146,7 +144,7 @@ namespace Mapping
 									this.state = 13;
 									goto case 13;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F400",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F400", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F400",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F400", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -157,7 +155,7 @@ namespace Mapping
 									this.state = 16;
 									goto case 16;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F387",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F387", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F387",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F387", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -168,7 +166,7 @@ namespace Mapping
 									this.state = 19;
 									goto case 19;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F433",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F433", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F433",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F433", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -183,7 +181,7 @@ namespace Mapping
 									// further element.
 									return false;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F434",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F434", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F434",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F434", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 								
@@ -293,7 +291,7 @@ namespace Mapping
 							// here, so it always appears as the first child.
 							case 1://constant
 								this.state = 2;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_current)))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_current)))));
 								pos++;
 								return true;
 								
@@ -307,7 +305,7 @@ namespace Mapping
 									this.state = 5;
 									goto case 5;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -318,7 +316,7 @@ namespace Mapping
 									this.state = 8;
 									goto case 8;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -329,7 +327,7 @@ namespace Mapping
 									this.state = 11;
 									goto case 11;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -340,7 +338,7 @@ namespace Mapping
 									this.state = 14;
 									goto case 14;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F706",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F706",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -353,7 +351,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_2",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F98_2",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -466,7 +464,7 @@ namespace Mapping
 								this.state = 2;
 								// LM's children are produced lazily by seq35_join, which emits
 								// F559 and then an optional F822.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LM", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq35_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LM", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq35_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -493,7 +491,7 @@ namespace Mapping
 								// The arguments are passed F1270 first, then F1271. This makes
 								// seq36_join emit F1270 before F1271, regardless of the order in
 								// which they were filtered above.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq36_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq36_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4://filter-join
@@ -603,7 +601,7 @@ namespace Mapping
 								this.state = 2;
 								// F559 is read from var1_first without a presence check, so it is
 								// always emitted.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F559", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F559", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
 								pos++;
 								return true;
 								
@@ -614,7 +612,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F822",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F822",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -722,7 +720,7 @@ namespace Mapping
 									this.state = 4;
 									goto case 4;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1270",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1270",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -733,7 +731,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1271",@"http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1271",@"http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 								
@@ -848,7 +846,7 @@ namespace Mapping
 								// as a decimal and written back. This normalises its text form,
 								// for example "007" becomes "7". A value that is not numeric
 								// cannot be parsed at this step.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LX", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F554", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F554", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LX", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F554", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F554", (global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
 								return true;
 								
@@ -880,7 +878,7 @@ namespace Mapping
 								// F337, F623. This differs from the order in which they were
 								// filtered, and it is the order seq38_join's constructor assigns
 								// them.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq38_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N9", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq38_join((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 4://filter-join
@@ -907,7 +905,7 @@ namespace Mapping
 								// seq39_join receives F432, F373, F176, F337, F623, F624 in that
 								// order. The argument order, not the filtering order, decides
 								// which of its fields holds which value.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("G62", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq39_join(var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("G62", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq39_join(var12_filter_elements_nodename, var11_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var10_filter_elements_nodename, var14_filter_elements_nodename));
 								pos++;
 								return true;
 							case 7://filter-join
@@ -924,7 +922,7 @@ namespace Mapping
 								}
 								// The entire N1 sequence is handed to seq40_join rather than only
 								// its first node.
-								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1",@"http://www.kofax.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapTo940.seq40_join(closure.var15_filter_elements_nodename));
+								current=global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("N1",@"http://www.galtarix.com/2014/edixml"),(System.Collections.IEnumerable)new MappingMapTo940.seq40_join(closure.var15_filter_elements_nodename));
 								pos++;
 								return true;
 								
@@ -949,7 +947,7 @@ namespace Mapping
 								
 								// The Loop0321 node itself is passed as well, so that seq34_join
 								// can find the LQ children beside LM.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop0321", @"http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq41_join(var17_first, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop0321", @"http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo940.seq41_join(var17_first, var18_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 13://filter-join

@@ -23,30 +23,30 @@ namespace Mapping {
 					// F128 is written without an F.Exists check, so it is the one required member
 					// of this group. Every element below is written only when its input is
 					// present.
-					current = (object)F.CreateElement(F.CreateQName("F128", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F128", closure.var1_current)))));
+					current = (object)F.CreateElement(F.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F128", closure.var1_current)))));
 					pos++;
 					yield return true;
 					if ( F.Exists(closure.var2_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F127", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var3_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F369", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var4_filter_elements_nodename) ) {
 						// The date is parsed and written back with DateToString, so the output
 						// carries the normalized date form rather than the source text.
-						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
+						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var5_filter_elements_nodename) ) {
 						// The time is parsed and re-serialized in the same way, so only the
 						// normalized time form reaches the output.
-						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))))));
+						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
@@ -54,7 +54,7 @@ namespace Mapping {
 					// guarding it like the fields above. The yields run in the order F128, F127,
 					// F369, F373, F337, F623.
 					if ( !F.Exists(closure.var6_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F623", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))));
+					current = (object)F.CreateElement(F.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -123,34 +123,34 @@ namespace Mapping {
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
 					if ( F.Exists(closure.var1_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F432", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var2_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))))));
+						current = (object)F.CreateElement(F.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var3_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F176", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var4_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
+						current = (object)F.CreateElement(F.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var5_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F623", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(closure.var6_filter_elements_nodename) ) {
 						// The amount goes through ParseDecimal and DecimalToString, so it is
 						// written in normalized decimal form rather than as the source text.
-						current = (object)F.CreateElement(F.CreateQName("F624", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))))));
+						current = (object)F.CreateElement(F.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var6_filter_elements_nodename))))));
 						pos++;
 						yield return true;
 					}
@@ -240,31 +240,31 @@ namespace Mapping {
 	
 					// F98_1 is required and always written. F93, F66, F67, F706 and F98_2 are
 					// written only when present, in that order.
-					current = (object)F.CreateElement(F.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_1", var1_first)))));
+					current = (object)F.CreateElement(F.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_1", var1_first)))));
 					pos++;
 					yield return true;
 					if ( F.Exists(F.FilterElements("F93", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F93", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F93", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F93", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F66", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F66", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F66", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F66", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F67", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F67", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F67", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F67", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F706", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F706", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F706", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F706", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( !F.Exists(F.FilterElements("F98_2", var1_first)) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_2", var1_first)))));
+					current = (object)F.CreateElement(F.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F98_2", var1_first)))));
 					pos++;
 					yield return true;
 				}
@@ -341,7 +341,7 @@ namespace Mapping {
 					IEnumerable var5_filter_elements_nodename = null;
 					IEnumerable var6_filter_elements_nodename = null;
 	
-					current = (object)F.CreateElement(F.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
+					current = (object)F.CreateElement(F.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
 					pos++;
 					yield return true;
 					// The finally below disposes this enumerator both when the loop ends normally
@@ -357,7 +357,7 @@ namespace Mapping {
 							// The arguments go in the order F1270, then F1271, to match
 							// seq43_join, whose first input becomes F1270. Swapping them would
 							// swap the element names on the values.
-							current = (object)F.CreateElement(F.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+							current = (object)F.CreateElement(F.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 							pos++;
 							yield return true;
 						}
@@ -437,11 +437,11 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					current = (object)F.CreateElement(F.CreateQName("F559", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F559", closure.var1_first)))));
+					current = (object)F.CreateElement(F.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F559", closure.var1_first)))));
 					pos++;
 					yield return true;
 					if ( !F.Exists(closure.var2_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F822", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+					current = (object)F.CreateElement(F.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -513,12 +513,12 @@ namespace Mapping {
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
 					if ( F.Exists(closure.var1_filter_elements_nodename) ) {
-						current = (object)F.CreateElement(F.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
+						current = (object)F.CreateElement(F.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						yield return true;
 					}
 					if ( !F.Exists(closure.var2_filter_elements_nodename) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
+					current = (object)F.CreateElement(F.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					yield return true;
 				}
@@ -591,31 +591,31 @@ namespace Mapping {
 	
 					var1_first = (IMFNode)F.First(closure.var1_filter_elements_nodename);
 	
-					current = (object)F.CreateElement(F.CreateQName("F330", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F330", var1_first)))))));
+					current = (object)F.CreateElement(F.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F330", var1_first)))))));
 					pos++;
 					yield return true;
 					if ( F.Exists(F.FilterElements("F81", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F81", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F81", var1_first)))))));
+						current = (object)F.CreateElement(F.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F81", var1_first)))))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F355_1", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_1", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_1", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F183", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F183", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F183", var1_first)))))));
+						current = (object)F.CreateElement(F.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F183", var1_first)))))));
 						pos++;
 						yield return true;
 					}
 					if ( F.Exists(F.FilterElements("F355_2", var1_first)) ) {
-						current = (object)F.CreateElement(F.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_2", var1_first)))));
+						current = (object)F.CreateElement(F.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F355_2", var1_first)))));
 						pos++;
 						yield return true;
 					}
 					if ( !F.Exists(F.FilterElements("F398", var1_first)) ) yield break;
-					current = (object)F.CreateElement(F.CreateQName("F398", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F398", var1_first)))))));
+					current = (object)F.CreateElement(F.CreateQName("F398", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F398", var1_first)))))));
 					pos++;
 					yield return true;
 				}
@@ -686,7 +686,7 @@ namespace Mapping {
 				/// The logic of the sequence-filter function is written as a coroutine.
 				/// </summary>
 				IEnumerable<bool> sequence_filter_coroutine() {
-					current = (object)F.CreateElement(F.CreateQName("F96", "http://www.kofax.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F96", closure.var1_first)))))));
+					current = (object)F.CreateElement(F.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), F.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)F.First(F.FilterElements("F96", closure.var1_first)))))));
 					pos++;
 					yield return true;
 					// No F.Exists check guards this element, unlike the optional fields elsewhere,

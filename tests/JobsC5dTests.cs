@@ -104,5 +104,22 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "7", "1" }, elements.Select(e => Jobs.Values(Jobs.Child(e, "IK4"), "F621").Single()));
 			Assert.Equal(new[] { "66", "67" }, Jobs.Values(Jobs.Child(elements[0], "CTX"), "F725"));
 		}
+
+		[Fact]
+		public void MapTo940CopiesWarehouseShippingOrder()
+		{
+			XElement[] messages = Jobs.Run("MapTo940", "940.edi", "Message_940");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-27", "2024-03-29" }, Jobs.Children(messages[0], "G62").Select(g => Jobs.Values(g, "F373").Single()));
+			Assert.Equal(new[] { "RFG", "HAZ" }, Jobs.Values(Jobs.Child(messages[0], "W6"), "F152"));
+			XElement[] items = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "24", "6" }, items.Select(i => Jobs.Values(Jobs.Child(i, "W01"), "F330").Single()));
+			Assert.Equal("1440.25", Jobs.Values(Jobs.Child(items[0], "AMT"), "F782").Single());
+			XElement line = Jobs.Children(items[0], "Loop0320")[0];
+			Assert.Equal(new[] { "SN-00077", "SN-00078" }, Jobs.Children(line, "N9").Select(n => Jobs.Values(n, "F127").Single()));
+			Assert.Equal("14:30:00", Jobs.Values(Jobs.Child(line, "G62"), "F337").Single());
+			Assert.Equal("PROMO", Jobs.Values(Jobs.Child(Jobs.Child(line, "Loop0321"), "LQ"), "F1271").Single());
+			Assert.Equal("460.75", Jobs.Values(Jobs.Child(messages[0], "W76"), "F81").Single());
+		}
 	}
 }
