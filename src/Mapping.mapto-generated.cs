@@ -8,6 +8,7 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapTo947 : Dalnezo.TraceProvider
 	{

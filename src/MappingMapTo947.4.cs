@@ -29,12 +29,12 @@ namespace Mapping
 							// F366 and F93 are emitted with no Exists check, so these two elements
 							// are always present in the output. Only F365, F364 and F443 are
 							// optional.
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F366", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F366", closure.var1_current)))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F366", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F93", closure.var1_current)))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F93", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
@@ -44,14 +44,14 @@ namespace Mapping
 							state = 6;
 							if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F365", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F365", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 6:
 							state = 9;
 							if (!MapForceFunctions.Exists(closure.var3_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F364", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var3_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 9:
@@ -60,7 +60,7 @@ namespace Mapping
 							state = 0;
 							if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename))
 								return false;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F443", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var4_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F443", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -154,7 +154,7 @@ namespace Mapping
 							state = 4;
 							if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F432", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -172,7 +172,7 @@ namespace Mapping
 							state = 10;
 							if (!MapForceFunctions.Exists(closure.var4_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F176", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var4_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -182,14 +182,14 @@ namespace Mapping
 							// The time is parsed and then re-serialised in the same way, so the
 							// output uses the runtime's canonical time form rather than copying
 							// the input text.
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var5_filter_elements_nodename))))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!MapForceFunctions.Exists(closure.var6_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F623", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var6_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -201,7 +201,7 @@ namespace Mapping
 							// The quantity is parsed as a decimal and then formatted again, so the
 							// output uses the runtime's decimal text form instead of copying the
 							// input text.
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F624", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var7_filter_elements_nodename))))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -274,14 +274,14 @@ namespace Mapping
 							state = 4;
 							if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F363", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							// F3 is read directly from var2_current rather than from a prefiltered
 							// sequence, and it is not guarded by Exists.
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F3", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F3", closure.var2_current)))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F3", closure.var2_current)))));
 							pos++;
 							return true;
 						}
@@ -358,7 +358,7 @@ namespace Mapping
 						// F822 filter.
 						case 1:
 							state = 2;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq19_join(closure.var1_first, closure.var2_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -386,7 +386,7 @@ namespace Mapping
 							// The arguments go in as F1270 first and F1271 second, which is the
 							// reverse of the lines above. seq20_join emits its first argument
 							// first, so this order is what puts F1270 before F1271 in the output.
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq20_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq20_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 							pos++;
 							return true;
 						// This is the end of the sequence. The LQ enumerator is released here so
@@ -468,14 +468,14 @@ namespace Mapping
 						// emitted. F822 follows only when present.
 						case 1:
 							state = 2;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F559", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F559", closure.var1_first)))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(MapForceFunctions.FilterElements("F559", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F822", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -550,14 +550,14 @@ namespace Mapping
 							state = 4;
 							if (!MapForceFunctions.Exists(closure.var1_filter_elements_nodename))
 								break;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							if (!MapForceFunctions.Exists(closure.var2_filter_elements_nodename))
 								return false;
-							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
+							current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) MapForceFunctions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

@@ -1,9 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Node;
 using Dalnezo.Xml;
-using g1 = Dalnezo.Xml.Node;
-using g0 = Dalnezo.Node.Node;
 using Functions = Dalnezo.Functions;
 using Mapforce = Dalnezo.Mapforce;
 using Types = Dalnezo.Types;
@@ -51,7 +48,7 @@ namespace Mapping
 								// Only the first matching child is copied, as text, into an
 								// element of the same name in the target namespace. Duplicates
 								// after it are dropped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F19", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F19", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -64,7 +61,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F156", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F156", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -77,7 +74,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F116", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F116", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -90,7 +87,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F26", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F26", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -103,7 +100,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F309", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F309", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -118,7 +115,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F310", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F310", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -199,14 +196,14 @@ namespace Mapping
 						case 1:
 							state = 2;
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							}
 						case 2:
 							state = 3;
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F93", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F93", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -221,7 +218,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -234,7 +231,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -247,7 +244,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F443", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F443", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -334,7 +331,7 @@ namespace Mapping
 								// F554 is parsed as a decimal and written back out, which
 								// normalises its text form. If the value is missing or not
 								// numeric, this fails in ParseDecimal instead of being skipped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F554", (Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F554", (Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
 								return true;
 							}
@@ -368,7 +365,7 @@ namespace Mapping
 								// (F337/F623) after the QName. This order has to match the
 								// seq38_join constructor, where the third sequence is the date
 								// field.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq38_join((Mapforce.IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, closure.var8_create_qname, var5_filter_elements_nodename, var6_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq38_join((Mapforce.IMFNode) var2_filter_elements_nodename.Current, var3_filter_elements_nodename, var4_filter_elements_nodename, var7_filter_elements_nodename, closure.var8_create_qname, var5_filter_elements_nodename, var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -389,7 +386,7 @@ namespace Mapping
 								// G62 and N1 are each emitted at most once. They are built only
 								// when their source sequence has at least one node, and the child
 								// sequences read only its first node.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var9_filter_elements_nodename, closure.var8_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var9_filter_elements_nodename, closure.var8_create_qname));
 								pos++;
 								return true;
 							}
@@ -402,7 +399,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var10_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -424,7 +421,7 @@ namespace Mapping
 								// against that.
 								var12_first = (Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("LM", (Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F822", var12_first));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0331", "http://www.kofax.com/2014/edixml"), new seq41_join(var12_first, var13_filter_elements_nodename, (Mapforce.IMFNode) var11_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0331", "http://www.galtarix.com/2014/edixml"), new seq41_join(var12_first, var13_filter_elements_nodename, (Mapforce.IMFNode) var11_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -520,7 +517,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -533,7 +530,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -546,7 +543,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -577,7 +574,7 @@ namespace Mapping
 							{
 								// F337 is reparsed as a time for the same normalisation, so a
 								// value that is present but malformed stops the mapping.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -590,7 +587,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -669,7 +666,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F432", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F432", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -695,7 +692,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F176", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F176", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -708,7 +705,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F337", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -721,7 +718,7 @@ namespace Mapping
 							} 
 							else
 							{
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F623", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F623", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -736,7 +733,7 @@ namespace Mapping
 							{
 								// F624 is normalised through decimal parsing. The text must be a
 								// valid decimal, or the whole mapping fails at this point.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F624", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode) Functions.Core.First(Functions.Core.FilterElements("F624", (Mapforce.IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}

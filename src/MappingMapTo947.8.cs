@@ -5,8 +5,6 @@ namespace Mapping
     using System.Collections.Generic;
     using Dalnezo;
     using Dalnezo.Xml;
-    using Dalnezo.Xml.Xsl;
-    using Dalnezo.Schema.XSD;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
@@ -31,7 +29,7 @@ namespace Mapping
                             // F98_1 is written with no existence check, so this element is always
                             // emitted. The optional fields that follow are only written when the
                             // source node has them.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
@@ -43,28 +41,28 @@ namespace Mapping
                             // When F93 is missing, no empty F93 element is written; the sequence
                             // moves straight on to F66.
                             if ( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F93", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) ){ state = 5; goto case 5;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
                         case 5:
                             state = 8;
                             if ( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F66", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) ){ state = 8; goto case 8;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F66", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F66", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
                         case 8:
                             state = 11;
                             if ( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F67", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) ){ state = 11; goto case 11;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F67", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F67", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
                         case 11:
                             state = 14;
                             if ( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F706", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) ){ state = 14; goto case 14;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F706", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F706", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
@@ -75,7 +73,7 @@ namespace Mapping
                             // If F98_2 is missing, the sequence finishes here without emitting
                             // anything further.
                             if ( !Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F98_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) ){ state = 0; return false;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                             pos++;
                             return true;
                         
@@ -144,7 +142,7 @@ namespace Mapping
                             state = 2;
                             // LM is always emitted exactly once, and it comes before any LQ. Its
                             // children come from var1_first and var2_filter_elements_nodename.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename));
                             pos++;
                             return true;
                         
@@ -171,7 +169,7 @@ namespace Mapping
                                 // The arguments are passed F1270 first and F1271 second. Inside
                                 // seq43_join that puts F1270 ahead of F1271 in the output,
                                 // whatever order the fields have in the source.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq43_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -238,7 +236,7 @@ namespace Mapping
                         case 1:
                             state = 2;
                             // F559 is taken from var1_first with no existence check.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
                             pos++;
                             return true;
                         
@@ -247,7 +245,7 @@ namespace Mapping
                             // Only the first item of var2_filter_elements_nodename is used. Any
                             // further items are ignored.
                             if ( !Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename) ){ state = 0; return false;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         
@@ -302,7 +300,7 @@ namespace Mapping
                             state = 4;
                             // A missing F1270 is skipped without output, and F1271 is still tried.
                             if ( !Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename) ){ state = 4; goto case 4;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
                             pos++;
                             return true;
                         
@@ -311,7 +309,7 @@ namespace Mapping
                             // Only the first node of each cached sequence is copied. Duplicate
                             // F1270 or F1271 entries in the source are dropped.
                             if ( !Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename) ){ state = 0; return false;}
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         
@@ -367,7 +365,7 @@ namespace Mapping
                             // The value goes through ParseDecimal and then DecimalToString, so the
                             // output carries the normalized decimal form instead of the raw source
                             // text.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         
@@ -429,13 +427,13 @@ namespace Mapping
                             // The source text is parsed as a decimal and written back out, so the
                             // output holds the decimal's string form rather than the original
                             // characters.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         
                         case 2:
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         
@@ -486,13 +484,13 @@ namespace Mapping
                         
                         case 1:
                             state = 2;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         
                         case 2:
                             state = 0;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                             pos++;
                             return true;
                         

@@ -50,7 +50,7 @@ namespace Mapping
 		public void Run(Dalnezo.IO.Input Name947Source, Dalnezo.IO.Output Name9473Target)
 		{
 			WriteTrace("Parsing Text...\n");
-			Mapping.X12_Envelope.X12_EnvelopeDocument x12_envelope_Node = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+			X12_Envelope.X12_EnvelopeDocument x12_envelope_Node = new X12_Envelope.X12_EnvelopeDocument();
 			// The EDI text is decoded as ISO-8859-1, so each input byte becomes exactly one
 			// character. The parse never fails on byte values that are invalid in UTF-8.
 			x12_envelope_Node.SetEncoding("ISO-8859-1", false, false);

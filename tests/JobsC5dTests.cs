@@ -121,5 +121,22 @@ namespace Mapping.Tests
 			Assert.Equal("PROMO", Jobs.Values(Jobs.Child(Jobs.Child(line, "Loop0321"), "LQ"), "F1271").Single());
 			Assert.Equal("460.75", Jobs.Values(Jobs.Child(messages[0], "W76"), "F81").Single());
 		}
+
+		[Fact]
+		public void MapTo947CopiesInventoryAdjustmentAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo947", "947.edi", "Message_947");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-27", "2024-03-27" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "W15"), "F373").Single()));
+			XElement[] items = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "220.8", "215.4" }, new[] { "F81_1", "F81_2" }.Select(n => Jobs.Values(Jobs.Child(items[0], "W19"), n).Single()));
+			Assert.Equal(new[] { "HEX BOLT 3/8 IN ZINC", "BOX OF 100" }, Jobs.Children(items[0], "G69").Select(g => g.Value));
+			Assert.Equal("3.25", Jobs.Values(Jobs.Child(items[0], "CS"), "F782").Single());
+			Assert.Equal(new[] { "4100 INDUSTRIAL PKWY", "DOCK 12" }, Jobs.Values(Jobs.Child(items[0], "Loop0320"), "F166"));
+			XElement line = Jobs.Child(items[0], "Loop0330");
+			Assert.Equal("17:00:00", Jobs.Values(Jobs.Child(line, "G62"), "F337").Single());
+			Assert.Equal("RECOUNT", Jobs.Values(Jobs.Child(line, "Loop0331"), "F1271").Single());
+			Assert.Equal("4", Jobs.Values(Jobs.Child(items[1], "W19"), "F477").Single());
+		}
 	}
 }
