@@ -9,7 +9,6 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using core = Dalnezo.Functions.Core;
-	using lang = Dalnezo.Functions.Lang;
 	
 	public partial class MappingMapTo422 : Dalnezo.TraceProvider
 	{

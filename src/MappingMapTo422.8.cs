@@ -33,7 +33,7 @@ namespace Mapping
 						// N7 has no Exists guard, so it is written on every run, before NA and the
 						// N9 sections. The 24 arguments are positional and must line up with
 						// seq28_join's constructor.
-						current = Core.CreateElement(Core.CreateQName("N7","http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N7","http://www.kofax.com/2014/edixml"), new seq28_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2:
@@ -41,7 +41,7 @@ namespace Mapping
 						// NA is optional and is written only when its source sequence has at least
 						// one node. seq29_join relies on that when it reads the first node.
 						if (!Core.Exists(closure.var25_filter_elements_nodename)) goto case 5;
-						current = Core.CreateElement(Core.CreateQName("NA","http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var25_filter_elements_nodename, closure.var2_create_qname));
+						current = Core.CreateElement(Core.CreateQName("NA","http://www.kofax.com/2014/edixml"), new seq29_join(closure.var25_filter_elements_nodename, closure.var2_create_qname));
 						pos++;
 						return true;
 					case 5:
@@ -69,7 +69,7 @@ namespace Mapping
 						// are built in. The F623 cache is passed last, and the two caller-built
 						// names sit between the F373 and F337 caches. Swapping positions silently
 						// feeds one source field into a different output element.
-						current = Core.CreateElement(Core.CreateQName("N9","http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode) var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, closure.var33_create_qname, var32_filter_elements_nodename, closure.var34_create_qname, var30_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N9","http://www.kofax.com/2014/edixml"), new seq30_join((IMFNode) var27_filter_elements_nodename.Current, var28_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, closure.var33_create_qname, var32_filter_elements_nodename, closure.var34_create_qname, var30_filter_elements_nodename));
 						pos++;
 						return true;
 					case 7:
@@ -148,7 +148,7 @@ namespace Mapping
 							state = 4;
 							if (!Core.Exists(closure.var1_filter_elements_nodename))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))));
 							// pos counts only the elements actually written, so Position reflects
 							// the fields present in the source.
 							pos++;
@@ -169,140 +169,140 @@ namespace Mapping
 							// the source text must parse as a decimal. A source "007" comes out as
 							// "7". The same conversion applies to F167, F232, F205, F183, F567,
 							// F761, F65 and F189.
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!Core.Exists(closure.var6_filter_elements_nodename))
 								goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!Core.Exists(closure.var7_filter_elements_nodename))
 								goto case 17;
-							current = Core.CreateElement(Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 17:
 							state = 20;
 							if (!Core.Exists(closure.var8_filter_elements_nodename))
 								goto case 20;
-							current = Core.CreateElement(Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 20:
 							state = 23;
 							if (!Core.Exists(closure.var9_filter_elements_nodename))
 								goto case 23;
-							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 23:
 							state = 26;
 							if (!Core.Exists(closure.var10_filter_elements_nodename))
 								goto case 26;
-							current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 26:
 							state = 29;
 							if (!Core.Exists(closure.var11_filter_elements_nodename))
 								goto case 29;
-							current = Core.CreateElement(Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 29:
 							state = 32;
 							if (!Core.Exists(closure.var12_filter_elements_nodename))
 								goto case 32;
-							current = Core.CreateElement(Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 32:
 							state = 35;
 							if (!Core.Exists(closure.var13_filter_elements_nodename))
 								goto case 35;
-							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 35:
 							state = 38;
 							if (!Core.Exists(closure.var14_filter_elements_nodename))
 								goto case 38;
-							current = Core.CreateElement(Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 38:
 							state = 41;
 							if (!Core.Exists(closure.var15_filter_elements_nodename))
 								goto case 41;
-							current = Core.CreateElement(Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var15_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 41:
 							state = 44;
 							if (!Core.Exists(closure.var16_filter_elements_nodename))
 								goto case 44;
-							current = Core.CreateElement(Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var16_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var16_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 44:
 							state = 47;
 							if (!Core.Exists(closure.var17_filter_elements_nodename))
 								goto case 47;
-							current = Core.CreateElement(Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var17_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 47:
 							state = 50;
 							if (!Core.Exists(closure.var18_filter_elements_nodename))
 								goto case 50;
-							current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 50:
 							state = 53;
 							if (!Core.Exists(closure.var19_filter_elements_nodename))
 								goto case 53;
-							current = Core.CreateElement(Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var19_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var19_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 53:
 							state = 56;
 							if (!Core.Exists(closure.var20_filter_elements_nodename))
 								goto case 56;
-							current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var20_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 56:
 							state = 59;
 							if (!Core.Exists(closure.var21_filter_elements_nodename))
 								goto case 59;
-							current = Core.CreateElement(Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var21_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var21_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 59:
 							state = 62;
 							if (!Core.Exists(closure.var22_filter_elements_nodename))
 								goto case 62;
-							current = Core.CreateElement(Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var22_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var22_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 62:
 							state = 65;
 							if (!Core.Exists(closure.var23_filter_elements_nodename))
 								goto case 65;
-							current = Core.CreateElement(Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var23_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var23_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 65:
@@ -315,7 +315,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var24_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var24_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -437,21 +437,21 @@ namespace Mapping
 							// test and the read. Each optional NA field costs two lookups.
 							if (!Core.Exists(Core.FilterElements("F128", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 4;
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F128", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F128", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Core.Exists(Core.FilterElements("F127", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 7;
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F127", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F127", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// F206 and F207 are written without an Exists guard, so every NA section
 						// carries both.
 						case 7:
 							state = 8;
-							current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F206", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F206", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
@@ -465,21 +465,21 @@ namespace Mapping
 							state = 12;
 							if (!Core.Exists(Core.FilterElements("F231", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 12;
-							current = Core.CreateElement(Core.CreateQName("F231", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F231", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F231", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F231", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 12:
 							state = 15;
 							if (!Core.Exists(Core.FilterElements("F219", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 15;
-							current = Core.CreateElement(Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F219", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F219", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 15:
 							state = 18;
 							if (!Core.Exists(Core.FilterElements("F140_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 18;
-							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F140_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F140_1", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 18:
@@ -489,14 +489,14 @@ namespace Mapping
 							// Only F567 is decimal-normalized in NA; the other NA fields are
 							// copied as text. Its text must parse as a decimal, and a source "007"
 							// is written as "7".
-							current = Core.CreateElement(Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F567", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F567", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 21:
 							state = 24;
 							if (!Core.Exists(Core.FilterElements("F140_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))
 								goto case 24;
-							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F140_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F140_2", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 24:
@@ -508,7 +508,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F845", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F845", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F845", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F845", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
