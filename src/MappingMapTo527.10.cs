@@ -32,7 +32,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 							);
 							pos++;
@@ -54,7 +54,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F176", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F176", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 							);
 							pos++;
@@ -64,7 +64,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
 							);
 							pos++;
@@ -74,7 +74,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 							);
 							pos++;
@@ -86,7 +86,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								return false;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))
 							);
 							pos++;
@@ -168,7 +168,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 						case 1:
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"),
 								new seq43_join(closure.var1_first, closure.var2_filter_elements_nodename)
 							);
 							pos++;
@@ -192,7 +192,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1271", (IMFNode)var4_filter_elements_nodename.Current));
 							var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1270", (IMFNode)var4_filter_elements_nodename.Current));
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"),
 								new seq44_join(var6_filter_elements_nodename, var5_filter_elements_nodename)
 							);
 							pos++;
@@ -280,7 +280,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							// F559 has no Exists check, so this element is always yielded first,
 							// whatever var1_first contains.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first))))
 							);
 							pos++;
@@ -292,7 +292,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 							);
 							pos++;
@@ -369,7 +369,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 							);
 							pos++;
@@ -379,7 +379,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								return false;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 							);
 							pos++;
@@ -472,7 +472,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 						case 1:
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
 								new seq46_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)
 							);
 							pos++;
@@ -490,7 +490,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
 								new seq47_map((IMFNode)var8_filter_elements_nodename.Current)
 							);
 							pos++;
@@ -510,7 +510,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
 								new seq48_map((IMFNode)var9_filter_elements_nodename.Current)
 							);
 							pos++;
@@ -524,7 +524,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
 								new seq49_join(closure.var10_filter_elements_nodename)
 							);
 							pos++;
@@ -536,7 +536,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								return false;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("G61", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml"),
 								new seq50_join(closure.var11_filter_elements_nodename)
 							);
 							pos++;
@@ -627,7 +627,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							// Unlike the fields after it, F98_1 has no Exists check, so this
 							// element is always yielded.
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first))))
 							);
 							pos++;
@@ -639,7 +639,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 							);
 							pos++;
@@ -649,7 +649,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 							);
 							pos++;
@@ -659,7 +659,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 							);
 							pos++;
@@ -669,7 +669,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 							);
 							pos++;
@@ -679,7 +679,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								return false;
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 							);
 							pos++;
@@ -759,7 +759,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 							);
 							pos++;
@@ -848,7 +848,7 @@ public partial class MappingMapTo527 : global::Dalnezo.TraceProvider
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-								Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 							);
 							pos++;

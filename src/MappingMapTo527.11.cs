@@ -28,7 +28,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								current = CreateElement(CreateQName("F19", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F19", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F19", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -39,7 +39,7 @@ namespace Mapping
 									this.state = 7;
 									continue;
 								}
-								current = CreateElement(CreateQName("F156", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F156", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F156", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -50,7 +50,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								current = CreateElement(CreateQName("F116", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F116", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F116", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -61,7 +61,7 @@ namespace Mapping
 									this.state = 13;
 									continue;
 								}
-								current = CreateElement(CreateQName("F26", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F26", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F26", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -72,7 +72,7 @@ namespace Mapping
 									this.state = 16;
 									continue;
 								}
-								current = CreateElement(CreateQName("F309", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F309", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F309", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -83,7 +83,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F310", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F310", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F310", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -138,13 +138,13 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								current = CreateElement(CreateQName("F366", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F366", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F366", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
 							case 2:
 								this.state = 3;
-								current = CreateElement(CreateQName("F93", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F93", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F93", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -155,7 +155,7 @@ namespace Mapping
 									this.state = 6;
 									continue;
 								}
-								current = CreateElement(CreateQName("F365", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F365", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F365", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F365", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -166,7 +166,7 @@ namespace Mapping
 									this.state = 9;
 									continue;
 								}
-								current = CreateElement(CreateQName("F364", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F364", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F364", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F364", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 
@@ -177,7 +177,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F443", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F443", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
+								current = CreateElement(CreateQName("F443", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(FilterElements("F443", ((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -260,7 +260,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								current = CreateElement(CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq52_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
+								current = CreateElement(CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -284,7 +284,7 @@ namespace Mapping
 									var10_filter_elements_nodename = new SequenceCache(FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 									var11_filter_elements_nodename = new SequenceCache(FilterElements("F432", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
 									var12_filter_elements_nodename = new SequenceCache(FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current));
-									current = CreateElement(CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq53_join(var11_filter_elements_nodename, var10_filter_elements_nodename, closure.var13_create_qname, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename));
+									current = CreateElement(CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq53_join(var11_filter_elements_nodename, var10_filter_elements_nodename, closure.var13_create_qname, var8_filter_elements_nodename, var9_filter_elements_nodename, var12_filter_elements_nodename, var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -310,7 +310,7 @@ namespace Mapping
 									var17_filter_elements_nodename = new SequenceCache(FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var18_filter_elements_nodename = new SequenceCache(FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 									var19_filter_elements_nodename = new SequenceCache(FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-									current = CreateElement(CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq54_join(closure.var1_create_qname, ((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current), var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, closure.var13_create_qname, var15_filter_elements_nodename, var19_filter_elements_nodename));
+									current = CreateElement(CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq54_join(closure.var1_create_qname, ((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current), var18_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, closure.var13_create_qname, var15_filter_elements_nodename, var19_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -324,7 +324,7 @@ namespace Mapping
 									this.state = 11;
 									continue;
 								}
-								current = CreateElement(CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var20_filter_elements_nodename));
+								current = CreateElement(CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -344,7 +344,7 @@ namespace Mapping
 								{
 									var22_first = (Dalnezo.Mapforce.IMFNode)First(FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 									var23_filter_elements_nodename = new SequenceCache(FilterElements("F822", var22_first));
-									current = CreateElement(CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq56_join(var22_first, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
+									current = CreateElement(CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq56_join(var22_first, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -431,7 +431,7 @@ namespace Mapping
 									this.state = 5;
 									continue;
 								}
-								current = CreateElement(CreateQName("F127", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var3_filter_elements_nodename)))));
+								current = CreateElement(CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -442,7 +442,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F352", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var4_filter_elements_nodename)))));
+								current = CreateElement(CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -514,7 +514,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								current = CreateElement(CreateQName("F432", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename)))));
+								current = CreateElement(CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -536,7 +536,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								current = CreateElement(CreateQName("F176", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var4_filter_elements_nodename)))));
+								current = CreateElement(CreateQName("F176", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -547,7 +547,7 @@ namespace Mapping
 									this.state = 13;
 									continue;
 								}
-								current = CreateElement(CreateQName("F337", "http://www.kofax.com/2014/edixml"), Box(TimeToString(ParseTime(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var5_filter_elements_nodename)))))));
+								current = CreateElement(CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Box(TimeToString(ParseTime(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var5_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -558,7 +558,7 @@ namespace Mapping
 									this.state = 16;
 									continue;
 								}
-								current = CreateElement(CreateQName("F623", "http://www.kofax.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var6_filter_elements_nodename)))));
+								current = CreateElement(CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Box(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -569,7 +569,7 @@ namespace Mapping
 									this.state = 0;
 									return false;
 								}
-								current = CreateElement(CreateQName("F624", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var7_filter_elements_nodename)))))));
+								current = CreateElement(CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString(((Dalnezo.Mapforce.IMFNode)First(closure.var7_filter_elements_nodename)))))));
 								pos++;
 								return true;
 						}

@@ -54,7 +54,7 @@ namespace Mapping
 										// Only the first F367 child is used, so repeated F367
 										// children produce no extra output. The text is copied
 										// unchanged, unlike the decimal fields further down.
-										current = Core.CreateElement(Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F367", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										// pos counts yielded elements only. After the last yield,
 										// Position equals the number of fields present; with only
 										// F367 and F212 present, it ends at 2.
@@ -67,7 +67,7 @@ namespace Mapping
 												state = 7;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F327", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F327", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F327", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 7:
@@ -77,7 +77,7 @@ namespace Mapping
 												state = 10;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F328", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F328", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F328", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 10:
@@ -87,7 +87,7 @@ namespace Mapping
 												state = 13;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 13:
@@ -97,7 +97,7 @@ namespace Mapping
 												state = 16;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 16:
@@ -107,7 +107,7 @@ namespace Mapping
 												state = 19;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F324", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 19:
@@ -117,7 +117,7 @@ namespace Mapping
 												state = 22;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F560_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F560_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 22:
@@ -127,7 +127,7 @@ namespace Mapping
 												state = 25;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F433", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F433", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F433", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F433", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 25:
@@ -141,7 +141,7 @@ namespace Mapping
 										// parsed and rewritten through DecimalToString. Their
 										// output is therefore the runtime's decimal form, and the
 										// source text is never copied directly.
-										current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+										current = Core.CreateElement(Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 										pos++;
 										return true;
 									case 28:
@@ -151,7 +151,7 @@ namespace Mapping
 												state = 31;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+										current = Core.CreateElement(Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 										pos++;
 										return true;
 									case 31:
@@ -161,7 +161,7 @@ namespace Mapping
 												state = 34;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+										current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 										pos++;
 										return true;
 									case 34:
@@ -171,7 +171,7 @@ namespace Mapping
 												state = 37;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F336_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F336_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 37:
@@ -181,7 +181,7 @@ namespace Mapping
 												state = 40;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F560_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F560_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F560_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 40:
@@ -191,7 +191,7 @@ namespace Mapping
 												state = 43;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 43:
@@ -201,7 +201,7 @@ namespace Mapping
 												state = 46;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+										current = Core.CreateElement(Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 										pos++;
 										return true;
 									case 46:
@@ -211,7 +211,7 @@ namespace Mapping
 												state = 49;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F336_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F336_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F336_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 49:
@@ -221,7 +221,7 @@ namespace Mapping
 												state = 52;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									case 52:
@@ -233,7 +233,7 @@ namespace Mapping
 												state = 0;
 												continue;
 											}
-										current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+										current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 										pos++;
 										return true;
 									// Every nonzero state must be one of the listed cases. The
@@ -348,7 +348,7 @@ namespace Mapping
 									// F128 is emitted without a presence check, so it is always
 									// the first element yielded. The other five steps are
 									// conditional, so a pass yields between one and six elements.
-									current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", parent.var1_current)))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", parent.var1_current)))));
 									pos++;
 									return true;
 								case 2:
@@ -361,7 +361,7 @@ namespace Mapping
 											state = 5;
 											continue;
 										}
-									current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 5:
@@ -371,7 +371,7 @@ namespace Mapping
 											state = 8;
 											continue;
 										}
-									current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								case 8:
@@ -398,7 +398,7 @@ namespace Mapping
 										}
 									// F337 goes through ParseTime and TimeToString, so the time is
 									// normalised the same way as the date step before it.
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(parent.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(parent.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								case 14:
@@ -408,7 +408,7 @@ namespace Mapping
 											state = 0;
 											continue;
 										}
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(parent.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								default:

@@ -71,7 +71,7 @@ namespace Mapping
 								goto case 4;
 							// Only the first matching node is used; further nodes with the same
 							// name are ignored. Its text is copied unchanged as the element value.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F350", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F350", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -81,28 +81,28 @@ namespace Mapping
 							// The text is parsed as a decimal and written back, so the output is
 							// in canonical form rather than a verbatim copy. For example, "0042"
 							// becomes "42". The source text must parse as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F663", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F663", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists( closure.var3_filter_elements_nodename))
 								goto case 10;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
 							if (!Dalnezo.Functions.Core.Exists( closure.var4_filter_elements_nodename))
 								goto case 13;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F664", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F664", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists( closure.var5_filter_elements_nodename))
 								goto case 16;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -112,105 +112,105 @@ namespace Mapping
 							// This is the same decimal round trip as the other numeric fields.
 							// Text fields in between are copied as is, so the output alternates
 							// between copied and re-formatted values.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!Dalnezo.Functions.Core.Exists( closure.var7_filter_elements_nodename))
 								goto case 22;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_3", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!Dalnezo.Functions.Core.Exists( closure.var8_filter_elements_nodename))
 								goto case 25;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 25:
 							state = 28;
 							if (!Dalnezo.Functions.Core.Exists( closure.var9_filter_elements_nodename))
 								goto case 28;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 28:
 							state = 31;
 							if (!Dalnezo.Functions.Core.Exists( closure.var10_filter_elements_nodename))
 								goto case 31;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_4", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 31:
 							state = 34;
 							if (!Dalnezo.Functions.Core.Exists( closure.var11_filter_elements_nodename))
 								goto case 34;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 34:
 							state = 37;
 							if (!Dalnezo.Functions.Core.Exists( closure.var12_filter_elements_nodename))
 								goto case 37;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_3", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 37:
 							state = 40;
 							if (!Dalnezo.Functions.Core.Exists( closure.var13_filter_elements_nodename))
 								goto case 40;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_5", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 40:
 							state = 43;
 							if (!Dalnezo.Functions.Core.Exists( closure.var14_filter_elements_nodename))
 								goto case 43;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_3", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 43:
 							state = 46;
 							if (!Dalnezo.Functions.Core.Exists( closure.var15_filter_elements_nodename))
 								goto case 46;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_4", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 46:
 							state = 49;
 							if (!Dalnezo.Functions.Core.Exists( closure.var16_filter_elements_nodename))
 								goto case 49;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_6", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var16_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_6", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 49:
 							state = 52;
 							if (!Dalnezo.Functions.Core.Exists( closure.var17_filter_elements_nodename))
 								goto case 52;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_4", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var17_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 52:
 							state = 55;
 							if (!Dalnezo.Functions.Core.Exists( closure.var18_filter_elements_nodename))
 								goto case 55;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_5", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var18_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F667_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var18_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 55:
 							state = 58;
 							if (!Dalnezo.Functions.Core.Exists( closure.var19_filter_elements_nodename))
 								goto case 58;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_7", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var19_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F355_7", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var19_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 58:
 							state = 61;
 							if (!Dalnezo.Functions.Core.Exists( closure.var20_filter_elements_nodename))
 								goto case 61;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_5", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var20_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F412_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 61:
@@ -219,7 +219,7 @@ namespace Mapping
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists( closure.var21_filter_elements_nodename))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F380", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var21_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F380", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var21_filter_elements_nodename))))));
 							pos++;
 							return true;
 						// This covers state 0 after the final field and any value that is not a
@@ -317,7 +317,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists( closure.var1_filter_elements_nodename))
 								goto case 4;
 							// This is a text field, copied without conversion.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F432", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F432", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 4:
@@ -334,7 +334,7 @@ namespace Mapping
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists( closure.var4_filter_elements_nodename))
 								goto case 10;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F176", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F176", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
@@ -344,14 +344,14 @@ namespace Mapping
 							// This is the time counterpart of the date conversion above. The
 							// source text must parse as a time, and the written text is the
 							// re-serialized value.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F337", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists( closure.var6_filter_elements_nodename))
 								goto case 16;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F623", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
@@ -362,7 +362,7 @@ namespace Mapping
 								return false;
 							// This uses the same decimal round trip as above, for example "0042"
 							// becoming "42".
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F624", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						default:
@@ -440,21 +440,21 @@ namespace Mapping
 								goto case 4;
 							// Only the first child with this name is used; its text is copied
 							// unchanged.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_1", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_1", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F127_1", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 7;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_1", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_1", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F367", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 10;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F367", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F367", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F367", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F367", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
@@ -463,35 +463,35 @@ namespace Mapping
 								goto case 13;
 							// This is the one numeric field in this sequence. It is parsed and
 							// re-formatted as a decimal, unlike its text-only neighbours.
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F782", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F782", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F782", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.DecimalToString( Dalnezo.CoreTypes.ParseDecimal( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F782", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F128_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 16;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F127_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 19;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_2", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F328", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 22;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F328", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F328", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F328", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F328", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F128_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								goto case 25;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_3", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F128_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F128_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 25:
@@ -500,7 +500,7 @@ namespace Mapping
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists( Dalnezo.Functions.Core.FilterElements( "F127_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_3", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F127_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box( Dalnezo.CoreTypes.NodeToString( (IMFNode) Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "F127_3", (IMFNode) Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						default:

@@ -37,7 +37,7 @@ namespace Mapping
 								// copied, so repeated children are dropped.
 								if (Core.Exists(Core.FilterElements("F1281", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1281", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1281", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1281", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1281", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -47,7 +47,7 @@ namespace Mapping
 								state = 7;
 								if (Core.Exists(Core.FilterElements("F1282", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1282", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1282", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1282", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1282", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -57,7 +57,7 @@ namespace Mapping
 								state = 10;
 								if (Core.Exists(Core.FilterElements("F1283", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1283", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1283", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1283", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1283", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -67,7 +67,7 @@ namespace Mapping
 								state = 13;
 								if (Core.Exists(Core.FilterElements("F1284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1284", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1284", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1284", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -77,7 +77,7 @@ namespace Mapping
 								state = 16;
 								if (Core.Exists(Core.FilterElements("F1285", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1285", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1285", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1285", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1285", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -87,7 +87,7 @@ namespace Mapping
 								state = 19;
 								if (Core.Exists(Core.FilterElements("F1286", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1286", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1286", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1286", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -97,7 +97,7 @@ namespace Mapping
 								state = 22;
 								if (Core.Exists(Core.FilterElements("F1287", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1287", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1287", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1287", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1287", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -107,7 +107,7 @@ namespace Mapping
 								state = 25;
 								if (Core.Exists(Core.FilterElements("F1288", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1288", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1288", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F1288", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1288", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -119,7 +119,7 @@ namespace Mapping
 								state = 0;
 								if (Core.Exists(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 								{
-									current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -251,7 +251,7 @@ namespace Mapping
 								// rather than written with an empty value.
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1271_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -265,7 +265,7 @@ namespace Mapping
 								state = States.if_2_m_end;
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1270_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1270_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -279,7 +279,7 @@ namespace Mapping
 								state = States.if_3_m_end;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -293,7 +293,7 @@ namespace Mapping
 								state = States.if_4_m_end;
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -307,7 +307,7 @@ namespace Mapping
 								state = States.if_5_m_end;
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1271_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -321,7 +321,7 @@ namespace Mapping
 								state = States.if_6_m_end;
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1270_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1270_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -338,7 +338,7 @@ namespace Mapping
 									// F380 is the only decimal field here. The text is parsed and
 									// written back in canonical decimal form, so equal amounts
 									// come out as equal text.
-									current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -352,7 +352,7 @@ namespace Mapping
 								state = States.if_8_m_end;
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -366,7 +366,7 @@ namespace Mapping
 								state = States.if_9_m_end;
 								if (Core.Exists(closure.var9_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1271_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1271_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -380,7 +380,7 @@ namespace Mapping
 								state = States.if_10_m_end;
 								if (Core.Exists(closure.var10_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F1270_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1270_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -481,7 +481,7 @@ namespace Mapping
 								// F128 has no existence check. It is always the first element of
 								// this sequence, and its value is the first F128 child of
 								// var1_current.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 
@@ -489,7 +489,7 @@ namespace Mapping
 								state = States.if_1_m_end;
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -503,7 +503,7 @@ namespace Mapping
 								state = States.if_2_m_end;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -536,7 +536,7 @@ namespace Mapping
 								{
 									// The time is normalised in the same way as the date: it is
 									// parsed, then formatted.
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -550,7 +550,7 @@ namespace Mapping
 								state = States.if_5_m_end;
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -623,7 +623,7 @@ namespace Mapping
 								state = States.init_2;
 								// Reads the first F522 child of the first node of
 								// var1_filter_elements_nodename.
-								current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -631,7 +631,7 @@ namespace Mapping
 								state = States.if_end;
 								// F782 goes through decimal parsing and formatting. It comes from
 								// the same parent node as F522, so the two values belong together.
-								current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -705,7 +705,7 @@ namespace Mapping
 								state = States.if_1_m_end;
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -721,7 +721,7 @@ namespace Mapping
 								state = States.if_end;
 								// F3 is taken from the first F3 child of var2_current, not from
 								// the filtered input that supplies F363.
-								current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current)))));
+								current = Core.CreateElement(Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F3", closure.var2_current)))));
 								pos++;
 								return true;
 						}
@@ -816,7 +816,7 @@ namespace Mapping
 								state = States.if_1_m_end;
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -830,7 +830,7 @@ namespace Mapping
 								state = States.if_2_m_end;
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -844,7 +844,7 @@ namespace Mapping
 								state = States.if_3_m_end;
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F399", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F399", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -858,7 +858,7 @@ namespace Mapping
 								state = States.if_4_m_end;
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F400", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F400", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -872,7 +872,7 @@ namespace Mapping
 								state = States.if_5_m_end;
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F387", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F387", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -886,7 +886,7 @@ namespace Mapping
 								state = States.if_6_m_end;
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F433", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F433", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -900,7 +900,7 @@ namespace Mapping
 								state = States.if_7_m_end;
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
-									current = Core.CreateElement(Core.CreateQName("F434", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F434", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

@@ -99,7 +99,7 @@ namespace Mapping
             	                // The LM element is always produced first, exactly once, before
             	                // any LQ element. Its content comes from seq35_join, so F559 is
             	                // written even when F822 is absent.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LM", "http://www.kofax.com/2014/edixml"), new seq35_join (closure.var1_first, closure.var2_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LM", "http://www.galtarix.com/2014/edixml"), new seq35_join (closure.var1_first, closure.var2_filter_elements_nodename)); ++this.pos; return true;
             	            case 2:
             	                state = 3;
             	                // The LQ enumerator is opened only after LM has been yielded. It
@@ -121,7 +121,7 @@ namespace Mapping
             	                // The arguments go in the order F1270 then F1271 (var6 before
             	                // var5). seq36_join emits its first argument first, so swapping
             	                // them would reverse the child order in the output.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LQ", "http://www.kofax.com/2014/edixml"), new seq36_join (this.var6_filter_elements_nodename, this.var5_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LQ", "http://www.galtarix.com/2014/edixml"), new seq36_join (this.var6_filter_elements_nodename, this.var5_filter_elements_nodename)); ++this.pos; return true;
             	            case 4:
             	                // The state is set to 0 before returning false, so every later
             	                // MoveNext also returns false without touching the disposed
@@ -210,7 +210,7 @@ namespace Mapping
             	                state = 2;
             	                // F559 is written unconditionally, with no Exists check unlike
             	                // F822, so an LM element always carries an F559 child.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements ("F559", closure.var1_first))))); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements ("F559", closure.var1_first))))); ++this.pos; return true;
             	            case 2:
             	                // The state is set to 0 before the check, so whether or not F822
             	                // is written, the sequence ends after this step. At most two
@@ -225,7 +225,7 @@ namespace Mapping
             	                }
             	                // Only the first F822 is copied. Any further F822 siblings in the
             	                // source are ignored.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))); ++this.pos; return true;
             	        }
             	    }
             	    return false;
@@ -309,7 +309,7 @@ namespace Mapping
             	                // Only the first matching F1270 value is copied. For example, with
             	                // two F1270 nodes in the source, the output LQ holds only the
             	                // first.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F1270", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F1270", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var1_filter_elements_nodename)))); ++this.pos; return true;
             	            case 4:
             	                state = 0;
             	                // F1271 is optional too. If both fields are absent, the LQ element
@@ -319,7 +319,7 @@ namespace Mapping
             	                    state = 0;
             	                    return false;
             	                }
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (closure.var2_filter_elements_nodename)))); ++this.pos; return true;
             	        }
             	    }
             	    return false;
@@ -458,7 +458,7 @@ namespace Mapping
             	                // CS is always emitted first, once, and built from the eighteen
             	                // field sequences captured by the enclosing mapping. The
             	                // nineteenth sequence is kept aside for PO4.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("CS", "http://www.kofax.com/2014/edixml"), new seq38_join (closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("CS", "http://www.galtarix.com/2014/edixml"), new seq38_join (closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename)); ++this.pos; return true;
             	            case 2:
             	                // The state moves to 5 before the check, so an absent PO4 source
             	                // simply skips ahead to the N9 loop.
@@ -466,7 +466,7 @@ namespace Mapping
             	                // PO4 is emitted at most once and only when its source sequence is
             	                // non-empty.
             	                if (!Dalnezo.Functions.Core.Exists (closure.var19_filter_elements_nodename)) { state = 5; continue; }
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("PO4", "http://www.kofax.com/2014/edixml"), new seq39_join (closure.var19_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("PO4", "http://www.galtarix.com/2014/edixml"), new seq39_join (closure.var19_filter_elements_nodename)); ++this.pos; return true;
             	            case 5:
             	                // Output order is fixed: CS, PO4, all N9, all G62, all G69, then
             	                // all LoopLM. Each group is read from the same current source
@@ -488,7 +488,7 @@ namespace Mapping
             	                this.var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements ("F623", (IMFNode) this.var21_filter_elements_nodename.Current));
             	                // The shared QName captured at construction is passed through
             	                // unchanged to every N9 and G62 child builder.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("N9", "http://www.kofax.com/2014/edixml"), new seq40_join ((IMFNode) this.var21_filter_elements_nodename.Current, this.var25_filter_elements_nodename, this.var24_filter_elements_nodename, this.var23_filter_elements_nodename, closure.var27_create_qname, this.var22_filter_elements_nodename, this.var26_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("N9", "http://www.galtarix.com/2014/edixml"), new seq40_join ((IMFNode) this.var21_filter_elements_nodename.Current, this.var25_filter_elements_nodename, this.var24_filter_elements_nodename, this.var23_filter_elements_nodename, closure.var27_create_qname, this.var22_filter_elements_nodename, this.var26_filter_elements_nodename)); ++this.pos; return true;
             	            case 7:
             	                // The N9 enumerator is released before the G62 enumerator is
             	                // opened, so at most one group enumerator is held at any time
@@ -510,7 +510,7 @@ namespace Mapping
             	                this.var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements ("F373", (IMFNode) this.var28_filter_elements_nodename.Current));
             	                this.var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements ("F432", (IMFNode) this.var28_filter_elements_nodename.Current));
             	                this.var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements ("F623", (IMFNode) this.var28_filter_elements_nodename.Current));
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("G62", "http://www.kofax.com/2014/edixml"), new seq41_join (this.var33_filter_elements_nodename, this.var32_filter_elements_nodename, closure.var27_create_qname, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var34_filter_elements_nodename, this.var29_filter_elements_nodename)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("G62", "http://www.galtarix.com/2014/edixml"), new seq41_join (this.var33_filter_elements_nodename, this.var32_filter_elements_nodename, closure.var27_create_qname, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var34_filter_elements_nodename, this.var29_filter_elements_nodename)); ++this.pos; return true;
             	            case 10:
             	                state = 12;
             	                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var28_filter_elements_nodename);
@@ -523,7 +523,7 @@ namespace Mapping
             	                // Each G69 yields one G69 element with a single F369 child taken
             	                // from the first F369 under that G69. The child is built even when
             	                // no F369 is present.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("G69", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements ("F369", (IMFNode) this.var35_filter_elements_nodename.Current))))))); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("G69", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString ((IMFNode) Dalnezo.Functions.Core.First (Dalnezo.Functions.Core.FilterElements ("F369", (IMFNode) this.var35_filter_elements_nodename.Current))))))); ++this.pos; return true;
             	            case 13:
             	                state = 15;
             	                    Dalnezo.Mapforce.MFEnumerator.Dispose(this.var35_filter_elements_nodename);
@@ -539,7 +539,7 @@ namespace Mapping
             	                this.var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements ("F822", this.var37_first));
             	                // The LoopLM source node itself is passed on so that seq34_join
             	                // can read the LQ children beside the LM.
-            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LoopLM", "http://www.kofax.com/2014/edixml"), new seq42_join (this.var37_first, this.var38_filter_elements_nodename, (IMFNode) this.var36_filter_elements_nodename.Current)); ++this.pos; return true;
+            	                this.current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq42_join (this.var37_first, this.var38_filter_elements_nodename, (IMFNode) this.var36_filter_elements_nodename.Current)); ++this.pos; return true;
             	            case 16:
             	                // Once LoopLM is exhausted, the whole sequence ends. A later
             	                // MoveNext returns false because the state is 0.

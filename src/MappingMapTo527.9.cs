@@ -3,6 +3,7 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 using System.Web;
 
@@ -43,56 +44,56 @@ namespace Mapping
 							// Only the first matching node is used. Any further nodes with the
 							// same name are ignored, so each output element appears at most once
 							// per enumeration.
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 7;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F327", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F327", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 10;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F328", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F328", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								goto case 13;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								goto case 16;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								goto case 19;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								goto case 22;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F560_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F560_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								goto case 25;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F433", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F433", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 25:
@@ -103,63 +104,63 @@ namespace Mapping
 							// therefore carries the formatted number, not the source text as
 							// written. The same parse-then-format step is applied to F954_2, F782
 							// and F212.
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F954_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 28:
 							state = 31;
 							if (!Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								goto case 31;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F954_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 31:
 							state = 34;
 							if (!Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								goto case 34;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 34:
 							state = 37;
 							if (!Functions.Core.Exists(closure.var12_filter_elements_nodename))
 								goto case 37;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F336_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F336_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 37:
 							state = 40;
 							if (!Functions.Core.Exists(closure.var13_filter_elements_nodename))
 								goto case 40;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F560_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F560_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 40:
 							state = 43;
 							if (!Functions.Core.Exists(closure.var14_filter_elements_nodename))
 								goto case 43;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 43:
 							state = 46;
 							if (!Functions.Core.Exists(closure.var15_filter_elements_nodename))
 								goto case 46;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 46:
 							state = 49;
 							if (!Functions.Core.Exists(closure.var16_filter_elements_nodename))
 								goto case 49;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F336_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F336_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 49:
 							state = 52;
 							if (!Functions.Core.Exists(closure.var17_filter_elements_nodename))
 								goto case 52;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 52:
@@ -171,7 +172,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							} 
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var18_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -259,84 +260,84 @@ namespace Mapping
 							// and F187 children are copied as text.
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 4;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 7;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 7:
 							state = 10;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F355_1", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 10;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_1", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_1", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F103", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 13;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F103", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F103", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F187", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 16;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F187", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F187", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F384", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 19;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F384", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F384", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 22;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F385", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 25;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F385", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F385", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 25:
 							state = 28;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 28;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 						case 28:
 							state = 31;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F82", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 31;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F82", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F82", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 31:
 							state = 34;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F189", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 34;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F189", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F189", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						case 34:
 							state = 37;
 							if (!Functions.Core.Exists((Functions.Core.FilterElements("F65", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 								goto case 37;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F65", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F65", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))))));
 							pos++;
 							return true;
 						// F355_4 is the final field, so a missing F355_4 ends the sequence at
@@ -348,7 +349,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							} 
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_4", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First((Functions.Core.FilterElements("F355_4", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 					}
@@ -433,21 +434,21 @@ namespace Mapping
 							// item of this sequence. Its value comes from the first F128 child of
 							// var1_current, not from a pre-filtered sequence like the other
 							// fields.
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128",closure.var1_current)))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128",closure.var1_current)))))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
@@ -466,7 +467,7 @@ namespace Mapping
 								goto case 14;
 							// The time value is normalised the same way through ParseTime and
 							// TimeToString before it is written as F337.
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 14:
@@ -477,7 +478,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							} 
-							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
+							current = (Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}

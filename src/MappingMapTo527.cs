@@ -27,17 +27,17 @@ namespace Mapping
                 state = 2;
                 // F479, F142, F124, F455 and F480 are copied as plain strings without parsing.
                 // Only F373, F337 and F28 are normalised.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 4:
@@ -45,14 +45,14 @@ namespace Mapping
                 // F373 is parsed as a date and written back through the runtime's date formatting.
                 // The output is therefore the normalised date text, not the source characters. The
                 // source text must be parseable as a date.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 ++pos;
                 return true;
               case 5:
                 state = 6;
                 // F337 is parsed as a time and re-serialised, so it goes through the same
                 // normalisation and parse requirement as the date above.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 ++pos;
                 return true;
               case 6:
@@ -60,18 +60,18 @@ namespace Mapping
                 // F28 is parsed as a decimal and re-serialised. The output is the runtime's
                 // decimal text form, which need not match the source characters, and non-numeric
                 // text must not reach this point.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 ++pos;
                 return true;
               case 7:
                 state = 8;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
               case 8:
                 // Setting state to 0 makes the next call fall through the loop and return false.
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 ++pos;
                 return true;
             }
@@ -237,13 +237,13 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq7_seq_(closure.var1_first, closure.var2_create_qname));
                 ++pos;
                 return true;
               case 2:
                 state = 3;
                 // BR and the later G62 and LoopLIN blocks all receive the same var4_create_qname.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BR", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
                 ++pos;
                 return true;
               case 3:
@@ -275,7 +275,7 @@ namespace Mapping
                   // The arguments are positional and do not follow the source field order (F432
                   // first, F624 last). Their order must match the seq9_join constructor exactly,
                   // or values land in the wrong output fields.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq9_join(var19_filter_elements_nodename, var18_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var15_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq9_join(var19_filter_elements_nodename, var18_filter_elements_nodename, closure.var4_create_qname, var16_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var15_filter_elements_nodename));
                   ++pos;
                   return true;
                 }
@@ -298,7 +298,7 @@ namespace Mapping
                   var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
                   // The NTE node itself is passed along with its F363 filter, so seq10_join can
                   // read its other children directly.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq10_join(var22_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq10_join(var22_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var21_filter_elements_nodename.Current));
                   ++pos;
                   return true;
                 }
@@ -322,7 +322,7 @@ namespace Mapping
                   // seq11_join also receives the whole LoopLM node for its other children.
                   var24_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
                   var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var24_first));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq11_join(var24_first, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq11_join(var24_first, var25_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var23_filter_elements_nodename.Current));
                   ++pos;
                   return true;
                 }
@@ -351,7 +351,7 @@ namespace Mapping
                   var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var28_first));
                   // seq14_join gets the first N1, its five field filters, the whole LoopN1 node
                   // and the N4 filter taken from that loop.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq14_join(var28_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq14_join(var28_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
                   ++pos;
                   return true;
                 }
@@ -407,7 +407,7 @@ namespace Mapping
                   // name. Adding, removing or swapping one argument shifts every value after it.
                   // The CS filter and the LoopLIN node itself follow the LIN fields, and the
                   // shared QName comes last.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq20_join(var44_filter_elements_nodename, var36_first, var52_filter_elements_nodename, var56_filter_elements_nodename, var50_filter_elements_nodename, var42_filter_elements_nodename, var62_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, var39_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var48_filter_elements_nodename, var40_filter_elements_nodename, var61_filter_elements_nodename, var55_filter_elements_nodename, var47_filter_elements_nodename, var38_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var65_filter_elements_nodename, var58_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var64_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current, closure.var4_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq20_join(var44_filter_elements_nodename, var36_first, var52_filter_elements_nodename, var56_filter_elements_nodename, var50_filter_elements_nodename, var42_filter_elements_nodename, var62_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, var39_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var48_filter_elements_nodename, var40_filter_elements_nodename, var61_filter_elements_nodename, var55_filter_elements_nodename, var47_filter_elements_nodename, var38_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var45_filter_elements_nodename, var37_filter_elements_nodename, var65_filter_elements_nodename, var58_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var64_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current, closure.var4_create_qname));
                   ++pos;
                   return true;
                 }
@@ -419,7 +419,7 @@ namespace Mapping
                 Dalnezo.Mapforce.MFEnumerator.Dispose(var34_filter_elements_nodename); var34_filter_elements_nodename = null;
                 // SE reuses var2_create_qname, the QName that ST gives to its F329 copy. Changing
                 // that QName affects both the header and the trailer.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo527.seq65_seq_(closure.var66_first, closure.var2_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo527.seq65_seq_(closure.var66_first, closure.var2_create_qname));
                 ++pos;
                 return true;
             }
@@ -497,7 +497,7 @@ namespace Mapping
               case 1:
                 state = 2;
                 // The value is copied as a plain string, with no parsing.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
                 ++pos;
                 return true;
               case 2:
