@@ -5,8 +5,6 @@ namespace Mapping {
   using Dalnezo;
   using Dalnezo.Xml;
   using Dalnezo.Types;
-  using SpyData = BRASAFEN.SFDC.SpyData;
-  using Spy2 = BRASAFEN.Spy2;
   using Mapforce = Dalnezo.Mapforce;
   using System.IO.Compression;
   

@@ -15,7 +15,7 @@ namespace Mapping {
 			/// Every emitted element uses this namespace. Changing it renames all output elements
 			/// at once.
 			/// </summary>
-			private const string Namespace = "http://www.kofax.com/2014/edixml";
+			private const string Namespace = "http://www.galtarix.com/2014/edixml";
 
 			public static object FromText(string name, object node)
 			{

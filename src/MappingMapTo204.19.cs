@@ -33,7 +33,7 @@ namespace Mapping
 								// LH1 has no existence check, so it is always the first child,
 								// even when the line has no LH2 to N9 sources. Its content comes
 								// entirely from closure values, not from closure.var11_current.
-								current = /*2*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH1", @"http://www.kofax.com/2014/edixml"), new /*17*/seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = /*2*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH1", @"http://www.galtarix.com/2014/edixml"), new /*17*/seq71_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 					
 								pos++;
 								return true;
@@ -84,7 +84,7 @@ namespace Mapping
 									// from the fetch order above: F215, F983, F218, F222, F759,
 									// F355, F408. Swapping arguments changes both which value
 									// lands under which name and the output order.
-									current = /*16*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", @"http://www.kofax.com/2014/edixml"), new /*30*/seq72_join(var18_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename));
+									current = /*16*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", @"http://www.galtarix.com/2014/edixml"), new /*30*/seq72_join(var18_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -128,7 +128,7 @@ namespace Mapping
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*91*/Dalnezo.Functions.Core.FilterElements("F224", (Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current));
 									// LH3 children come out as F224, F984, F985, the reverse of
 									// the fetch order.
-									current = /*87*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH3", @"http://www.kofax.com/2014/edixml"), new /*106*/seq73_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+									current = /*87*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH3", @"http://www.galtarix.com/2014/edixml"), new /*106*/seq73_join(var23_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -167,7 +167,7 @@ namespace Mapping
 									var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*114*/Dalnezo.Functions.Core.FilterElements("F1023", (Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current));
 									// The LFH join also receives the current source LFH node
 									// itself, not only its F1023 children.
-									current = /*112*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LFH", @"http://www.kofax.com/2014/edixml"), new /*120*/seq74_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
+									current = /*112*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LFH", @"http://www.galtarix.com/2014/edixml"), new /*120*/seq74_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -206,7 +206,7 @@ namespace Mapping
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*130*/Dalnezo.Functions.Core.FilterElements("F807", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*131*/Dalnezo.Functions.Core.FilterElements("F806", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 									// LEP children come out as F806, then F807.
-									current = /*128*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LEP", @"http://www.kofax.com/2014/edixml"), new /*137*/seq75_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
+									current = /*128*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LEP", @"http://www.galtarix.com/2014/edixml"), new /*137*/seq75_join(var28_filter_elements_nodename, var27_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -229,7 +229,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*144*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH4", @"http://www.kofax.com/2014/edixml"), new /*149*/seq76_join(closure.var29_filter_elements_nodename));
+									current = /*144*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH4", @"http://www.galtarix.com/2014/edixml"), new /*149*/seq76_join(closure.var29_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -267,7 +267,7 @@ namespace Mapping
 									var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*159*/Dalnezo.Functions.Core.FilterElements("F218", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*160*/Dalnezo.Functions.Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									// LHT children come out as F215, F218, F222.
-									current = /*156*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHT", @"http://www.kofax.com/2014/edixml"), new /*166*/seq77_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
+									current = /*156*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHT", @"http://www.galtarix.com/2014/edixml"), new /*166*/seq77_join(var33_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -310,7 +310,7 @@ namespace Mapping
 									var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(/*182*/Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 									// The N9 join receives the source N9 node itself plus F127,
 									// F369, F373, F337, F623 in that order.
-									current = /*171*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", @"http://www.kofax.com/2014/edixml"), new /*189*/seq78_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename));
+									current = /*171*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", @"http://www.galtarix.com/2014/edixml"), new /*189*/seq78_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename));
 							
 									pos++;
 									return true;
@@ -453,7 +453,7 @@ namespace Mapping
 								// Only the first F355_1 child of var1_first is used, and any
 								// further ones are ignored. Unlike the later fields there is no
 								// Exists check here.
-								current = /*72*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/*86*/Dalnezo.Functions.Core.FilterElements("F355_1", closure.var1_first)))));
+								current = /*72*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/*86*/Dalnezo.Functions.Core.FilterElements("F355_1", closure.var1_first)))));
 					
 								pos++;
 								return true;
@@ -464,7 +464,7 @@ namespace Mapping
 								// F80 goes through ParseDecimal and then DecimalToString. The
 								// output holds the parsed decimal's text, not the source text, and
 								// the source text must parse as a decimal.
-								current = /*81*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F80", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/*97*/Dalnezo.Functions.Core.FilterElements("F80", closure.var1_first)))))));
+								current = /*81*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F80", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(/*97*/Dalnezo.Functions.Core.FilterElements("F80", closure.var1_first)))))));
 					
 								pos++;
 								return true;
@@ -483,7 +483,7 @@ namespace Mapping
 								{
 									// Only the first node of the sequence is copied as text, and
 									// later duplicates are dropped.
-									current = /*109*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F277", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+									current = /*109*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F277", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -500,7 +500,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*103*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F200", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = /*103*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F200", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -517,7 +517,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*99*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F22", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+									current = /*99*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F22", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -534,7 +534,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*95*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+									current = /*95*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -553,7 +553,7 @@ namespace Mapping
 								{
 									// F380 is normalised through a decimal like F80, but only when
 									// var6 is non-empty.
-									current = /*91*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
+									current = /*91*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))));
 					
 									pos++;
 									return true;
@@ -570,7 +570,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*87*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F595", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = /*87*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F595", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -587,7 +587,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*83*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F665", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+									current = /*83*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F665", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -604,7 +604,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*79*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F254", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
+									current = /*79*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F254", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -625,7 +625,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*75*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1375", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
+									current = /*75*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1375", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -727,7 +727,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*74*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F215", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+									current = /*74*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F215", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -744,7 +744,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*70*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F983", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+									current = /*70*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F983", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -761,7 +761,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*66*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F218", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = /*66*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F218", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -778,7 +778,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*62*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F222", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+									current = /*62*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F222", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -795,7 +795,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*58*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F759", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+									current = /*58*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F759", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -812,7 +812,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*54*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+									current = /*54*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -832,7 +832,7 @@ namespace Mapping
 								{
 									// F408 is the only LH2 field passed through ParseDecimal and
 									// DecimalToString. All others are copied as text.
-									current = /*50*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F408", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
+									current = /*50*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F408", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
 					
 									pos++;
 									return true;
@@ -923,7 +923,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*92*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F224", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+									current = /*92*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F224", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -940,7 +940,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*100*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F984", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+									current = /*100*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F984", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 					
 									pos++;
 									return true;
@@ -958,7 +958,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = /*96*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F985", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+									current = /*96*/Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F985", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(/*cast to RMF item*/(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 					
 									pos++;
 									return true;

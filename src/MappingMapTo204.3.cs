@@ -36,7 +36,7 @@ namespace Mapping
                             // ST takes closure.var1_first and the shared var2_create_qname. This
                             // is the only element built before state 2 and it is always emitted
                             // first.
-                            current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                            current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
                             // pos counts the elements yielded so far and is incremented once for
                             // every element returned. It is never incremented on a step that
                             // yields nothing.
@@ -46,13 +46,13 @@ namespace Mapping
                             state = 3;
                             // B2 is always emitted once. It receives nineteen field sequences from
                             // the closure in seq8_join's parameter order.
-                            current = Core.CreateElement(Core.CreateQName("B2", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_first, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("B2", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_first, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
                             pos++;
                             return true;
                         case 3:
                             state = 4;
                             // B2A is always emitted once, from values captured in the closure.
-                            current = Core.CreateElement(Core.CreateQName("B2A", "http://www.kofax.com/2014/edixml"), new seq9_join(closure.var22_first, closure.var23_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("B2A", "http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var22_first, closure.var23_filter_elements_nodename));
                             pos++;
                             return true;
                         case 4:
@@ -85,7 +85,7 @@ namespace Mapping
                                 // element builder. The wrapper is rebuilt for every occurrence, so
                                 // fields never carry over between repeats.
                                 var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F313", (IMFNode)var25_filter_elements_nodename.Current));
-                                current = Core.CreateElement(Core.CreateQName("Y6", "http://www.kofax.com/2014/edixml"), new seq10_join(var26_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("Y6", "http://www.galtarix.com/2014/edixml"), new seq10_join(var26_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -109,7 +109,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("C2", "http://www.kofax.com/2014/edixml"), new seq11_join(closure.var27_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C2", "http://www.galtarix.com/2014/edixml"), new seq11_join(closure.var27_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -124,7 +124,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var28_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("C3", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var28_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -139,7 +139,7 @@ namespace Mapping
                             }
                             else
                             {
-                                current = Core.CreateElement(Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq13_join(closure.var29_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq13_join(closure.var29_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -167,7 +167,7 @@ namespace Mapping
                                 // the order the caches were built above (F623 is passed last).
                                 // Reordering them to match the build order would bind fields to
                                 // the wrong element positions.
-                                current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq14_join((IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq14_join((IMFNode)var30_filter_elements_nodename.Current, var31_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -194,7 +194,7 @@ namespace Mapping
                                 // A single field sequence per MAN occurrence is passed together
                                 // with the occurrence node itself.
                                 var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F88_2", (IMFNode)var36_filter_elements_nodename.Current));
-                                current = Core.CreateElement(Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var36_filter_elements_nodename.Current, var37_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -224,7 +224,7 @@ namespace Mapping
                                 // As with N9, the argument order follows seq16_join's parameters
                                 // and differs from the build order. Check each position against
                                 // the constructor before editing.
-                                current = Core.CreateElement(Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq16_join(var43_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq16_join(var43_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -252,7 +252,7 @@ namespace Mapping
                                 var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F154", (IMFNode)var45_filter_elements_nodename.Current));
                                 // R3 passes its own occurrence node first, followed by seven field
                                 // caches in seq17_join's parameter order.
-                                current = Core.CreateElement(Core.CreateQName("R3", "http://www.kofax.com/2014/edixml"), new seq17_join((IMFNode)var45_filter_elements_nodename.Current, var47_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("R3", "http://www.galtarix.com/2014/edixml"), new seq17_join((IMFNode)var45_filter_elements_nodename.Current, var47_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -278,7 +278,7 @@ namespace Mapping
                                 var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F152", (IMFNode)var53_filter_elements_nodename.Current));
                                 // H3 passes only field caches, in seq18_join's parameter order,
                                 // starting with F152.
-                                current = Core.CreateElement(Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), new seq18_join(var58_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"), new seq18_join(var58_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -302,7 +302,7 @@ namespace Mapping
                                 var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F81", (IMFNode)var59_filter_elements_nodename.Current));
                                 var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F188", (IMFNode)var59_filter_elements_nodename.Current));
                                 // H6 passes its occurrence node first, then its four field caches.
-                                current = Core.CreateElement(Core.CreateQName("H6", "http://www.kofax.com/2014/edixml"), new seq19_join((IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("H6", "http://www.galtarix.com/2014/edixml"), new seq19_join((IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -324,7 +324,7 @@ namespace Mapping
                                 var65_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F272", (IMFNode)var64_filter_elements_nodename.Current));
                                 var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", (IMFNode)var64_filter_elements_nodename.Current));
                                 // LH6 passes its node last, after the F93 and F272 caches.
-                                current = Core.CreateElement(Core.CreateQName("LH6", "http://www.kofax.com/2014/edixml"), new seq20_join(var66_filter_elements_nodename, var65_filter_elements_nodename, (IMFNode)var64_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("LH6", "http://www.galtarix.com/2014/edixml"), new seq20_join(var66_filter_elements_nodename, var65_filter_elements_nodename, (IMFNode)var64_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -345,7 +345,7 @@ namespace Mapping
                             {
                                 // K1 hands only the occurrence node to seq21_map, which produces
                                 // one output per K1 segment.
-                                current = Core.CreateElement(Core.CreateQName("K1", "http://www.kofax.com/2014/edixml"), new seq21_map((IMFNode)var67_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"), new seq21_map((IMFNode)var67_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -384,7 +384,7 @@ namespace Mapping
                                 // Both the N1 node and the enclosing loop node are passed, because
                                 // N2 and N4 come from the loop while the named fields come from
                                 // N1.
-                                current = Core.CreateElement(Core.CreateQName("Loop0100", "http://www.kofax.com/2014/edixml"), new seq22_join(var71_first, var76_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var68_filter_elements_nodename.Current, var70_filter_elements_nodename));
+                                current = Core.CreateElement(Core.CreateQName("Loop0100", "http://www.galtarix.com/2014/edixml"), new seq22_join(var71_first, var76_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var69_filter_elements_nodename, (IMFNode)var68_filter_elements_nodename.Current, var70_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -434,7 +434,7 @@ namespace Mapping
                                 // This call has twenty-six positional arguments in seq29_join's
                                 // parameter order, which is unrelated to the build order above. An
                                 // off-by-one edit here silently moves a value into another field.
-                                current = Core.CreateElement(Core.CreateQName("Loop0200", "http://www.kofax.com/2014/edixml"), new seq29_join(var87_filter_elements_nodename, var80_first, var96_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, var99_filter_elements_nodename, var83_filter_elements_nodename, var102_filter_elements_nodename, var81_filter_elements_nodename, var91_filter_elements_nodename, var97_filter_elements_nodename, var89_filter_elements_nodename, var84_filter_elements_nodename, var93_filter_elements_nodename, var101_filter_elements_nodename, var82_filter_elements_nodename, var95_filter_elements_nodename, var100_filter_elements_nodename, var85_filter_elements_nodename, var94_filter_elements_nodename, var88_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, (IMFNode)var77_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("Loop0200", "http://www.galtarix.com/2014/edixml"), new seq29_join(var87_filter_elements_nodename, var80_first, var96_filter_elements_nodename, var90_filter_elements_nodename, var86_filter_elements_nodename, var99_filter_elements_nodename, var83_filter_elements_nodename, var102_filter_elements_nodename, var81_filter_elements_nodename, var91_filter_elements_nodename, var97_filter_elements_nodename, var89_filter_elements_nodename, var84_filter_elements_nodename, var93_filter_elements_nodename, var101_filter_elements_nodename, var82_filter_elements_nodename, var95_filter_elements_nodename, var100_filter_elements_nodename, var85_filter_elements_nodename, var94_filter_elements_nodename, var88_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, (IMFNode)var77_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -465,7 +465,7 @@ namespace Mapping
                                 var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F81", var104_first));
                                 var112_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F190", var104_first));
                                 var113_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F382", var104_first));
-                                current = Core.CreateElement(Core.CreateQName("Loop0300", "http://www.kofax.com/2014/edixml"), new seq34_join(var104_first, var111_filter_elements_nodename, var107_filter_elements_nodename, var113_filter_elements_nodename, var109_filter_elements_nodename, var106_filter_elements_nodename, var110_filter_elements_nodename, var108_filter_elements_nodename, var105_filter_elements_nodename, var112_filter_elements_nodename, (IMFNode)var103_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("Loop0300", "http://www.galtarix.com/2014/edixml"), new seq34_join(var104_first, var111_filter_elements_nodename, var107_filter_elements_nodename, var113_filter_elements_nodename, var109_filter_elements_nodename, var106_filter_elements_nodename, var110_filter_elements_nodename, var108_filter_elements_nodename, var105_filter_elements_nodename, var112_filter_elements_nodename, (IMFNode)var103_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -486,7 +486,7 @@ namespace Mapping
                             {
                                 // Loop0400 passes only the loop node. Its children are resolved
                                 // inside seq54_join, so no caches are prepared here.
-                                current = Core.CreateElement(Core.CreateQName("Loop0400", "http://www.kofax.com/2014/edixml"), new seq54_join((IMFNode)var114_filter_elements_nodename.Current));
+                                current = Core.CreateElement(Core.CreateQName("Loop0400", "http://www.galtarix.com/2014/edixml"), new seq54_join((IMFNode)var114_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
                             }
@@ -500,7 +500,7 @@ namespace Mapping
                             // L3 is emitted unconditionally, even when its closure sequences are
                             // empty. Its inputs come from the closure rather than from
                             // var24_current.
-                            current = Core.CreateElement(Core.CreateQName("L3", "http://www.kofax.com/2014/edixml"), new seq79_join(closure.var115_filter_elements_nodename, closure.var116_filter_elements_nodename, closure.var117_filter_elements_nodename, closure.var118_filter_elements_nodename, closure.var119_filter_elements_nodename, closure.var120_filter_elements_nodename, closure.var121_filter_elements_nodename, closure.var122_filter_elements_nodename, closure.var123_filter_elements_nodename, closure.var124_filter_elements_nodename, closure.var125_filter_elements_nodename, closure.var126_filter_elements_nodename, closure.var127_filter_elements_nodename, closure.var128_filter_elements_nodename, closure.var129_filter_elements_nodename));
+                            current = Core.CreateElement(Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"), new seq79_join(closure.var115_filter_elements_nodename, closure.var116_filter_elements_nodename, closure.var117_filter_elements_nodename, closure.var118_filter_elements_nodename, closure.var119_filter_elements_nodename, closure.var120_filter_elements_nodename, closure.var121_filter_elements_nodename, closure.var122_filter_elements_nodename, closure.var123_filter_elements_nodename, closure.var124_filter_elements_nodename, closure.var125_filter_elements_nodename, closure.var126_filter_elements_nodename, closure.var127_filter_elements_nodename, closure.var128_filter_elements_nodename, closure.var129_filter_elements_nodename));
                             pos++;
                             return true;
                         case 53:
@@ -509,7 +509,7 @@ namespace Mapping
                             state = 0;
                             // SE reuses var2_create_qname, the same value given to ST, so the
                             // header and trailer are built from the same captured value.
-                            current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq80_seq_(closure.var130_first, closure.var2_create_qname));
+                            current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq80_seq_(closure.var130_first, closure.var2_create_qname));
                             pos++;
                             return true;
                         }

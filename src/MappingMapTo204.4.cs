@@ -3,7 +3,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using XmlNodeIterator = System.Collections.IEnumerable;
-using EDIParser_MapForce_AddIns;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
 

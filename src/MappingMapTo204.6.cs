@@ -6,13 +6,10 @@ namespace Mapping
    using System.Xml.XPath;
    using Dalnezo;
    using Dalnezo.Xml;
-   using Dalnezo.Xml.Xsl;
    using Dalnezo.Types;
    using Dalnezo.Mapforce;
 
    using core = Dalnezo.Functions.Core;
-   using add_core = Mapping.AdditionalCoreFunctions;
-   using user_functions = Mapping.UserFunctions;
 
    public partial class MappingMapTo204 : Dalnezo.TraceProvider
    {
@@ -109,7 +106,7 @@ namespace Mapping
                      // child of the record is used and any further ones are ignored. Every element
                      // in this file is created in the same namespace URI, so changing it in one
                      // place splits the output across two namespaces.
-                     current = core.CreateElement(core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F140", closure.var1_current)))));
+                     current = core.CreateElement(core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F140", closure.var1_current)))));
                      // pos counts the elements produced. If only F140, F133 and F369 are present,
                      // Position reads 1, 2 and 3 after the three successful calls, and stays at 3.
                      this.pos++;
@@ -118,7 +115,7 @@ namespace Mapping
                   case 2:
                   {
                      state = 3;
-                     current = core.CreateElement(core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F133", closure.var1_current)))));
+                     current = core.CreateElement(core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(core.FilterElements("F133", closure.var1_current)))));
                      this.pos++;
                      return true;
                   }
@@ -131,7 +128,7 @@ namespace Mapping
                      // nodes when read twice.
                      if (core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -146,7 +143,7 @@ namespace Mapping
                      state = 9;
                      if (core.Exists(closure.var3_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -158,7 +155,7 @@ namespace Mapping
                      state = 12;
                      if (core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -170,7 +167,7 @@ namespace Mapping
                      state = 15;
                      if (core.Exists(closure.var5_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F76", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -185,7 +182,7 @@ namespace Mapping
                         // F373 is parsed as a date and written back, not copied as text. The
                         // output text can differ from the source, and the source text has to be
                         // readable by ParseDate.
-                        current = core.CreateElement(core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))))));
+                        current = core.CreateElement(core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -199,7 +196,7 @@ namespace Mapping
                      {
                         // F610 is parsed as a decimal and written back, so the source text has to
                         // be readable by ParseDecimal.
-                        current = core.CreateElement(core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var7_filter_elements_nodename))))));
+                        current = core.CreateElement(core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var7_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -213,7 +210,7 @@ namespace Mapping
                      state = 0;
                      if (core.Exists(closure.var8_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var8_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var8_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -302,7 +299,7 @@ namespace Mapping
                      state = 4;
                      if (core.Exists(closure.var1_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -314,7 +311,7 @@ namespace Mapping
                      state = 7;
                      if (core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F153", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -326,7 +323,7 @@ namespace Mapping
                      state = 10;
                      if (core.Exists(closure.var3_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -338,7 +335,7 @@ namespace Mapping
                      state = 13;
                      if (core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F242", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -351,7 +348,7 @@ namespace Mapping
                      state = 0;
                      if (core.Exists(closure.var5_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -449,7 +446,7 @@ namespace Mapping
                      state = 2;
                      if (var2_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                        current = core.CreateElement(core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }
@@ -466,7 +463,7 @@ namespace Mapping
                      if (core.Exists(closure.var3_filter_elements_nodename))
                      {
                         // F406 is parsed as a decimal and written back, not copied as text.
-                        current = core.CreateElement(core.CreateQName("F406", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))))));
+                        current = core.CreateElement(core.CreateQName("F406", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var3_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -478,7 +475,7 @@ namespace Mapping
                      state = 10;
                      if (core.Exists(closure.var4_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F399", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F399", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var4_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -491,7 +488,7 @@ namespace Mapping
                      if (core.Exists(closure.var5_filter_elements_nodename))
                      {
                         // F81 is parsed as a decimal and written back as well.
-                        current = core.CreateElement(core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))))));
+                        current = core.CreateElement(core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var5_filter_elements_nodename))))));
                         this.pos++;
                         return true;
                      }
@@ -503,7 +500,7 @@ namespace Mapping
                      state = 0;
                      if (core.Exists(closure.var6_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var6_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -588,7 +585,7 @@ namespace Mapping
                      state = 4;
                      if (core.Exists(closure.var1_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var1_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -600,7 +597,7 @@ namespace Mapping
                      state = 7;
                      if (core.Exists(closure.var2_filter_elements_nodename))
                      {
-                        current = core.CreateElement(core.CreateQName("F272", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
+                        current = core.CreateElement(core.CreateQName("F272", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) core.First(closure.var2_filter_elements_nodename))));
                         this.pos++;
                         return true;
                      }
@@ -621,7 +618,7 @@ namespace Mapping
                      // Stays in state 8 until the F273 nodes run out, one element per call.
                      if (var4_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F273", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current)));
+                        current = core.CreateElement(core.CreateQName("F273", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }
@@ -715,7 +712,7 @@ namespace Mapping
                      state = 2;
                      if (var2_filter_elements_nodename.MoveNext())
                      {
-                        current = core.CreateElement(core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
+                        current = core.CreateElement(core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
                         this.pos++;
                         return true;
                      }

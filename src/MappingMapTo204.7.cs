@@ -6,8 +6,6 @@ using System.Xml.Xsl;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Core;
-using Dalnezo.Json;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 

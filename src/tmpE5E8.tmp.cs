@@ -24,7 +24,7 @@ namespace Mapping {
 								goto case 4;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1042", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1042", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1042", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1042", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 4:
@@ -38,7 +38,7 @@ namespace Mapping {
 								// "0012.50" comes out as a normalized decimal such as "12.5"; text
 								// that does not parse as a decimal will fail here instead of being
 								// copied through.
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F82", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F82", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F82", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F82", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
 								pos++; return true;
 							}
 							case 7:
@@ -48,7 +48,7 @@ namespace Mapping {
 								goto case 10;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_1", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_1", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
 								pos++; return true;
 							}
 							case 10:
@@ -58,7 +58,7 @@ namespace Mapping {
 								goto case 13;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1044", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1044", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1044", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1044", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 13:
@@ -68,7 +68,7 @@ namespace Mapping {
 								goto case 16;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_2", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_2", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
 								pos++; return true;
 							}
 							case 16:
@@ -78,7 +78,7 @@ namespace Mapping {
 								goto case 19;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_3", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1043_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1043_3", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
 								pos++; return true;
 							}
 							case 19:
@@ -88,7 +88,7 @@ namespace Mapping {
 								goto case 22;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1045", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1045", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1045", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1045", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 22:
@@ -98,7 +98,7 @@ namespace Mapping {
 								goto case 25;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1046", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1046", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1046", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1046", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 25:
@@ -110,7 +110,7 @@ namespace Mapping {
 								return false;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1047", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1047", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1047", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1047", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 						}
@@ -171,7 +171,7 @@ namespace Mapping {
 							{
 								// F1024 is the only numeric field in this group and is normalized
 								// as a decimal; the rest are copied as text unchanged.
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1024", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1024", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1024", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1024", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))))));
 								pos++; return true;
 							}
 							case 4:
@@ -181,7 +181,7 @@ namespace Mapping {
 								goto case 7;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1025", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1025", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1025", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1025", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 7:
@@ -191,7 +191,7 @@ namespace Mapping {
 								goto case 10;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1026", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1026", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1026", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1026", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 10:
@@ -201,7 +201,7 @@ namespace Mapping {
 								goto case 13;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1030", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1030", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1030", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1030", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 13:
@@ -211,7 +211,7 @@ namespace Mapping {
 								goto case 16;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1031", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1031", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1031", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1031", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 							case 16:
@@ -223,7 +223,7 @@ namespace Mapping {
 								return false;
 							}
 							{
-								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
+								current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var1_filter_elements_nodename))))))))));
 								pos++; return true;
 							}
 						}
@@ -280,7 +280,7 @@ namespace Mapping {
 									state = 3;
 								} else {
 									{
-										current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)@var2_filter_elements_nodename.Current))))));
+										current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)@var2_filter_elements_nodename.Current))))));
 										pos++; return true;
 									}}
 								}
@@ -299,7 +299,7 @@ namespace Mapping {
 									state = 0; return false;
 								}
 								{
-									current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var3_filter_elements_nodename)))))));
+									current = ((object)(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box((object)Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.@var3_filter_elements_nodename)))))));
 									pos++; return true;
 								}
 							}

@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo204, MapTo264, MapTo300 and MapTo301 on their inputs in tests/data.
+	/// </summary>
+	public class JobsL1bTests
+	{
+		[Fact]
+		public void MapTo204CopiesLoadTender()
+		{
+			XElement[] messages = Jobs.Run("MapTo204", "204.edi", "Message_204");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-14", "2024-03-15" }, Jobs.Children(messages[0], "Y6").Select(y => Jobs.Values(y, "F275").Single()));
+			XElement equipment = Jobs.Children(messages[0], "Loop0200")[0];
+			Assert.Equal("448812", Jobs.Values(Jobs.Child(equipment, "N7"), "F207").Single());
+			Assert.Equal("48", Jobs.Values(Jobs.Child(equipment, "N7A"), "F82").Single());
+			Assert.Equal(new[] { "SEAL001", "SEAL002", "SEAL003" }, Jobs.Children(equipment, "M7").SelectMany(m => Jobs.Values(m, "F225")));
+			XElement item = Jobs.Children(messages[0], "Loop0400")[0];
+			Assert.Equal("1.25", Jobs.Values(Jobs.Child(item, "L1"), "F60").Single());
+			Assert.Equal(new[] { "DIESEL", "FUEL" }, Jobs.Values(Jobs.Child(Jobs.Child(item, "Loop0410"), "Loop0411"), "F809"));
+			Assert.Equal(new[] { "SHP4471203", "SHP4471204" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B2"), "F145").Single()));
+		}
+	}
+}
