@@ -28,14 +28,14 @@ namespace Mapping
                                 this.state = 2;
                                 // Reads the first QTY child of the first node; later QTY segments
                                 // are not read by this sequence.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 2:
                                 this.state = 3;
                                 // Round-tripping through decimal normalises the number text before
                                 // it is written.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
                                 ++this.pos;
                                 return true;
                             case 3:
@@ -47,7 +47,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("QTY", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             default:
@@ -145,14 +145,14 @@ namespace Mapping
                                 this.state = 2;
                                 // Only the first F522 child is used; any further F522 children are
                                 // ignored.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", this.closure.var1_current)))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", this.closure.var1_current)))));
                                 ++this.pos;
                                 return true;
                             case 2:
                                 this.state = 0;
                                 // Setting state 0 before returning makes this the last item; the
                                 // next MoveNext call falls through the loop and returns false.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", this.closure.var1_current)))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", this.closure.var1_current)))))));
                                 ++this.pos;
                                 return true;
                             default:
@@ -256,7 +256,7 @@ namespace Mapping
                         {
                             case 1:
                                 this.state = 2;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F547", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F547", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F547", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F547", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 2:
@@ -269,7 +269,7 @@ namespace Mapping
                                 // The value goes through decimal parsing and formatting, so the
                                 // output holds the normalised number text rather than the raw
                                 // source text.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F953", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F953", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F953", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F953", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
                                 ++this.pos;
                                 return true;
                             case 5:
@@ -298,7 +298,7 @@ namespace Mapping
                                     return false;
                                 }
                                 // Normalised as a decimal, the same way as F953.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("INT", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))))));
                                 ++this.pos;
                                 return true;
                             default:
@@ -393,17 +393,17 @@ namespace Mapping
                                 this.state = 2;
                                 // Emitted without an existence check, unlike the optional fields
                                 // further down.
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 2:
                                 this.state = 3;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 3:
                                 this.state = 4;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 4:
@@ -412,14 +412,14 @@ namespace Mapping
                                 this.state = 7;
                                 if (!Core.Exists(Core.FilterElements("F1073_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 7;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_1", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 7:
                                 this.state = 10;
                                 if (!Core.Exists(Core.FilterElements("F104", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 10;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F104", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F104", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F104", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F104", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 10:
@@ -435,42 +435,42 @@ namespace Mapping
                                 this.state = 16;
                                 if (!Core.Exists(Core.FilterElements("F1073_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 16;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 16:
                                 this.state = 19;
                                 if (!Core.Exists(Core.FilterElements("F1307_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 19;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 19:
                                 this.state = 22;
                                 if (!Core.Exists(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 22;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 22:
                                 this.state = 25;
                                 if (!Core.Exists(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 25;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 25:
                                 this.state = 28;
                                 if (!Core.Exists(Core.FilterElements("F1307_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 28;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1307_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1307_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 28:
                                 this.state = 31;
                                 if (!Core.Exists(Core.FilterElements("F1250_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))
                                     goto case 31;
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1250_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             case 31:
@@ -482,7 +482,7 @@ namespace Mapping
                                     this.state = 0;
                                     return false;
                                 }
-                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
+                                this.current = (object)Core.CreateElement(Core.CreateQName("F1251_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_3", (IMFNode)Core.First(Core.FilterElements("SOM", (IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))))));
                                 ++this.pos;
                                 return true;
                             default:

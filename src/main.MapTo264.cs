@@ -7,7 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 
 using IMFNode = Dalnezo.Mapforce.IMFNode;
-using MFTextExtract = Dalnezo.Mapforce.MFTextExtract;
 
 namespace Mapping
 {
@@ -90,13 +89,13 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 				// The first four fields (F98, F196, F1079_1, F380_1) are always emitted, whether
 				// or not the source holds them. Only the first matching child is read, so
 				// duplicates after it are ignored.
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98", closure.var1_current))))); pos++;return true; }
-				case 2: { state = 3;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F196","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F196", closure.var1_current))))); pos++;return true; }
-				case 3: { state = 4;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_1", closure.var1_current))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98", closure.var1_current))))); pos++;return true; }
+				case 2: { state = 3;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F196","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F196", closure.var1_current))))); pos++;return true; }
+				case 3: { state = 4;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_1", closure.var1_current))))); pos++;return true; }
 				// Amounts go through ParseDecimal and then DecimalToString, so the text is
 				// rewritten in its decimal form, not copied. For example, "12.50" may come out as
 				// "12.5". Text the parser rejects fails here, not later.
-				case 4: { state = 5;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_1", closure.var1_current))))))); pos++;return true; }
+				case 4: { state = 5;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_1", closure.var1_current))))))); pos++;return true; }
 				// Exists is tested, but state is already 8, so a missing F1251 skips to F1079_2
 				// without yielding. The element name comes from the closure's prebuilt QName, not
 				// from CreateQName here.
@@ -104,12 +103,12 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 				// The optional tail F1251, F1079_2, F380_2, F1079_3, F380_3 is checked one field
 				// at a time. A gap does not stop later fields: a missing F1079_2 still lets F380_2
 				// appear.
-				case 8: { state = 11;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1079_2", closure.var1_current)))) { state = 11; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_2", closure.var1_current))))); pos++;return true; }
-				case 11: { state = 14;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F380_2", closure.var1_current)))) { state = 14; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_2", closure.var1_current))))))); pos++;return true; }
-				case 14: { state = 17;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1079_3", closure.var1_current)))) { state = 17; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_3","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_3", closure.var1_current))))); pos++;return true; }
+				case 8: { state = 11;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1079_2", closure.var1_current)))) { state = 11; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_2", closure.var1_current))))); pos++;return true; }
+				case 11: { state = 14;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F380_2", closure.var1_current)))) { state = 14; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_2", closure.var1_current))))))); pos++;return true; }
+				case 14: { state = 17;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1079_3", closure.var1_current)))) { state = 17; break; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1079_3","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1079_3", closure.var1_current))))); pos++;return true; }
 				// The last optional field ends the sequence either way. It returns false at once
 				// when F380_3 is absent, so no element is emitted for it.
-				case 17: { state = 0;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F380_3", closure.var1_current)))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_3","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_3", closure.var1_current))))))); pos++;return true; }
+				case 17: { state = 0;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F380_3", closure.var1_current)))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_3","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380_3", closure.var1_current))))))); pos++;return true; }
 				}
 				}
 				return false;
@@ -147,8 +146,8 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 				while (state != 0) { switch (state) {
 				// F933 has no Exists check, so an element is produced even when the source field
 				// is missing.
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F933", closure.var1_current))))); pos++;return true; }
-				case 2: { state = 0;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F934", closure.var1_current)))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F934","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F934", closure.var1_current))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F933", closure.var1_current))))); pos++;return true; }
+				case 2: { state = 0;if(!(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F934", closure.var1_current)))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F934","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F934", closure.var1_current))))); pos++;return true; }
 				}
 				}
 				return false;
@@ -182,12 +181,12 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 			int state = 1;
 			public bool MoveNext() {
 				while (state != 0) { switch (state) {
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F673", closure.var1_current))))); pos++;return true; }
-				case 2: { state = 3;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", closure.var1_current))))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F673", closure.var1_current))))); pos++;return true; }
+				case 2: { state = 3;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", closure.var1_current))))))); pos++;return true; }
 				// F355 is tested on a node sequence the caller filtered beforehand, not on
 				// var1_current. When that sequence is empty, the enumeration ends after F673 and
 				// F380.
-				case 3: { state = 0;if(!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))); pos++;return true; }
+				case 3: { state = 0;if(!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))) { state = 0; return false; }current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))); pos++;return true; }
 				}
 				}
 				return false;
@@ -223,8 +222,8 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 				// Both fields are read from the first node of the prefiltered sequence. There is
 				// no Exists check, so both elements are always produced, even when that sequence
 				// is empty.
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++;return true; }
-				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F522","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))); pos++;return true; }
+				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
 				}
 				}
 				return false;
@@ -258,7 +257,7 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 			int state = 1;
 			public bool MoveNext() {
 				while (state != 0) { switch (state) {
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96", closure.var1_first))))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96", closure.var1_first))))))); pos++;return true; }
 				// The second element takes its name from the QName passed to the constructor,
 				// while its value comes from F329 of var1_first. Changing that QName renames the
 				// output element without changing its source.
@@ -295,8 +294,8 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 			int state = 1;
 			public bool MoveNext() {
 				while (state != 0) { switch (state) {
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
-				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
+				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
 				}
 				}
 				return false;
@@ -329,8 +328,8 @@ public partial class MappingMapTo264 : Dalnezo.TraceProvider
 			int state = 1;
 			public bool MoveNext() {
 				while (state != 0) { switch (state) {
-				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
-				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
+				case 1: { state = 2;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
+				case 2: { state = 0;current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); pos++;return true; }
 				}
 				}
 				return false;

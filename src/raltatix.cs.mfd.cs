@@ -81,12 +81,12 @@ namespace Mapping
                      state = 2;
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.Functions.Core.CreateElement
                            (
-                              Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"),
+                              Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"),
                               Dalnezo.Functions.Core.Box
                               (
                                  Dalnezo.CoreTypes.DecimalToString
@@ -135,7 +135,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
                         new seq17_join
                         (
                            closure.var2_filter_elements_nodename
@@ -159,7 +159,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
                         new seq18_map
                         (
                            closure.var3_filter_elements_nodename
@@ -181,7 +181,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
                         new seq19_map
                         (
                            closure.var4_filter_elements_nodename
@@ -204,7 +204,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
                         new seq20_join
                         (
                            closure.var5_filter_elements_nodename
@@ -258,7 +258,7 @@ namespace Mapping
                      // constructor, not the order the caches were built.
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"),
                         new seq21_join
                         (
                            (Dalnezo.Mapforce.IMFNode)var6_filter_elements_nodename.Current,
@@ -339,7 +339,7 @@ namespace Mapping
                      // another field's slot.
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
                         new seq22_join
                         (
                            (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current,
@@ -383,7 +383,7 @@ namespace Mapping
                      );
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"),
                         new seq23_join
                         (
                            (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current,
@@ -410,7 +410,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"),
                         new seq24_seq_
                         (
                            closure.var17_filter_elements_nodename
@@ -439,7 +439,7 @@ namespace Mapping
                      // The QNames and cached selections here are rebuilt for every Loop0210 group
                      // and handed to seq25_join. The Loop0212 and LS selections are scoped to the
                      // current group, not to the whole loop.
-                     var19_create_qname = Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml");
+                     var19_create_qname = Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml");
                      var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache
                      (
                         Dalnezo.Functions.Core.FilterElements
@@ -448,8 +448,8 @@ namespace Mapping
                            (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current
                         )
                      );
-                     var21_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml");
-                     var22_create_qname = Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml");
+                     var21_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml");
+                     var22_create_qname = Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml");
                      var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache
                      (
                         Dalnezo.Functions.Core.FilterElements
@@ -458,7 +458,7 @@ namespace Mapping
                            (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current
                         )
                      );
-                     var24_create_qname = Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml");
+                     var24_create_qname = Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml");
                      // Only the first DTP of the group is passed on. Any later DTP segments in the
                      // same group are not read here. If the group has no DTP, whatever First
                      // returns for an empty selection is passed through.
@@ -476,7 +476,7 @@ namespace Mapping
                      // argument comes from the outer closure and is shared by all groups.
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("Loop0210", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("Loop0210", "http://www.galtarix.com/2014/edixml"),
                         new seq25_join
                         (
                            var24_create_qname,
@@ -509,12 +509,12 @@ namespace Mapping
                      // copied, as plain text with no numeric conversion.
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("LE", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("LE", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.Functions.Core.CreateElement
                            (
-                              Dalnezo.Functions.Core.CreateQName("F447", "http://www.kofax.com/2014/edixml"),
+                              Dalnezo.Functions.Core.CreateQName("F447", "http://www.galtarix.com/2014/edixml"),
                               Dalnezo.Functions.Core.Box
                               (
                                  Dalnezo.CoreTypes.NodeToString
@@ -608,7 +608,7 @@ namespace Mapping
                      state = 2;
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -652,7 +652,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -693,7 +693,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -734,7 +734,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -775,7 +775,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -815,7 +815,7 @@ namespace Mapping
                      { state = 0; return false; }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -914,7 +914,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1004,7 +1004,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1092,7 +1092,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1133,7 +1133,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1174,7 +1174,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1215,7 +1215,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1256,7 +1256,7 @@ namespace Mapping
                      }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString
@@ -1295,7 +1295,7 @@ namespace Mapping
                      { state = 0; return false; }
                      current = Dalnezo.Functions.Core.CreateElement
                      (
-                        Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+                        Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
                         Dalnezo.Functions.Core.Box
                         (
                            Dalnezo.CoreTypes.NodeToString

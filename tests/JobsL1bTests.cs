@@ -24,5 +24,22 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "DIESEL", "FUEL" }, Jobs.Values(Jobs.Child(Jobs.Child(item, "Loop0410"), "Loop0411"), "F809"));
 			Assert.Equal(new[] { "SHP4471203", "SHP4471204" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B2"), "F145").Single()));
 		}
+
+		[Fact]
+		public void MapTo264CopiesMortgageLoanDefaultStatus()
+		{
+			XElement[] messages = Jobs.Run("MapTo264", "264.edi", "Message_264");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-15", "2024-03-16" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BGN"), "F373").Single()));
+			XElement loan = Jobs.Child(messages[0], "Loop0200");
+			Assert.Equal(new[] { "7700123456", "MIC445566" }, Jobs.Children(loan, "REF").Select(r => Jobs.Values(r, "F127").Single()));
+			XElement action = Jobs.Child(loan, "Loop0210");
+			XElement party = Jobs.Child(action, "Loop0211");
+			Assert.Equal("COUNTY SHERIFF", Jobs.Values(Jobs.Child(party, "N1"), "F93").Single());
+			Assert.Equal("8565550111", Jobs.Values(Jobs.Child(party, "PER"), "F364_1").Single());
+			XElement result = Jobs.Child(action, "Loop0212");
+			Assert.Equal(new[] { "2500.75", "1200" }, Jobs.Children(result, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal("2024-02-20", Jobs.Values(Jobs.Child(result, "SOM"), "F373").Single());
+		}
 	}
 }
