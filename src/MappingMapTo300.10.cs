@@ -7,10 +7,8 @@ namespace Mapping
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xslt;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xslt.Extensions;
     
 	
 	
@@ -91,7 +89,7 @@ namespace Mapping
 						var2_filter_elements_nodename = null;
 						break;	// done
 						next2:
-						current = Core.CreateElement(Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
+						current = Core.CreateElement(Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)var2_filter_elements_nodename.Current))));
 						pos++;
 						return true;
 				  
@@ -160,7 +158,7 @@ namespace Mapping
 						// decimal, so a value such as "012.50" is rewritten in normalised form
 						// rather than copied verbatim; text that is not a number fails at the
 						// parse.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F96", ((IMFNode)closure.var1_first)))))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F96", ((IMFNode)closure.var1_first)))))))));
 							
 							pos++;
 							return true;
@@ -238,11 +236,11 @@ namespace Mapping
 						// Only the first node of the sequence is used; any further nodes are
 						// ignored, and each call re-reads the first node rather than keeping a
 						// position.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F97", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F97", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
-						case 2: state = 0; current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F28", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+						case 2: state = 0; current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F28", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -312,11 +310,11 @@ namespace Mapping
 					{
 						// As with the other numeric fields, the value must parse as a decimal, and
 						// only the first matching child is read.
-						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("FI16", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+						case 1: state = 2; current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("FI16", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
-						case 2: state = 0; current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("FI12", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+						case 2: state = 0; current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("FI12", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;

@@ -17,7 +17,7 @@ namespace Mapping
 				/// This is the namespace given to every element that CreateField builds. Changing
 				/// it renames every output element.
 				/// </summary>
-				private const string EdiNamespace = "http://www.kofax.com/2014/edixml";
+				private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
 
 				/// <summary>
 				/// Returns the text of the named child field. The date, time and decimal cases

@@ -29,13 +29,13 @@ namespace Mapping
 						  state = 2;
 						  // ST is always emitted first, whatever the source contains, because
 						  // state 1 yields unconditionally.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("ST", "http://www.kofax.com/2014/edixml")), new seq7_seq_ (closure.var1_first, closure.var2_create_qname));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("ST", "http://www.galtarix.com/2014/edixml")), new seq7_seq_ (closure.var1_first, closure.var2_create_qname));
 						  pos++;
 						  return true;
 						case 2 :
 						  state = 3;
 						  // B1 is always emitted exactly once, right after ST.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("B1", "http://www.kofax.com/2014/edixml")), new seq8_join (closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("B1", "http://www.galtarix.com/2014/edixml")), new seq8_join (closure.var3_filter_elements_nodename, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 3 :
@@ -65,7 +65,7 @@ namespace Mapping
 						  // The nested seq9_join receives the current G61 node along with its
 						  // cached fields, and it is only read when the created element is
 						  // enumerated.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("G61", "http://www.kofax.com/2014/edixml")), new seq9_join ((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("G61", "http://www.galtarix.com/2014/edixml")), new seq9_join ((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 5 :
@@ -84,7 +84,7 @@ namespace Mapping
 							  break;
 							}
 						  var13_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F313", (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y6", "http://www.kofax.com/2014/edixml")), new seq10_join (var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y6", "http://www.galtarix.com/2014/edixml")), new seq10_join (var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var12_filter_elements_nodename.Current));
 						  pos++;
 						  return true;
 						case 8 :
@@ -101,14 +101,14 @@ namespace Mapping
 						  	  state = 12;
 						  	  break;
 						  	}
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y7", "http://www.kofax.com/2014/edixml")), new seq11_join (closure.var14_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y7", "http://www.galtarix.com/2014/edixml")), new seq11_join (closure.var14_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 12:
 						  state = 13;
 						  // Y1 is always emitted exactly once, even when its source fields are
 						  // empty.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y1", "http://www.kofax.com/2014/edixml")), new seq12_join (closure.var15_filter_elements_nodename, closure.var16_first, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("Y1", "http://www.galtarix.com/2014/edixml")), new seq12_join (closure.var15_filter_elements_nodename, closure.var16_first, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 13:
@@ -138,7 +138,7 @@ namespace Mapping
 						  // The arguments are not in the order the caches were built. The
 						  // constructor of seq13_join fixes which cache feeds which target field,
 						  // so any reordering must be matched there.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopY2", "http://www.kofax.com/2014/edixml")), new seq13_join (var25_first, var29_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var24_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopY2", "http://www.galtarix.com/2014/edixml")), new seq13_join (var25_first, var29_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename, var24_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 15:
@@ -162,7 +162,7 @@ namespace Mapping
 						  // The arguments to seq16_join are passed in a different order from the
 						  // declaration of the caches, so keep this order in line with its
 						  // constructor.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("N9", "http://www.kofax.com/2014/edixml")), new seq16_join ((Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("N9", "http://www.galtarix.com/2014/edixml")), new seq16_join ((Dalnezo.Mapforce.IMFNode) var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var38_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 18:
@@ -188,7 +188,7 @@ namespace Mapping
 						  var48_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F56", (Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current));
 						  // seq17_join takes the caches in a permuted order, which its constructor
 						  // defines.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("R2A", "http://www.kofax.com/2014/edixml")), new seq17_join ((Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("R2A", "http://www.galtarix.com/2014/edixml")), new seq17_join ((Dalnezo.Mapforce.IMFNode) var40_filter_elements_nodename.Current, var41_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var45_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 21:
@@ -215,7 +215,7 @@ namespace Mapping
 						  // The source element name F98_2 is used as it stands.
 						  var56_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F98_2", var52_first));
 						  var57_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F67", var52_first));
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopN1", "http://www.kofax.com/2014/edixml")), new seq18_join (var52_first, var53_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var51_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current, var50_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopN1", "http://www.galtarix.com/2014/edixml")), new seq18_join (var52_first, var53_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var51_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var49_filter_elements_nodename.Current, var50_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 24:
@@ -242,7 +242,7 @@ namespace Mapping
 						  var64_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F174", var59_first));
 						  var65_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F156", var59_first));
 						  var66_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F114", var59_first));
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopR4", "http://www.kofax.com/2014/edixml")), new seq24_join (var59_first, var60_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var58_filter_elements_nodename.Current));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopR4", "http://www.galtarix.com/2014/edixml")), new seq24_join (var59_first, var60_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var58_filter_elements_nodename.Current));
 						  pos++;
 						  return true;
 						case 27:
@@ -259,7 +259,7 @@ namespace Mapping
 						  	  state = 31;
 						  	  break;
 						  	}
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("W09", "http://www.kofax.com/2014/edixml")), new seq27_join (closure.var67_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("W09", "http://www.galtarix.com/2014/edixml")), new seq27_join (closure.var67_filter_elements_nodename));
 						  pos++;
 						  return true;
 						// The state sequence jumps from 27 straight to 31, with no 28 to 30, so
@@ -281,7 +281,7 @@ namespace Mapping
 						  var72_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F152", (Dalnezo.Mapforce.IMFNode) var68_filter_elements_nodename.Current));
 						  var73_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F242", (Dalnezo.Mapforce.IMFNode) var68_filter_elements_nodename.Current));
 						  // seq28_join receives only the cached fields and not the H3 node itself.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("H3", "http://www.kofax.com/2014/edixml")), new seq28_join (var72_filter_elements_nodename, var70_filter_elements_nodename, var69_filter_elements_nodename, var73_filter_elements_nodename, var71_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("H3", "http://www.galtarix.com/2014/edixml")), new seq28_join (var72_filter_elements_nodename, var70_filter_elements_nodename, var69_filter_elements_nodename, var73_filter_elements_nodename, var71_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 33:
@@ -301,7 +301,7 @@ namespace Mapping
 						  var76_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("C001", (Dalnezo.Mapforce.IMFNode) var74_filter_elements_nodename.Current));
 						  // EA passes the C001 composite ahead of F380, which follows the
 						  // constructor order of seq29_join.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("EA", "http://www.kofax.com/2014/edixml")), new seq29_join ((Dalnezo.Mapforce.IMFNode) var74_filter_elements_nodename.Current, var76_filter_elements_nodename, var75_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("EA", "http://www.galtarix.com/2014/edixml")), new seq29_join ((Dalnezo.Mapforce.IMFNode) var74_filter_elements_nodename.Current, var76_filter_elements_nodename, var75_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 36:
@@ -325,7 +325,7 @@ namespace Mapping
 						  var83_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("DTM", (Dalnezo.Mapforce.IMFNode) var77_filter_elements_nodename.Current));
 						  // Each LoopLX maps all of its L0, L4, L5, N7, W09 and DTM children, and
 						  // none of them is reduced to the first occurrence.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopLX", "http://www.kofax.com/2014/edixml")), new seq31_join ((Dalnezo.Mapforce.IMFNode) var77_filter_elements_nodename.Current, var81_filter_elements_nodename, var80_filter_elements_nodename, var83_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("LoopLX", "http://www.galtarix.com/2014/edixml")), new seq31_join ((Dalnezo.Mapforce.IMFNode) var77_filter_elements_nodename.Current, var81_filter_elements_nodename, var80_filter_elements_nodename, var83_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 39:
@@ -352,7 +352,7 @@ namespace Mapping
 						  var93_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F55", (Dalnezo.Mapforce.IMFNode) var84_filter_elements_nodename.Current));
 						  // V1 passes only its caches and not the source node, in an order that
 						  // seq41_join defines.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("V1", "http://www.kofax.com/2014/edixml")), new seq41_join (var85_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var93_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("V1", "http://www.galtarix.com/2014/edixml")), new seq41_join (var85_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var93_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 42:
@@ -382,7 +382,7 @@ namespace Mapping
 						  var104_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F156", (Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current));
 						  var105_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F1274", (Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current));
 						  var106_filter_elements_nodename = new MapForceFunctions.SequenceCache (MapForceFunctions.FilterElements ("F641", (Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current));
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("V9", "http://www.kofax.com/2014/edixml")), new seq42_join ((Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current, var95_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var97_filter_elements_nodename, var106_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename, var105_filter_elements_nodename, var100_filter_elements_nodename, var96_filter_elements_nodename));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("V9", "http://www.galtarix.com/2014/edixml")), new seq42_join ((Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current, var95_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var97_filter_elements_nodename, var106_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename, var105_filter_elements_nodename, var100_filter_elements_nodename, var96_filter_elements_nodename));
 						  pos++;
 						  return true;
 						case 45:
@@ -400,7 +400,7 @@ namespace Mapping
 							}
 						  // K1 maps the whole source node through seq43_map, with no field caches
 						  // built first.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("K1", "http://www.kofax.com/2014/edixml")), new seq43_map ((Dalnezo.Mapforce.IMFNode) var107_filter_elements_nodename.Current));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("K1", "http://www.galtarix.com/2014/edixml")), new seq43_map ((Dalnezo.Mapforce.IMFNode) var107_filter_elements_nodename.Current));
 						  pos++;
 						  return true;
 						case 48:
@@ -412,7 +412,7 @@ namespace Mapping
 						  // The SE trailer is built from the same qualified name value,
 						  // closure.var2_create_qname, that was passed to the ST header, so header
 						  // and trailer draw on one shared input.
-						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("SE", "http://www.kofax.com/2014/edixml")), new seq44_seq_ (closure.var108_first, closure.var2_create_qname));
+						  current = MapForceFunctions.CreateElement ((MapForceFunctions.CreateQName ("SE", "http://www.galtarix.com/2014/edixml")), new seq44_seq_ (closure.var108_first, closure.var2_create_qname));
 						  pos++;
 						  return true;
 						}

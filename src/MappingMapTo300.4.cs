@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Json;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
@@ -9,10 +8,8 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.ServiceModel;
-using Dalnezo.ServiceModel.Xml;
-using Dalnezo.ServiceModel.Json;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -81,7 +78,7 @@ namespace Mapping
         	// F95 has no existence check, so it is always emitted, taken from the first F95 child
         	// of var1_first. The text is parsed as a decimal and written back, so it must hold a
         	// valid decimal.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F95", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F95", closure.var1_first)))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F95", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F95", closure.var1_first)))))));
         	// pos counts yielded elements only; skipped optional fields do not advance it.
         	pos++;
         	return true;
@@ -94,7 +91,7 @@ namespace Mapping
         	// A missing optional field therefore yields no element and the sequence carries on
         	// with the next field.
         	if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F78", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F78", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -103,7 +100,7 @@ namespace Mapping
         {
         	state = 8;
         	if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F56", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F56", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -113,7 +110,7 @@ namespace Mapping
         	state = 9;
         	// F24 is unconditional like F95 and is read directly from var1_first rather than from
         	// a passed-in sequence.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F24", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F24", closure.var1_first)))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F24", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F24", closure.var1_first)))));
         	pos++;
         	return true;
         }
@@ -122,7 +119,7 @@ namespace Mapping
         {
         	state = 12;
         	if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F91", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F91", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -131,7 +128,7 @@ namespace Mapping
         {
         	state = 15;
         	if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F177", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F177", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -140,7 +137,7 @@ namespace Mapping
         {
         	state = 18;
         	if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -149,7 +146,7 @@ namespace Mapping
         {
         	state = 21;
         	if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F464", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F464", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -158,7 +155,7 @@ namespace Mapping
         {
         	state = 24;
         	if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F465", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F465", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -171,7 +168,7 @@ namespace Mapping
         	if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) return false;
         	// F466 is a decimal field, parsed and re-serialised like F95. The fields between them
         	// are copied as plain text.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F466", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F466", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -237,7 +234,7 @@ namespace Mapping
         	state = 2;
         	// Every step uses only the first node of var1_filter_elements_nodename, so further
         	// nodes in that sequence are ignored. The sequence is enumerated again for each field.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -248,7 +245,7 @@ namespace Mapping
         	// The presence test filters the child elements of that first node here, so the same
         	// filter runs twice per field, once for the test and once for the value.
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F408_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
         	pos++;
         	return true;
         }
@@ -257,7 +254,7 @@ namespace Mapping
         {
         	state = 8;
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -268,7 +265,7 @@ namespace Mapping
         	// The _1 and _2 suffixes keep two occurrences of the same field apart. Each pair is
         	// emitted in the order F408, then F355.
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F408_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
         	pos++;
         	return true;
         }
@@ -277,7 +274,7 @@ namespace Mapping
         {
         	state = 14;
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -286,7 +283,7 @@ namespace Mapping
         {
         	state = 17;
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -295,7 +292,7 @@ namespace Mapping
         {
         	state = 20;
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F1122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1122", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1122", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -304,7 +301,7 @@ namespace Mapping
         {
         	state = 23;
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F488", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F488", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F488", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F488", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F488", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
         	pos++;
         	return true;
         }
@@ -315,7 +312,7 @@ namespace Mapping
         	// State is set to 0 before the check, so the sequence ends after F380, or ends without
         	// it when F380 is missing.
         	if (!Functions.Core.Exists(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
         	pos++;
         	return true;
         }
@@ -379,7 +376,7 @@ namespace Mapping
         					case 1:
         {
         	state = 2;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
         	pos++;
         	return true;
         }
@@ -388,7 +385,7 @@ namespace Mapping
         {
         	state = 5;
         	if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -397,7 +394,7 @@ namespace Mapping
         {
         	state = 8;
         	if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -408,7 +405,7 @@ namespace Mapping
         	if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) continue;
         	// The value goes through ParseDate and DateToString, so the output holds the runtime's
         	// date text rather than the source text. The source must be parseable as a date.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -419,7 +416,7 @@ namespace Mapping
         	if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) continue;
         	// The time goes through ParseTime and TimeToString in the same way, so it is
         	// normalised and must be parseable as a time.
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
         	pos++;
         	return true;
         }
@@ -430,7 +427,7 @@ namespace Mapping
         	// The last optional field sets state to 0 before testing, so a missing F623 ends the
         	// sequence.
         	if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -497,7 +494,7 @@ namespace Mapping
         					case 1:
         {
         	state = 2;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F133", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F133", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F133", closure.var1_current)))));
         	pos++;
         	return true;
         }
@@ -507,7 +504,7 @@ namespace Mapping
         	// F1431 has no presence check either, so this step leads straight to state 3 with no
         	// skip path.
         	state = 3;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1431", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1431", closure.var1_current)))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1431", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1431", closure.var1_current)))));
         	pos++;
         	return true;
         }
@@ -516,7 +513,7 @@ namespace Mapping
         {
         	state = 6;
         	if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F91", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F91", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -525,7 +522,7 @@ namespace Mapping
         {
         	state = 9;
         	if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F140", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -534,7 +531,7 @@ namespace Mapping
         {
         	state = 12;
         	if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -543,7 +540,7 @@ namespace Mapping
         {
         	state = 15;
         	if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -552,7 +549,7 @@ namespace Mapping
         {
         	state = 18;
         	if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F56", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F56", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -561,7 +558,7 @@ namespace Mapping
         {
         	state = 21;
         	if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -570,7 +567,7 @@ namespace Mapping
         {
         	state = 24;
         	if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) continue;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F742", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F742", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
         	pos++;
         	return true;
         }
@@ -581,7 +578,7 @@ namespace Mapping
         	// As in the other sequences, the final field ends enumeration whether or not it
         	// exists.
         	if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) return false;
-        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+        	current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
         	pos++;
         	return true;
         }

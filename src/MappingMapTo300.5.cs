@@ -31,7 +31,7 @@ namespace Mapping
 							case 1 : 
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-								 Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml")
 								 , 
 								 new MappingMapTo300.seq19_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename))
 								;
@@ -46,7 +46,7 @@ namespace Mapping
 									continue;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-								 Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml")
 								 , 
 								 new MappingMapTo300.seq20_map(closure.var7_filter_elements_nodename))
 								;
@@ -67,7 +67,7 @@ namespace Mapping
 									continue;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-								 Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml")
 								 , 
 								 new MappingMapTo300.seq21_map((IMFNode)var9_filter_elements_nodename.Current))
 								;
@@ -85,7 +85,7 @@ namespace Mapping
 									continue;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-								 Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml")
 								 , 
 								 new MappingMapTo300.seq22_join(closure.var10_filter_elements_nodename))
 								;
@@ -111,7 +111,7 @@ namespace Mapping
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364", (IMFNode)var11_filter_elements_nodename.Current));
 								var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F443", (IMFNode)var11_filter_elements_nodename.Current));
 								current = Dalnezo.Functions.Core.CreateElement(
-								 Dalnezo.Functions.Core.CreateQName("G61", "http://www.kofax.com/2014/edixml")
+								 Dalnezo.Functions.Core.CreateQName("G61", "http://www.galtarix.com/2014/edixml")
 								 , 
 								 new MappingMapTo300.seq23_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename))
 								;
@@ -214,7 +214,7 @@ namespace Mapping
 						case 1 :
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first))))
 								)
@@ -228,7 +228,7 @@ namespace Mapping
 								goto case 5;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								)
@@ -242,7 +242,7 @@ namespace Mapping
 								goto case 8;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								)
@@ -256,7 +256,7 @@ namespace Mapping
 								goto case 11;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 								)
@@ -270,7 +270,7 @@ namespace Mapping
 								goto case 14;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 								)
@@ -284,7 +284,7 @@ namespace Mapping
 								return false;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 								)
@@ -369,7 +369,7 @@ namespace Mapping
 								goto case 3;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 								)
@@ -456,7 +456,7 @@ namespace Mapping
 								goto case 3;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))
 								)
@@ -538,7 +538,7 @@ namespace Mapping
 								goto case 4;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -552,7 +552,7 @@ namespace Mapping
 								goto case 7;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -566,7 +566,7 @@ namespace Mapping
 								goto case 10;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -580,7 +580,7 @@ namespace Mapping
 								goto case 13;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -594,7 +594,7 @@ namespace Mapping
 								goto case 16;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -608,7 +608,7 @@ namespace Mapping
 								return false;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								)
@@ -683,7 +683,7 @@ namespace Mapping
 						case 1 :
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))
 								)
@@ -692,7 +692,7 @@ namespace Mapping
 						case 2 :
 							state = 3;
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", closure.var1_current))))
 								)
@@ -706,7 +706,7 @@ namespace Mapping
 								goto case 6;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F365", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F365", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								)
@@ -720,7 +720,7 @@ namespace Mapping
 								goto case 9;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F364", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F364", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								)
@@ -734,7 +734,7 @@ namespace Mapping
 								return false;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("F443", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("F443", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 								)
@@ -826,7 +826,7 @@ namespace Mapping
 						case 1 : 
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("R4", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("R4", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 new MappingMapTo300.seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename))
 							;
@@ -857,7 +857,7 @@ namespace Mapping
 							// F1250, F1251, not in the order they were built; that constructor's
 							// parameter order decides which cache feeds which output field.
 							current = Dalnezo.Functions.Core.CreateElement(
-							 Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml")
+							 Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml")
 							 , 
 							 new MappingMapTo300.seq26_join((IMFNode)var10_filter_elements_nodename.Current, var13_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var11_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename))
 							;

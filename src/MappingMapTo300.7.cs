@@ -36,7 +36,7 @@ namespace Mapping
 								// F355_1 has no existence check, so it is always emitted. If the
 								// source lacks it, the value comes from whatever NodeToString
 								// gives for the result of First on an empty filter.
-								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
+								current = Core.CreateElement(Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
 								// pos counts elements actually yielded, not states visited, so
 								// skipped fields leave it unchanged.
 								pos++;
@@ -56,7 +56,7 @@ namespace Mapping
 								// F1018 values are parsed as decimal and written back as text.
 								// This normalises their form, so text that does not parse as a
 								// decimal makes the conversion fail instead of being copied.
-								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -71,7 +71,7 @@ namespace Mapping
 								}
 								// F649 values get the same decimal round trip as F1018. The F355
 								// fields are copied as text unchanged.
-								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -84,7 +84,7 @@ namespace Mapping
 									state = 11;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
+								current = Core.CreateElement(Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
 								pos++;
 								return true;
 							}
@@ -97,7 +97,7 @@ namespace Mapping
 									state = 14;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -110,7 +110,7 @@ namespace Mapping
 									state = 17;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -123,7 +123,7 @@ namespace Mapping
 									state = 20;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
+								current = Core.CreateElement(Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
 								pos++;
 								return true;
 							}
@@ -136,7 +136,7 @@ namespace Mapping
 									state = 23;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -149,7 +149,7 @@ namespace Mapping
 									state = 26;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -162,7 +162,7 @@ namespace Mapping
 									state = 29;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
+								current = Core.CreateElement(Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
 								pos++;
 								return true;
 							}
@@ -175,7 +175,7 @@ namespace Mapping
 									state = 32;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -188,7 +188,7 @@ namespace Mapping
 									state = 35;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -201,7 +201,7 @@ namespace Mapping
 									state = 38;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
+								current = Core.CreateElement(Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))});
 								pos++;
 								return true;
 							}
@@ -214,7 +214,7 @@ namespace Mapping
 									state = 41;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -232,7 +232,7 @@ namespace Mapping
 									// further field to continue to.
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
+								current = Core.CreateElement(Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))});
 								pos++;
 								return true;
 							}
@@ -333,7 +333,7 @@ namespace Mapping
 								// LX is always emitted first and carries only F554, normalised
 								// through the decimal round trip. It reads the first LX under
 								// var1_current, not a passed-in sequence.
-								current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), new object[] {Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))})});
+								current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), new object[] {Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), new object[] {CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F554", (IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))})});
 								pos++;
 								return true;
 							}
@@ -352,7 +352,7 @@ namespace Mapping
 								// The child content is produced lazily by seq32_join when the
 								// element is consumed. It still reads from the same source
 								// sequence passed to this class.
-								current = Core.CreateElement(Core.CreateQName("N7", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N7", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -365,7 +365,7 @@ namespace Mapping
 									state = 8;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("W09", "http://www.kofax.com/2014/edixml"), new seq33_join(closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("W09", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -378,7 +378,7 @@ namespace Mapping
 									state = 11;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq34_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -391,7 +391,7 @@ namespace Mapping
 									state = 14;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("L0", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -404,7 +404,7 @@ namespace Mapping
 									state = 17;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -417,7 +417,7 @@ namespace Mapping
 									state = 20;   // continue with next item
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("L4", "http://www.kofax.com/2014/edixml"), new seq37_join(closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -459,7 +459,7 @@ namespace Mapping
 								// how they were built: F209, F208, F64, F63, F200, F77, F355. Keep
 								// this argument order in step with the seq38_join constructor. The
 								// LoopH1 node itself is passed last.
-								current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"), new seq38_join(var9_first, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.galtarix.com/2014/edixml"), new seq38_join(var9_first, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}

@@ -8,7 +8,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
-using Dalnezo.Debugger;
 
 namespace Mapping
 {

@@ -39,7 +39,7 @@ namespace Mapping
 							state = 2;
 							// seq34_join 'F374' --> 'F373', 'F337', 'F623', 'F624', 'F1250', 'F1251'
 							// F374
-							current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							// pos counts the elements emitted so far and is what Position reports.
 							// A skipped field does not add to it.
 							pos=pos+1;
@@ -69,7 +69,7 @@ namespace Mapping
 							}
 							// seq34_join 'F373' --> 'F337', 'F623', 'F624', 'F1250', 'F1251'
 							// F373
-							current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -87,7 +87,7 @@ namespace Mapping
 							}
 							// seq34_join 'F337' --> 'F623', 'F624', 'F1250', 'F1251'
 							// F337
-							current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -103,7 +103,7 @@ namespace Mapping
 							}
 							// seq34_join 'F623' --> 'F624', 'F1250', 'F1251'
 							// F623
-							current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F623", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -121,7 +121,7 @@ namespace Mapping
 							}
 							// seq34_join 'F624' --> 'F1250', 'F1251'
 							// F624
-							current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F624", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -137,7 +137,7 @@ namespace Mapping
 							}
 							// seq34_join 'F1250' --> 'F1251'
 							// F1250
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -157,7 +157,7 @@ namespace Mapping
 							}
 							// seq34_join 'F1251'
 							// F1251
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -263,7 +263,7 @@ namespace Mapping
 							}
 							// seq35_join 'F213'
 							// F213
-							current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F213", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F213", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -281,7 +281,7 @@ namespace Mapping
 							}
 							// seq35_join 'F220' --> 'F221', 'F81', 'F187', 'F183', 'F184', 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F220
-							current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -298,7 +298,7 @@ namespace Mapping
 							}
 							// seq35_join 'F221' --> 'F81', 'F187', 'F183', 'F184', 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F221
-							current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -314,7 +314,7 @@ namespace Mapping
 							}
 							// seq35_join 'F81' --> 'F187', 'F183', 'F184', 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F81
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -330,7 +330,7 @@ namespace Mapping
 							}
 							// seq35_join 'F187' --> 'F183', 'F184', 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F187
-							current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -346,7 +346,7 @@ namespace Mapping
 							}
 							// seq35_join 'F183' --> 'F184', 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F183
-							current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F183", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F183", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -362,7 +362,7 @@ namespace Mapping
 							}
 							// seq35_join 'F184' --> 'F80', 'F211', 'F458', 'F188', 'F56'
 							// F184
-							current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F184", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F184", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -378,7 +378,7 @@ namespace Mapping
 							}
 							// seq35_join 'F80' --> 'F211', 'F458', 'F188', 'F56'
 							// F80
-							current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F80", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F80", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -394,7 +394,7 @@ namespace Mapping
 							}
 							// seq35_join 'F211' --> 'F458', 'F188', 'F56'
 							// F211
-							current = Core.CreateElement(Core.CreateQName("F211", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F211", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F211", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F211", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -410,7 +410,7 @@ namespace Mapping
 							}
 							// seq35_join 'F458' --> 'F188', 'F56'
 							// F458
-							current = Core.CreateElement(Core.CreateQName("F458", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F458", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F458", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F458", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -426,7 +426,7 @@ namespace Mapping
 							}
 							// seq35_join 'F188' --> 'F56'
 							// F188
-							current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -446,7 +446,7 @@ namespace Mapping
 							}
 							// seq35_join 'F56'
 							// F56
-							current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F56", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F56", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -520,7 +520,7 @@ namespace Mapping
 							}
 							// seq36_join 'F213' --> 'F79', 'F22_1', 'F23_1', 'F103', 'F87', 'F88', 'F23_2', 'F22_2', 'F595'
 							// F213
-							current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F213", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F213", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -536,7 +536,7 @@ namespace Mapping
 							}
 							// seq36_join 'F79' --> 'F22_1', 'F23_1', 'F103', 'F87', 'F88', 'F23_2', 'F22_2', 'F595'
 							// F79
-							current = Core.CreateElement(Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F79", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F79", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -554,7 +554,7 @@ namespace Mapping
 							}
 							// seq36_join 'F22_1' --> 'F23_1', 'F103', 'F87', 'F88', 'F23_2', 'F22_2', 'F595'
 							// F22_1
-							current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F22_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F22_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -570,7 +570,7 @@ namespace Mapping
 							}
 							// seq36_join 'F23_1' --> 'F103', 'F87', 'F88', 'F23_2', 'F22_2', 'F595'
 							// F23_1
-							current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F23_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F23_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -586,7 +586,7 @@ namespace Mapping
 							}
 							// seq36_join 'F103' --> 'F87', 'F88', 'F23_2', 'F22_2', 'F595'
 							// F103
-							current = Core.CreateElement(Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F103", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F103", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -602,7 +602,7 @@ namespace Mapping
 							}
 							// seq36_join 'F87' --> 'F88', 'F23_2', 'F22_2', 'F595'
 							// F87
-							current = Core.CreateElement(Core.CreateQName("F87", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F87", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F87", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F87", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -618,7 +618,7 @@ namespace Mapping
 							}
 							// seq36_join 'F88' --> 'F23_2', 'F22_2', 'F595'
 							// F88
-							current = Core.CreateElement(Core.CreateQName("F88", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F88", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F88", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F88", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -634,7 +634,7 @@ namespace Mapping
 							}
 							// seq36_join 'F23_2' --> 'F22_2', 'F595'
 							// F23_2
-							current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F23_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F23_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -650,7 +650,7 @@ namespace Mapping
 							}
 							// seq36_join 'F22_2' --> 'F595'
 							// F22_2
-							current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F22_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F22_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -668,7 +668,7 @@ namespace Mapping
 							}
 							// seq36_join 'F595'
 							// F595
-							current = Core.CreateElement(Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F595", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F595", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -737,7 +737,7 @@ namespace Mapping
 							state = 2;
 							// seq37_join 'F82' --> 'F189', 'F65', 'F90', 'F380'
 							// F82
-							current = Core.CreateElement(Core.CreateQName("F82", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F82", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F82", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F82", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -748,7 +748,7 @@ namespace Mapping
 							state = 3;
 							// seq37_join 'F189' --> 'F65', 'F90', 'F380'
 							// F189
-							current = Core.CreateElement(Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F189", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F189", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -759,7 +759,7 @@ namespace Mapping
 							state = 4;
 							// seq37_join 'F65' --> 'F90', 'F380'
 							// F65
-							current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F65", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F65", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}
@@ -772,7 +772,7 @@ namespace Mapping
 							state = 5;
 							// seq37_join 'F90' --> 'F380'
 							// F90
-							current = Core.CreateElement(Core.CreateQName("F90", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F90", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F90", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F90", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							pos=pos+1;
 							return true;
 						}
@@ -792,7 +792,7 @@ namespace Mapping
 							}
 							// seq37_join 'F380'
 							// F380
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 							pos=pos+1;
 							return true;
 						}

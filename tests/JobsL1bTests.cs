@@ -41,5 +41,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2500.75", "1200" }, Jobs.Children(result, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
 			Assert.Equal("2024-02-20", Jobs.Values(Jobs.Child(result, "SOM"), "F373").Single());
 		}
+
+		[Fact]
+		public void MapTo300CopiesBookingRequest()
+		{
+			XElement[] messages = Jobs.Run("MapTo300", "300.edi", "Message_300");
+			Assert.Equal(2, messages.Length);
+			XElement b1 = Jobs.Child(messages[0], "B1");
+			Assert.Equal(new[] { "BKG7781200", "2024-03-20" }, new[] { "F145", "F239" }.Select(n => Jobs.Values(b1, n).Single()));
+			Assert.Equal(new[] { "2024-03-25", "2024-03-26" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Y1"), "F373").Single()));
+			XElement[] containers = Jobs.Children(messages[0], "LoopY2");
+			Assert.Equal(new[] { "4510", "4532" }, containers.Select(c => Jobs.Values(Jobs.Child(c, "Y2"), "F24").Single()));
+			Assert.Equal("12.5", Jobs.Values(Jobs.Child(containers[0], "Y2"), "F466").Single());
+			Assert.Equal("45", Jobs.Values(Jobs.Child(containers[0], "W09"), "F408_2").Single());
+			Assert.Equal("2024-04-01", Jobs.Values(Jobs.Child(messages[0], "Y7"), "F469").Single());
+			Assert.Equal("DRY ICE", Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopLX")[0], "LoopH1"), "F64").Single());
+		}
 	}
 }
