@@ -6,7 +6,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.TextParser;
-using StringOutObj = Dalnezo.Mapforce.StringOutputObject;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Mfo = Dalnezo.Mapforce;

@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs of batch L1 (MapTo303, MapTo311, MapTo312, MapTo325) on their inputs in tests/data.
+	/// </summary>
+	public class JobsL1cTests
+	{
+		[Fact]
+		public void MapTo303CopiesBookingCancellation()
+		{
+			XElement[] messages = Jobs.Run("MapTo303", "303.edi", "Message_303");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "BKG4471234", "BKG4471299" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B1"), "F145").Single()));
+			Assert.Equal("2024-03-18", Jobs.Values(Jobs.Child(messages[0], "B1"), "F239").Single());
+			Assert.Equal(new[] { "MARK HOLT", "LISA WONG" }, Jobs.Children(messages[0], "Y6").Select(y => Jobs.Values(y, "F151").Single()));
+			Assert.Equal(new[] { "SC", "CC" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Y5"), "F13").Single()));
+			Assert.Equal(new[] { "09:10:00", "09:12:00" }, Jobs.Children(messages[0], "V9").Select(v => Jobs.Values(v, "F337_1").Single()));
+		}
+	}
+}
