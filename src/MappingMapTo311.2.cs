@@ -5,7 +5,6 @@ using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Exceptions;
 
 namespace Mapping
 {

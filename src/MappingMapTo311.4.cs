@@ -28,14 +28,14 @@ namespace Mapping
 								state = 2;
 								// Each field reads only the first matching child of the first
 								// input node.
-								current = Core.CreateElement(Core.CreateQName("F318", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F318", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F318", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F318", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
 								// The date is parsed and reformatted, so the output uses the
 								// canonical date form.
-								current = Core.CreateElement(Core.CreateQName("F134", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F134", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F134", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F134", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							// The state is set before the presence test so that an absent F316
@@ -43,14 +43,14 @@ namespace Mapping
 							case 3:
 								state = 6;
 								if (!Core.Exists(Core.FilterElements("F316", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F316", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F316", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F316", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F316", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// F45 is last; when it is absent the sequence ends with false.
 							case 6:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F45", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F45", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F45", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F45", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F45", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -127,7 +127,7 @@ namespace Mapping
 							// matching child is read.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							// Each optional field sets the next state before testing presence, so
@@ -138,7 +138,7 @@ namespace Mapping
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
 								// The date is parsed and written back out, so the output uses the
 								// canonical date format rather than the source text.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -146,13 +146,13 @@ namespace Mapping
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
 								// The time is parsed and written back out in canonical form, as
 								// the date is above.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -160,13 +160,13 @@ namespace Mapping
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
 								// The amount goes through decimal parsing, so the output holds the
 								// canonical decimal form rather than the raw digits.
-								current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
 								state = 17;
 								if (!Core.Exists(closure.var6_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							// F1251 is last; when it is absent the sequence ends with false here
@@ -174,7 +174,7 @@ namespace Mapping
 							case 17:
 								state = 0;
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -251,7 +251,7 @@ namespace Mapping
 								state = 2;
 								// The N1 content is a lazy sequence; its children are read only
 								// when the caller enumerates it, not here.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							// N2 is optional: the state moves on before the check so that
@@ -259,7 +259,7 @@ namespace Mapping
 							case 2:
 								state = 5;
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq17_map(closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq17_map(closure.var7_filter_elements_nodename));
 								pos++;
 								return true;
 							// The N3 source enumerator is opened once here and kept in a field so
@@ -276,7 +276,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq18_map((IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq18_map((IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							// The N3 enumerator is released before N4 is considered, so it is not
@@ -288,7 +288,7 @@ namespace Mapping
 								// N4 is last, so if it is absent the sequence ends with false
 								// instead of continuing.
 								if (!Core.Exists(closure.var10_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq19_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -361,7 +361,7 @@ namespace Mapping
 								state = 2;
 								// Only the first F98_1 child of the node is read; any further
 								// F98_1 siblings are ignored.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -369,32 +369,32 @@ namespace Mapping
 								// repeated source values are dropped.
 								state = 5;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) continue;
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							// F98_2 closes the sequence: its absence ends enumeration with false.
 							case 14:
 								state = 0;
 								if (!Core.Exists(closure.var6_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -460,7 +460,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							// Releasing and clearing the enumerator here means the later Dispose
@@ -533,7 +533,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -598,38 +598,38 @@ namespace Mapping
 								// The input is filtered again on each call instead of being
 								// cached; each lookup works on the first node of the input.
 								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
 								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
 								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) continue;
-								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// F310 is the last field; its absence ends the sequence with false.
 							case 16:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

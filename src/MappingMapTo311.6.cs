@@ -1,7 +1,4 @@
 using Dalnezo;
-using Dalnezo.Collections;
-using Dalnezo.Diagnostics;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
@@ -88,7 +85,7 @@ namespace Mapping
 							// once, even when all twelve of its field sequences are empty, because
 							// seq31_join is only enumerated lazily when the element's content is
 							// read.
-							current = Core.CreateElement(Core.CreateQName("L0", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 							state = 2; pos++;
 							return true;
 							
@@ -122,7 +119,7 @@ namespace Mapping
 							// The argument order here is the order seq32_join stores its fields
 							// in, not the order the filters were built. Changing it changes which
 							// source field feeds which output element.
-							current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq32_join(var15_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq32_join(var15_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -142,7 +139,7 @@ namespace Mapping
 							
 							// Unlike L5, X1 and X2, the L4 content is taken from the closure and
 							// not from a per-iteration child.
-							current = Core.CreateElement(Core.CreateQName("L4", "http://www.kofax.com/2014/edixml"), new seq33_join(closure.var25_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var25_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -177,7 +174,7 @@ namespace Mapping
 							// The fifteen cached X1 field sequences are passed in the order
 							// seq34_join expects, which differs from the order they are filtered
 							// in above.
-							current = Core.CreateElement(Core.CreateQName("X1", "http://www.kofax.com/2014/edixml"), new seq34_join(var33_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var28_filter_elements_nodename, var38_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var37_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("X1", "http://www.galtarix.com/2014/edixml"), new seq34_join(var33_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var32_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var28_filter_elements_nodename, var38_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var37_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -203,7 +200,7 @@ namespace Mapping
 							
 							// seq35_join also receives the current X2 source node itself, in
 							// addition to its five cached field sequences.
-							current = Core.CreateElement(Core.CreateQName("X2", "http://www.kofax.com/2014/edixml"), new seq35_join((IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("X2", "http://www.galtarix.com/2014/edixml"), new seq35_join((IMFNode)var42_filter_elements_nodename.Current, var43_filter_elements_nodename, var46_filter_elements_nodename, var45_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename));
 							pos++;
 							return true;
 							
@@ -319,7 +316,7 @@ namespace Mapping
 							// Numeric fields are parsed as decimals and written back as strings,
 							// which gives the output a normalized decimal text rather than the raw
 							// source text.
-							current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 							state = 4; pos++;
 							return true;
 							
@@ -327,7 +324,7 @@ namespace Mapping
 							case 4:
 							if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
 							
-							current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							state = 7; pos++;
 							return true;
 							
@@ -337,7 +334,7 @@ namespace Mapping
 							
 							// F221 is copied as text, with no decimal parsing, unlike its
 							// neighbours F213, F220 and F81.
-							current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							state = 10; pos++;
 							return true;
 							
@@ -345,7 +342,7 @@ namespace Mapping
 							case 10:
 							if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
 							
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 							state = 13; pos++;
 							return true;
 							
@@ -353,7 +350,7 @@ namespace Mapping
 							case 13:
 							if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; goto case 16; }
 							
-							current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							state = 16; pos++;
 							return true;
 							
@@ -361,7 +358,7 @@ namespace Mapping
 							case 16:
 							if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; goto case 19; }
 							
-							current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 							state = 19; pos++;
 							return true;
 							
@@ -369,7 +366,7 @@ namespace Mapping
 							case 19:
 							if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; goto case 22; }
 							
-							current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							state = 22; pos++;
 							return true;
 							
@@ -377,7 +374,7 @@ namespace Mapping
 							case 22:
 							if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; goto case 25; }
 							
-							current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 							state = 25; pos++;
 							return true;
 							
@@ -385,7 +382,7 @@ namespace Mapping
 							case 25:
 							if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; goto case 28; }
 							
-							current = Core.CreateElement(Core.CreateQName("F211", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F211", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							state = 28; pos++;
 							return true;
 							
@@ -393,7 +390,7 @@ namespace Mapping
 							case 28:
 							if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 31; goto case 31; }
 							
-							current = Core.CreateElement(Core.CreateQName("F458", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F458", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							state = 31; pos++;
 							return true;
 							
@@ -401,7 +398,7 @@ namespace Mapping
 							case 31:
 							if (!Core.Exists(closure.var11_filter_elements_nodename)) { state = 34; goto case 34; }
 							
-							current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							state = 34; pos++;
 							return true;
 							
@@ -411,7 +408,7 @@ namespace Mapping
 							// branches the state is set to 0 so that later calls return false.
 							if (!Core.Exists(closure.var12_filter_elements_nodename)) { state = 0; return false; }
 							
-							current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							state = 0; pos++;
 							return true;
 							

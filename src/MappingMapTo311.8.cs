@@ -39,7 +39,7 @@ namespace Mapping
 								// written back as text, so the output spelling comes from
 								// DecimalToString rather than from the source. Text fields such as
 								// F187 skip this step and are copied as they stand.
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F81", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F81", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -49,7 +49,7 @@ namespace Mapping
 							this.state = 7;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F187", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F187", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F187", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -59,7 +59,7 @@ namespace Mapping
 							this.state = 10;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F60", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F60", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F60", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -69,7 +69,7 @@ namespace Mapping
 							this.state = 13;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F122_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_1", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -79,7 +79,7 @@ namespace Mapping
 							this.state = 16;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F58", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F58", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F58", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -89,7 +89,7 @@ namespace Mapping
 							this.state = 19;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F191", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F191", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F191", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F191", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -99,7 +99,7 @@ namespace Mapping
 							this.state = 22;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F117", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F117", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F117", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F117", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -109,7 +109,7 @@ namespace Mapping
 							this.state = 25;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F150", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F150", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F150", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -119,7 +119,7 @@ namespace Mapping
 							this.state = 28;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F183", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F183", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F183", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -129,7 +129,7 @@ namespace Mapping
 							this.state = 31;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F184", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F184", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F184", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -139,7 +139,7 @@ namespace Mapping
 							this.state = 34;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F80", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F80", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F80", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -149,7 +149,7 @@ namespace Mapping
 							this.state = 37;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F188", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F188", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F188", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -159,7 +159,7 @@ namespace Mapping
 							this.state = 40;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F171", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F171", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F171", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F171", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -169,7 +169,7 @@ namespace Mapping
 							this.state = 43;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F74", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F74", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							}
@@ -182,7 +182,7 @@ namespace Mapping
 							this.state = 0;
 							if (global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_2", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							}
@@ -286,7 +286,7 @@ namespace Mapping
 								// One F61 element is yielded per F61 child, in source order, so a
 								// repeated source field stays repeated in the output. The text is
 								// not normalised as a decimal.
-								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
+								this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							}
@@ -386,7 +386,7 @@ namespace Mapping
 							// Unlike seq36_join, neither element here is guarded by an Exists
 							// test. Both are produced on every enumeration, F96 first and then the
 							// second element.
-							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F96", this.closure.var1_first)))))));
+							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F96", this.closure.var1_first)))))));
 							this.pos++;
 							return true;
 						case 2:
@@ -476,12 +476,12 @@ namespace Mapping
 							this.state = 2;
 							// Only the first node of the sequence is read for both fields. No
 							// Exists test guards either field, so both are always yielded.
-							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F97", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F97", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 0;
-							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F28", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F28", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						}
@@ -555,14 +555,14 @@ namespace Mapping
 						{
 						case 1:
 							this.state = 2;
-							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI16", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI16", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						case 2:
 							this.state = 0;
 							// As with FI16, there is no presence check, so FI12 is emitted on
 							// every enumeration.
-							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI12", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+							this.current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI12", (global::Dalnezo.Mapforce.IMFNode) global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
 							this.pos++;
 							return true;
 						}

@@ -20,5 +20,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "SC", "CC" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Y5"), "F13").Single()));
 			Assert.Equal(new[] { "09:10:00", "09:12:00" }, Jobs.Children(messages[0], "V9").Select(v => Jobs.Values(v, "F337_1").Single()));
 		}
+
+		[Fact]
+		public void MapTo311CopiesCanadianCustomsInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo311", "311.edi", "Message_311");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-03-22", Jobs.Values(Jobs.Child(messages[0], "V3"), "F45").Single());
+			XElement[] equipment = Jobs.Children(Jobs.Children(messages[0], "LoopLX")[0], "LoopED");
+			Assert.Equal(new[] { "7712341", "7712358" }, equipment.Select(e => Jobs.Values(Jobs.Child(e, "ED"), "F207").Single()));
+			Assert.Equal("18450.75", Jobs.Values(Jobs.Child(equipment[0], "ED"), "F186").Single());
+			Assert.Equal(new[] { "ML-4471001", "ML-4471002", "ML-4471003" }, Jobs.Values(equipment[0], "F225"));
+			Assert.Equal("SH", Jobs.Values(Jobs.Children(equipment[0], "M7")[1], "F98").Single());
+			Assert.Equal("MAEU4471234", Jobs.Values(Jobs.Child(equipment[0], "NA"), "F127").Single());
+			Assert.Equal("8.5", Jobs.Values(Jobs.Child(equipment[0], "L4"), "F65").Single());
+			Assert.Equal("ITEM42", Jobs.Values(Jobs.Child(equipment[0], "G2"), "F314").Single());
+		}
 	}
 }
