@@ -3,7 +3,6 @@ using System.Xml.XPath;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -37,7 +36,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq7_seq_
 												(
@@ -57,7 +56,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("B3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("B3", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq8_join
 												(
@@ -116,7 +115,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("Y6", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("Y6", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq9_join
 													(
@@ -141,7 +140,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("Q3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("Q3", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq10_seq_
 												(
@@ -161,7 +160,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("C3", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq11_join
 												(
@@ -179,7 +178,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("G1", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("G1", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq12_join
 												(
@@ -197,7 +196,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("G2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("G2", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq13_join
 												(
@@ -332,7 +331,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("R2", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("R2", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq14_join
 													(
@@ -434,7 +433,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq15_join
 													(
@@ -572,7 +571,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("V1", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("V1", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq16_join
 													(
@@ -707,7 +706,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq17_join
 													(
@@ -840,7 +839,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("LoopR4", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("LoopR4", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq22_join
 													(
@@ -936,7 +935,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("H3", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq25_join
 													(
@@ -963,7 +962,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq26_join
 												(
@@ -993,7 +992,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq27_join
 													(
@@ -1159,7 +1158,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("V9", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("V9", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq48_join
 													(
@@ -1191,7 +1190,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("L3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("L3", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq49_join
 												(
@@ -1455,7 +1454,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("LoopL1", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("LoopL1", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq50_join
 													(
@@ -1507,7 +1506,7 @@ namespace Mapping
 								current = Dalnezo.Functions.Core.CreateElement
 									(
 										// source_qname
-										Dalnezo.Functions.Core.CreateQName("K1", "http://www.kofax.com/2014/edixml"),
+										Dalnezo.Functions.Core.CreateQName("K1", "http://www.galtarix.com/2014/edixml"),
 										// source_sequence
 											new seq53_map
 													(
@@ -1529,7 +1528,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("L11", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("L11", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq54_join
 												(
@@ -1545,7 +1544,7 @@ namespace Mapping
 							current = Dalnezo.Functions.Core.CreateElement
 								(
 									// source_qname
-									Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"),
 									// source_sequence
 										new seq55_seq_
 												(

@@ -2,6 +2,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 
 namespace Mapping
@@ -123,7 +124,7 @@ namespace Mapping
 								// The next state is stored before yielding, so the following call
 								// resumes at the next field instead of repeating this one.
 								state = 2;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F143", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F143", (IMFNode/*element(F143, Message(F312))*/) closure.var1_first))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F143", (IMFNode/*element(F143, Message(F312))*/) closure.var1_first))) ));
 								++pos;
 								return true;
 							case 2:
@@ -238,7 +239,7 @@ namespace Mapping
 								state = 4;
 								if (!/*exists*/Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F147", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F147", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 4:
@@ -251,7 +252,7 @@ namespace Mapping
 								state = 8;
 								if (!/*exists*/Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F145", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var4_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F145", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var4_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 8:
@@ -263,14 +264,14 @@ namespace Mapping
 								state = 12;
 								if (!/*exists*/Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F188", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var6_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F188", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var6_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 12:
 								state = 13;
 								// The date is parsed and then written back as a date string, so
 								// the output uses the xs:date form rather than the source text.
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F373_1", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F373_1", (IMFNode/*element(F373.1, MessageItemDefinition(F312))*/) closure.var3_first))) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F373_1", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F373_1", (IMFNode/*element(F373.1, MessageItemDefinition(F312))*/) closure.var3_first))) ) ) ));
 								++pos;
 								return true;
 							case 13:
@@ -278,28 +279,28 @@ namespace Mapping
 								// The decimal is parsed and then written back as a decimal string,
 								// so the output uses the xs:decimal form rather than the source
 								// text.
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F193", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:decimal*/ CoreTypes.DecimalToString( /*xs:decimal*/CoreTypes.ParseDecimal(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F193", (IMFNode/*element(F193, MessageItemDefinition(F312))*/) closure.var3_first))) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F193", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:decimal*/ CoreTypes.DecimalToString( /*xs:decimal*/CoreTypes.ParseDecimal(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F193", (IMFNode/*element(F193, MessageItemDefinition(F312))*/) closure.var3_first))) ) ) ));
 								++pos;
 								return true;
 							case 14:
 								state = 17;
 								if (!/*exists*/Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F202", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var7_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F202", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var7_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 17:
 								state = 20;
 								if (!/*exists*/Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F32", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var8_filter_elements_nodename)) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F32", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var8_filter_elements_nodename)) ) ) ));
 								++pos;
 								return true;
 							case 20:
 								state = 23;
 								if (!/*exists*/Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var9_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var9_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 23:
@@ -311,14 +312,14 @@ namespace Mapping
 								state = 27;
 								if (!/*exists*/Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F373_2", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var11_filter_elements_nodename)) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F373_2", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var11_filter_elements_nodename)) ) ) ));
 								++pos;
 								return true;
 							case 27:
 								state = 30;
 								if (!/*exists*/Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F375", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var12_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F375", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var12_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 30:
@@ -328,7 +329,7 @@ namespace Mapping
 								state = 0;
 								if (!/*exists*/Functions.Core.Exists(closure.var13_filter_elements_nodename))
 									return false;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F335", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var13_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F335", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var13_filter_elements_nodename)) ));
 								++pos;
 								return true;
 						}
@@ -405,17 +406,17 @@ namespace Mapping
 								state = 4;
 								if (!/*exists*/Functions.Core.Exists(closure.var1_filter_elements_nodename))
 									continue;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F313", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F313", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)) ));
 								++pos;
 								return true;
 							case 4:
 								state = 5;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F151", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F151", (IMFNode/*element(F151, Changes(F312))*/) closure.var2_current))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F151", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F151", (IMFNode/*element(F151, Changes(F312))*/) closure.var2_current))) ));
 								++pos;
 								return true;
 							case 5:
 								state = 0;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F275", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F275", (IMFNode/*element(F275, Changes(F312))*/) closure.var2_current))) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F275", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F275", (IMFNode/*element(F275, Changes(F312))*/) closure.var2_current))) ) ) ));
 								++pos;
 								return true;
 						}
@@ -490,7 +491,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F45", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F45", (IMFNode/*element(F45, Changes(F312))*/) closure.var1_first))) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F45", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:date(en)*/ CoreTypes.DateToString( /*xs:date(en)*/CoreTypes.ParseDate(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F45", (IMFNode/*element(F45, Changes(F312))*/) closure.var1_first))) ) ) ));
 								++pos;
 								return true;
 							case 2:
@@ -570,7 +571,7 @@ namespace Mapping
 								state = 2;
 								// F100_1 is always written. F280 and F100_2 that follow are
 								// optional.
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F100_1", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F100_1", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F100_1", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F100_1", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
 								++pos;
 								return true;
 							case 2:
@@ -580,14 +581,14 @@ namespace Mapping
 								if (!/*exists*/Functions.Core.Exists(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F280", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename))))
 									continue;
 								// The amount is parsed and then rewritten as a decimal string.
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F280", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:decimal*/ CoreTypes.DecimalToString( /*xs:decimal*/CoreTypes.ParseDecimal(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F280", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ) ) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F280", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:decimal*/ CoreTypes.DecimalToString( /*xs:decimal*/CoreTypes.ParseDecimal(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F280", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ) ) ));
 								++pos;
 								return true;
 							case 5:
 								state = 0;
 								if (!/*exists*/Functions.Core.Exists(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F100_2", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F100_2", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F100_2", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F100_2", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F100_2", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
 								++pos;
 								return true;
 						}
@@ -665,7 +666,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F311", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F311", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F311", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F311", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
 								++pos;
 								return true;
 							case 2:
@@ -686,7 +687,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F312", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F312", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current) ));
 								++pos;
 								return true;
 							case 4:
@@ -772,7 +773,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F312", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F312", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F312", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F312", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
 								++pos;
 								return true;
 							case 2:
@@ -780,7 +781,7 @@ namespace Mapping
 								// Last field, so absence ends the sequence directly.
 								if (!/*exists*/Functions.Core.Exists(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F314", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F314", @"http://www.kofax.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F314", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = /*CreateElement*/ Functions.Core.CreateElement(Functions.Core.CreateQName(@"F314", @"http://www.galtarix.com/2014/edixml"), /*to-string*/ Functions.Core.Box(/*xs:string*/ CoreTypes.NodeToString((IMFNode)/*first-item*/ Functions.Core.First(/*filter-elements-with-nodename*/ Functions.Core.FilterElements(@"F314", (IMFNode)/*first-item*/ Functions.Core.First(closure.var1_filter_elements_nodename)))) ));
 								++pos;
 								return true;
 						}

@@ -46,7 +46,7 @@ namespace Mapping
                                 return true;
 
                             case 2: state = 3;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F133", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F133", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/CoreFunctions.FilterElements("F133", closure.var2_current)))));
                                 pos++;
@@ -60,7 +60,7 @@ namespace Mapping
                                 // enumerate the sequence again, and only the first item is copied,
                                 // so any further duplicates are dropped.
                                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 6; goto case 6; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var3_filter_elements_nodename))));
                                 pos++;
@@ -68,7 +68,7 @@ namespace Mapping
 
                             case 6: state = 9;
                                 if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 9; goto case 9; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F154", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
@@ -76,7 +76,7 @@ namespace Mapping
 
                             case 9: state = 12;
                                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 12; goto case 12; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F177", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F177", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var5_filter_elements_nodename))));
                                 pos++;
@@ -84,7 +84,7 @@ namespace Mapping
 
                             case 12: state = 15;
                                 if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 15; goto case 15; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;
@@ -102,7 +102,7 @@ namespace Mapping
                                 // F296 copy. When there are no matches, control goes straight to
                                 // case 17 and nothing is written.
                                 if (!var7_filter_elements_nodename.MoveNext()) { state = 17; goto case 17; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F296", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F296", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/var7_filter_elements_nodename.Current)));
                                 pos++;
                                 return true;
@@ -123,7 +123,7 @@ namespace Mapping
                                 // The date is parsed and formatted again rather than copied as
                                 // text. The output therefore holds the form DateToString writes,
                                 // not the source text as it was.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
                                 /*XPATH IN*/closure.var10_filter_elements_nodename))))));
                                 pos++;
@@ -131,7 +131,7 @@ namespace Mapping
 
                             case 24: state = 27;
                                 if (!CoreFunctions.Exists(closure.var11_filter_elements_nodename)) { state = 27; goto case 27; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var11_filter_elements_nodename))));
                                 pos++;
@@ -139,7 +139,7 @@ namespace Mapping
 
                             case 27: state = 30;
                                 if (!CoreFunctions.Exists(closure.var12_filter_elements_nodename)) { state = 30; goto case 30; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F56", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var12_filter_elements_nodename))));
                                 pos++;
@@ -150,7 +150,7 @@ namespace Mapping
                                 // the following call ends the sequence whether or not F742 is
                                 // written.
                                 if (!CoreFunctions.Exists(closure.var13_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F742", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F742", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var13_filter_elements_nodename))));
                                 pos++;
@@ -250,7 +250,7 @@ namespace Mapping
                             // F128 is always written and copies only the first F128 child of
                             // var1_current.
                             case 1: state = 2;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/CoreFunctions.FilterElements("F128", closure.var1_current)))));
                                 pos++;
@@ -258,7 +258,7 @@ namespace Mapping
 
                             case 2: state = 5;
                                 if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
@@ -266,7 +266,7 @@ namespace Mapping
 
                             case 5: state = 8;
                                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var3_filter_elements_nodename))));
                                 pos++;
@@ -274,7 +274,7 @@ namespace Mapping
 
                             case 8: state = 11;
                                 if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
                                 /*XPATH IN*/closure.var4_filter_elements_nodename))))));
                                 pos++;
@@ -284,7 +284,7 @@ namespace Mapping
                                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
                                 // The time value is parsed and reformatted through ParseTime and
                                 // TimeToString, the same way case 8 handles F373 as a date.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(/*DEFAULTCONTEXT*/CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(
                                 /*XPATH IN*/closure.var5_filter_elements_nodename))))));
                                 pos++;
@@ -292,7 +292,7 @@ namespace Mapping
 
                             case 14: state = 0;
                                 if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;
@@ -387,7 +387,7 @@ namespace Mapping
                         {
                             case 1: state = 4;
                                 if (!CoreFunctions.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F597", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F597", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var1_filter_elements_nodename))));
                                 pos++;
@@ -395,7 +395,7 @@ namespace Mapping
 
                             case 4: state = 7;
                                 if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 7; goto case 7; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F182", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F182", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
@@ -403,7 +403,7 @@ namespace Mapping
 
                             case 7: state = 10;
                                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 10; goto case 10; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var3_filter_elements_nodename))));
                                 pos++;
@@ -411,7 +411,7 @@ namespace Mapping
 
                             case 10: state = 13;
                                 if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 13; goto case 13; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F55", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F55", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
@@ -429,7 +429,7 @@ namespace Mapping
 
                             case 16: state = 19;
                                 if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) { state = 19; goto case 19; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F249", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F249", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var7_filter_elements_nodename))));
                                 pos++;
@@ -437,7 +437,7 @@ namespace Mapping
 
                             case 19: state = 22;
                                 if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename)) { state = 22; goto case 22; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F854", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F854", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var8_filter_elements_nodename))));
                                 pos++;
@@ -445,7 +445,7 @@ namespace Mapping
 
                             case 22: state = 25;
                                 if (!CoreFunctions.Exists(closure.var9_filter_elements_nodename)) { state = 25; goto case 25; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F897", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F897", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var9_filter_elements_nodename))));
                                 pos++;
@@ -453,7 +453,7 @@ namespace Mapping
 
                             case 25: state = 0;
                                 if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F91", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var10_filter_elements_nodename))));
                                 pos++;
@@ -548,7 +548,7 @@ namespace Mapping
                                 // N1 is always written. Its content is a new seq18_join over the
                                 // captured sequences, which is evaluated only when N1 itself is
                                 // enumerated.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
                                 new seq18_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                 pos++;
                                 return true;
@@ -557,7 +557,7 @@ namespace Mapping
                                 if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename)) { state = 5; goto case 5; }
                                 // The N2 content wraps the whole var7 sequence, not just its first
                                 // item.
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq19_map(closure.var7_filter_elements_nodename));
                                 pos++;
                                 return true;
@@ -572,7 +572,7 @@ namespace Mapping
                                 // Each N3 source node becomes one N3 output element, and seq20_map
                                 // builds its content from that node alone.
                                 if (!var9_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq20_map(/*DEFAULTCONTEXT*/(Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
                                 pos++;
                                 return true;
@@ -582,7 +582,7 @@ namespace Mapping
                                 // freed even when this case ends the sequence without yielding.
                                 MFEnumerator.Dispose(var9_filter_elements_nodename); var9_filter_elements_nodename = null;
                                 if (!CoreFunctions.Exists(closure.var10_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
                                 new /*OBJECT TYPE*/seq21_join(closure.var10_filter_elements_nodename));
                                 pos++;
                                 return true;
@@ -664,7 +664,7 @@ namespace Mapping
                             // This is the only required field of N1. It is written even when every
                             // optional field after it is absent.
                             case 1: state = 2;
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
                                 pos++;
@@ -672,7 +672,7 @@ namespace Mapping
 
                             case 2: state = 5;
                                 if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var2_filter_elements_nodename))));
                                 pos++;
@@ -680,7 +680,7 @@ namespace Mapping
 
                             case 5: state = 8;
                                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var3_filter_elements_nodename))));
                                 pos++;
@@ -688,7 +688,7 @@ namespace Mapping
 
                             case 8: state = 11;
                                 if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var4_filter_elements_nodename))));
                                 pos++;
@@ -696,7 +696,7 @@ namespace Mapping
 
                             case 11: state = 14;
                                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 /*XPATH IN*/closure.var5_filter_elements_nodename))));
                                 pos++;
@@ -706,7 +706,7 @@ namespace Mapping
                             // ends after this case whether or not F98_2 is written.
                             case 14: state = 0;
                                 if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+                                current = /*ADDCONTEXT*/CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
                                 CoreFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)/*DEFAULTCONTEXT*/CoreFunctions.First(
                                 closure.var6_filter_elements_nodename))));
                                 pos++;

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using System.Linq;
 using Dalnezo.Mapforce; 
 using Functions = Dalnezo.Functions.Core;
@@ -59,7 +58,7 @@ namespace Mapping
 
 						// Only the node's string value is carried over, wrapped in a new element
 						// with the same local name in the edixml namespace.
-						current = Functions.CreateElement(Functions.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Functions.CreateElement(Functions.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -155,7 +154,7 @@ namespace Mapping
 							goto seq20next1;
 						}
 
-						current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 
@@ -243,35 +242,35 @@ siwtch:				switch (state)
 		L_21_state2:
 					state = 4; // next state
 					if (! Functions.Exists(Functions.FilterElements("F19", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F19", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F19", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state5:
 					state = 7; // next state
 					if (! Functions.Exists(Functions.FilterElements("F156", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F156", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F156", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state8:
 					state = 10; // next state
 					if (! Functions.Exists(Functions.FilterElements("F116", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F116", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F116", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state11:
 					state = 13; // next state
 					if (! Functions.Exists(Functions.FilterElements("F26", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F26", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F26", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
 		L_21_state14:
 					state = 16; // next state
 					if (! Functions.Exists(Functions.FilterElements("F309", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) goto siwtch;
-					current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F309", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F309", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 		
@@ -280,7 +279,7 @@ siwtch:				switch (state)
 					// The last field returns false directly when it is missing, because there is
 					// no next state to jump to.
 					if (! Functions.Exists(Functions.FilterElements("F310", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))) return false; // end join node
-					current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F310", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F310", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 				}
@@ -398,7 +397,7 @@ siwtch:				switch (state)
 						// The argument order sets the output order, which is F373, F337, F623,
 						// F624, F1250, F1251 after F374. It does not follow the order the
 						// sequences were built above.
-						current = Functions.CreateElement(Functions.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq24_join((IMFNode)var10_filter_elements_nodename.Current, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)));
+						current = Functions.CreateElement(Functions.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq24_join((IMFNode)var10_filter_elements_nodename.Current, var15_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename)));
 						pos++;
 						return true;
 
@@ -406,7 +405,7 @@ siwtch:				switch (state)
 				L_22_state2:
 						state = 2;
 
-						current = Functions.CreateElement(Functions.CreateQName("R4", "http://www.kofax.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq23_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
+						current = Functions.CreateElement(Functions.CreateQName("R4", "http://www.galtarix.com/2014/edixml"), (IEnumerable)(new MappingMapTo312.seq23_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)));
 						pos++;
 						return true;
 
@@ -484,7 +483,7 @@ siwtch:				switch (state)
 						// first node
 						case 1:
 							state = 2;
-							current = Functions.CreateElement(Functions.CreateQName("F115", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F115", closure.var1_first)))));
+							current = Functions.CreateElement(Functions.CreateQName("F115", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F115", closure.var1_first)))));
 							pos++;
 							return true;
 						// node
@@ -495,7 +494,7 @@ siwtch:				switch (state)
 							// Only the first item of each sequence is copied, so extra matches are
 							// dropped.
 							if (! Functions.Exists(closure.var2_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -503,7 +502,7 @@ siwtch:				switch (state)
 						case 5:
 							state = 8; // next state
 							if (! Functions.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -511,7 +510,7 @@ siwtch:				switch (state)
 						case 8:
 							state = 11; // next state
 							if (! Functions.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F114", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F114", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -519,7 +518,7 @@ siwtch:				switch (state)
 						case 11:
 							state = 14; // next state
 							if (! Functions.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -527,7 +526,7 @@ siwtch:				switch (state)
 						case 14:
 							state = 17; // next state
 							if (! Functions.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F174", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F174", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -535,7 +534,7 @@ siwtch:				switch (state)
 						case 17:
 							state = 20; // next state
 							if (! Functions.Exists(closure.var7_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F113", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F113", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -544,7 +543,7 @@ siwtch:				switch (state)
 							state = 0; // next state
 							// The final field ends the join whether or not it exists.
 							if (! Functions.Exists(closure.var8_filter_elements_nodename)) return false; // end join node
-							current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var8_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -616,7 +615,7 @@ siwtch:				switch (state)
 							state = 2;
 							// F374 is read straight from the DTM node and emitted without an
 							// existence check.
-							current = Functions.CreateElement(Functions.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F374", closure.var1_current)))));
+							current = Functions.CreateElement(Functions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F374", closure.var1_current)))));
 							pos++;
 							return true;
 						// node
@@ -626,7 +625,7 @@ siwtch:				switch (state)
 							// F373 is parsed as a date and written back as text, so its output
 							// form comes from CoreTypes rather than from the input text. Any input
 							// that ParseDate rejects fails here.
-							current = Functions.CreateElement(Functions.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.CreateElement(Functions.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
@@ -635,7 +634,7 @@ siwtch:				switch (state)
 							state = 8; // next state
 							if (! Functions.Exists(closure.var3_filter_elements_nodename)) goto siwtch;
 							// F337 goes through the same round trip using the time type.
-							current = Functions.CreateElement(Functions.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))))));
+							current = Functions.CreateElement(Functions.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
@@ -643,7 +642,7 @@ siwtch:				switch (state)
 						case 8:
 							state = 11; // next state
 							if (! Functions.Exists(closure.var4_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -653,7 +652,7 @@ siwtch:				switch (state)
 							if (! Functions.Exists(closure.var5_filter_elements_nodename)) goto siwtch;
 							// F624 is the only field parsed and re-emitted as a decimal. Every
 							// other field is copied as plain text.
-							current = Functions.CreateElement(Functions.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.CreateElement(Functions.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 				
@@ -661,7 +660,7 @@ siwtch:				switch (state)
 						case 14:
 							state = 17; // next state
 							if (! Functions.Exists(closure.var6_filter_elements_nodename)) goto siwtch;
-							current = Functions.CreateElement(Functions.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 				
@@ -671,7 +670,7 @@ siwtch:				switch (state)
 							// F1251 is the last field, so when it is absent the sequence ends
 							// here.
 							if (! Functions.Exists(closure.var7_filter_elements_nodename)) return false; // end join node
-							current = Functions.CreateElement(Functions.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
+							current = Functions.CreateElement(Functions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Box(CoreTypes.NodeToString((IMFNode)Functions.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 				

@@ -34,28 +34,28 @@ namespace Mapping
 								break;
 							// The value is the text of the first matching node. Any later
 							// duplicates are not copied.
-							current = Core.CreateElement(Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 4:
 							state = 7;
 							if(!Core.Exists(closure.var2_filter_elements_nodename))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F153", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var2_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 7:
 							state = 10;
 							if(!Core.Exists(closure.var3_filter_elements_nodename))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var3_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 10:
 							state = 13;
 							if(!Core.Exists(closure.var4_filter_elements_nodename))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F242", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var4_filter_elements_nodename)))));
 							++pos;
 							return true;
 						case 13:
@@ -64,7 +64,7 @@ namespace Mapping
 							state = 0;
 							if(!Core.Exists(closure.var5_filter_elements_nodename))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))));
+							current = Core.CreateElement(Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(closure.var5_filter_elements_nodename)))));
 							++pos;
 							return true;
 						}
@@ -152,63 +152,63 @@ namespace Mapping
 							// the same name exists, only the first is copied.
 							if(!Core.Exists(Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F213", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						case 4:
 							state = 7;
 							if(!Core.Exists(Core.FilterElements("F79", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F79", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F79", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F79", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 7:
 							state = 10;
 							if(!Core.Exists(Core.FilterElements("F22_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F22_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F22_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F22_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 10:
 							state = 13;
 							if(!Core.Exists(Core.FilterElements("F23_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F23_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F23_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F23_1", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 13:
 							state = 16;
 							if(!Core.Exists(Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 16:
 							state = 19;
 							if(!Core.Exists(Core.FilterElements("F87", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F87", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F87", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F87", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F87", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 19:
 							state = 22;
 							if(!Core.Exists(Core.FilterElements("F88", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F88", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F88", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F88", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F88", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 22:
 							state = 25;
 							if(!Core.Exists(Core.FilterElements("F23_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F23_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F23_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F23_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 25:
 							state = 28;
 							if(!Core.Exists(Core.FilterElements("F22_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								break;
-							current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F22_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F22_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F22_2", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						case 28:
@@ -218,7 +218,7 @@ namespace Mapping
 							state = 0;
 							if(!Core.Exists(Core.FilterElements("F595", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))
 								return false;
-							current = Core.CreateElement(Core.CreateQName("F595", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F595", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Core.CreateElement(Core.CreateQName("F595", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F595", (Dalnezo.Mapforce.IMFNode)(Core.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 						}
@@ -333,7 +333,7 @@ namespace Mapping
 							// ParseDecimal and DecimalToString so the number is written in
 							// normalised form, not copied as text. Only the first LX and the first
 							// F554 under it are read.
-							current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("LX", closure.var1_current)))))))))))));
+							current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)(Core.First(Core.FilterElements("LX", closure.var1_current)))))))))))));
 							++pos;
 							return true;
 						case 2:
@@ -388,7 +388,7 @@ namespace Mapping
 							// var7_first and the group node has the same IEnumerable type.
 							// Swapping two of them compiles but moves field values into the wrong
 							// target elements.
-							current = Core.CreateElement(Core.CreateQName("LoopN7", "http://www.kofax.com/2014/edixml"), new seq28_join(
+							current = Core.CreateElement(Core.CreateQName("LoopN7", "http://www.galtarix.com/2014/edixml"), new seq28_join(
 								var14_filter_elements_nodename,
 								var7_first,
 								var26_filter_elements_nodename,
@@ -453,7 +453,7 @@ namespace Mapping
 							var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F220", var32_first));
 							// seq38_join receives these sequences by position, so the argument
 							// order must match its constructor.
-							current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.kofax.com/2014/edixml"), new seq38_join(
+							current = Core.CreateElement(Core.CreateQName("LoopL0", "http://www.galtarix.com/2014/edixml"), new seq38_join(
 								var36_filter_elements_nodename,
 								var44_filter_elements_nodename,
 								var35_filter_elements_nodename,

@@ -125,7 +125,7 @@ namespace Mapping
 								// The next state is set before returning, so the following call
 								// continues with the QTY step.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("N7", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq29_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq29_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -137,7 +137,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq30_join(closure.var24_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq30_join(closure.var24_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -147,7 +147,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("N12", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq31_seq_(closure.var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N12", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq31_seq_(closure.var25_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -170,7 +170,7 @@ namespace Mapping
 								// with that node, so each output M7 gets the values of its own
 								// source node.
 								var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("M7", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq32_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("M7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq32_join((Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -184,7 +184,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("W09", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq33_join(closure.var29_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("W09", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq33_join(closure.var29_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -194,7 +194,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("L4", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq34_join(closure.var30_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq34_join(closure.var30_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -223,7 +223,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F200", var32_first));
 								// The element gets both the H1 node and the LoopH1 node itself,
 								// along with the field sets taken from H1.
-								current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"), new MappingMapTo312.seq35_join(var32_first, var38_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo312.seq35_join(var32_first, var38_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 19:
@@ -358,7 +358,7 @@ namespace Mapping
 								}
 								// Only the first node of the set is used, so duplicate source
 								// elements after the first are dropped.
-								current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -366,7 +366,7 @@ namespace Mapping
 								// emitted and is read from the F207 child of var2_first, not from
 								// a prepared set.
 								state = 5;
-								current = Core.CreateElement(Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F207", closure.var2_first)))));
+								current = Core.CreateElement(Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F207", closure.var2_first)))));
 								pos++;
 								return true;
 							case 5:
@@ -381,7 +381,7 @@ namespace Mapping
 								// text. The source value has to parse as a decimal. The same
 								// conversion is used for F167, F232, F205, F183, F567, F761, F65
 								// and F189.
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -392,7 +392,7 @@ namespace Mapping
 									continue;
 								}
 								// Text fields are copied unchanged from the first matching node.
-								current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -402,7 +402,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -412,7 +412,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 17:
@@ -422,7 +422,7 @@ namespace Mapping
 									state = 20;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 20:
@@ -432,7 +432,7 @@ namespace Mapping
 									state = 23;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 23:
@@ -442,7 +442,7 @@ namespace Mapping
 									state = 26;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 26:
@@ -452,7 +452,7 @@ namespace Mapping
 									state = 29;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 29:
@@ -462,7 +462,7 @@ namespace Mapping
 									state = 32;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 32:
@@ -474,7 +474,7 @@ namespace Mapping
 								}
 								// F140_1 and F140_2 are separate output fields fed from separate
 								// source sets, var12 and var23.
-								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 35:
@@ -484,7 +484,7 @@ namespace Mapping
 									state = 38;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 38:
@@ -494,7 +494,7 @@ namespace Mapping
 									state = 41;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 41:
@@ -504,7 +504,7 @@ namespace Mapping
 									state = 44;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 44:
@@ -514,7 +514,7 @@ namespace Mapping
 									state = 47;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 47:
@@ -524,7 +524,7 @@ namespace Mapping
 									state = 50;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 50:
@@ -534,7 +534,7 @@ namespace Mapping
 									state = 53;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var18_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 53:
@@ -544,7 +544,7 @@ namespace Mapping
 									state = 56;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 56:
@@ -554,7 +554,7 @@ namespace Mapping
 									state = 59;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var20_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 59:
@@ -564,7 +564,7 @@ namespace Mapping
 									state = 62;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var21_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 62:
@@ -574,7 +574,7 @@ namespace Mapping
 									state = 65;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 65:
@@ -586,7 +586,7 @@ namespace Mapping
 									state = 0;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var23_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

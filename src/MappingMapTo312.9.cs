@@ -70,14 +70,14 @@ namespace Mapping
 							return false;
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F64", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F64", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							// F274 is copied as text, taking only the first matching node.
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F274", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -239,7 +239,7 @@ namespace Mapping
 							state = 2;
 							// L0 gets its children lazily through seq39_join, which receives the
 							// twelve header sequences in the same positional order.
-							current = Core.CreateElement(Core.CreateQName("L0", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -268,7 +268,7 @@ namespace Mapping
 							// The arguments are deliberately not in the order the caches were
 							// built. seq40_join takes them positionally, so swapping two of them
 							// puts each value under the wrong output element.
-							current = Core.CreateElement(Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq40_join(var20_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var17_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq40_join(var20_filter_elements_nodename, var19_filter_elements_nodename, var16_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, var17_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -307,7 +307,7 @@ namespace Mapping
 							var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F60", var27_first));
 							// Positional argument order for seq41_join matters here as well. C3 is
 							// read from the LoopL1 node itself, not from L1, and is passed last.
-							current = Core.CreateElement(Core.CreateQName("LoopL1", "http://www.kofax.com/2014/edixml"), new seq41_join(var33_filter_elements_nodename, var45_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var29_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LoopL1", "http://www.galtarix.com/2014/edixml"), new seq41_join(var33_filter_elements_nodename, var45_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var29_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var28_filter_elements_nodename, var26_filter_elements_nodename));
 							pos++;
 							return true;
 						case 7:
@@ -317,7 +317,7 @@ namespace Mapping
 							// L7 is optional. When the captured sequence is empty, no element is
 							// produced and control goes straight to the LoopH1 loop.
 							if (!(Core.Exists(closure.var46_filter_elements_nodename))) { state = 11; continue; }
-							current = Core.CreateElement(Core.CreateQName("L7", "http://www.kofax.com/2014/edixml"), new seq44_join(closure.var46_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml"), new seq44_join(closure.var46_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -339,7 +339,7 @@ namespace Mapping
 							var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F63", var48_first));
 							var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F209", var48_first));
 							var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F200", var48_first));
-							current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"), new seq45_join(var48_first, var54_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, (IMFNode) var47_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("LoopH1", "http://www.galtarix.com/2014/edixml"), new seq45_join(var48_first, var54_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, (IMFNode) var47_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 13:
@@ -468,13 +468,13 @@ namespace Mapping
 							// DecimalToString to normalise their text, for example "007.50"
 							// becomes "7.5". Text that does not parse as a decimal fails here, not
 							// later in the output.
-							current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
 							state = 7;
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) { state = 7; goto case 7; }
-							current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 7:
@@ -482,55 +482,55 @@ namespace Mapping
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) { state = 10; goto case 10; }
 							// F221 is copied as text without decimal normalisation, unlike F213,
 							// F220, F81, F183 and F80.
-							current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 10:
 							state = 13;
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) { state = 13; goto case 13; }
-							current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 13:
 							state = 16;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) { state = 16; goto case 16; }
-							current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 16:
 							state = 19;
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) { state = 19; goto case 19; }
-							current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 19:
 							state = 22;
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) { state = 22; goto case 22; }
-							current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 22:
 							state = 25;
 							if (!(Core.Exists(closure.var8_filter_elements_nodename))) { state = 25; goto case 25; }
-							current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 25:
 							state = 28;
 							if (!(Core.Exists(closure.var9_filter_elements_nodename))) { state = 28; goto case 28; }
-							current = Core.CreateElement(Core.CreateQName("F211", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F211", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 28:
 							state = 31;
 							if (!(Core.Exists(closure.var10_filter_elements_nodename))) { state = 31; goto case 31; }
-							current = Core.CreateElement(Core.CreateQName("F458", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F458", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 31:
 							state = 34;
 							if (!(Core.Exists(closure.var11_filter_elements_nodename))) { state = 34; goto case 34; }
-							current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 						// Last field. An absent F56 ends enumeration at once, so the L0 element
@@ -540,7 +540,7 @@ namespace Mapping
 							// Only the first item of each sequence is used. Repeated source
 							// elements with the same name are dropped.
 							if (!(Core.Exists(closure.var12_filter_elements_nodename))) { state = 0; return false; }
-							current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 					}

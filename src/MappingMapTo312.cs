@@ -3,7 +3,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Core;
 using Dalnezo.Types;
 
 namespace Mapping

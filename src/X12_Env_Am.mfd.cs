@@ -162,6 +162,11 @@ namespace Mapping
 			yield return core.CreateElement(core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI15", (IMFNode)core.First(var1_filter_elements_nodename))))));
 		}
 
+		private IEnumerable seq57_seq_(IEnumerable var1_filter_elements_nodename) {
+			yield return core.CreateElement(core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI16", (IMFNode)core.First(var1_filter_elements_nodename))))))));
+			yield return core.CreateElement(core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(var1_filter_elements_nodename))))))));
+		}
+
 		private partial class seq4_join : IEnumerable
 		{
 			private IEnumerable var1_filter_elements_nodename;

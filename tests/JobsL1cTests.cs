@@ -36,5 +36,18 @@ namespace Mapping.Tests
 			Assert.Equal("8.5", Jobs.Values(Jobs.Child(equipment[0], "L4"), "F65").Single());
 			Assert.Equal("ITEM42", Jobs.Values(Jobs.Child(equipment[0], "G2"), "F314").Single());
 		}
+
+		[Fact]
+		public void MapTo312CopiesArrivalNotice()
+		{
+			XElement[] messages = Jobs.Run("MapTo312", "312.edi", "Message_312");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-04", "2024-04-05" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Q3"), "F45").Single()));
+			Assert.Equal("1.085", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(Jobs.Children(messages[0], "LoopLX")[0], "LoopL0"), "LoopL1"), "C3"), "F280").Single());
+			Assert.Equal("400", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopL1"), "L1"), "F150").Single());
+			Assert.Equal(new[] { "AVAILABLE FOR PICKUP", "AFTER CUSTOMS", "STORAGE FREE 5 DAYS" }, Jobs.Children(messages[0], "K1").SelectMany(k => Jobs.Values(k, "F61")));
+			Assert.Equal("IV", Jobs.Values(Jobs.Child(messages[0], "L11"), "F128").Single());
+			Assert.Equal(new[] { "41", "5" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "SE"), "F96").Single()));
+		}
 	}
 }
