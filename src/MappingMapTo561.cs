@@ -1,5 +1,5 @@
 using Dalnezo;
-using Dalnezo.Collections;
+using Functions = Dalnezo.Functions;
 using Dalnezo.IO;
 using Dalnezo.Types;
 using System.Collections.Generic;
@@ -10,7 +10,6 @@ using System;
 using System.IO;
 using System.Web;
 using Dalnezo.Xml;
-using Dalnezo.Text;
 using Dalnezo.TextParser;
 using Dalnezo.Mapforce;
 
