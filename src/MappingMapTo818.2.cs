@@ -77,14 +77,14 @@ namespace Mapping
 								// Output order is fixed by the state sequence: ST first, then BSC,
 								// then one LoopN11 per source loop, then SE. Changing the state
 								// numbers changes the element order in the XML.
-								current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first,closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first,closure.var2_create_qname));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("BSC", "http://www.kofax.com/2014/edixml"), new seq8_seq_(closure.var3_first,closure.var4_create_qname,closure.var5_create_qname));
+								current = Core.CreateElement(Core.CreateQName("BSC", "http://www.galtarix.com/2014/edixml"), new seq8_seq_(closure.var3_first,closure.var4_create_qname,closure.var5_create_qname));
 								pos++;
 								return true;
 							}
@@ -120,7 +120,7 @@ namespace Mapping
 									// The current LoopN11 node is passed down so that seq9_join
 									// can read its REF, AMT, LoopLIN and LoopN1 children; the two
 									// QNames from the outer closure are forwarded unchanged.
-									current = Core.CreateElement(Core.CreateQName("LoopN11", "http://www.kofax.com/2014/edixml"), new seq9_join(var8_first,var9_filter_elements_nodename,var10_filter_elements_nodename,(IMFNode)var7_filter_elements_nodename.Current,closure.var4_create_qname,closure.var5_create_qname));
+									current = Core.CreateElement(Core.CreateQName("LoopN11", "http://www.galtarix.com/2014/edixml"), new seq9_join(var8_first,var9_filter_elements_nodename,var10_filter_elements_nodename,(IMFNode)var7_filter_elements_nodename.Current,closure.var4_create_qname,closure.var5_create_qname));
 									pos++;
 									return true;
 								}
@@ -137,7 +137,7 @@ namespace Mapping
 								// SE.
 								MFEnumerator.Dispose(var7_filter_elements_nodename);
 									var7_filter_elements_nodename = null;
-								current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq25_seq_(closure.var11_first,closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq25_seq_(closure.var11_first,closure.var2_create_qname));
 								pos++;
 								return true;
 							}
@@ -235,7 +235,7 @@ namespace Mapping
 								// Only the first F143 under the source node is read, and any
 								// duplicates are dropped. The element is always created, even when
 								// the source field is absent.
-								current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -322,7 +322,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -349,7 +349,7 @@ namespace Mapping
 							case 4:
 							{
 								this.state = 0;
-								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_3", closure.var1_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_3", closure.var1_first)))))));
 								pos++;
 								return true;
 							}
@@ -432,7 +432,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("N11", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N11", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -455,7 +455,7 @@ namespace Mapping
 									// loop: seq11_join both tests and reads each of them.
 									var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var5_filter_elements_nodename.Current));
 									var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var5_filter_elements_nodename.Current));
-									current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq11_join((IMFNode)var5_filter_elements_nodename.Current,var6_filter_elements_nodename,var7_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq11_join((IMFNode)var5_filter_elements_nodename.Current,var6_filter_elements_nodename,var7_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -481,7 +481,7 @@ namespace Mapping
 								{this.state = 7;}
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq12_seq_((IMFNode)var8_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq12_seq_((IMFNode)var8_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -539,7 +539,7 @@ namespace Mapping
 									// seq13_join's constructor expects, which is not the order in
 									// which they were built. Reordering these arguments silently
 									// swaps fields in the output.
-									current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://www.kofax.com/2014/edixml"), new seq13_join(var18_filter_elements_nodename,var10_first,var19_filter_elements_nodename,var25_filter_elements_nodename,var32_filter_elements_nodename,var16_filter_elements_nodename,var29_filter_elements_nodename,var20_filter_elements_nodename,var37_filter_elements_nodename,var14_filter_elements_nodename,var30_filter_elements_nodename,var24_filter_elements_nodename,var36_filter_elements_nodename,var13_filter_elements_nodename,var28_filter_elements_nodename,var23_filter_elements_nodename,var35_filter_elements_nodename,var12_filter_elements_nodename,var27_filter_elements_nodename,var21_filter_elements_nodename,var33_filter_elements_nodename,var11_filter_elements_nodename,var38_filter_elements_nodename,var26_filter_elements_nodename,var34_filter_elements_nodename,var17_filter_elements_nodename,var31_filter_elements_nodename,var22_filter_elements_nodename,var39_filter_elements_nodename,var15_filter_elements_nodename,(IMFNode)var9_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), new seq13_join(var18_filter_elements_nodename,var10_first,var19_filter_elements_nodename,var25_filter_elements_nodename,var32_filter_elements_nodename,var16_filter_elements_nodename,var29_filter_elements_nodename,var20_filter_elements_nodename,var37_filter_elements_nodename,var14_filter_elements_nodename,var30_filter_elements_nodename,var24_filter_elements_nodename,var36_filter_elements_nodename,var13_filter_elements_nodename,var28_filter_elements_nodename,var23_filter_elements_nodename,var35_filter_elements_nodename,var12_filter_elements_nodename,var27_filter_elements_nodename,var21_filter_elements_nodename,var33_filter_elements_nodename,var11_filter_elements_nodename,var38_filter_elements_nodename,var26_filter_elements_nodename,var34_filter_elements_nodename,var17_filter_elements_nodename,var31_filter_elements_nodename,var22_filter_elements_nodename,var39_filter_elements_nodename,var15_filter_elements_nodename,(IMFNode)var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -571,7 +571,7 @@ namespace Mapping
 									var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var41_first));
 									// The two QNames received from seq6_join are passed on to
 									// seq17_join unchanged.
-									current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq17_join(var41_first,var42_filter_elements_nodename,var44_filter_elements_nodename,var45_filter_elements_nodename,var43_filter_elements_nodename,var46_filter_elements_nodename,(IMFNode)var40_filter_elements_nodename.Current,closure.var47_create_qname,closure.var48_create_qname));
+									current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq17_join(var41_first,var42_filter_elements_nodename,var44_filter_elements_nodename,var45_filter_elements_nodename,var43_filter_elements_nodename,var46_filter_elements_nodename,(IMFNode)var40_filter_elements_nodename.Current,closure.var47_create_qname,closure.var48_create_qname));
 									pos++;
 									return true;
 								}
@@ -721,7 +721,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F614", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F614", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F614", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F614", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -731,7 +731,7 @@ namespace Mapping
 								// When F310 is missing, the code jumps straight to F127 within the
 								// same MoveNext call, so no empty element is produced.
 								if (!Core.Exists(closure.var2_filter_elements_nodename)){{state = 5;goto case 5;}}
-								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -740,7 +740,7 @@ namespace Mapping
 								this.state = 0;
 								// When F127 is missing, the sequence ends here and returns false.
 								if (!Core.Exists(closure.var3_filter_elements_nodename)){{state = 0;return false;}}
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -823,7 +823,7 @@ namespace Mapping
 								state = 2;
 								// F128 is written even when the source REF has no F128, because
 								// only F127 and F352 are guarded by Exists.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -831,7 +831,7 @@ namespace Mapping
 							{
 								state = 5;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)){{state = 5;goto case 5;}}
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -839,7 +839,7 @@ namespace Mapping
 							{
 								this.state = 0;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)){{state = 0;return false;}}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

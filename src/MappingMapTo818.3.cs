@@ -2,7 +2,6 @@
 using Dalnezo.Mapforce;
 using T=Dalnezo.CoreTypes;
 using F=Dalnezo.Functions.Core;
-using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 
 	public partial class MappingMapTo818 : 
 		Dalnezo.TraceProvider
@@ -58,7 +57,7 @@ using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 								state = 2;
 								// Only the first F522 child is read, so any further F522 children
 								// of the same node are ignored. Its text is copied unchanged.
-								this.current = F.CreateElement(F.CreateQName("F522", "http://www.kofax.com/2014/edixml"), F.Box(T.NodeToString((IMFNode)F.First(F.FilterElements("F522", closure.var1_current)))));
+								this.current = F.CreateElement(F.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), F.Box(T.NodeToString((IMFNode)F.First(F.FilterElements("F522", closure.var1_current)))));
 								// Position counts the elements returned so far, so it is 1 after
 								// F522 and 2 after F782.
 								pos++;
@@ -70,7 +69,7 @@ using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 								// rather than copied, which normalises the amount. The text must
 								// therefore parse as a decimal, unlike F522, which is passed
 								// through as plain text. Only the first F782 child is used.
-								this.current = F.CreateElement(F.CreateQName("F782", "http://www.kofax.com/2014/edixml"), F.Box(T.DecimalToString(T.ParseDecimal(T.NodeToString((IMFNode)F.First(F.FilterElements("F782", closure.var1_current)))))));
+								this.current = F.CreateElement(F.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), F.Box(T.DecimalToString(T.ParseDecimal(T.NodeToString((IMFNode)F.First(F.FilterElements("F782", closure.var1_current)))))));
 								pos++;
 								return true;
 							}
@@ -218,7 +217,7 @@ using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 								// LIN is always produced exactly once, even when the node has no
 								// PID or AMT children. Its children are built lazily by seq14_join
 								// from the values given to the constructor.
-								this.current = F.CreateElement(F.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
+								this.current = F.CreateElement(F.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -253,7 +252,7 @@ using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 									// differs from the order the caches are built above (F750,
 									// F559, F751, F352, F752, F822, F1073). Keep this argument
 									// order if the lines above are reordered.
-									this.current = F.CreateElement(F.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var32_filter_elements_nodename.Current, var34_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename));
+									this.current = F.CreateElement(F.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var32_filter_elements_nodename.Current, var34_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -279,7 +278,7 @@ using C=Dalnezo.CustomFunctionUtils.MFCustomFunctionHost.Core;
 								} else {
 									// Each AMT child becomes one AMT element. Its content comes
 									// from seq16_seq_ over that child.
-									this.current = F.CreateElement(F.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq16_seq_((IMFNode)var40_filter_elements_nodename.Current));
+									this.current = F.CreateElement(F.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq16_seq_((IMFNode)var40_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

@@ -3,7 +3,6 @@ namespace Mapping {
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
 	using System.Collections;
-	using MappingHelper = Mapping.BuiltInFunctionsCS;
 	using Core = Dalnezo.Functions.Core;
 
 	public partial class MappingMapTo818 : Dalnezo.TraceProvider {

@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo818, MapTo819, MapTo830 and MapTo832 on their inputs in tests/data.
+	/// </summary>
+	public class JobsL2bTests
+	{
+		[Fact]
+		public void MapTo818CopiesCommissionSalesReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo818", "818.edi", "Message_818");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-15", "2024-02-01", "2024-02-29" }, new[] { "F373_1", "F373_2", "F373_3" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BSC"), n).Single()));
+			XElement n11 = Jobs.Children(messages[0], "LoopN11").First();
+			Assert.Equal(new[] { "15250.75", "762.54" }, Jobs.Children(n11, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			XElement lin = Jobs.Child(Jobs.Children(n11, "LoopN1").First(), "LoopLIN");
+			Assert.Equal(new[] { "COPPER SAUCEPAN 2QT", "CLEARANCE" }, Jobs.Children(lin, "PID").Select(p => Jobs.Values(p, "F352").Single()));
+			Assert.Equal(new[] { "2870.25", "143.51" }, Jobs.Children(lin, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal("-125.4", Jobs.Values(messages[1], "F782").Single());
+		}
+	}
+}
