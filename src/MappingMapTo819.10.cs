@@ -6,10 +6,6 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using dalnezo = Dalnezo;
 using core = Dalnezo.Functions.Core;
-using leaf = Dalnezo.Functions.Leaf;
-using node = Dalnezo.Functions.Node;
-using uuid = Dalnezo.Functions.Uuid;
-using xmldb = Dalnezo.Functions.XmlDB;
 
 namespace Mapping
 {
@@ -129,7 +125,7 @@ namespace Mapping
 							// F128 is emitted without an existence check, so every result of this
 							// sequence starts with an F128 element. Only F127 and F352 are
 							// optional.
-							current = core.CreateElement(core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
+							current = core.CreateElement(core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", closure.var1_current)))));
 							
 							pos++;
 							return true;
@@ -142,7 +138,7 @@ namespace Mapping
 							if (!core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -151,7 +147,7 @@ namespace Mapping
 							if (!core.Exists(closure.var3_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -197,7 +193,7 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F374", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F374", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -220,7 +216,7 @@ namespace Mapping
 							
 							// F337 is parsed as a time and re-serialized, so the output holds the
 							// time type's string form instead of the source text.
-							current = core.CreateElement(core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F337", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F337", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						 case 8:
@@ -228,7 +224,7 @@ namespace Mapping
 							if (!core.Exists(core.FilterElements("F623", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F623", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F623", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -239,7 +235,7 @@ namespace Mapping
 							
 							// F624 is parsed as a decimal and re-serialized, so the output holds
 							// the decimal type's canonical form instead of the source text.
-							current = core.CreateElement(core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F624", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F624", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
@@ -248,7 +244,7 @@ namespace Mapping
 							if (!core.Exists(core.FilterElements("F1250", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
 								goto case 17;
 							
-							current = core.CreateElement(core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1250", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1250", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -257,7 +253,7 @@ namespace Mapping
 							if (!core.Exists(core.FilterElements("F1251", (IMFNode)core.First(closure.var1_filter_elements_nodename))))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1251", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1251", (IMFNode)core.First(closure.var1_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -299,7 +295,7 @@ namespace Mapping
 							state = 2;
 							// F366 is read straight from the current node, while the other fields
 							// arrive as sequences the caller has already filtered.
-							current = core.CreateElement(core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F366", closure.var1_current)))));
+							current = core.CreateElement(core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F366", closure.var1_current)))));
 							
 							pos++;
 							return true;
@@ -308,7 +304,7 @@ namespace Mapping
 							if (!core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -317,7 +313,7 @@ namespace Mapping
 							if (!core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 							
-							current = core.CreateElement(core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -326,7 +322,7 @@ namespace Mapping
 							if (!core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -335,7 +331,7 @@ namespace Mapping
 							if (!core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							
-							current = core.CreateElement(core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -344,7 +340,7 @@ namespace Mapping
 							if (!core.Exists(closure.var6_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -408,7 +404,7 @@ namespace Mapping
 							// The decimal round trip normalizes the amount to the decimal type's
 							// string form. The value must parse as a decimal, because it is not
 							// copied verbatim.
-							current = core.CreateElement(core.CreateQName("F354", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F354", closure.var1_first)))))));
+							current = core.CreateElement(core.CreateQName("F354", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F354", closure.var1_first)))))));
 							
 							pos++;
 							return true;
@@ -417,7 +413,7 @@ namespace Mapping
 							if (!core.Exists(closure.var2_filter_elements_nodename))
 								goto case 5;
 							
-							current = core.CreateElement(core.CreateQName("F347", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F347", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -426,7 +422,7 @@ namespace Mapping
 							if (!core.Exists(closure.var3_filter_elements_nodename))
 								goto case 8;
 							
-							current = core.CreateElement(core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -435,7 +431,7 @@ namespace Mapping
 							if (!core.Exists(closure.var4_filter_elements_nodename))
 								goto case 11;
 							
-							current = core.CreateElement(core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -444,7 +440,7 @@ namespace Mapping
 							if (!core.Exists(closure.var5_filter_elements_nodename))
 								goto case 14;
 							
-							current = core.CreateElement(core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
+							current = core.CreateElement(core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))))));
 							
 							pos++;
 							return true;
@@ -453,7 +449,7 @@ namespace Mapping
 							if (!core.Exists(closure.var6_filter_elements_nodename))
 								goto case 17;
 							
-							current = core.CreateElement(core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -462,7 +458,7 @@ namespace Mapping
 							if (!core.Exists(closure.var7_filter_elements_nodename))
 								return false;
 							
-							current = core.CreateElement(core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
+							current = core.CreateElement(core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))));
 							
 							pos++;
 							return true;
@@ -524,7 +520,7 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F96", closure.var1_first)))))));
+							current = core.CreateElement(core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F96", closure.var1_first)))))));
 							
 							pos++;
 							return true;
@@ -584,13 +580,13 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F97", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F97", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 0;
-							current = core.CreateElement(core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F28", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F28", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
@@ -640,13 +636,13 @@ namespace Mapping
 					{
 						 case 1:
 							state = 2;
-							current = core.CreateElement(core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI16", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI16", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;
 						 case 2:
 							state = 0;
-							current = core.CreateElement(core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
+							current = core.CreateElement(core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("FI12", (IMFNode)core.First(closure.var1_filter_elements_nodename))))))));
 							
 							pos++;
 							return true;

@@ -18,17 +18,13 @@ namespace Mapping
 	using global::System.Text;
 	using global::System.Threading;
 	using global::System.Web;
-	using global::System.Web.UI;
 	
 	using global::Dalnezo;
 	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Mapforce.Schema;
 	
 	using xs = global::System.Xml.Schema;
-	using fn = global::Dalnezo.Xslt.FunctionLibrary;
 	using Core = global::Dalnezo.Functions.Core;
-	using xf = global::Dalnezo.Functions.XPath;
 	
 	public partial class MappingMapTo819 : Dalnezo.TraceProvider {
 
@@ -50,7 +46,7 @@ namespace Mapping
 								state = 2;;
 								// F613 and the F373 date have no Exists check, so they are always
 								// emitted. The three fields after them appear only when present.
-								current=Core.CreateElement(Core.CreateQName("F613", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F613", closure.var1_first)))));
+								current=Core.CreateElement(Core.CreateQName("F613", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F613", closure.var1_first)))));
 								// pos counts only elements actually returned, so Position is the
 								// 1-based index of Current. After the first element it is 1, and
 								// skipped fields leave no gap.
@@ -76,7 +72,7 @@ namespace Mapping
 								state = 6;;
 								// Only the first matching node is written, and any further nodes
 								// with the same name are ignored.
-								current=Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename))));
+								current=Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -87,7 +83,7 @@ namespace Mapping
 									goto case 9;;
 								}
 								state = 9;;
-								current=Core.CreateElement(Core.CreateQName("F781", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename))));
+								current=Core.CreateElement(Core.CreateQName("F781", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -100,7 +96,7 @@ namespace Mapping
 								// This is the last step, so state is cleared first and the next
 								// call returns false.
 								state = 0;
-								current=Core.CreateElement(Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename))));
+								current=Core.CreateElement(Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 	
@@ -218,13 +214,13 @@ namespace Mapping
 								// called again in every case, so each step reads that sequence
 								// anew rather than a kept node. Cases 1 and 2 have no Exists
 								// check, so F98_1 and F100_1 are always emitted.
-								current=Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_1", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_1", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
 							case 2:
 								state = 3;;
-								current=Core.CreateElement(Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_1", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_1", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -243,7 +239,7 @@ namespace Mapping
 								// The F280 text is parsed as a decimal and written back, so the
 								// output holds the normalized decimal form rather than the source
 								// text.
-								current=Core.CreateElement(Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F280", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F280", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -254,7 +250,7 @@ namespace Mapping
 									goto case 9;;
 								}
 								state = 9;;
-								current=Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_2", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F98_2", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -265,7 +261,7 @@ namespace Mapping
 									goto case 12;;
 								}
 								state = 12;;
-								current=Core.CreateElement(Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_2", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F100_2", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -276,7 +272,7 @@ namespace Mapping
 									goto case 15;;
 								}
 								state = 15;;
-								current=Core.CreateElement(Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F669", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F669", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -287,7 +283,7 @@ namespace Mapping
 									goto case 18;;
 								}
 								state = 18;;
-								current=Core.CreateElement(Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_1", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_1", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -300,7 +296,7 @@ namespace Mapping
 								state = 21;;
 								// Date fields (F373_n) and time fields (F337_n) are also parsed
 								// and formatted again. All other fields are copied as text.
-								current=Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_1", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_1", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -311,7 +307,7 @@ namespace Mapping
 									goto case 24;;
 								}
 								state = 24;;
-								current=Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_1", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_1", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -322,7 +318,7 @@ namespace Mapping
 									goto case 27;;
 								}
 								state = 27;;
-								current=Core.CreateElement(Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_2", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_2", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -333,7 +329,7 @@ namespace Mapping
 									goto case 30;;
 								}
 								state = 30;;
-								current=Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_2", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_2", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -344,7 +340,7 @@ namespace Mapping
 									goto case 33;;
 								}
 								state = 33;;
-								current=Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_2", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_2", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -355,7 +351,7 @@ namespace Mapping
 									goto case 36;;
 								}
 								state = 36;;
-								current=Core.CreateElement(Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_3", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_3", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -366,7 +362,7 @@ namespace Mapping
 									goto case 39;;
 								}
 								state = 39;;
-								current=Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_3", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_3", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -377,7 +373,7 @@ namespace Mapping
 									goto case 42;;
 								}
 								state = 42;;
-								current=Core.CreateElement(Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_3", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_3", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -388,7 +384,7 @@ namespace Mapping
 									goto case 45;;
 								}
 								state = 45;;
-								current=Core.CreateElement(Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_4", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_4", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -399,7 +395,7 @@ namespace Mapping
 									goto case 48;;
 								}
 								state = 48;;
-								current=Core.CreateElement(Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_4", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_4", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -410,7 +406,7 @@ namespace Mapping
 									goto case 51;;
 								}
 								state = 51;;
-								current=Core.CreateElement(Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_4", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_4", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -421,7 +417,7 @@ namespace Mapping
 									goto case 54;;
 								}
 								state = 54;;
-								current=Core.CreateElement(Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_5", Core.First(closure.var1_filter_elements_nodename))))));
+								current=Core.CreateElement(Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F374_5", Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 	
@@ -432,7 +428,7 @@ namespace Mapping
 									goto case 57;;
 								}
 								state = 57;;
-								current=Core.CreateElement(Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_5", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Core.First(Core.FilterElements("F373_5", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	
@@ -445,7 +441,7 @@ namespace Mapping
 								// state is cleared before the last element is returned, so the
 								// following MoveNext leaves the loop at once and returns false.
 								state = 0;
-								current=Core.CreateElement(Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_5", Core.First(closure.var1_filter_elements_nodename))))))));
+								current=Core.CreateElement(Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Core.First(Core.FilterElements("F337_5", Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 	

@@ -37,7 +37,7 @@ namespace Mapping
 							}
 							// Only the first matching source node is used and its text is copied
 							// unchanged. Any further nodes with the same name are ignored.
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F336","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F336","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 4:
@@ -47,7 +47,7 @@ namespace Mapping
 								state = 7;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F333","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F333","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 7:
@@ -60,7 +60,7 @@ namespace Mapping
 							// The text is parsed as a decimal and written back out. It must be a
 							// decimal the runtime accepts, and the output is the runtime's decimal
 							// rendering rather than the original characters.
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F338","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F338","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 10:
@@ -73,7 +73,7 @@ namespace Mapping
 							// The text is parsed as a date and written back out, so the source
 							// must hold a date the runtime can parse. The output uses the
 							// runtime's date format.
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F370","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F370","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 13:
@@ -83,7 +83,7 @@ namespace Mapping
 								state = 16;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F351","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F351","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 16:
@@ -93,7 +93,7 @@ namespace Mapping
 								state = 19;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F446","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F446","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 19:
@@ -103,7 +103,7 @@ namespace Mapping
 								state = 22;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F386","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F386","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 22:
@@ -113,7 +113,7 @@ namespace Mapping
 								state = 25;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 25:
@@ -123,7 +123,7 @@ namespace Mapping
 								state = 28;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F388","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F388","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 28:
@@ -133,7 +133,7 @@ namespace Mapping
 								state = 31;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F389","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F389","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 31:
@@ -143,7 +143,7 @@ namespace Mapping
 								state = 34;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F342","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F342","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 34:
@@ -153,7 +153,7 @@ namespace Mapping
 								state = 37;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 37:
@@ -163,7 +163,7 @@ namespace Mapping
 								state = 40;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F765","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F765","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 40:
@@ -173,7 +173,7 @@ namespace Mapping
 								state = 43;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F107","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F107","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 43:
@@ -185,7 +185,7 @@ namespace Mapping
 								state = 0;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))))));
 							pos++;
 							return true;
 					}
@@ -298,7 +298,7 @@ namespace Mapping
 							state = 2;
 							// N1 is always emitted first, with no existence check. Its children
 							// come from seq12_join using the values handed to this join.
-							current = 			Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1","http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = 			Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1","http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -319,7 +319,7 @@ namespace Mapping
 								// One N2 is emitted per matching source element. Its children are
 								// produced by seq13_map from that source element when the output
 								// is read.
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2","http://www.kofax.com/2014/edixml"), new seq13_map((IMFNode) var8_filter_elements_nodename.Current));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2","http://www.galtarix.com/2014/edixml"), new seq13_map((IMFNode) var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -341,7 +341,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = 							    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3","http://www.kofax.com/2014/edixml"), new seq14_map((IMFNode) var9_filter_elements_nodename.Current));
+								current = 							    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"), new seq14_map((IMFNode) var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -357,7 +357,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4","http://www.kofax.com/2014/edixml"), new seq15_join(closure.var10_filter_elements_nodename));
+							current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4","http://www.galtarix.com/2014/edixml"), new seq15_join(closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 						//REF
@@ -380,7 +380,7 @@ namespace Mapping
 								// with First without filtering the source again.
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode) var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) var11_filter_elements_nodename.Current));
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq16_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq16_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -404,7 +404,7 @@ namespace Mapping
 								// A cache is built per MSG source element, so each output MSG
 								// reads only its own F934 children.
 								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F934", (IMFNode) var14_filter_elements_nodename.Current));
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG","http://www.kofax.com/2014/edixml"), new seq17_join((IMFNode) var14_filter_elements_nodename.Current, var15_filter_elements_nodename));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG","http://www.galtarix.com/2014/edixml"), new seq17_join((IMFNode) var14_filter_elements_nodename.Current, var15_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -437,7 +437,7 @@ namespace Mapping
 								// field is passed next to the other _1 field, and each _2 next to
 								// the other _2. Reordering them here changes which source value
 								// lands in which PER child.
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new seq18_join((IMFNode) var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), new seq18_join((IMFNode) var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename, var21_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -542,7 +542,7 @@ namespace Mapping
 							state = 2;
 							// F98_1 is read straight from the first node and is emitted without an
 							// existence check, unlike every field after it.
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1",closure.var1_first))))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1",closure.var1_first))))));
 							pos++;
 							return true;
 						case 2:
@@ -554,7 +554,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 5:
@@ -564,7 +564,7 @@ namespace Mapping
 								state = 8;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 8:
@@ -574,7 +574,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 11:
@@ -584,7 +584,7 @@ namespace Mapping
 								state = 14;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 							pos++;
 							return true;
 						case 14:
@@ -596,7 +596,7 @@ namespace Mapping
 								state = 0;
 								continue;
 							}
-							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+							current = 			            Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 							pos++;
 							return true;
 					}
@@ -680,7 +680,7 @@ namespace Mapping
 							{
 								// Each matching child becomes its own F93 element. An N2 with no
 								// F93 children produces an empty N2.
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -775,7 +775,7 @@ namespace Mapping
 							{
 								// Each matching child becomes its own F166 element. An N3 with no
 								// F166 children produces an empty N3.
-								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = 			    Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}

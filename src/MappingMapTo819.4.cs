@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System;

@@ -28,7 +28,7 @@ namespace Mapping
               {
                 case 1:
                   state = 2;
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("JIL", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("JIL", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname));
                   pos++;
                   return true;
                 case 2:
@@ -61,7 +61,7 @@ namespace Mapping
                   // seq21_join takes them in its own constructor order (F750, F559, F751, F352,
                   // F752, F822, F1073), and that order sets the order of the PID children in the
                   // output.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var15_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
                   pos++;
                   return true;
                 case 4:
@@ -90,7 +90,7 @@ namespace Mapping
                   // seq22_join gets the REF node as well as the two caches because it reads the
                   // mandatory F128 straight from that node and copies only the optional F127 and
                   // F352 from the caches.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename));
                   pos++;
                   return true;
                 case 7:
@@ -109,7 +109,7 @@ namespace Mapping
                   var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
                   // MSG carries a single optional field, so seq23_join gets the MSG node plus one
                   // cache.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename));
                   pos++;
                   return true;
                 case 10:
@@ -138,7 +138,7 @@ namespace Mapping
                   // seq24_join is not given the MEA node itself, only the ten caches in its own
                   // argument order (F737, F738, F739, C001, F740, F741, F935, F936, F752, F1373),
                   // so every MEA child it writes must come from one of these lists.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq24_join(var25_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq24_join(var25_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var34_filter_elements_nodename));
                   pos++;
                   return true;
                 case 13:
@@ -172,7 +172,7 @@ namespace Mapping
                   // order they were built above. If a field is added or removed, that argument
                   // list and the constructor must change together, or values will land under the
                   // wrong element names.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var49_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename));
                   pos++;
                   return true;
                 case 16:
@@ -192,7 +192,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PSA", "http://www.kofax.com/2014/edixml"), new seq27_seq_(closure.var50_filter_elements_nodename, closure.var5_create_qname));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PSA", "http://www.galtarix.com/2014/edixml"), new seq27_seq_(closure.var50_filter_elements_nodename, closure.var5_create_qname));
                     pos++;
                     return true;
                   }
@@ -217,7 +217,7 @@ namespace Mapping
                   // seq28_join reuses the header QNames and the summary QName held by the closure,
                   // together with this loop's own JID fields and the LoopJID node, so every detail
                   // loop shares the element names of the top-level JIL block.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopJID", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var1_create_qname, var52_first, closure.var3_create_qname, var54_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, closure.var9_create_qname));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopJID", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_create_qname, var52_first, closure.var3_create_qname, var54_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var53_filter_elements_nodename, closure.var5_create_qname, (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, closure.var9_create_qname));
                   pos++;
                   return true;
                 case 22:
@@ -360,7 +360,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -373,7 +373,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -486,7 +486,7 @@ namespace Mapping
                   state = 2;
                   // F349 is read straight from the node and not checked with Exists first, so an
                   // element is written even when the source PID has no F349.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.var1_current)))));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F349", closure.var1_current)))));
                   pos++;
                   return true;
                 case 2:
@@ -498,7 +498,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -511,7 +511,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -524,7 +524,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -537,7 +537,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -550,7 +550,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -563,7 +563,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -576,7 +576,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -648,7 +648,7 @@ namespace Mapping
                   state = 2;
                   // F128 is always written even when the source REF lacks it, because it is read
                   // straight from the node and not checked with Exists first.
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
                   pos++;
                   return true;
                 case 2:
@@ -660,7 +660,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
                     pos++;
                     return true;
                   }
@@ -675,7 +675,7 @@ namespace Mapping
                   }
                   else
                   {
-                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
                     pos++;
                     return true;
                   }

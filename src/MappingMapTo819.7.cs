@@ -24,7 +24,7 @@ namespace Mapping
                 // The enumerator is a resumable state machine. Each case stores the next state
                 // before it yields, so the following MoveNext call continues with the next output
                 // element. F248 has no Exists check and is always written, as the first element.
-                current = Core.CreateElement(Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", closure.var1_current)))));
                 // pos counts only the elements actually yielded. Skipped optional fields do not
                 // advance it, so Position reflects the output and not the number of states
                 // visited.
@@ -37,7 +37,7 @@ namespace Mapping
                 // element is written. The remaining optional fields follow the same pattern.
                 if (!Core.Exists(closure.var2_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
@@ -47,21 +47,21 @@ namespace Mapping
                 state = 8;
                 if (!Core.Exists(closure.var3_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
                 state = 9;
                 // F331 is written unconditionally, like F248. It sits between the optional fields,
                 // so the output order is fixed by the case chain and not by the source document.
-                current = Core.CreateElement(Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", closure.var1_current)))));
+                current = Core.CreateElement(Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", closure.var1_current)))));
                 pos++;
                 return true;
               case 9:
                 state = 12;
                 if (!Core.Exists(closure.var4_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               case 12:
@@ -71,70 +71,70 @@ namespace Mapping
                 // Decimal fields are parsed and then re-formatted. The output holds the normalized
                 // decimal text rather than the raw source text, so the source value must be
                 // parseable as a decimal.
-                current = Core.CreateElement(Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 15:
                 state = 18;
                 if (!Core.Exists(closure.var6_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 18:
                 state = 21;
                 if (!Core.Exists(closure.var7_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               case 21:
                 state = 24;
                 if (!Core.Exists(closure.var8_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 24:
                 state = 27;
                 if (!Core.Exists(closure.var9_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 27:
                 state = 30;
                 if (!Core.Exists(closure.var10_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
                 pos++;
                 return true;
               case 30:
                 state = 33;
                 if (!Core.Exists(closure.var11_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 33:
                 state = 36;
                 if (!Core.Exists(closure.var12_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
                 pos++;
                 return true;
               case 36:
                 state = 39;
                 if (!Core.Exists(closure.var13_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
                 pos++;
                 return true;
               case 39:
                 state = 42;
                 if (!Core.Exists(closure.var14_filter_elements_nodename))
                   continue;
-                current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
                 pos++;
                 return true;
               case 42:
@@ -145,7 +145,7 @@ namespace Mapping
                 // is no later state.
                 if (!Core.Exists(closure.var15_filter_elements_nodename))
                   return false;
-                current = Core.CreateElement(Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+                current = Core.CreateElement(Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
                 pos++;
                 return true;
             }
@@ -220,17 +220,17 @@ namespace Mapping
                 state = 2;
                 // Core.First is taken again in every case rather than cached, so each element is
                 // looked up under the same first node.
-                current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 3:
                 state = 4;
-                current = Core.CreateElement(Core.CreateQName("F826", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F826", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Core.CreateElement(Core.CreateQName("F826", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F826", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 4:
@@ -358,7 +358,7 @@ namespace Mapping
                 state = 2;
                 // JID content is another lazy sequence built from the values captured by this
                 // class. It is evaluated only when the element's content is enumerated.
-                current = Core.CreateElement(Core.CreateQName("JID", "http://www.kofax.com/2014/edixml"), new seq29_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname));
+                current = Core.CreateElement(Core.CreateQName("JID", "http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname));
                 pos++;
                 return true;
               case 2:
@@ -389,7 +389,7 @@ namespace Mapping
                 // Arguments are positional. Their order follows the seq30_join constructor, not
                 // the numbering of the local variables, so reordering them swaps the fields that
                 // end up in the output.
-                current = Core.CreateElement(Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq30_join((IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var14_filter_elements_nodename, var16_filter_elements_nodename, var11_filter_elements_nodename, var17_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename));
                 pos++;
                 return true;
               case 4:
@@ -414,7 +414,7 @@ namespace Mapping
                 var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (IMFNode)var18_filter_elements_nodename.Current));
                 // The DTM content also receives the QName captured by the outer class, alongside
                 // the per-node cached fields.
-                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq31_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, closure.var25_create_qname, var21_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq31_join((IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, closure.var25_create_qname, var21_filter_elements_nodename, var23_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename));
                 pos++;
                 return true;
               case 7:
@@ -433,7 +433,7 @@ namespace Mapping
                 // under PID.
                 var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var26_filter_elements_nodename.Current));
                 var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var26_filter_elements_nodename.Current));
-                current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq32_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq32_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename, var28_filter_elements_nodename));
                 pos++;
                 return true;
               case 10:
@@ -449,7 +449,7 @@ namespace Mapping
                   break;
                 }
                 var30_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F934", (IMFNode)var29_filter_elements_nodename.Current));
-                current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq33_join((IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename));
                 pos++;
                 return true;
               case 13:
@@ -477,7 +477,7 @@ namespace Mapping
                 var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1373", (IMFNode)var31_filter_elements_nodename.Current));
                 // Unlike the other groups, the MEA node itself is not passed on, only its cached
                 // child sequences. Their order must match the seq34_join constructor.
-                current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq34_join(var32_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename));
+                current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq34_join(var32_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var33_filter_elements_nodename, var41_filter_elements_nodename));
                 pos++;
                 return true;
               case 16:

@@ -4,8 +4,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using BuiltIn = Dalnezo.Functions.BuiltIn;
-using Dalnezo.Runtime;
 using CoreTypes = Dalnezo.CoreTypes;
 
 
@@ -61,7 +59,7 @@ namespace Mapping
                             // ignored. The text goes through ParseDecimal and then
                             // DecimalToString, so the output holds the formatted decimal, which
                             // need not match the source characters.
-                            this.current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 6:
@@ -70,7 +68,7 @@ namespace Mapping
                                 state = 9;
                                 goto case 9;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 9:
@@ -79,7 +77,7 @@ namespace Mapping
                                 state = 12;
                                 goto case 12;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F286", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F286", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 12:
@@ -189,7 +187,7 @@ namespace Mapping
                         // It is the only element of this segment that is never skipped.
                         case 1:
                             state = 2;
-                            this.current = Core.CreateElement(Core.CreateQName(@"F349", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F349", closure.var1_current)))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F349", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F349", closure.var1_current)))));
                             pos++;
                             return true;
                         case 2:
@@ -204,7 +202,7 @@ namespace Mapping
                                 state = 5;
                                 goto case 5;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F750", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F750", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 5:
@@ -213,7 +211,7 @@ namespace Mapping
                                 state = 8;
                                 goto case 8;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 8:
@@ -222,7 +220,7 @@ namespace Mapping
                                 state = 11;
                                 goto case 11;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F751", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F751", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 11:
@@ -231,7 +229,7 @@ namespace Mapping
                                 state = 14;
                                 goto case 14;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 14:
@@ -240,7 +238,7 @@ namespace Mapping
                                 state = 17;
                                 goto case 17;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 17:
@@ -249,7 +247,7 @@ namespace Mapping
                                 state = 20;
                                 goto case 20;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F822", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F822", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 20:
@@ -260,7 +258,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F1073", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -339,7 +337,7 @@ namespace Mapping
                         case 1:
                             state = 2;
                             // F374 is read from the current node and written unconditionally.
-                            this.current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F374", closure.var1_current)))));
                             pos++;
                             return true;
                         case 2:
@@ -362,7 +360,7 @@ namespace Mapping
                             }
                             // The time passes through ParseTime and TimeToString, so the output
                             // form is set by TimeToString rather than by the source text.
-                            this.current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 8:
@@ -371,7 +369,7 @@ namespace Mapping
                                 state = 11;
                                 goto case 11;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 11:
@@ -381,7 +379,7 @@ namespace Mapping
                                 goto case 14;
                             }
                             // F624 passes through a decimal, like the other numeric fields.
-                            this.current = Core.CreateElement(Core.CreateQName(@"F624", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F624", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 14:
@@ -390,7 +388,7 @@ namespace Mapping
                                 state = 17;
                                 goto case 17;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 17:
@@ -400,7 +398,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -463,7 +461,7 @@ namespace Mapping
                         {
                         case 1:
                             state = 2;
-                            this.current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F128", closure.var1_current)))));
                             pos++;
                             return true;
                         case 2:
@@ -472,7 +470,7 @@ namespace Mapping
                                 state = 5;
                                 goto case 5;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 5:
@@ -483,7 +481,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -544,7 +542,7 @@ namespace Mapping
                         {
                         case 1:
                             state = 2;
-                            this.current = Core.CreateElement(Core.CreateQName(@"F933", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F933", closure.var1_current)))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F933", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"F933", closure.var1_current)))));
                             pos++;
                             return true;
                         case 2:
@@ -554,7 +552,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F934", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F934", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         }
@@ -641,7 +639,7 @@ namespace Mapping
                                 state = 4;
                                 goto case 4;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F737", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F737", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 4:
@@ -650,7 +648,7 @@ namespace Mapping
                                 state = 7;
                                 goto case 7;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F738", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F738", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 7:
@@ -661,7 +659,7 @@ namespace Mapping
                             }
                             // F739, F740 and F741 are numeric and pass through ParseDecimal and
                             // DecimalToString. The remaining fields are copied as text.
-                            this.current = Core.CreateElement(Core.CreateQName(@"F739", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F739", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 10:
@@ -673,7 +671,7 @@ namespace Mapping
                             // C001 is a composite. Its content is a nested seq35_join over the
                             // same source, built only when the source has a node. The components
                             // are produced when that content is enumerated, not here.
-                            this.current = Core.CreateElement(Core.CreateQName(@"C001", @"http://www.kofax.com/2014/edixml"), new seq35_join(closure.var4_filter_elements_nodename));
+                            this.current = Core.CreateElement(Core.CreateQName(@"C001", @"http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var4_filter_elements_nodename));
                             pos++;
                             return true;
                         case 13:
@@ -682,7 +680,7 @@ namespace Mapping
                                 state = 16;
                                 goto case 16;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F740", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F740", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 16:
@@ -691,7 +689,7 @@ namespace Mapping
                                 state = 19;
                                 goto case 19;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F741", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F741", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
                             pos++;
                             return true;
                         case 19:
@@ -700,7 +698,7 @@ namespace Mapping
                                 state = 22;
                                 goto case 22;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F935", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F935", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 22:
@@ -709,7 +707,7 @@ namespace Mapping
                                 state = 25;
                                 goto case 25;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F936", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F936", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 25:
@@ -718,7 +716,7 @@ namespace Mapping
                                 state = 28;
                                 goto case 28;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
                             pos++;
                             return true;
                         case 28:
@@ -729,7 +727,7 @@ namespace Mapping
                                 state = 0;
                                 return false;
                             }
-                            this.current = Core.CreateElement(Core.CreateQName(@"F1373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+                            this.current = Core.CreateElement(Core.CreateQName(@"F1373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
                             pos++;
                             return true;
                         }

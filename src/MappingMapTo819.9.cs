@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Resources;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Db;
 using Dalnezo.Xml;
 
 #pragma warning disable 1591

@@ -28,17 +28,17 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName(@"F479", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F479", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName(@"F142", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F142", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Core.CreateElement(Core.CreateQName(@"F124", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F124", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 4:
@@ -46,14 +46,14 @@ namespace Mapping
 							// F373 is parsed as a date and written back with DateToString, so the
 							// output is normalised to the canonical date form, and a value that
 							// does not parse fails here instead of passing through.
-							current = Core.CreateElement(Core.CreateQName(@"F373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							// F337 takes the same round trip through the time parser, normalising
 							// its format.
-							current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 6:
@@ -61,19 +61,19 @@ namespace Mapping
 							// F28 goes through decimal parse and format, so equal amounts written
 							// differently in the input (for example 5.0 and 5) come out in one
 							// canonical form.
-							current = Core.CreateElement(Core.CreateQName(@"F28", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+							current = Core.CreateElement(Core.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Core.CreateElement(Core.CreateQName(@"F455", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F455", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 8:
 							// The last field sets state to 0 before yielding, ending the sequence
 							// after exactly eight elements.
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName(@"F480", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+							current = Core.CreateElement(Core.CreateQName(@"F480", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						}
@@ -253,12 +253,12 @@ namespace Mapping
 							// ST and SE both receive var2_create_qname for their second element.
 							// That keeps the control number element name identical in header and
 							// trailer.
-							current = Core.CreateElement(Core.CreateQName(@"ST", @"http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"ST", @"http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName(@"BOS", @"http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"BOS", @"http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -268,7 +268,7 @@ namespace Mapping
 							state = 6;
 							if(Core.Exists(closure.var8_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"CUR", @"http://www.kofax.com/2014/edixml"), new seq9_join(closure.var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"CUR", @"http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -306,7 +306,7 @@ namespace Mapping
 							// The argument order here matches the seq10_join constructor
 							// parameters, not the order of the fields above. Swapping two
 							// arguments would silently put a value under the wrong element.
-							current = Core.CreateElement(Core.CreateQName(@"ITD", @"http://www.kofax.com/2014/edixml"), new seq10_join(var25_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var23_filter_elements_nodename, var13_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"ITD", @"http://www.galtarix.com/2014/edixml"), new seq10_join(var25_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var23_filter_elements_nodename, var13_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var11_filter_elements_nodename, var20_filter_elements_nodename, var17_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -335,7 +335,7 @@ namespace Mapping
 							// The whole LoopN1 node is passed along with the N1 fields so the
 							// nested sequence can also reach the N4 and other children of the
 							// loop.
-							current = Core.CreateElement(Core.CreateQName(@"LoopN1", @"http://www.kofax.com/2014/edixml"), new seq11_join(var28_first, var32_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, (IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new seq11_join(var28_first, var32_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, (IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -353,8 +353,8 @@ namespace Mapping
 							// These names are created once per LoopJIL iteration and passed into
 							// seq19_join, so the nested billing line elements share one QName
 							// instance per loop.
-							var35_create_qname = Core.CreateQName(@"F235", @"http://www.kofax.com/2014/edixml");
-							var36_create_qname = Core.CreateQName(@"F234", @"http://www.kofax.com/2014/edixml");
+							var35_create_qname = Core.CreateQName(@"F235", @"http://www.galtarix.com/2014/edixml");
+							var36_create_qname = Core.CreateQName(@"F234", @"http://www.galtarix.com/2014/edixml");
 							var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"PSA", (IMFNode)var34_filter_elements_nodename.Current));
 							// Only the first JIL in each LoopJIL supplies the line item fields.
 							// PSA children are passed in full as a cached sequence.
@@ -366,7 +366,7 @@ namespace Mapping
 							// closure.var4_create_qname is the same name the BOS segment receives,
 							// so the line items and the header use an identical element name for
 							// that field.
-							current = Core.CreateElement(Core.CreateQName(@"LoopJIL", @"http://www.kofax.com/2014/edixml"), new seq19_join(var35_create_qname, var38_first, var36_create_qname, var41_filter_elements_nodename, closure.var43_create_qname, var40_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, closure.var4_create_qname, (IMFNode)var34_filter_elements_nodename.Current, var37_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"LoopJIL", @"http://www.galtarix.com/2014/edixml"), new seq19_join(var35_create_qname, var38_first, var36_create_qname, var41_filter_elements_nodename, closure.var43_create_qname, var40_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename, closure.var4_create_qname, (IMFNode)var34_filter_elements_nodename.Current, var37_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -375,7 +375,7 @@ namespace Mapping
 							var34_filter_elements_nodename = null;
 							// AMT is always emitted exactly once, unlike the repeating groups
 							// around it, and it is built from the single var44_first node.
-							current = Core.CreateElement(Core.CreateQName(@"AMT", @"http://www.kofax.com/2014/edixml"), new seq36_seq_(closure.var44_first, closure.var43_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"AMT", @"http://www.galtarix.com/2014/edixml"), new seq36_seq_(closure.var44_first, closure.var43_create_qname));
 							pos++;
 							return true;
 						case 16:
@@ -389,7 +389,7 @@ namespace Mapping
 								break;
 							}
 							var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"F355", (IMFNode)var45_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName(@"QTY", @"http://www.kofax.com/2014/edixml"), new seq37_join((IMFNode)var45_filter_elements_nodename.Current, var46_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"QTY", @"http://www.galtarix.com/2014/edixml"), new seq37_join((IMFNode)var45_filter_elements_nodename.Current, var46_filter_elements_nodename));
 							pos++;
 							return true;
 						case 18:
@@ -400,7 +400,7 @@ namespace Mapping
 							var45_filter_elements_nodename = null;
 							if(Core.Exists(closure.var47_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName(@"TDS", @"http://www.kofax.com/2014/edixml"), new seq38_join(closure.var47_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"TDS", @"http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var47_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -418,16 +418,16 @@ namespace Mapping
 							// The QNames for F66 and F67 are created here per LoopPSA and passed
 							// in, while the seq11_join party loop filters those same names
 							// directly. Both paths need to keep the same element names.
-							var49_create_qname = Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml");
+							var49_create_qname = Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml");
 							var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"DTM", (IMFNode)var48_filter_elements_nodename.Current));
 							var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"N4", (IMFNode)var48_filter_elements_nodename.Current));
-							var52_create_qname = Core.CreateQName(@"F67", @"http://www.kofax.com/2014/edixml");
+							var52_create_qname = Core.CreateQName(@"F67", @"http://www.galtarix.com/2014/edixml");
 							var53_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements(@"N1", (IMFNode)var48_filter_elements_nodename.Current));
 							// Only the first PSA of each LoopPSA is used, while N1, N4 and DTM are
 							// passed as whole cached sequences because they can repeat inside the
 							// loop.
 							var54_first = (IMFNode)Core.First(Core.FilterElements(@"PSA", (IMFNode)var48_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName(@"LoopPSA", @"http://www.kofax.com/2014/edixml"), new seq39_join(var49_create_qname, var54_first, var52_create_qname, closure.var43_create_qname, var53_filter_elements_nodename, (IMFNode)var48_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename, closure.var4_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"LoopPSA", @"http://www.galtarix.com/2014/edixml"), new seq39_join(var49_create_qname, var54_first, var52_create_qname, closure.var43_create_qname, var53_filter_elements_nodename, (IMFNode)var48_filter_elements_nodename.Current, var51_filter_elements_nodename, var50_filter_elements_nodename, closure.var4_create_qname));
 							pos++;
 							return true;
 						case 24:
@@ -437,14 +437,14 @@ namespace Mapping
 							// CTT is emitted once after all repeating groups, from values captured
 							// by the outer mapping, so its totals are not computed from the lines
 							// yielded above.
-							current = Core.CreateElement(Core.CreateQName(@"CTT", @"http://www.kofax.com/2014/edixml"), new seq48_join(closure.var55_first, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename, closure.var58_filter_elements_nodename, closure.var59_filter_elements_nodename, closure.var60_filter_elements_nodename, closure.var61_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName(@"CTT", @"http://www.galtarix.com/2014/edixml"), new seq48_join(closure.var55_first, closure.var56_filter_elements_nodename, closure.var57_filter_elements_nodename, closure.var58_filter_elements_nodename, closure.var59_filter_elements_nodename, closure.var60_filter_elements_nodename, closure.var61_filter_elements_nodename));
 							pos++;
 							return true;
 						case 26:
 							// SE is the last step, and it sets state to 0 before yielding so the
 							// next MoveNext returns false.
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName(@"SE", @"http://www.kofax.com/2014/edixml"), new seq49_seq_(closure.var62_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName(@"SE", @"http://www.galtarix.com/2014/edixml"), new seq49_seq_(closure.var62_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -534,7 +534,7 @@ namespace Mapping
 							// Core.First on an empty filter feeds NodeToString, so a missing F143
 							// still produces an element. What that element contains depends on how
 							// NodeToString handles the result.
-							current = Core.CreateElement(Core.CreateQName(@"F143", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first))))));
+							current = Core.CreateElement(Core.CreateQName(@"F143", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F143", closure.var1_first))))));
 							pos++;
 							return true;
 						case 2:

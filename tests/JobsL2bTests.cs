@@ -22,5 +22,20 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2870.25", "143.51" }, Jobs.Children(lin, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
 			Assert.Equal("-125.4", Jobs.Values(messages[1], "F782").Single());
 		}
+
+		[Fact]
+		public void MapTo819CopiesOperatingExpenseStatement()
+		{
+			XElement[] messages = Jobs.Run("MapTo819", "819.edi", "Message_819");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-04-10", Jobs.Values(Jobs.Child(messages[0], "BOS"), "F373").Single());
+			XElement jid = Jobs.Child(Jobs.Child(messages[0], "LoopJIL"), "LoopJID");
+			Assert.Equal(new[] { "2024-03-01", "2024-03-31" }, Jobs.Children(jid, "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			Assert.Equal(new[] { "LB", "6", "10" }, Jobs.Child(Jobs.Child(jid, "MEA"), "C001").Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "42", "1250.5" }, Jobs.Children(messages[0], "QTY").Select(q => Jobs.Values(q, "F380").Single()));
+			Assert.Equal(new[] { "2595025", "2595025" }, Jobs.Child(messages[0], "TDS").Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "REDBUD ENERGY", "WESTERN INTEREST TRUST" }, Jobs.Children(messages[0], "LoopPSA").Select(l => Jobs.Values(Jobs.Child(l, "PSA"), "F67").Single()));
+			Assert.Equal("-312.4", Jobs.Values(Jobs.Child(messages[1], "AMT"), "F782").Single());
+		}
 	}
 }
