@@ -6,10 +6,6 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
-using Dalnezo.Xml.Dom;
-using Dalnezo.Xml.XPath;
-using xs = Dalnezo.Xml.SchemaTypes;
 using f = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 namespace Mapping
@@ -18,10 +14,6 @@ namespace Mapping
 	{
 		private partial class seq42_join : System.Collections.IEnumerable 
 		{
-			public System.Collections.IEnumerator GetEnumerator() 
-			{
-				return new Enumerator(this);
-			}
 			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
 				public void Reset() 
@@ -39,12 +31,12 @@ namespace Mapping
 						{
 							case 1 :
 								state = 2;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_1",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true; 
 							case 2 :
 								state = 3;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_1",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true; 
 							case 3 :
@@ -55,7 +47,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_1",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 6 :
@@ -66,7 +58,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_2",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 9 :
@@ -77,7 +69,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F729",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F729", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F729",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F729", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 12 :
@@ -88,7 +80,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_2",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 15 :
@@ -99,7 +91,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_3",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 18 :
@@ -110,7 +102,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_2",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 21 :
@@ -121,7 +113,7 @@ namespace Mapping
 									state = 24;
 									goto case 24;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_4",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 24 :
@@ -132,7 +124,7 @@ namespace Mapping
 									state = 27;
 									goto case 27;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_1",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 27 :
@@ -143,7 +135,7 @@ namespace Mapping
 									state = 30;
 									goto case 30;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_1",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_1",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_1", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 30 :
@@ -154,7 +146,7 @@ namespace Mapping
 									state = 33;
 									goto case 33;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_2",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 33 :
@@ -165,7 +157,7 @@ namespace Mapping
 									state = 36;
 									goto case 36;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_2",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_2",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_2", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 36 :
@@ -176,7 +168,7 @@ namespace Mapping
 									state = 39;
 									goto case 39;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_3",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 39 :
@@ -187,7 +179,7 @@ namespace Mapping
 									state = 42;
 									goto case 42;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_3",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 42 :
@@ -198,7 +190,7 @@ namespace Mapping
 									state = 45;
 									goto case 45;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_4",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 45 :
@@ -209,7 +201,7 @@ namespace Mapping
 									state = 48;
 									goto case 48;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_4",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_4",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_4", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 48 :
@@ -220,7 +212,7 @@ namespace Mapping
 									state = 51;
 									goto case 51;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_5",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 51 :
@@ -231,7 +223,7 @@ namespace Mapping
 									state = 54;
 									goto case 54;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_5",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 54 :
@@ -242,7 +234,7 @@ namespace Mapping
 									state = 57;
 									goto case 57;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_6",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F739_6",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F739_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))))); 
 								pos ++;
 								return true;
 							case 57 :
@@ -253,7 +245,7 @@ namespace Mapping
 									state = 60;
 									goto case 60;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_6",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F355_6",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F355_6", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 60 :
@@ -264,7 +256,7 @@ namespace Mapping
 									state = 63;
 									goto case 63;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_3",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F128_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F128_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 63 :
@@ -275,14 +267,14 @@ namespace Mapping
 									state = 66;
 									goto case 66;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_5",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F127_5",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F127_5", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 							case 66 :
 								state = 0;
 								
 								if (!f.Exists (f.FilterElements (@"F352_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename))))) return false;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_3",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352_3",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F352_3", ((IMFNode)f.First (closure.var1_filter_elements_nodename)))))))); 
 								pos ++;
 								return true;
 						}
@@ -347,7 +339,7 @@ namespace Mapping
 						{
 							case 1 :
 								state = 2;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F755",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F755", closure.var1_current)))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F755",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (f.FilterElements (@"F755", closure.var1_current)))))); 
 								pos ++;
 								return true; 
 							case 2 :
@@ -358,7 +350,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F756",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var2_filter_elements_nodename))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F756",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var2_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 5 :
@@ -369,7 +361,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F757",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var3_filter_elements_nodename))))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F757",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var3_filter_elements_nodename))))))); 
 								pos ++;
 								return true;
 							case 8 :
@@ -380,7 +372,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F98",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var4_filter_elements_nodename))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F98",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var4_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 11 :
@@ -391,7 +383,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F66",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var5_filter_elements_nodename))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F66",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var5_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 14 :
@@ -402,7 +394,7 @@ namespace Mapping
 									state = 17;
 									goto case 17;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F67",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var6_filter_elements_nodename))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F67",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var6_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 17 :
@@ -413,14 +405,14 @@ namespace Mapping
 									state = 20;
 									goto case 20;
 								}
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var7_filter_elements_nodename))))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"F352",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)f.First (closure.var7_filter_elements_nodename))))); 
 								pos ++;
 								return true;
 							case 20 :
 								state = 0;
 								
 								if (!f.Exists (closure.var8_filter_elements_nodename)) return false;
-								current = (IMFNode)f.CreateElement (f.CreateQName (@"C002",@"http://www.kofax.com/2014/edixml"), (new seq44_map (closure.var8_filter_elements_nodename))); 
+								current = (IMFNode)f.CreateElement (f.CreateQName (@"C002",@"http://www.galtarix.com/2014/edixml"), (new seq44_map (closure.var8_filter_elements_nodename))); 
 								pos ++;
 								return true;
 						}
@@ -478,7 +470,7 @@ namespace Mapping
 								state = 2;
 								if(var2_filter_elements_nodename.MoveNext())
 								{
-									current = (IMFNode)f.CreateElement (f.CreateQName (@"F704",@"http://www.kofax.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)(IMFNode)var2_filter_elements_nodename.Current)))); 
+									current = (IMFNode)f.CreateElement (f.CreateQName (@"F704",@"http://www.galtarix.com/2014/edixml"), f.Box (Dalnezo.CoreTypes.NodeToString (((IMFNode)(IMFNode)var2_filter_elements_nodename.Current)))); 
 									pos ++;
 									return true;
 								}

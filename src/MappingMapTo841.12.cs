@@ -2,10 +2,8 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using TargetNamespace;
 using System.Collections;
 using System.Collections.Generic;
-using Mapping.Functions;
 
 namespace Mapping
 {

@@ -2,8 +2,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Linq;
-using Dalnezo.Web;
 using System.Collections;
 using System.Collections.Generic;
 using Functions = Dalnezo.Functions;
@@ -39,7 +37,7 @@ namespace Mapping
 								// always starts with this element. Every case re-reads the first
 								// C001 under the first node of the filtered input, so only that
 								// C001 and the first match of each field are used.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								// The position counts only elements actually yielded. Skipped
 								// optional fields do not advance it.
 								pos += 1;
@@ -60,7 +58,7 @@ namespace Mapping
 								// output therefore carries the re-rendered number instead of the
 								// source text verbatim, while code fields such as F355_n are
 								// copied as plain text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -72,7 +70,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_1", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -84,7 +82,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							}
@@ -96,7 +94,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -108,7 +106,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_2", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -120,7 +118,7 @@ namespace Mapping
 									state = 20;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							}
@@ -132,7 +130,7 @@ namespace Mapping
 									state = 23;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -144,7 +142,7 @@ namespace Mapping
 									state = 26;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_3", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -156,7 +154,7 @@ namespace Mapping
 									state = 29;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							}
@@ -168,7 +166,7 @@ namespace Mapping
 									state = 32;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -180,7 +178,7 @@ namespace Mapping
 									state = 35;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_4", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -192,7 +190,7 @@ namespace Mapping
 									state = 38;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F355_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							}
@@ -204,7 +202,7 @@ namespace Mapping
 									state = 41;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1018_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -220,7 +218,7 @@ namespace Mapping
 									// falling through, because no field follows it.
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F649_5", Functions.Core.First(Functions.Core.FilterElements("C001", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							}
@@ -332,7 +330,7 @@ namespace Mapping
 								// F374 is read directly from the current node and emitted even
 								// when no F374 child is checked for. The other fields come from
 								// the sequences passed in.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
 								pos += 1;
 								return true;
 							}
@@ -346,7 +344,7 @@ namespace Mapping
 								}
 								// The date is parsed and formatted again, so F373 carries the
 								// runtime's date text form rather than the raw source string.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString(Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							}
@@ -360,7 +358,7 @@ namespace Mapping
 								}
 								// The time goes through a parse and format round trip, in the same
 								// way as the date above.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Functions.Core.First(closure.var3_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString(Functions.Core.First(closure.var3_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							}
@@ -372,7 +370,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos += 1;
 								return true;
 							}
@@ -386,7 +384,7 @@ namespace Mapping
 								}
 								// F624 is the only decimal in this join. It is normalised through
 								// a parse, while F623, F1250 and F1251 are copied as text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							}
@@ -398,7 +396,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos += 1;
 								return true;
 							}
@@ -412,7 +410,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos += 1;
 								return true;
 							}
@@ -485,7 +483,7 @@ namespace Mapping
 								state = 2;
 								// F128 is emitted unconditionally and first, so every produced
 								// sequence has at least one element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 								pos += 1;
 								return true;
 							}
@@ -497,7 +495,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos += 1;
 								return true;
 							}
@@ -511,7 +509,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos += 1;
 								return true;
 							}

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Types;
-using Dalnezo.Xsd;
-using Dalnezo.Xsd.Dom;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 
@@ -33,7 +30,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"EFI", @"http://www.kofax.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"EFI", @"http://www.galtarix.com/2014/edixml"), new seq59_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename));
 								pos++;
 								return (true);
 							case 2:
@@ -59,7 +56,7 @@ namespace Mapping
 								// output.
 								var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements(@"F794", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Functions.Core.FilterElements(@"F793", (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"GOV", @"http://www.kofax.com/2014/edixml"), new seq60_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"GOV", @"http://www.galtarix.com/2014/edixml"), new seq60_join((Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename));
 								pos++;
 								return (true);
 							case 4:
@@ -82,7 +79,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"BIN", @"http://www.kofax.com/2014/edixml"), new seq61_seq_((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"BIN", @"http://www.galtarix.com/2014/edixml"), new seq61_seq_((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 								pos++;
 								return (true);
 							case 7:
@@ -214,7 +211,7 @@ namespace Mapping
 								// F786 is required here. There is no Exists check, so First is
 								// applied to whatever FilterElements returns even when var1_first
 								// has no F786 child.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F786", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F786", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F786", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F786", closure.var1_first)))));
 								pos++;
 								return (true);
 							case 2:
@@ -222,13 +219,13 @@ namespace Mapping
 								// If the sequence is empty, no element is created at all. An empty
 								// F933 element is not written as a placeholder.
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F933", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F933", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 5:
 								state = 8;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F797", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F797", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 8:
@@ -237,55 +234,55 @@ namespace Mapping
 								// F799_1, F799_2 and F799_3 come from three separate source
 								// sequences, and they are written as three distinct target names,
 								// not as a repeated element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_1", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 11:
 								state = 14;
 								if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F802", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F802", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 14:
 								state = 17;
 								if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_2", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 17:
 								state = 20;
 								if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F801", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F801", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 20:
 								state = 23;
 								if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_3", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F799_3", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 23:
 								state = 26;
 								if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto case 26;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F800", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F800", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 26:
 								state = 29;
 								if (!Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 29;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F789", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F789", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 29:
 								state = 32;
 								if (!Functions.Core.Exists(closure.var11_filter_elements_nodename)) goto case 32;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F803", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F803", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 32:
 								state = 35;
 								if (!Functions.Core.Exists(closure.var12_filter_elements_nodename)) goto case 35;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F804", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F804", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 35:
@@ -296,7 +293,7 @@ namespace Mapping
 								// would be written in the canonical DecimalToString form of 7.5.
 								// Text that does not parse as a decimal fails here in
 								// ParseDecimal, while it is being read.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F787", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F787", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))))));
 								pos++;
 								return (true);
 							case 38:
@@ -306,7 +303,7 @@ namespace Mapping
 								state = 0;
 								if (!Functions.Core.Exists(closure.var14_filter_elements_nodename)) return (false);
 								// F788 gets the same decimal normalisation as F787.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F788", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F788", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))))));
 								pos++;
 								return (true);
 						}
@@ -386,13 +383,13 @@ namespace Mapping
 								state = 2;
 								// F559 is read from the GOV node itself. The other two fields
 								// arrive already filtered and cached by the caller.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F559", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F559", closure.var1_current)))));
 								pos++;
 								return (true);
 							case 2:
 								state = 5;
 								if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F793", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F793", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return (true);
 							case 5:
@@ -400,7 +397,7 @@ namespace Mapping
 								// F794 exists.
 								state = 0;
 								if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) return (false);
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F794", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F794", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return (true);
 						}
@@ -477,14 +474,14 @@ namespace Mapping
 								// F784 is decimal-normalised through ParseDecimal and
 								// DecimalToString. Non-numeric source text fails here rather than
 								// being copied through.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F784", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F784", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F784", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F784", closure.var1_current)))))));
 								pos++;
 								return (true);
 							case 2:
 								state = 0;
 								// F785 is copied as text without conversion. Setting state 0 first
 								// makes this the last element yielded.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F785", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F785", closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName(@"F785", @"http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements(@"F785", closure.var1_current)))));
 								pos++;
 								return (true);
 						}

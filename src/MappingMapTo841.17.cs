@@ -36,7 +36,7 @@ namespace Mapping
 								this.state = 4;
 								if( Core.Exists( closure.var1_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -49,7 +49,7 @@ namespace Mapping
 								this.state = 7;
 								if( Core.Exists( closure.var2_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -59,7 +59,7 @@ namespace Mapping
 								this.state = 10;
 								if( Core.Exists( closure.var3_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -69,7 +69,7 @@ namespace Mapping
 								this.state = 13;
 								if( Core.Exists( closure.var4_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F937", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F937", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -79,7 +79,7 @@ namespace Mapping
 								this.state = 16;
 								if( Core.Exists( closure.var5_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F938", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F938", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -89,7 +89,7 @@ namespace Mapping
 								this.state = 19;
 								if( Core.Exists( closure.var6_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -102,7 +102,7 @@ namespace Mapping
 								this.state = 22;
 								if( Core.Exists( closure.var7_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))) ));
+									this.current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))) ));
 									this.pos++;
 									return true;
 								}
@@ -112,7 +112,7 @@ namespace Mapping
 								this.state = 25;
 								if( Core.Exists( closure.var8_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -124,7 +124,7 @@ namespace Mapping
 								this.state = 0;
 								if( Core.Exists( closure.var9_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}
@@ -207,7 +207,7 @@ namespace Mapping
 								this.state = 4;
 								if( Core.Exists( Core.FilterElements("F939", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F939", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F939", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F939", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F939", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -217,7 +217,7 @@ namespace Mapping
 								this.state = 7;
 								if( Core.Exists( Core.FilterElements("F940", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F940", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F940", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F940", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F940", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -230,7 +230,7 @@ namespace Mapping
 								// rather than the raw source text.
 								if( Core.Exists( Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F942", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F942", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -240,7 +240,7 @@ namespace Mapping
 								this.state = 13;
 								if( Core.Exists( Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -250,7 +250,7 @@ namespace Mapping
 								this.state = 16;
 								if( Core.Exists( Core.FilterElements("F943", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F943", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F943", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F943", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F943", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -260,7 +260,7 @@ namespace Mapping
 								this.state = 19;
 								if( Core.Exists( Core.FilterElements("F944", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F944", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F944", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F944", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F944", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -270,7 +270,7 @@ namespace Mapping
 								this.state = 22;
 								if( Core.Exists( Core.FilterElements("F945", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F945", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F945", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F945", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F945", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -280,7 +280,7 @@ namespace Mapping
 								this.state = 25;
 								if( Core.Exists( Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -290,7 +290,7 @@ namespace Mapping
 								this.state = 0;
 								if( Core.Exists( Core.FilterElements("F1167", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1167", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1167", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -367,13 +367,13 @@ namespace Mapping
 							// every enumeration.
 							case 1:
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F1020", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1020", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F1020", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1020", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 								// end of case 1
 							case 2:
 								this.state = 3;
-								this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 								// end of case 2
@@ -396,7 +396,7 @@ namespace Mapping
 								{
 									// Each repeat is normalised through a decimal, the same way as
 									// the single decimal fields.
-									this.current = Core.CreateElement(Core.CreateQName("F1021", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current))) ));
+									this.current = Core.CreateElement(Core.CreateQName("F1021", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current))) ));
 									this.pos++;
 									return true;
 								}
@@ -484,7 +484,7 @@ namespace Mapping
 								this.state = 4;
 								if( Core.Exists( Core.FilterElements("F609_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -494,7 +494,7 @@ namespace Mapping
 								this.state = 7;
 								if( Core.Exists( Core.FilterElements("F609_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -504,7 +504,7 @@ namespace Mapping
 								this.state = 10;
 								if( Core.Exists( Core.FilterElements("F609_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F609_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F609_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F609_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -514,7 +514,7 @@ namespace Mapping
 								this.state = 13;
 								if( Core.Exists( Core.FilterElements("F949", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F949", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F949", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F949", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F949", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -524,7 +524,7 @@ namespace Mapping
 								this.state = 16;
 								if( Core.Exists( Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									this.pos++;
 									return true;
 								}
@@ -534,7 +534,7 @@ namespace Mapping
 								this.state = 0;
 								if( Core.Exists( Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename)) ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F942", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
+									this.current = Core.CreateElement(Core.CreateQName("F942", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F942", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))) );
 									this.pos++;
 									return true;
 								}
@@ -609,7 +609,7 @@ namespace Mapping
 								// F933 is looked up under var1_current itself, while F934 comes
 								// from a pre-filtered sequence. The two fields can therefore come
 								// from different source nodes.
-								this.current = Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", closure.var1_current)))));
 								this.pos++;
 								return true;
 								// end of case 1
@@ -618,7 +618,7 @@ namespace Mapping
 								// Only the first node of the sequence is used for F934.
 								if( Core.Exists( closure.var2_filter_elements_nodename ) )
 								{
-									this.current = Core.CreateElement(Core.CreateQName("F934", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									this.current = Core.CreateElement(Core.CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									this.pos++;
 									return true;
 								}

@@ -30,7 +30,7 @@ public partial class MappingMapTo841 : TraceProvider
             // source holds.
             case 1:
               state = 2;
-              current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F70_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             case 2:
@@ -41,28 +41,28 @@ public partial class MappingMapTo841 : TraceProvider
                 goto case 5;
               // The date is parsed and re-serialised rather than copied, so the output holds the
               // normalised date form and not the raw source text.
-              current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F69_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             case 5:
               state = 8;
               if (!Core.Exists(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 goto case 8;
-              current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F68_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             case 8:
               state = 11;
               if (!Core.Exists(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 goto case 11;
-              current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F70_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F70_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
               pos++;
               return true;
             case 11:
               state = 14;
               if (!Core.Exists(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
                 goto case 14;
-              current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F69_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F69_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
             case 14:
@@ -71,7 +71,7 @@ public partial class MappingMapTo841 : TraceProvider
               state = 0;
               if (!Core.Exists(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
               { state = 0; return false; }
-              current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+              current = Core.CreateElement(Core.CreateQName("F68_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F68_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
               pos++;
               return true;
           }
@@ -167,7 +167,7 @@ public partial class MappingMapTo841 : TraceProvider
             state = 3;
           else
           {
-            current = Core.CreateElement(Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+            current = Core.CreateElement(Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
             // pos counts the elements handed out and is what Position reports.
             pos++;
             return true;
@@ -252,21 +252,21 @@ public partial class MappingMapTo841 : TraceProvider
               state = 2;
               // F559 is read from the parent node itself. F793 and F794 come from sequences the
               // caller has already filtered.
-              current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559", closure.var1_current)))));
+              current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F559", closure.var1_current)))));
               pos++;
               return true;
             case 2:
               state = 5;
               if (!Core.Exists(closure.var2_filter_elements_nodename))
                 goto case 5;
-              current = Core.CreateElement(Core.CreateQName("F793", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F793", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
               pos++;
               return true;
             case 5:
               state = 0;
               if (!Core.Exists(closure.var3_filter_elements_nodename))
               { state = 0; return false; }
-              current = Core.CreateElement(Core.CreateQName("F794", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F794", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
               pos++;
               return true;
           }
@@ -360,7 +360,7 @@ public partial class MappingMapTo841 : TraceProvider
             // from the captured names and nodes.
             case 1:
               state = 2;
-              current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo841.seq17_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_filter_elements_nodename));
+              current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo841.seq17_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_create_qname, closure.var5_filter_elements_nodename));
               pos++;
               return true;
             case 2:
@@ -397,7 +397,7 @@ public partial class MappingMapTo841 : TraceProvider
             // The argument order must match the seq18_join constructor: F373, F337, F623, F624,
             // F1250, F1251. Swapping two of them puts a value under the wrong element name and
             // applies the wrong date, time or decimal conversion.
-            current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo841.seq18_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename));
+            current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo841.seq18_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename));
             pos++;
             return true;
           }
@@ -421,7 +421,7 @@ public partial class MappingMapTo841 : TraceProvider
             var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
             // The argument order must match seq19_join: F93, F365_1, F364_1, F365_2, F364_2. The
             // numbered items are interleaved, not grouped by element.
-            current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo841.seq19_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
+            current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo841.seq19_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename));
             pos++;
             return true;
           }
@@ -529,7 +529,7 @@ public partial class MappingMapTo841 : TraceProvider
               state = 0;
               if (!Core.Exists(closure.var5_filter_elements_nodename))
               { state = 0; return false; }
-              current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
               pos++;
               return true;
           }
@@ -611,7 +611,7 @@ public partial class MappingMapTo841 : TraceProvider
             case 1:
               state = 2;
               // F374 is taken directly from the DTM node and has no presence check.
-              current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+              current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
               pos++;
               return true;
             case 2:
@@ -620,7 +620,7 @@ public partial class MappingMapTo841 : TraceProvider
                 goto case 5;
               // Only the first node of the sequence is used. Any further F373 entries in the same
               // DTM are dropped.
-              current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
               pos++;
               return true;
             case 5:
@@ -629,14 +629,14 @@ public partial class MappingMapTo841 : TraceProvider
                 goto case 8;
               // This is parsed and re-serialised as a time, so the output follows the normalised
               // time form instead of the source text.
-              current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
               pos++;
               return true;
             case 8:
               state = 11;
               if (!Core.Exists(closure.var4_filter_elements_nodename))
                 goto case 11;
-              current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
               pos++;
               return true;
             case 11:
@@ -645,21 +645,21 @@ public partial class MappingMapTo841 : TraceProvider
                 goto case 14;
               // This is parsed as a decimal before writing, so the numeric value is kept but its
               // textual form may differ from the source.
-              current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+              current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
               pos++;
               return true;
             case 14:
               state = 17;
               if (!Core.Exists(closure.var6_filter_elements_nodename))
                 goto case 17;
-              current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
               pos++;
               return true;
             case 17:
               state = 0;
               if (!Core.Exists(closure.var7_filter_elements_nodename))
               { state = 0; return false; }
-              current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+              current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))));
               pos++;
               return true;
           }

@@ -3,10 +3,7 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.IO;
-using Dalnezo.IO.File;
-using Dalnezo.IO.HTTP;
 using Dalnezo.Xml;
-using Dalnezo.StructString;
 using Dalnezo.Functions;
 
 namespace Mapping

@@ -8,7 +8,6 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using C = Dalnezo.CoreTypes;
 using F = Dalnezo.Functions.Core;
-using DB = Dalnezo.Database;
 using GC = System.Globalization.CultureInfo;
 #pragma warning disable
  

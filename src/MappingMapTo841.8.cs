@@ -1,12 +1,9 @@
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
-using Dalnezo.XmlSec;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Functions;
-using Dalnezo.Types.Convert;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -35,7 +32,7 @@ namespace Mapping
 								// emitted on every pass. Its text comes from the first F933 child
 								// of var1_current only.
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F933",closure.var1_current)))));
 								pos++;
 								return true;
@@ -47,7 +44,7 @@ namespace Mapping
 								// enumeration ends without yielding anything more.
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 0; return false; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F934","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F934","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -115,7 +112,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID","http://www.kofax.com/2014/edixml"), new seq36_join(closure.var1_create_qname,closure.var2_first,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename));
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID","http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var1_create_qname,closure.var2_first,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -143,7 +140,7 @@ namespace Mapping
 									// built in (F103, F822, F559, F754, F102). Swapping arguments
 									// would put values under the wrong element names.
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKD","http://www.kofax.com/2014/edixml"), new seq37_join(var14_filter_elements_nodename,var13_filter_elements_nodename,var12_filter_elements_nodename,var16_filter_elements_nodename,var15_filter_elements_nodename));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKD","http://www.galtarix.com/2014/edixml"), new seq37_join(var14_filter_elements_nodename,var13_filter_elements_nodename,var12_filter_elements_nodename,var16_filter_elements_nodename,var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -163,7 +160,7 @@ namespace Mapping
 								{
 									var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355",(Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.kofax.com/2014/edixml"), new seq38_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current,var18_filter_elements_nodename));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), new seq38_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current,var18_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -189,7 +186,7 @@ namespace Mapping
 									var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F741",(Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F936",(Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current));
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.kofax.com/2014/edixml"), new seq39_join(var25_filter_elements_nodename,var23_filter_elements_nodename,var22_filter_elements_nodename,var26_filter_elements_nodename,var21_filter_elements_nodename,var28_filter_elements_nodename,var20_filter_elements_nodename,var29_filter_elements_nodename,var27_filter_elements_nodename,var24_filter_elements_nodename));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.galtarix.com/2014/edixml"), new seq39_join(var25_filter_elements_nodename,var23_filter_elements_nodename,var22_filter_elements_nodename,var26_filter_elements_nodename,var21_filter_elements_nodename,var28_filter_elements_nodename,var20_filter_elements_nodename,var29_filter_elements_nodename,var27_filter_elements_nodename,var24_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -207,7 +204,7 @@ namespace Mapping
 									var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212",(Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639",(Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT","http://www.kofax.com/2014/edixml"), new seq41_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current,var31_filter_elements_nodename,var32_filter_elements_nodename));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT","http://www.galtarix.com/2014/edixml"), new seq41_join((Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current,var31_filter_elements_nodename,var32_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -221,7 +218,7 @@ namespace Mapping
 								// call.
 								if (!Dalnezo.Functions.Core.Exists(closure.var33_filter_elements_nodename)) { state = 17; goto case 17; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC","http://www.kofax.com/2014/edixml"), new seq42_join(closure.var33_filter_elements_nodename));
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LOC","http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var33_filter_elements_nodename));
 								pos++;
 								return true;
 							case 17:
@@ -242,7 +239,7 @@ namespace Mapping
 									var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352",(Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 									var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F756",(Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK","http://www.kofax.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current,var41_filter_elements_nodename,var37_filter_elements_nodename,var39_filter_elements_nodename,var35_filter_elements_nodename,var36_filter_elements_nodename,var40_filter_elements_nodename,var38_filter_elements_nodename));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK","http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current,var41_filter_elements_nodename,var37_filter_elements_nodename,var39_filter_elements_nodename,var35_filter_elements_nodename,var36_filter_elements_nodename,var40_filter_elements_nodename,var38_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -268,7 +265,7 @@ namespace Mapping
 									var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400",var43_first));
 									var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753",var43_first));
 									current =
-										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPKG","http://www.kofax.com/2014/edixml"), new seq45_join(var45_filter_elements_nodename,closure.var1_create_qname,var49_filter_elements_nodename,var46_filter_elements_nodename,var47_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
+										Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPKG","http://www.galtarix.com/2014/edixml"), new seq45_join(var45_filter_elements_nodename,closure.var1_create_qname,var49_filter_elements_nodename,var46_filter_elements_nodename,var47_filter_elements_nodename,var44_filter_elements_nodename,var48_filter_elements_nodename,(Dalnezo.Mapforce.IMFNode)var42_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -421,7 +418,7 @@ namespace Mapping
 								// Only the first node of each sequence is used. Duplicate
 								// occurrences of a field are ignored.
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F750","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -429,7 +426,7 @@ namespace Mapping
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 8; goto case 8; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -437,7 +434,7 @@ namespace Mapping
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 11; goto case 11; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F751","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -445,7 +442,7 @@ namespace Mapping
 								state = 14;
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 14; goto case 14; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -453,7 +450,7 @@ namespace Mapping
 								state = 17;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 17; goto case 17; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F752","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -461,7 +458,7 @@ namespace Mapping
 								state = 20;
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 20; goto case 20; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
@@ -471,7 +468,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 0; return false; }
 								current =
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;

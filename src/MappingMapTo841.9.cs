@@ -5,7 +5,6 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.MapforceFunctions;
 
 namespace Mapping
 {
@@ -37,7 +36,7 @@ namespace Mapping
 
 								// Core.First takes only the first node, so a duplicate source node
 								// for the same field never produces a second element.
-								current = Core.CreateElement(Core.CreateQName(@"F103", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F103", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
@@ -48,7 +47,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F822", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F822", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 7:
@@ -59,7 +58,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F559", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F559", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 10:
@@ -70,7 +69,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F754", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F754", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 13:
@@ -81,7 +80,7 @@ namespace Mapping
 									return false; // finished
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F102", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F102", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -168,7 +167,7 @@ namespace Mapping
 								// F673 and F380 have no existence check, so every group produced
 								// here expects the current node to carry both children. Only F355
 								// is optional.
-								current = Core.CreateElement(Core.CreateQName(@"F673", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F673", closure.var1_current))))));
+								current = Core.CreateElement(Core.CreateQName(@"F673", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F673", closure.var1_current))))));
 								// pos counts the elements yielded so far and is the value Position
 								// reports.
 								pos++;
@@ -179,7 +178,7 @@ namespace Mapping
 								// The text is parsed and written back through DecimalToString, so
 								// the output holds that function's decimal form rather than the
 								// source text as typed.
-								current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F380", closure.var1_current))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F380", closure.var1_current))))))));
 								pos++;
 								return true;
 							case 3:
@@ -192,7 +191,7 @@ namespace Mapping
 									return false; // finished
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -293,7 +292,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F737", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F737", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
@@ -304,7 +303,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F738", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F738", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 7:
@@ -318,7 +317,7 @@ namespace Mapping
 								// F739, F740 and F741 are the numeric fields in this sequence and
 								// pass through ParseDecimal and DecimalToString. The rest are
 								// copied as text.
-								current = Core.CreateElement(Core.CreateQName(@"F739", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F739", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 10:
@@ -334,7 +333,7 @@ namespace Mapping
 								// content is enumerated. C001 is created only when var4 has at
 								// least one node, so seq40's First calls never run against an
 								// empty sequence from this path.
-								current = Core.CreateElement(Core.CreateQName(@"C001", @"http://www.kofax.com/2014/edixml"), new MappingMapTo841.seq40_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C001", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo841.seq40_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 13:
@@ -345,7 +344,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F740", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F740", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 16:
@@ -356,7 +355,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F741", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F741", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 19:
@@ -367,7 +366,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F935", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F935", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 22:
@@ -378,7 +377,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F936", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F936", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 25:
@@ -389,7 +388,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F752", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 28:
@@ -400,7 +399,7 @@ namespace Mapping
 									return false; // finished
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1373", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F1373", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -475,7 +474,7 @@ namespace Mapping
 								// in every later case, so any further C001 source nodes are
 								// ignored. F355_1 has no existence check and is always emitted,
 								// unlike the fourteen fields after it.
-								current = Core.CreateElement(Core.CreateQName(@"F355_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -490,7 +489,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1018_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1018_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 5:
@@ -501,7 +500,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F649_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F649_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_1", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 8:
@@ -512,7 +511,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F355_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 11:
@@ -523,7 +522,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1018_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1018_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 14:
@@ -534,7 +533,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F649_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F649_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_2", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 17:
@@ -545,7 +544,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F355_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 20:
@@ -556,7 +555,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1018_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1018_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 23:
@@ -567,7 +566,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F649_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F649_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_3", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 26:
@@ -578,7 +577,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F355_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 29:
@@ -589,7 +588,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1018_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1018_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 32:
@@ -600,7 +599,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F649_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F649_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_4", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 35:
@@ -611,7 +610,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F355_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 38:
@@ -622,7 +621,7 @@ namespace Mapping
 									continue;
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F1018_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1018_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F1018_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 41:
@@ -633,7 +632,7 @@ namespace Mapping
 									return false; // finished
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F649_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F649_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F649_5", ((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}
@@ -710,7 +709,7 @@ namespace Mapping
 
 								// F355 is read without an existence check, so it always heads this
 								// group, even when F212 and F639 are both absent.
-								current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355", closure.var1_current))))));
+								current = Core.CreateElement(Core.CreateQName(@"F355", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements(@"F355", closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
@@ -723,7 +722,7 @@ namespace Mapping
 
 								// F212 is decimal-normalised like the other numeric fields, and
 								// F639 is copied as text.
-								current = Core.CreateElement(Core.CreateQName(@"F212", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName(@"F212", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var2_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 5:
@@ -734,7 +733,7 @@ namespace Mapping
 									return false; // finished
 								}
 
-								current = Core.CreateElement(Core.CreateQName(@"F639", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName(@"F639", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
