@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 
 using Dalnezo.Types;
 

@@ -6,12 +6,8 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Xl = Dalnezo.Xslt.XslCore;
 
 using Dalnezo;
-using Dalnezo.Core;
-using Dalnezo.CoreTypes;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -46,7 +46,7 @@ namespace Mapping
 								}
 								// Every element uses the same namespace URI. A new field needs the
 								// identical string, or it lands in a different namespace.
-								current = Core.CreateElement(Core.CreateQName("F350", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F350", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F350", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								// Position counts only the elements actually yielded, so skipped
 								// fields do not advance it.
@@ -63,7 +63,7 @@ namespace Mapping
 								// Decimal fields are parsed and re-serialised rather than copied.
 								// The output holds the canonical decimal text, and the source text
 								// must parse as a decimal.
-								current = Core.CreateElement(Core.CreateQName("F663", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F663", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F663", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -76,7 +76,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_1", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -88,7 +88,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F664", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F664", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F664", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -101,7 +101,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_2", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -113,7 +113,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F667_1", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F667_1", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F667_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -126,7 +126,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_3", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_3", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -138,7 +138,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F412_1", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F412_1", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F412_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -150,7 +150,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F667_2", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F667_2", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F667_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -163,7 +163,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_4", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_4", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -175,7 +175,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F412_2", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F412_2", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F412_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -187,7 +187,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F667_3", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F667_3", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F667_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -200,7 +200,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_5", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_5", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -212,7 +212,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F412_3", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F412_3", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F412_3", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -224,7 +224,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F667_4", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F667_4", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F667_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -237,7 +237,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_6", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_6", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -249,7 +249,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F412_4", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F412_4", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F412_4", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -261,7 +261,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F667_5", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F667_5", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F667_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -274,7 +274,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355_7", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F355_7", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_7", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -286,7 +286,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F412_5", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F412_5", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F412_5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true; // store this position
@@ -302,7 +302,7 @@ namespace Mapping
 									// state remains to fall through to.
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
 									);
 								pos++;
@@ -443,7 +443,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))
 									);
 								pos++;
@@ -554,7 +554,7 @@ namespace Mapping
 								state = 2;
 								// F374 has no existence check and is always produced on the first
 								// call.
-								current = Core.CreateElement(Core.CreateQName("F374", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F374", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current))))
 									);
 								pos++;
@@ -585,7 +585,7 @@ namespace Mapping
 								}
 								// Time values go through the same parse-and-serialise step, so the
 								// output holds canonical time text.
-								current = Core.CreateElement(Core.CreateQName("F337", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F337", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))
 									);
 								pos++;
@@ -598,7 +598,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F623", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F623", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))
 									);
 								pos++;
@@ -613,7 +613,7 @@ namespace Mapping
 								}
 								// F624 is normalised as a decimal, unlike its neighbours, which
 								// are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F624", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F624", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))
 									);
 								pos++;
@@ -626,7 +626,7 @@ namespace Mapping
 								{
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1250", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F1250", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true; // store this position
@@ -640,7 +640,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1251", @"http://www.galtarix.com/2014/edixml")
+								current = Core.CreateElement(Core.CreateQName("F1251", @"http://www.kofax.com/2014/edixml")
 									, Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))
 									);
 								pos++;

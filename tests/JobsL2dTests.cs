@@ -1,0 +1,31 @@
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Mapping.Tests
+{
+	/// <summary>
+	/// The jobs MapTo844, MapTo845, MapTo846 and MapTo852 on their inputs in tests/data.
+	/// </summary>
+	public class JobsL2dTests
+	{
+		[Fact]
+		public void MapTo844CopiesProductTransferAccountAdjustment()
+		{
+			XElement[] messages = Jobs.Run("MapTo844", "844.edi", "Message_844");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-12", "10:30:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BAA"), n).Single()));
+			Assert.Equal(new[] { "800 W MADISON ST", "SUITE 1200" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N3"), "F166"));
+			XElement[] contracts = Jobs.Children(messages[0], "LoopCON");
+			Assert.Equal(new[] { "K-88120", "K-88121" }, contracts.Select(c => Jobs.Values(Jobs.Child(c, "CON"), "F127").Single()));
+			XElement pad = Jobs.Child(contracts[0], "LoopPAD");
+			Assert.Equal(new[] { "UP", "012345678905", "VN", "AP-2210" }, new[] { "F235_01", "F234_01", "F235_02", "F234_02" }.Select(n => Jobs.Values(Jobs.Child(pad, "LIN"), n).Single()));
+			Assert.Equal(new[] { "SYRINGE 10ML LUER LOCK", "STERILE" }, Jobs.Children(pad, "PID").Select(p => Jobs.Values(p, "F352").Single()));
+			Assert.Equal("08", Jobs.Values(Jobs.Children(pad, "PID")[1], "F750").Single());
+			Assert.Equal(new[] { "120", "12" }, Jobs.Children(pad, "QTY").Select(q => Jobs.Values(q, "F380").Single()));
+			Assert.Equal("5850", Jobs.Values(Jobs.Child(pad, "AMT"), "F782").Single());
+			Assert.Equal("0.95", Jobs.Values(Jobs.Child(pad, "PAD"), "F649").Single());
+			Assert.Equal("K-90001", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopCON"), "CON"), "F127").Single());
+		}
+	}
+}
