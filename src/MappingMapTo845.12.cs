@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XsltFunctions;
-using XPathType = Dalnezo.Xml.XsltFunctions.XPathType;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
 using ct=Dalnezo.CoreTypes;
 
 namespace Mapping
@@ -39,7 +36,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -52,7 +49,7 @@ namespace Mapping
 								// The decimal is parsed and written back, so the output holds the
 								// normalized form rather than the source text; text that does not
 								// parse as a decimal fails here.
-								current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(ct.DecimalToString(ct.ParseDecimal(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.DecimalToString(ct.ParseDecimal(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 7:
@@ -62,7 +59,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -75,7 +72,7 @@ namespace Mapping
 								// Dates and the times in the following cases are parsed and
 								// reformatted the same way, so malformed source values fail here
 								// instead of being copied.
-								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(ct.DateToString(ct.ParseDate(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.DateToString(ct.ParseDate(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 13:
@@ -85,7 +82,7 @@ namespace Mapping
 									state = 16;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 16:
@@ -95,7 +92,7 @@ namespace Mapping
 									state = 19;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(ct.DateToString(ct.ParseDate(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.DateToString(ct.ParseDate(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 19:
@@ -107,7 +104,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F337_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -202,7 +199,7 @@ namespace Mapping
 								state = 2;
 								// F374 has no existence check, so this element is always emitted,
 								// even when var1_current has no F374 child.
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -224,7 +221,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.TimeToString(ct.ParseTime(ct.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -234,7 +231,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -244,7 +241,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(ct.DecimalToString(ct.ParseDecimal(ct.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.DecimalToString(ct.ParseDecimal(ct.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 14:
@@ -254,7 +251,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 17:
@@ -266,7 +263,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(ct.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -345,7 +342,7 @@ namespace Mapping
 								// seq51_join receives the sequence itself, not its first node, and
 								// the element content is lazy, so LIN children are built only when
 								// that content is enumerated.
-								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq51_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -362,7 +359,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"), new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"), new seq52_join((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4:

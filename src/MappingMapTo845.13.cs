@@ -47,7 +47,7 @@ namespace Mapping
 								// later duplicates are never copied. The source node is looked up
 								// again here rather than reused from the check above. The value
 								// passed in is the field's string form.
-								current = X.CreateElement(X.CreateQName("F350", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F350", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F350", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								// pos counts only the elements actually yielded, so skipped fields
 								// do not advance it. For example, a line holding F350, the 01 pair
 								// and F234_03 yields four elements, with pos running from 1 to 4.
@@ -59,12 +59,12 @@ namespace Mapping
 								// Case 1 goes on to case 4 on both of its paths, and case 4 always
 								// goes on to case 5, so these two steps are never skipped.
 								state = 5;
-								current = X.CreateElement(X.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
-								current = X.CreateElement(X.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_01", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							// From here on every field follows the same pattern. If the first LIN
@@ -86,7 +86,7 @@ namespace Mapping
 									// checks in the call after F234_01.
 									goto case 9;
 								}
-								current = X.CreateElement(X.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 9:
@@ -96,7 +96,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = X.CreateElement(X.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_02", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 12:
@@ -106,7 +106,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = X.CreateElement(X.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 15:
@@ -116,7 +116,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = X.CreateElement(X.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_03", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 18:
@@ -126,7 +126,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								}
-								current = X.CreateElement(X.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 21:
@@ -136,7 +136,7 @@ namespace Mapping
 									state = 24;
 									goto case 24;
 								}
-								current = X.CreateElement(X.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_04", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 24:
@@ -146,7 +146,7 @@ namespace Mapping
 									state = 27;
 									goto case 27;
 								}
-								current = X.CreateElement(X.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 27:
@@ -156,7 +156,7 @@ namespace Mapping
 									state = 30;
 									goto case 30;
 								}
-								current = X.CreateElement(X.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_05", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 30:
@@ -166,7 +166,7 @@ namespace Mapping
 									state = 33;
 									goto case 33;
 								}
-								current = X.CreateElement(X.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 33:
@@ -176,7 +176,7 @@ namespace Mapping
 									state = 36;
 									goto case 36;
 								}
-								current = X.CreateElement(X.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_06", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 36:
@@ -186,7 +186,7 @@ namespace Mapping
 									state = 39;
 									goto case 39;
 								}
-								current = X.CreateElement(X.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 39:
@@ -196,7 +196,7 @@ namespace Mapping
 									state = 42;
 									goto case 42;
 								}
-								current = X.CreateElement(X.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_07", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 42:
@@ -206,7 +206,7 @@ namespace Mapping
 									state = 45;
 									goto case 45;
 								}
-								current = X.CreateElement(X.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 45:
@@ -216,7 +216,7 @@ namespace Mapping
 									state = 48;
 									goto case 48;
 								}
-								current = X.CreateElement(X.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_08", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 48:
@@ -226,7 +226,7 @@ namespace Mapping
 									state = 51;
 									goto case 51;
 								}
-								current = X.CreateElement(X.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 51:
@@ -236,7 +236,7 @@ namespace Mapping
 									state = 54;
 									goto case 54;
 								}
-								current = X.CreateElement(X.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_09", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 54:
@@ -246,7 +246,7 @@ namespace Mapping
 									state = 57;
 									goto case 57;
 								}
-								current = X.CreateElement(X.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 57:
@@ -256,7 +256,7 @@ namespace Mapping
 									state = 60;
 									goto case 60;
 								}
-								current = X.CreateElement(X.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_10", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 60:
@@ -266,7 +266,7 @@ namespace Mapping
 									state = 63;
 									goto case 63;
 								}
-								current = X.CreateElement(X.CreateQName("F235_11", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 63:
@@ -276,7 +276,7 @@ namespace Mapping
 									state = 66;
 									goto case 66;
 								}
-								current = X.CreateElement(X.CreateQName("F234_11", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_11", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 66:
@@ -286,7 +286,7 @@ namespace Mapping
 									state = 69;
 									goto case 69;
 								}
-								current = X.CreateElement(X.CreateQName("F235_12", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 69:
@@ -296,7 +296,7 @@ namespace Mapping
 									state = 72;
 									goto case 72;
 								}
-								current = X.CreateElement(X.CreateQName("F234_12", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_12", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 72:
@@ -306,7 +306,7 @@ namespace Mapping
 									state = 75;
 									goto case 75;
 								}
-								current = X.CreateElement(X.CreateQName("F235_13", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 75:
@@ -316,7 +316,7 @@ namespace Mapping
 									state = 78;
 									goto case 78;
 								}
-								current = X.CreateElement(X.CreateQName("F234_13", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_13", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 78:
@@ -326,7 +326,7 @@ namespace Mapping
 									state = 81;
 									goto case 81;
 								}
-								current = X.CreateElement(X.CreateQName("F235_14", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 81:
@@ -336,7 +336,7 @@ namespace Mapping
 									state = 84;
 									goto case 84;
 								}
-								current = X.CreateElement(X.CreateQName("F234_14", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_14", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 84:
@@ -346,7 +346,7 @@ namespace Mapping
 									state = 87;
 									goto case 87;
 								}
-								current = X.CreateElement(X.CreateQName("F235_15", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F235_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 87:
@@ -362,7 +362,7 @@ namespace Mapping
 								}
 								// When F234_15 is written, the next call finds state 0 and returns
 								// false from the bottom of the method.
-								current = X.CreateElement(X.CreateQName("F234_15", "http://www.kofax.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
+								current = X.CreateElement(X.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), X.Box(V.NodeToString((IMFNode)X.First(X.FilterElements("F234_15", (IMFNode)X.First(X.FilterElements("LIN", (IMFNode)X.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

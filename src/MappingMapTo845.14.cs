@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using Core=Dalnezo.Functions.Core;
 namespace Mapping

@@ -29,7 +29,7 @@ namespace Mapping
                 state = 2;
                 // F98_1 has no Exists check, so it is written on every run, ahead of all the
                 // optional fields.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_1","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F98_1", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
@@ -38,28 +38,28 @@ namespace Mapping
                 state = 5;
                 if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F66","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
                 state = 11;
                 if (!CoreFunctions.Exists(closure.var4_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F67","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F706","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 14:
@@ -68,7 +68,7 @@ namespace Mapping
                 state = 0;
                 if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F98_2","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               // State 0 is the finished state, so every further MoveNext call returns false.
@@ -156,7 +156,7 @@ namespace Mapping
                 if (!var2_filter_elements_nodename.MoveNext())
                   { state = 3; continue; }
                 // Each source node's text is copied as it stands, with no parsing or reformatting.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F93","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
               case 3:
@@ -242,7 +242,7 @@ namespace Mapping
               case 2:
                 if (!var2_filter_elements_nodename.MoveNext())
                   { state = 3; continue; }
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F166","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                 pos++;
                 return true;
               case 3:
@@ -322,35 +322,35 @@ namespace Mapping
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   continue;
                 // When a node has several F19 children, only the first is copied.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F19","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F156","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F116","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 10:
                 state = 13;
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F26","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 13:
                 state = 16;
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F309","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 16:
@@ -358,7 +358,7 @@ namespace Mapping
                 state = 0;
                 if (!CoreFunctions.Exists(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F310","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               default:
@@ -436,7 +436,7 @@ namespace Mapping
                 state = 2;
                 // F374 comes from the current node itself, not from a sequence passed in, and it
                 // has no presence check.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F374", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
@@ -454,7 +454,7 @@ namespace Mapping
                   continue;
                 // The time is normalised the same way as the date: it is parsed, then formatted
                 // again.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F337","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 8:
@@ -462,7 +462,7 @@ namespace Mapping
                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
                   continue;
                 // F623 is copied as plain text, unlike its numeric neighbour F624.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F623","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 11:
@@ -471,21 +471,21 @@ namespace Mapping
                   continue;
                 // F624 is read as a decimal and rewritten from the parsed number, so its spelling
                 // can differ from the source text.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F624","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 14:
                 state = 17;
                 if (!CoreFunctions.Exists(closure.var7_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               case 17:
                 state = 0;
                 if (!CoreFunctions.Exists(closure.var8_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var8_filter_elements_nodename))));
                 pos++;
                 return true;
               default:
@@ -555,21 +555,21 @@ namespace Mapping
               case 1:
                 state = 2;
                 // Like F374 above, F688 is taken from the current node and has no Exists check.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F688","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F688", closure.var1_current)))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F688","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements("F688", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
                 if (!CoreFunctions.Exists(closure.var2_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F352","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
                 if (!CoreFunctions.Exists(closure.var3_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F673","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
@@ -578,21 +578,21 @@ namespace Mapping
                   continue;
                 // F380 and F610 below go through decimal parsing and formatting. The other fields
                 // in this sequence are copied as plain text.
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F380","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
                 if (!CoreFunctions.Exists(closure.var5_filter_elements_nodename))
                   continue;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F522","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F522","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 14:
                 state = 0;
                 if (!CoreFunctions.Exists(closure.var6_filter_elements_nodename))
                   return false;
-                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F610","http://www.kofax.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
+                current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F610","http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(closure.var6_filter_elements_nodename))))));
                 pos++;
                 return true;
               default:

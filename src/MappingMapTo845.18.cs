@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections;
 
 // user defined functions support
-using MapForceFunctions;
 
 namespace Mapping
 {

@@ -35,17 +35,17 @@ namespace Mapping
 								// closure.var1_filter_elements_nodename with no Exists check,
 								// unlike the optional fields in seq8_join, so the source node is
 								// expected to be present.
-								current = Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
@@ -54,14 +54,14 @@ namespace Mapping
 								// value is in the runtime's normalised date form rather than a
 								// copy of the source text. Text that does not parse as a date
 								// fails here, and the sequence stops partway through.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 5:
 								state = 6;
 								// This field goes through the same parse-and-reformat round trip,
 								// but as a time value.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 6:
@@ -69,17 +69,17 @@ namespace Mapping
 								// This field goes through the same round trip as a decimal, so
 								// differently written inputs for the same number come out in one
 								// canonical form.
-								current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 							case 7:
 								state = 8;
-								current = Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 8:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 						}
@@ -232,12 +232,12 @@ namespace Mapping
 								continue;
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("BPA", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("BPA", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
 								++pos;
 								return true;
 							case 3:
@@ -262,7 +262,7 @@ namespace Mapping
 								// than once, for example by an Exists check followed by First,
 								// without running the filter again.
 								var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join(var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join(var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								++pos;
 								return true;
 							case 5:
@@ -283,7 +283,7 @@ namespace Mapping
 								}
 								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq10_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq10_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
 								++pos;
 								return true;
 							case 8:
@@ -304,7 +304,7 @@ namespace Mapping
 								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 								++pos;
 								return true;
 							case 11:
@@ -329,7 +329,7 @@ namespace Mapping
 								// closure.var4_create_qname is the same name object that BPA uses
 								// for its date element in seq8_join. Changing that name therefore
 								// changes it in both segments.
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var4_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, closure.var4_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename));
 								++pos;
 								return true;
 							case 14:
@@ -355,7 +355,7 @@ namespace Mapping
 								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", var29_first));
 								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98_2", var29_first));
 								var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", var29_first));
-								current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq13_join(var29_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, closure.var4_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq13_join(var29_first, var31_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, var33_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename, closure.var4_create_qname));
 								++pos;
 								return true;
 							case 17:
@@ -373,13 +373,13 @@ namespace Mapping
 								}
 								// These names are created again for every LoopCON iteration. They
 								// are passed into seq21_join for use inside the contract loop.
-								var36_create_qname = Core.CreateQName("F128", "http://www.kofax.com/2014/edixml");
-								var37_create_qname = Core.CreateQName("F127", "http://www.kofax.com/2014/edixml");
+								var36_create_qname = Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml");
+								var37_create_qname = Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml");
 								// Only the first CON in each LoopCON is passed on. The full
 								// LoopCON node is passed as well, so seq21_join can still reach
 								// its other children.
 								var38_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("CON", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("LoopCON", "http://www.kofax.com/2014/edixml"), new seq21_join(var36_create_qname, var38_first, var37_create_qname, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var4_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LoopCON", "http://www.galtarix.com/2014/edixml"), new seq21_join(var36_create_qname, var38_first, var37_create_qname, (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, closure.var4_create_qname));
 								++pos;
 								return true;
 							case 20:
@@ -389,14 +389,14 @@ namespace Mapping
 								// CTT and SE are produced exactly once each, after all the loops,
 								// whether or not any loops were present. They draw only on closure
 								// values, not on per-group enumerators.
-								current = Core.CreateElement(Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq71_join(closure.var39_first, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq71_join(closure.var39_first, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename));
 								++pos;
 								return true;
 							case 22:
 								state = 0;
 								// SE is given the same var2_create_qname that ST uses for its
 								// second element, so the two segments share that element name.
-								current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq72_seq_(closure.var46_first, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq72_seq_(closure.var46_first, closure.var2_create_qname));
 								++pos;
 								return true;
 						}
@@ -490,7 +490,7 @@ namespace Mapping
 								continue;
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
@@ -579,7 +579,7 @@ namespace Mapping
 								continue;
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F353", closure.var1_first)))));
 								++pos;
 								return true;
 							case 2:
@@ -599,7 +599,7 @@ namespace Mapping
 									state = 6;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 6:
@@ -609,7 +609,7 @@ namespace Mapping
 									state = 9;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 9:
@@ -623,7 +623,7 @@ namespace Mapping
 								}
 								// The time is parsed and reformatted in the same way as the header
 								// time in case 5 of seq5_seq_.
-								current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 								++pos;
 								return true;
 						}

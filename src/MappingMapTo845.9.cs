@@ -39,7 +39,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							// PAD is emitted unconditionally, with no Exists check, so it appears
 							// even when all five source sequences are empty and seq38_join yields
 							// no children.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAD","http://www.kofax.com/2014/edixml"), new seq38_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAD","http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 2: 
@@ -69,7 +69,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							// The arguments are positional and do not follow the order the caches
 							// were built in. They must match seq39_join's constructor order, or
 							// values land in the wrong target fields.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB","http://www.kofax.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB","http://www.galtarix.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 4: 
@@ -97,7 +97,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current)); 
 							// The argument order here differs from the build order of var14 to
 							// var20. It must stay aligned with seq40_join's parameters.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID","http://www.kofax.com/2014/edixml"), new seq40_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID","http://www.galtarix.com/2014/edixml"), new seq40_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 7: 
@@ -126,7 +126,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							// The ten MEA field caches are passed in a different order from the
 							// one they were built in. Keep this list matched to seq41_join's
 							// constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.kofax.com/2014/edixml"), new seq41_join(var28_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var23_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA","http://www.galtarix.com/2014/edixml"), new seq41_join(var28_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var23_filter_elements_nodename, var29_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var27_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 10: 
@@ -144,7 +144,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							}
 							var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current)); 
 							var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639", (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current)); 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT","http://www.kofax.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var34_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UIT","http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, var33_filter_elements_nodename, var34_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 13: 
@@ -161,7 +161,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								goto case 16;
 							}
 							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current)); 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.kofax.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY","http://www.galtarix.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current, var36_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 16: 
@@ -179,7 +179,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							}
 							// AMT passes only the source segment node. Its fields are read inside
 							// seq45_seq_, not cached here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.kofax.com/2014/edixml"), new seq45_seq_((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT","http://www.galtarix.com/2014/edixml"), new seq45_seq_((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current)); 
 							pos++; 
 							return true;
 						case 19: 
@@ -195,7 +195,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 23; 
 								goto case 23;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR","http://www.kofax.com/2014/edixml"), new seq46_join(closure.var38_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR","http://www.galtarix.com/2014/edixml"), new seq46_join(closure.var38_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 23: 
@@ -207,7 +207,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 26; 
 								goto case 26;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS","http://www.kofax.com/2014/edixml"), new seq47_join(closure.var39_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS","http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var39_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 26: 
@@ -217,7 +217,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 29; 
 								goto case 29;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHP","http://www.kofax.com/2014/edixml"), new seq48_join(closure.var40_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHP","http://www.galtarix.com/2014/edixml"), new seq48_join(closure.var40_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 29: 
@@ -241,7 +241,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current)); 
 							// closure.var48_create_qname is the same value shared by DTM, LoopN1
 							// and LoopCTP, not a per-segment one.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, closure.var48_create_qname, var45_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var42_filter_elements_nodename, closure.var48_create_qname, var45_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 31: 
@@ -253,7 +253,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 35; 
 								goto case 35;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN","http://www.kofax.com/2014/edixml"), new seq50_join(closure.var49_filter_elements_nodename)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN","http://www.galtarix.com/2014/edixml"), new seq50_join(closure.var49_filter_elements_nodename)); 
 							pos++; 
 							return true;
 						case 35: 
@@ -279,7 +279,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							// The whole LoopN1 node and its cached N4 sequence are passed
 							// alongside the first N1, so the child enumerator can reach segments
 							// other than N1.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.kofax.com/2014/edixml"), new seq53_join(var52_first, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, var56_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, closure.var48_create_qname)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new seq53_join(var52_first, var54_filter_elements_nodename, var55_filter_elements_nodename, var57_filter_elements_nodename, var53_filter_elements_nodename, var56_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var51_filter_elements_nodename, closure.var48_create_qname)); 
 							pos++; 
 							return true;
 						case 37: 
@@ -307,7 +307,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F212", var59_first)); 
 							var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648", var59_first)); 
 							var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236", var59_first)); 
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCTP","http://www.kofax.com/2014/edixml"), new seq60_join(var63_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, closure.var48_create_qname)); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCTP","http://www.galtarix.com/2014/edixml"), new seq60_join(var63_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var60_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, closure.var48_create_qname)); 
 							pos++; 
 							return true;
 						case 40: 
@@ -431,7 +431,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							}
 							// Only the first matching source node is copied, as text. Repeated
 							// occurrences are ignored.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))); 
 							pos++; 
 							return true;
 						case 4: 
@@ -441,7 +441,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 7; 
 								goto case 7;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F521","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F521","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))); 
 							pos++; 
 							return true;
 						case 7: 
@@ -451,7 +451,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 10; 
 								goto case 10;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F670","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F670","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))); 
 							pos++; 
 							return true;
 						case 10: 
@@ -461,7 +461,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 								state = 13; 
 								goto case 13;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))); 
 							pos++; 
 							return true;
 						case 13: 
@@ -476,7 +476,7 @@ public partial class MappingMapTo845 : Dalnezo.TraceProvider
 							// Unlike the other four, F649 is parsed as a decimal and written back
 							// out. The output is the normalized decimal form, not the source text
 							// verbatim, and the value must be parseable as a decimal.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649","http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649","http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))); 
 							pos++; 
 							return true;
 					}

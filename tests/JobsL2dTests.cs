@@ -27,5 +27,24 @@ namespace Mapping.Tests
 			Assert.Equal("0.95", Jobs.Values(Jobs.Child(pad, "PAD"), "F649").Single());
 			Assert.Equal("K-90001", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopCON"), "CON"), "F127").Single());
 		}
+
+		[Fact]
+		public void MapTo845CopiesPriceAuthorizationAcknowledgment()
+		{
+			XElement[] messages = Jobs.Run("MapTo845", "845.edi", "Message_845");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-15", "09:15:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BPA"), n).Single()));
+			XElement contract = Jobs.Child(messages[0], "LoopCON");
+			Assert.Equal("AGR-5521", Jobs.Values(Jobs.Child(contract, "REF"), "F127").Single());
+			Assert.Equal(new[] { "2100 N LAKE ST", "BLDG C" }, Jobs.Values(Jobs.Child(Jobs.Child(contract, "LoopN1"), "N3"), "F166"));
+			XElement[] pads = Jobs.Children(contract, "LoopPAD");
+			Assert.Equal(new[] { "SYRINGE 10ML LUER LOCK", "EXAM GLOVES NITRILE" }, pads.Select(p => Jobs.Values(Jobs.Child(p, "PID"), "F352").Single()));
+			Assert.Equal("120", Jobs.Values(Jobs.Child(pads[0], "CTB"), "F380").Single());
+			Assert.Equal(new[] { "2.5", "LB" }, new[] { "F739", "F355_1" }.Select(n => Jobs.Values(Jobs.Child(pads[0], "MEA"), n).Single()));
+			Assert.Equal(new[] { "4.3667", "4.25" }, Jobs.Children(Jobs.Child(pads[0], "LoopLIN"), "SLN").Select(s => Jobs.Values(s, "F212").Single()));
+			Assert.Equal(new[] { "48.75", "46.5" }, Jobs.Children(pads[0], "LoopCTP").Select(c => Jobs.Values(Jobs.Child(c, "CTP"), "F212").Single()));
+			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(pads[0], "SHP"), "F373_2").Single());
+			Assert.Equal("K-90001", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopCON"), "CON"), "F127").Single());
+		}
 	}
 }
