@@ -56,7 +56,7 @@ namespace Mapping
                 // F140 has no existence check and is always emitted, even when the source holds no
                 // F140 child. Its text is whatever `NodeToString` gives for the result of `First`
                 // on that filter.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F140","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F140",  closure.var1_first)))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F140","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F140",  closure.var1_first)))));
                 // Incremented only on the path that yields an element, so it tracks emitted
                 // output.
                 pos++;
@@ -65,7 +65,7 @@ namespace Mapping
                 state = 0;
                 // F598 is always emitted, like F140, and as the last case it sets the terminal
                 // state unconditionally.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F598","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F598",  closure.var1_first)))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F598","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F598",  closure.var1_first)))));
                 pos++;
                 return true;
             }
@@ -145,85 +145,85 @@ namespace Mapping
                 // An absent F81 yields no element at all rather than an empty one. When several
                 // F81 children exist, only the first is used. The text goes through decimal
                 // parsing and back to text, so it is not copied verbatim.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F81","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F81", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F81","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F81", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 4:
                 state = 7;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F187", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F187","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F187", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F187","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F187", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 7:
                 state = 10;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F60", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F60","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F60", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F60","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F60", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 10:
                 state = 13;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F122_1", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_1","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_1", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_1","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_1", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 13:
                 state = 16;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F58", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F58","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F58", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F58","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F58", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 16:
                 state = 19;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F191", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F191","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F191", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F191","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F191", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 19:
                 state = 22;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F117", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F117","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F117", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F117","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F117", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 22:
                 state = 25;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F150", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F150","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F150", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F150","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F150", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 25:
                 state = 28;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F183", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F183","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F183", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F183","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F183", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 28:
                 state = 31;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F184", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F184","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F184", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F184","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F184", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 31:
                 state = 34;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F80", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F80","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F80", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F80","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F80", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 34:
                 state = 37;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F188", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F188","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F188", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F188","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F188", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 37:
                 state = 40;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F171", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F171","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F171", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F171","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F171", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 40:
                 state = 43;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F74", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F74","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F74", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F74","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F74", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 43:
@@ -235,7 +235,7 @@ namespace Mapping
                 // enumeration. The last optional field is the only one whose absence ends it
                 // directly.
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F122_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) return false;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_2","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F122_2","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F122_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -290,7 +290,7 @@ namespace Mapping
                 state = 2;
                 // F100_1 has no existence check, so the element is written even when the source
                 // node has no F100_1 child.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F100_1","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F100_1", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F100_1","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F100_1", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 2:
@@ -298,13 +298,13 @@ namespace Mapping
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F280", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) continue;
                 // F280 is read as a decimal and written back as text. The other two fields here
                 // are copied as text.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F280","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F280", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F280","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F280", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 5:
                 state = 0;
                 if (!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F100_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename)))) return false;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F100_2","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F100_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F100_2","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F100_2", global::Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }
@@ -378,7 +378,7 @@ namespace Mapping
                 state = 2;
                 // F115 is looked up directly under `var1_current` with no existence check, so this
                 // element is always written.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F115","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F115",  closure.var1_current)))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F115","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F115",  closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
@@ -386,43 +386,43 @@ namespace Mapping
                 // The existence check is on the pre-filtered sequence itself. An empty sequence
                 // skips F309, and only its first item is written when it holds several.
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
                 state = 11;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F114","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F114","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               case 11:
                 state = 14;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               case 14:
                 state = 17;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F174","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F174","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               case 17:
                 state = 20;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F113","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F113","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
                 pos++;
                 return true;
               case 20:
                 state = 0;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) return false;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))));
                 pos++;
                 return true;
             }
@@ -491,19 +491,19 @@ namespace Mapping
                 state = 2;
                 // F128 is looked up directly under `var1_current` with no existence check, so this
                 // element is always written.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F128","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F128",  closure.var1_current)))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F128","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F128",  closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 5;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F127","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               case 5:
                 state = 8;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) continue;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F369","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F369","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               case 8:
@@ -511,7 +511,7 @@ namespace Mapping
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) continue;
                 // The F373 text is parsed as a date and formatted again, so the output is the
                 // formatted date rather than the source text as written.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F373","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 11:
@@ -519,13 +519,13 @@ namespace Mapping
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) continue;
                 // The F337 text is parsed as a time and formatted again, rather than copied
                 // verbatim.
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.TimeToString(global::Dalnezo.CoreTypes.ParseTime(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 14:
                 state = 0;
                 if (!global::Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false;
-                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
+                current =global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F623","http://www.edischema.example/2014/edixml"),global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))));
                 pos++;
                 return true;
             }

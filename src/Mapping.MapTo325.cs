@@ -35,7 +35,7 @@ namespace Mapping
 								this.state = 2;
 								// F88_1 is emitted with no existence check. It is always the first
 								// item yielded, before any F87_1, F88_2 or F87_2.
-								this.current = Core.CreateElement(Core.CreateQName("F88_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F88_1", this.closure.var1_current)))));
+								this.current = Core.CreateElement(Core.CreateQName("F88_1", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F88_1", this.closure.var1_current)))));
 								this.pos++;
 								return true;
 							case 2:
@@ -54,7 +54,7 @@ namespace Mapping
 									this.state = 4;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F87_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F87_1", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 4:
@@ -75,7 +75,7 @@ namespace Mapping
 								{
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F88_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
+								this.current = Core.CreateElement(Core.CreateQName("F88_2", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 8:
@@ -88,7 +88,7 @@ namespace Mapping
 									this.state = 10;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("F87_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var4_filter_elements_nodename.Current)));
+								this.current = Core.CreateElement(Core.CreateQName("F87_2", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)this.var4_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 10:
@@ -170,7 +170,7 @@ namespace Mapping
 								// F355 is emitted unconditionally. Every step re-filters the first
 								// node of var1_filter_elements_nodename, so any further nodes in
 								// that sequence are ignored.
-								this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F355", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:
@@ -183,14 +183,14 @@ namespace Mapping
 								// F212 is parsed as a decimal and reformatted rather than copied
 								// as text. Inputs such as "12.50" and "012.50" therefore yield the
 								// same output text.
-								this.current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F212", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F212", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 5:
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F639", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								this.current = Core.CreateElement(Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F639", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F639", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F639", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -265,42 +265,42 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 5;
 								if (!Core.Exists(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 5;
-								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F93", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 5:
 								this.state = 8;
 								if (!Core.Exists(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 8;
-								this.current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F66", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 8:
 								this.state = 11;
 								if (!Core.Exists(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 11;
-								this.current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F67", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 11:
 								this.state = 14;
 								if (!Core.Exists(Core.FilterElements("F706", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 14;
-								this.current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F706", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 14:
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F98_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								this.current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -370,77 +370,77 @@ namespace Mapping
 								// F220, F81, F60 and F58 are parsed as decimals and reformatted.
 								// F221, F188, F187, F122, F150, F276 and F16 are copied as their
 								// text.
-								this.current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F220", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F220", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 7;
 								if (!Core.Exists(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 7;
-								this.current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F221", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F221", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 7:
 								this.state = 10;
 								if (!Core.Exists(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 10;
-								this.current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F81", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 10:
 								this.state = 13;
 								if (!Core.Exists(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 13;
-								this.current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F188", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 13:
 								this.state = 16;
 								if (!Core.Exists(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 16;
-								this.current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F187", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F187", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 16:
 								this.state = 19;
 								if (!Core.Exists(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 19;
-								this.current = Core.CreateElement(Core.CreateQName("F60", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F60", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F60", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 19:
 								this.state = 22;
 								if (!Core.Exists(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 22;
-								this.current = Core.CreateElement(Core.CreateQName("F122", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F122", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F122", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 22:
 								this.state = 25;
 								if (!Core.Exists(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 25;
-								this.current = Core.CreateElement(Core.CreateQName("F58", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F58", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F58", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 25:
 								this.state = 28;
 								if (!Core.Exists(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 28;
-								this.current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F150", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F150", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 28:
 								this.state = 31;
 								if (!Core.Exists(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									goto case 31;
-								this.current = Core.CreateElement(Core.CreateQName("F276", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F276", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F276", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 31:
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								this.current = Core.CreateElement(Core.CreateQName("F16", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F16", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}
@@ -505,7 +505,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:
@@ -514,14 +514,14 @@ namespace Mapping
 									goto case 5;
 								// F280 is normalized through decimal parsing and reformatting,
 								// like the numeric fields of seq39 and seq41.
-								this.current = Core.CreateElement(Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F280", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								this.current = Core.CreateElement(Core.CreateQName("F280", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F280", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								this.pos++;
 								return true;
 							case 5:
 								this.state = 0;
 								if (!Core.Exists(Core.FilterElements("F100_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									return false;
-								this.current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								this.current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.edischema.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F100_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 						}

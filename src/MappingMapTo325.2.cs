@@ -2,7 +2,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System.Web;
-using System.Web.Configuration;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 
@@ -24,7 +23,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-									Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F479", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(
@@ -36,7 +35,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = 
-									Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F142", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(
@@ -48,7 +47,7 @@ namespace Mapping
 							case 3:
 								state = 4;
 								current = 
-									Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F124", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(
@@ -63,7 +62,7 @@ namespace Mapping
 								// carries the runtime's canonical date form rather than the source
 								// text.
 								current = 
-									Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F373", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.DateToString(
 												CoreTypes.ParseDate(
@@ -78,7 +77,7 @@ namespace Mapping
 								state = 6;
 								// F337 goes through the same round trip as a time value.
 								current = 
-									Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F337", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.TimeToString(
 												CoreTypes.ParseTime(
@@ -95,7 +94,7 @@ namespace Mapping
 								// amount. For example, a source "0012.50" comes out as the
 								// runtime's decimal text for 12.5.
 								current = 
-									Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F28", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.DecimalToString(
 												CoreTypes.ParseDecimal(
@@ -109,7 +108,7 @@ namespace Mapping
 							case 7:
 								state = 8;
 								current = 
-									Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F455", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(
@@ -121,7 +120,7 @@ namespace Mapping
 							case 8:
 								state = 0;
 								current = 
-									Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F480", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(
@@ -271,7 +270,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-									Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("ST", "http://www.edischema.example/2014/edixml"), 
 										new seq7_seq_(
 											closure.var1_first, 
 											closure.var2_create_qname));
@@ -280,7 +279,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = 
-									Core.CreateElement(Core.CreateQName("B12", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("B12", "http://www.edischema.example/2014/edixml"), 
 										new seq8_seq_(
 											closure.var3_first));
 								pos += 1;
@@ -304,7 +303,7 @@ namespace Mapping
 									// only from its own source element.
 									var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("M7", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("M7", "http://www.edischema.example/2014/edixml"), 
 											new seq9_join(
 												(Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, 
 												var6_filter_elements_nodename));
@@ -326,7 +325,7 @@ namespace Mapping
 								}
 								else {
 									current = 
-										Core.CreateElement(Core.CreateQName("W09", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("W09", "http://www.edischema.example/2014/edixml"), 
 											new seq10_join(
 												closure.var7_filter_elements_nodename));
 									pos += 1;
@@ -353,7 +352,7 @@ namespace Mapping
 									var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 									var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F242", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("H3", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("H3", "http://www.edischema.example/2014/edixml"), 
 											new seq11_join(
 												var12_filter_elements_nodename, 
 												var10_filter_elements_nodename, 
@@ -373,7 +372,7 @@ namespace Mapping
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var8_filter_elements_nodename);
 								var8_filter_elements_nodename = null;
 								current = 
-									Core.CreateElement(Core.CreateQName("V1", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("V1", "http://www.edischema.example/2014/edixml"), 
 										new seq12_join(
 											closure.var14_filter_elements_nodename, 
 											closure.var15_filter_elements_nodename, 
@@ -412,7 +411,7 @@ namespace Mapping
 									var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337_2", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 									var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("V9", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("V9", "http://www.edischema.example/2014/edixml"), 
 											new seq13_join(
 												(Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current, 
 												var24_filter_elements_nodename, 
@@ -444,7 +443,7 @@ namespace Mapping
 								}
 								else {
 									current = 
-										Core.CreateElement(Core.CreateQName("L3", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("L3", "http://www.edischema.example/2014/edixml"), 
 											new seq14_join(
 												closure.var36_filter_elements_nodename));
 									pos += 1;
@@ -458,7 +457,7 @@ namespace Mapping
 								}
 								else {
 									current = 
-										Core.CreateElement(Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("C3", "http://www.edischema.example/2014/edixml"), 
 											new seq15_join(
 												closure.var37_filter_elements_nodename));
 									pos += 1;
@@ -485,7 +484,7 @@ namespace Mapping
 									var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F114", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
 									var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("R4", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("R4", "http://www.edischema.example/2014/edixml"), 
 											new seq16_join(
 												(Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current, 
 												var42_filter_elements_nodename, 
@@ -520,7 +519,7 @@ namespace Mapping
 									var50_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 									var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("N9", "http://www.edischema.example/2014/edixml"), 
 											new seq17_join(
 												(Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current, 
 												var47_filter_elements_nodename, 
@@ -551,7 +550,7 @@ namespace Mapping
 									var54_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("L3", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 									var55_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("MBL", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 									current = 
-										Core.CreateElement(Core.CreateQName("LoopMBL", "http://www.kofax.com/2014/edixml"), 
+										Core.CreateElement(Core.CreateQName("LoopMBL", "http://www.edischema.example/2014/edixml"), 
 											new seq18_join(
 												var55_first, 
 												var54_filter_elements_nodename, 
@@ -569,7 +568,7 @@ namespace Mapping
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var52_filter_elements_nodename);
 								var52_filter_elements_nodename = null;
 								current = 
-									Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("SE", "http://www.edischema.example/2014/edixml"), 
 										new seq45_seq_(
 											closure.var56_first, 
 											closure.var2_create_qname));
@@ -642,7 +641,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-									Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), 
+									Core.CreateElement(Core.CreateQName("F143", "http://www.edischema.example/2014/edixml"), 
 										Core.Box(
 											CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)Core.First(

@@ -39,7 +39,7 @@ namespace Mapping
     									// F304 is read from var1_current directly rather than from
     									// a prepared sequence. It is the one element here emitted
     									// without an existence check.
-    									current=Core.CreateElement(Core.CreateQName("F304","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F304",closure.var1_current)))))));
+    									current=Core.CreateElement(Core.CreateQName("F304","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F304",closure.var1_current)))))));
     									// pos counts emitted elements, not steps. Position
     									// therefore equals the number of elements yielded so far,
     									// however many optional steps were skipped.
@@ -63,7 +63,7 @@ namespace Mapping
     									}
     									// Only the first node of the sequence is used; any further
     									// matches are ignored.
-    									current=Core.CreateElement(Core.CreateQName("F106","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var2_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F106","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var2_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -79,7 +79,7 @@ namespace Mapping
     									// DateToString then re-serializes it, so the output
     									// carries the normalized date form rather than the source
     									// text.
-    									current=Core.CreateElement(Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DateToString((XsDate)(CoreTypes.ParseDate((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var3_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F373","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DateToString((CoreTypes.ParseDate((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var3_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -93,7 +93,7 @@ namespace Mapping
     									}
     									// Times take the same round trip through ParseTime and
     									// TimeToString; F337_2 below is handled identically.
-    									current=Core.CreateElement(Core.CreateQName("F337_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.TimeToString((XsTime)(CoreTypes.ParseTime((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var4_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F337_1","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.TimeToString((CoreTypes.ParseTime((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var4_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -105,7 +105,7 @@ namespace Mapping
     										state=14;
     										goto case 14;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F19","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var5_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F19","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var5_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -117,7 +117,7 @@ namespace Mapping
     										state=17;
     										goto case 17;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var6_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F156","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var6_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -129,7 +129,7 @@ namespace Mapping
     										state=20;
     										goto case 20;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var7_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F26","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var7_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -141,7 +141,7 @@ namespace Mapping
     										state=23;
     										goto case 23;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F641","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var8_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F641","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var8_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -153,7 +153,7 @@ namespace Mapping
     										state=26;
     										goto case 26;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F154","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var9_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F154","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var9_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -165,7 +165,7 @@ namespace Mapping
     										state=29;
     										goto case 29;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F337_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.TimeToString((XsTime)(CoreTypes.ParseTime((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var10_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F337_2","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.TimeToString((CoreTypes.ParseTime((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var10_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -177,7 +177,7 @@ namespace Mapping
     										state=32;
     										goto case 32;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F1274","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var11_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F1274","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var11_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -189,7 +189,7 @@ namespace Mapping
     										state=35;
     										goto case 35;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F61","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var12_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F61","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var12_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -205,7 +205,7 @@ namespace Mapping
     										// call.
     										return false;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var13_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F623","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var13_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -318,7 +318,7 @@ namespace Mapping
     									// normalized decimal form, not the source text, and the
     									// text must be a valid decimal. F60, F58, F191, F117,
     									// F183, F80 and F74 are handled the same way.
-    									current=Core.CreateElement(Core.CreateQName("F81","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F81",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F81","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F81",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -333,7 +333,7 @@ namespace Mapping
     									// Text fields such as F187 are copied verbatim through
     									// NodeToString, with no parsing. F122_1, F150, F184, F188,
     									// F171 and F122_2 are handled the same way.
-    									current=Core.CreateElement(Core.CreateQName("F187","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F187",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F187","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F187",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -345,7 +345,7 @@ namespace Mapping
     										state=10;
     										goto case 10;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F60","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F60",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F60","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F60",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -357,7 +357,7 @@ namespace Mapping
     										state=13;
     										goto case 13;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F122_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F122_1",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F122_1","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F122_1",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -369,7 +369,7 @@ namespace Mapping
     										state=16;
     										goto case 16;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F58","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F58",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F58","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F58",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -381,7 +381,7 @@ namespace Mapping
     										state=19;
     										goto case 19;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F191","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F191",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F191","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F191",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -393,7 +393,7 @@ namespace Mapping
     										state=22;
     										goto case 22;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F117","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F117",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F117","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F117",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -405,7 +405,7 @@ namespace Mapping
     										state=25;
     										goto case 25;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F150","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F150",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F150","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F150",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -417,7 +417,7 @@ namespace Mapping
     										state=28;
     										goto case 28;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F183","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F183",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F183","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F183",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -429,7 +429,7 @@ namespace Mapping
     										state=31;
     										goto case 31;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F184","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F184",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F184","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F184",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -441,7 +441,7 @@ namespace Mapping
     										state=34;
     										goto case 34;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F80","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F80",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F80","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F80",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -453,7 +453,7 @@ namespace Mapping
     										state=37;
     										goto case 37;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F188","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F188",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F188","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F188",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -465,7 +465,7 @@ namespace Mapping
     										state=40;
     										goto case 40;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F171","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F171",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F171","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F171",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -477,7 +477,7 @@ namespace Mapping
     										state=43;
     										goto case 43;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F74","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F74",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F74","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F74",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -491,7 +491,7 @@ namespace Mapping
     										state=0;
     										return false;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F122_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F122_2",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F122_2","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F122_2",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -569,7 +569,7 @@ namespace Mapping
     									state=2;
     									// F100_1 is emitted without an existence check, so every
     									// pass yields at least this element.
-    									current=Core.CreateElement(Core.CreateQName("F100_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F100_1",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F100_1","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F100_1",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -584,7 +584,7 @@ namespace Mapping
     									// F280 takes the decimal round trip through ParseDecimal
     									// and DecimalToString, so its text must be a valid
     									// decimal.
-    									current=Core.CreateElement(Core.CreateQName("F280","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString((XsDecimal)(CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F280",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F280","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.DecimalToString((CoreTypes.ParseDecimal((string)(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F280",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))))))));
     									pos++;
     									return true;
     								}
@@ -598,7 +598,7 @@ namespace Mapping
     										state=0;
     										return false;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F100_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F100_2",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
+    									current=Core.CreateElement(Core.CreateQName("F100_2","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F100_2",(IMFNode)(Core.First((IEnumerable)(closure.var1_filter_elements_nodename))))))))));
     									pos++;
     									return true;
     								}
@@ -695,7 +695,7 @@ namespace Mapping
     									state=2;
     									// F115 has no existence check; it is the one element
     									// always produced.
-    									current=Core.CreateElement(Core.CreateQName("F115","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F115",closure.var1_current)))))));
+    									current=Core.CreateElement(Core.CreateQName("F115","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(Core.FilterElements("F115",closure.var1_current)))))));
     									pos++;
     									return true;
     								}
@@ -709,7 +709,7 @@ namespace Mapping
     									}
     									// Only the first node of each prepared sequence is used;
     									// further matches are ignored.
-    									current=Core.CreateElement(Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var2_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F309","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var2_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -721,7 +721,7 @@ namespace Mapping
     										state=8;
     										goto case 8;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var3_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F310","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var3_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -733,7 +733,7 @@ namespace Mapping
     										state=11;
     										goto case 11;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F114","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var4_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F114","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var4_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -745,7 +745,7 @@ namespace Mapping
     										state=14;
     										goto case 14;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var5_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F26","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var5_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -757,7 +757,7 @@ namespace Mapping
     										state=17;
     										goto case 17;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F174","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var6_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F174","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var6_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -769,7 +769,7 @@ namespace Mapping
     										state=20;
     										goto case 20;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F113","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var7_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F113","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var7_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}
@@ -783,7 +783,7 @@ namespace Mapping
     										state=0;
     										return false;
     									}
-    									current=Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var8_filter_elements_nodename))))));
+    									current=Core.CreateElement(Core.CreateQName("F156","http://www.edischema.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)(Core.First((IEnumerable)(closure.var8_filter_elements_nodename))))));
     									pos++;
     									return true;
     								}

@@ -73,7 +73,7 @@ namespace Mapping
 							// node's text.
 							case 1: {
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -87,7 +87,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -97,7 +97,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -111,7 +111,7 @@ namespace Mapping
 								// date string. The output is normalised in form, not copied
 								// verbatim. Text that does not parse as a date is handled by
 								// ParseDate, not by this code.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -123,7 +123,7 @@ namespace Mapping
 								}
 								// Same normalisation as F373, but for a time value through
 								// ParseTime and TimeToString.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -135,7 +135,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.edischema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -303,7 +303,7 @@ namespace Mapping
 								// MBL is emitted unconditionally. Its content comes from the node
 								// passed in as var1_first, even when that node has no children of
 								// its own.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MBL", "http://www.kofax.com/2014/edixml"), new seq19_seq_(closure.var1_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MBL", "http://www.edischema.example/2014/edixml"), new seq19_seq_(closure.var1_first));
 								pos++;
 								return true;
 							}
@@ -313,7 +313,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L3", "http://www.edischema.example/2014/edixml"), new seq20_join(closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -323,7 +323,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C3", "http://www.edischema.example/2014/edixml"), new seq21_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -357,7 +357,7 @@ namespace Mapping
 									// the one they were built in. The nested constructor is
 									// positional, so this argument list, not the build order,
 									// decides which source feeds which output field.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R4", "http://www.kofax.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("R4", "http://www.edischema.example/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename, var6_filter_elements_nodename, var7_filter_elements_nodename, var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -385,7 +385,7 @@ namespace Mapping
 									// The F337 sequence (var18) goes in before F623 (var17),
 									// matching the field order the nested builder expects, where
 									// F337 comes ahead of F623.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.edischema.example/2014/edixml"), new seq23_join((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var17_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -417,7 +417,7 @@ namespace Mapping
 									// The LoopN1 node itself is passed along with the N1 fields
 									// and the N2/N4 sequences. This lets the nested builder reach
 									// children that are not cached here.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq24_join(var22_first, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.edischema.example/2014/edixml"), new seq24_join(var22_first, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var21_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -444,7 +444,7 @@ namespace Mapping
 									// The QName is the same for every line item. It is rebuilt on
 									// each iteration and handed to the nested builder rather than
 									// built there.
-									var35_create_qname = Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml");
+									var35_create_qname = Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.edischema.example/2014/edixml");
 									// Only the first LIN, SN1 and TD1 of each LoopLIN are read.
 									// Extra occurrences of these segments in one loop are ignored.
 									var36_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LIN", (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current));
@@ -503,7 +503,7 @@ namespace Mapping
 									// field here must be mirrored exactly in the seq29_join
 									// constructor, or values will land in the wrong output
 									// elements without any error.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.kofax.com/2014/edixml"), new seq29_join(var45_filter_elements_nodename, var36_first, var53_filter_elements_nodename, var51_filter_elements_nodename, var63_filter_elements_nodename, var41_filter_elements_nodename, var60_filter_elements_nodename, var46_filter_elements_nodename, var68_filter_elements_nodename, var77_filter_elements_nodename, var56_filter_elements_nodename, var50_filter_elements_nodename, var66_filter_elements_nodename, var39_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var58_filter_elements_nodename, var47_filter_elements_nodename, var62_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var52_filter_elements_nodename, var65_filter_elements_nodename, var42_filter_elements_nodename, var61_filter_elements_nodename, var48_filter_elements_nodename, var70_filter_elements_nodename, var40_filter_elements_nodename, var57_filter_elements_nodename, var37_first, var35_create_qname, var67_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var76_filter_elements_nodename, var44_filter_elements_nodename, var30_filter_elements_nodename, var72_filter_elements_nodename, var79_filter_elements_nodename, var80_filter_elements_nodename, var55_filter_elements_nodename, var43_filter_elements_nodename, var54_filter_elements_nodename, var81_filter_elements_nodename, var78_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.edischema.example/2014/edixml"), new seq29_join(var45_filter_elements_nodename, var36_first, var53_filter_elements_nodename, var51_filter_elements_nodename, var63_filter_elements_nodename, var41_filter_elements_nodename, var60_filter_elements_nodename, var46_filter_elements_nodename, var68_filter_elements_nodename, var77_filter_elements_nodename, var56_filter_elements_nodename, var50_filter_elements_nodename, var66_filter_elements_nodename, var39_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var58_filter_elements_nodename, var47_filter_elements_nodename, var62_filter_elements_nodename, var69_filter_elements_nodename, var75_filter_elements_nodename, var52_filter_elements_nodename, var65_filter_elements_nodename, var42_filter_elements_nodename, var61_filter_elements_nodename, var48_filter_elements_nodename, var70_filter_elements_nodename, var40_filter_elements_nodename, var57_filter_elements_nodename, var37_first, var35_create_qname, var67_filter_elements_nodename, var73_filter_elements_nodename, var74_filter_elements_nodename, var76_filter_elements_nodename, var44_filter_elements_nodename, var30_filter_elements_nodename, var72_filter_elements_nodename, var79_filter_elements_nodename, var80_filter_elements_nodename, var55_filter_elements_nodename, var43_filter_elements_nodename, var54_filter_elements_nodename, var81_filter_elements_nodename, var78_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}

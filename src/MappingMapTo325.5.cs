@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 namespace Mapping
 {
 	public partial class MappingMapTo325: Dalnezo.TraceProvider
@@ -84,7 +85,7 @@ private partial class seq24_join: IEnumerable
 					state = 2;
 					// N1 is written unconditionally, with its children produced by seq25_join from
 					// the captured source values.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.edischema.example/2014/edixml"), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 					pos++;
 					return true;
 			 case 2:
@@ -98,7 +99,7 @@ private partial class seq24_join: IEnumerable
 					} else {
 					// seq26_map reads the first item of var7, which the Exists test just above
 					// guarantees is there.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq26_map(closure.var7_filter_elements_nodename));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N2", "http://www.edischema.example/2014/edixml"), new seq26_map(closure.var7_filter_elements_nodename));
 					pos++;
 					return true;
 		} break;
@@ -115,7 +116,7 @@ private partial class seq24_join: IEnumerable
 					if (!var9_filter_elements_nodename.MoveNext()) { state = 7; break; }
 					// One N3 output is written per N3 source element, in source order. Each is
 					// built lazily from its own source node through seq27_map.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq27_map((IMFNode) var9_filter_elements_nodename.Current));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.edischema.example/2014/edixml"), new seq27_map((IMFNode) var9_filter_elements_nodename.Current));
 					pos++;
 					return true;
 
@@ -130,7 +131,7 @@ private partial class seq24_join: IEnumerable
 						state = 0;
 						return false;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq28_join(closure.var10_filter_elements_nodename));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.edischema.example/2014/edixml"), new seq28_join(closure.var10_filter_elements_nodename));
 					pos++;
 					return true;
 				
@@ -214,7 +215,7 @@ private class seq25_join: IEnumerable
 					state = 2;
 					// F98_1 has no Exists guard and is always emitted, taking its text from the
 					// first F98_1 child of var1_first.
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F98_1", closure.var1_first)))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F98_1", closure.var1_first)))));
 					pos++;
 					return true;
 			 case 2:
@@ -224,7 +225,7 @@ private class seq25_join: IEnumerable
 						state = 5;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var2_filter_elements_nodename))));
 					pos++;
 					return true;
 
@@ -235,7 +236,7 @@ private class seq25_join: IEnumerable
 						state = 8;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F66", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var3_filter_elements_nodename))));
 					pos++;
 					return true;
 
@@ -246,7 +247,7 @@ private class seq25_join: IEnumerable
 						state = 11;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F67", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var4_filter_elements_nodename))));
 					pos++;
 					return true;
 
@@ -257,7 +258,7 @@ private class seq25_join: IEnumerable
 						state = 14;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F706", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var5_filter_elements_nodename))));
 					pos++;
 					return true;
 
@@ -270,7 +271,7 @@ private class seq25_join: IEnumerable
 						state = 0;
 						return false;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(closure.var6_filter_elements_nodename))));
 					pos++;
 					return true;
 				
@@ -345,7 +346,7 @@ private class seq26_map: IEnumerable
 					break;
 				case 2:
 					if (!var2_filter_elements_nodename.MoveNext()) { state = 3; break; }
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 					pos++;
 					return true;
 				case 3:
@@ -425,7 +426,7 @@ private class seq27_map: IEnumerable
 					break;
 				case 2:
 					if (!var2_filter_elements_nodename.MoveNext()) { state = 3; break; }
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 					pos++;
 					return true;
 				case 3:
@@ -507,7 +508,7 @@ private class seq28_join: IEnumerable
 						state = 4;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F19", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F19", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 			 case 4:
@@ -517,7 +518,7 @@ private class seq28_join: IEnumerable
 						state = 7;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F156", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F156", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 			 case 7:
@@ -527,7 +528,7 @@ private class seq28_join: IEnumerable
 						state = 10;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F116", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F116", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 			 case 10:
@@ -537,7 +538,7 @@ private class seq28_join: IEnumerable
 						state = 13;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F26", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F26", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 			 case 13:
@@ -547,7 +548,7 @@ private class seq28_join: IEnumerable
 						state = 16;
 						break;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F309", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F309", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 			 // The last field sets state 0 up front, ending the sequence whether or not F310 is
@@ -559,7 +560,7 @@ private class seq28_join: IEnumerable
 						state = 0;
 						return false;
 					}
-					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F310", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
+					current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F310", (IMFNode) Functions.Core.First(closure.var1_filter_elements_nodename))))));
 					pos++;
 					return true;
 				

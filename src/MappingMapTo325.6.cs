@@ -3,9 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Linq.Expressions;
 using Dalnezo.Xml;
-using xs = Dalnezo.Types.SchemaTypes;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.IdMapper;
 
 namespace Mapping {
 public partial class MappingMapTo325 : Dalnezo.TraceProvider
@@ -23,7 +21,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 4;
 								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F350", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 										);
 									pos++;
@@ -38,7 +36,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								// Create an element node with the provided value
 								// This value is read from the first node of the input.
 								this.current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.edischema.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235_01", closure.var2_first))))
 								);
 								pos++;
@@ -51,7 +49,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								// Create an element node with the provided value
 								// This value is read from the first node of the input.
 								this.current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.edischema.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_01", closure.var2_first)))));
 								pos++;
 								return true;
@@ -61,7 +59,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 9;
 								if (Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_02", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 										);
 									pos++;
@@ -74,7 +72,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 12;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_02", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 										);
 									pos++;
@@ -87,7 +85,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 15;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_03", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 										);
 									pos++;
@@ -100,7 +98,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 18;
 								if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_03", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 										);
 									pos++;
@@ -113,7 +111,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 21;
 								if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_04", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 										);
 									pos++;
@@ -126,7 +124,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 24;
 								if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_04", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
 										);
 									pos++;
@@ -139,7 +137,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 27;
 								if (Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_05", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))
 										);
 									pos++;
@@ -152,7 +150,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 30;
 								if (Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_05", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))
 										);
 									pos++;
@@ -165,7 +163,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 33;
 								if (Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_06", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))
 										);
 									pos++;
@@ -178,7 +176,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 36;
 								if (Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_06", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))
 										);
 									pos++;
@@ -191,7 +189,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 39;
 								if (Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_07", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))
 										);
 									pos++;
@@ -204,7 +202,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 42;
 								if (Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_07", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))
 										);
 									pos++;
@@ -217,7 +215,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 45;
 								if (Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_08", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))
 										);
 									pos++;
@@ -230,7 +228,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 48;
 								if (Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_08", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename)))
 										);
 									pos++;
@@ -243,7 +241,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 51;
 								if (Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_09", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename)))
 										);
 									pos++;
@@ -256,7 +254,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 54;
 								if (Dalnezo.Functions.Core.Exists(closure.var18_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_09", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var18_filter_elements_nodename)))
 										);
 									pos++;
@@ -269,7 +267,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 57;
 								if (Dalnezo.Functions.Core.Exists(closure.var19_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_10", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var19_filter_elements_nodename)))
 										);
 									pos++;
@@ -282,7 +280,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 60;
 								if (Dalnezo.Functions.Core.Exists(closure.var20_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_10", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var20_filter_elements_nodename)))
 										);
 									pos++;
@@ -295,7 +293,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 63;
 								if (Dalnezo.Functions.Core.Exists(closure.var21_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_11", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_11", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var21_filter_elements_nodename)))
 										);
 									pos++;
@@ -308,7 +306,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 66;
 								if (Dalnezo.Functions.Core.Exists(closure.var22_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_11", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_11", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var22_filter_elements_nodename)))
 										);
 									pos++;
@@ -321,7 +319,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 69;
 								if (Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_12", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_12", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var23_filter_elements_nodename)))
 										);
 									pos++;
@@ -334,7 +332,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 72;
 								if (Dalnezo.Functions.Core.Exists(closure.var24_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_12", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_12", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var24_filter_elements_nodename)))
 										);
 									pos++;
@@ -347,7 +345,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 75;
 								if (Dalnezo.Functions.Core.Exists(closure.var25_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_13", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_13", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var25_filter_elements_nodename)))
 										);
 									pos++;
@@ -360,7 +358,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 78;
 								if (Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_13", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_13", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var26_filter_elements_nodename)))
 										);
 									pos++;
@@ -373,7 +371,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 81;
 								if (Dalnezo.Functions.Core.Exists(closure.var27_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_14", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_14", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var27_filter_elements_nodename)))
 										);
 									pos++;
@@ -386,7 +384,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 84;
 								if (Dalnezo.Functions.Core.Exists(closure.var28_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_14", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_14", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var28_filter_elements_nodename)))
 										);
 									pos++;
@@ -399,7 +397,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 87;
 								if (Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F235_15", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F235_15", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var29_filter_elements_nodename)))
 										);
 									pos++;
@@ -413,7 +411,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 
 								if (Dalnezo.Functions.Core.Exists(closure.var30_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F234_15", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F234_15", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var30_filter_elements_nodename)))
 										);
 									pos++;
@@ -483,7 +481,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 4;
 								if (Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F350", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))
 										);
 									pos++;
@@ -498,7 +496,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								// Create an element node with the provided value
 								// This value is read from the first node of the input.
 								this.current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F382", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F382", "http://www.edischema.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F382", closure.var2_first))))))
 										);
 								pos++;
@@ -520,7 +518,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 9;
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F646", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F646", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))
 										);
 									pos++;
@@ -533,7 +531,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 12;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F330", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F330", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))
 										);
 									pos++;
@@ -546,7 +544,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 15;
 								if (Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 										);
 									pos++;
@@ -559,7 +557,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 18;
 								if (Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F728", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F728", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))
 										);
 									pos++;
@@ -573,7 +571,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 
 								if (Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F668", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F668", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))
 										);
 									pos++;
@@ -631,7 +629,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								// Create an element node with the provided value
 								// This value is read from the first node of the input.
 								this.current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F324", "http://www.edischema.example/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F324", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 								pos++;
@@ -642,7 +640,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 5;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F328", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F328", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F328", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F328", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									pos++;
@@ -655,7 +653,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F327", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F327", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F327", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F327", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									pos++;
@@ -667,7 +665,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 							case 8: {
 								state = 11;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F323", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
-									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F323", "http://www.kofax.com/2014/edixml"), 
+									this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F323", "http://www.edischema.example/2014/edixml"), 
 											Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F323", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
@@ -679,7 +677,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 14;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F350", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									pos++;
@@ -692,7 +690,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 								state = 17;
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F367", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F367", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F367", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									pos++;
@@ -706,7 +704,7 @@ public partial class MappingMapTo325 : Dalnezo.TraceProvider
 
 								if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F92", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))  {
 									this.current = Dalnezo.Functions.Core.CreateElement(
-												Dalnezo.Functions.Core.CreateQName("F92", "http://www.kofax.com/2014/edixml"), 
+												Dalnezo.Functions.Core.CreateQName("F92", "http://www.edischema.example/2014/edixml"), 
 												Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F92", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 										);
 									pos++;

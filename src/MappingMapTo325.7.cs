@@ -2,6 +2,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 namespace Mapping
 {
@@ -74,7 +75,7 @@ namespace Mapping
 									goto case 4;
 								// Only the first node of each sequence is copied. Further source
 								// nodes with the same name are dropped without notice.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -87,7 +88,7 @@ namespace Mapping
 								// instead of being copied as text. Their text must be numeric, and
 								// the written form is the re-rendered decimal rather than the
 								// source characters.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F80", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 																pos++;
 								return true;
 							}
@@ -96,7 +97,7 @@ namespace Mapping
 								state = 10;
 								if (!(Functions.Core.Exists(closure.var3_filter_elements_nodename)))
 									goto case 10;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -105,7 +106,7 @@ namespace Mapping
 								state = 13;
 								if (!(Functions.Core.Exists(closure.var4_filter_elements_nodename)))
 									goto case 13;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -114,7 +115,7 @@ namespace Mapping
 								state = 16;
 								if (!(Functions.Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 16;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F79", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F79", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -123,7 +124,7 @@ namespace Mapping
 								state = 19;
 								if (!(Functions.Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 19;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -132,7 +133,7 @@ namespace Mapping
 								state = 22;
 								if (!(Functions.Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 22;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F81", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))))));
 																pos++;
 								return true;
 							}
@@ -148,7 +149,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -232,7 +233,7 @@ namespace Mapping
 								// H1 is always emitted first, even when every optional header
 								// field is absent. Its children come from seq35_join and are built
 								// only when the element's content is enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("H1", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("H1", "http://www.edischema.example/2014/edixml"), new seq35_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 																pos++;
 								return true;
 							}
@@ -262,7 +263,7 @@ namespace Mapping
 									// is built for each H2, so one line's values never reach
 									// another line.
 									var11_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F274", ((IMFNode)var10_filter_elements_nodename.Current)));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("H2", "http://www.kofax.com/2014/edixml"), new seq36_join(((IMFNode)var10_filter_elements_nodename.Current), var11_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("H2", "http://www.edischema.example/2014/edixml"), new seq36_join(((IMFNode)var10_filter_elements_nodename.Current), var11_filter_elements_nodename));
 																		pos++;
 									return true;
 								}
@@ -352,7 +353,7 @@ namespace Mapping
 								state = 2;
 								// F62 has no Exists check, unlike every field after it. The source
 								// is expected to hold F62 under var1_first.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F62", closure.var1_first))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F62", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F62", closure.var1_first))))));
 																pos++;
 								return true;
 							}
@@ -361,7 +362,7 @@ namespace Mapping
 								state = 5;
 								if (!(Functions.Core.Exists(closure.var2_filter_elements_nodename)))
 									goto case 5;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F209", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -370,7 +371,7 @@ namespace Mapping
 								state = 8;
 								if (!(Functions.Core.Exists(closure.var3_filter_elements_nodename)))
 									goto case 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F208", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -379,7 +380,7 @@ namespace Mapping
 								state = 11;
 								if (!(Functions.Core.Exists(closure.var4_filter_elements_nodename)))
 									goto case 11;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F64", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -388,7 +389,7 @@ namespace Mapping
 								state = 14;
 								if (!(Functions.Core.Exists(closure.var5_filter_elements_nodename)))
 									goto case 14;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F63", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -397,7 +398,7 @@ namespace Mapping
 								state = 17;
 								if (!(Functions.Core.Exists(closure.var6_filter_elements_nodename)))
 									goto case 17;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F200", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -406,7 +407,7 @@ namespace Mapping
 								state = 20;
 								if (!(Functions.Core.Exists(closure.var7_filter_elements_nodename)))
 									goto case 20;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F77", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))))));
 																pos++;
 								return true;
 							}
@@ -418,7 +419,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -483,7 +484,7 @@ namespace Mapping
 								state = 2;
 								// F64 is read without an Exists check, unlike F274 after it. Each
 								// source H2 is expected to hold an F64.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F64", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F64", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F64", closure.var1_current))))));
 																pos++;
 								return true;
 							}
@@ -497,7 +498,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F274", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))));
 																pos++;
 								return true;
 							}
@@ -566,7 +567,7 @@ namespace Mapping
 								// value.
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F356", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 																pos++;
 								return true;
 							}
@@ -575,7 +576,7 @@ namespace Mapping
 								state = 7;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 7;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F357", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 																pos++;
 								return true;
 							}
@@ -596,7 +597,7 @@ namespace Mapping
 								state = 13;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F81", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 13;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F81", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F81", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F81", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 																pos++;
 								return true;
 							}
@@ -605,7 +606,7 @@ namespace Mapping
 								state = 16;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 16;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 																pos++;
 								return true;
 							}
@@ -614,7 +615,7 @@ namespace Mapping
 								state = 19;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F183", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 19;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F183", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F183", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F183", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 																pos++;
 								return true;
 							}
@@ -623,7 +624,7 @@ namespace Mapping
 								state = 22;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 22;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_3", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 																pos++;
 								return true;
 							}
@@ -632,7 +633,7 @@ namespace Mapping
 								state = 25;
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F397", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 25;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F397", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F397", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F397", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F397", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 																pos++;
 								return true;
 							}
@@ -647,7 +648,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F810", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F810", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F810", "http://www.edischema.example/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F810", ((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 																pos++;
 								return true;
 							}

@@ -84,7 +84,7 @@ namespace Mapping
 				case 1:
 					state = 2;
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("LIN", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq30_join(
 					closure.var1_filter_elements_nodename,closure.var2_first,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename,closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename,closure.var16_filter_elements_nodename,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename,closure.var19_filter_elements_nodename,closure.var20_filter_elements_nodename,closure.var21_filter_elements_nodename,closure.var22_filter_elements_nodename,closure.var23_filter_elements_nodename,closure.var24_filter_elements_nodename,closure.var25_filter_elements_nodename,closure.var26_filter_elements_nodename,closure.var27_filter_elements_nodename,closure.var28_filter_elements_nodename,closure.var29_filter_elements_nodename,closure.var30_filter_elements_nodename));
 					this.pos++;
@@ -92,7 +92,7 @@ namespace Mapping
 					case 2:
 					state = 3;
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("SN1", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("SN1", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq31_join(
 					closure.var31_filter_elements_nodename,closure.var32_first,closure.var33_create_qname,closure.var34_filter_elements_nodename,closure.var35_filter_elements_nodename,closure.var36_filter_elements_nodename,closure.var37_filter_elements_nodename,closure.var38_filter_elements_nodename));
 					this.pos++;
@@ -108,7 +108,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("PRF", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("PRF", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq32_join(
 					closure.var39_filter_elements_nodename));
 					this.pos++;
@@ -118,7 +118,7 @@ namespace Mapping
 					case 6:
 					state = 7;
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("TD1", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq33_join(
 					closure.var40_filter_elements_nodename,closure.var41_filter_elements_nodename,closure.var42_filter_elements_nodename,closure.var43_filter_elements_nodename,closure.var44_filter_elements_nodename,closure.var45_filter_elements_nodename,closure.var46_filter_elements_nodename,closure.var47_filter_elements_nodename));
 					this.pos++;
@@ -172,7 +172,7 @@ namespace Mapping
 					// seq34_join takes them by position, so the order must match its constructor
 					// and not the order above.
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("LoopH1", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("LoopH1", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq34_join(
 					this.var50_first,this.var54_filter_elements_nodename,this.var52_filter_elements_nodename,this.var55_filter_elements_nodename,this.var57_filter_elements_nodename,this.var53_filter_elements_nodename,this.var51_filter_elements_nodename,this.var56_filter_elements_nodename,
 					(Dalnezo.Mapforce.IMFNode)this.var49_filter_elements_nodename.Current));
@@ -194,7 +194,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("G20", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("G20", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq37_join(
 					closure.var58_filter_elements_nodename,closure.var33_create_qname));
 					this.pos++;
@@ -222,7 +222,7 @@ namespace Mapping
 					Dalnezo.Functions.Core.FilterElements(
 					"F88_2", (Dalnezo.Mapforce.IMFNode)this.var59_filter_elements_nodename.Current));
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("MAN", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq38_join(
 					(Dalnezo.Mapforce.IMFNode)this.var59_filter_elements_nodename.Current,this.var60_filter_elements_nodename));
 					this.pos++;
@@ -242,7 +242,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("UIT", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("UIT", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq39_join(
 					closure.var61_filter_elements_nodename));
 					this.pos++;
@@ -261,7 +261,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("N1", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq40_join(
 					closure.var62_filter_elements_nodename));
 					this.pos++;
@@ -277,7 +277,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("L8", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("L8", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq41_join(
 					closure.var63_filter_elements_nodename));
 					this.pos++;
@@ -293,7 +293,7 @@ namespace Mapping
 					else
 					{
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("C3", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("C3", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq42_join(
 					closure.var64_filter_elements_nodename));
 					this.pos++;
@@ -339,7 +339,7 @@ namespace Mapping
 					// The caches are passed to seq43_join in a different order than they are
 					// built; that order is positional and must follow the seq43_join constructor.
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("R4", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("R4", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq43_join(
 					(Dalnezo.Mapforce.IMFNode)this.var65_filter_elements_nodename.Current,this.var69_filter_elements_nodename,this.var68_filter_elements_nodename,this.var71_filter_elements_nodename,this.var72_filter_elements_nodename,this.var66_filter_elements_nodename,this.var67_filter_elements_nodename,this.var70_filter_elements_nodename));
 					this.pos++;
@@ -381,7 +381,7 @@ namespace Mapping
 					// The caches go to seq44_join out of build order (F337 before F623), which
 					// again follows that constructor's parameter order.
 					this.current = Dalnezo.Functions.Core.CreateElement(
-					Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"),
+					Dalnezo.Functions.Core.CreateQName("N9", "http://www.edischema.example/2014/edixml"),
 					new MappingMapTo325.seq44_join(
 					(Dalnezo.Mapforce.IMFNode)this.var73_filter_elements_nodename.Current,this.var74_filter_elements_nodename,this.var75_filter_elements_nodename,this.var76_filter_elements_nodename,this.var78_filter_elements_nodename,this.var77_filter_elements_nodename));
 					this.pos++;

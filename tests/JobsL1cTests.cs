@@ -49,5 +49,19 @@ namespace Mapping.Tests
 			Assert.Equal("IV", Jobs.Values(Jobs.Child(messages[0], "L11"), "F128").Single());
 			Assert.Equal(new[] { "41", "5" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "SE"), "F96").Single()));
 		}
+
+		[Fact]
+		public void MapTo325CopiesContainerConsolidation()
+		{
+			XElement[] messages = Jobs.Run("MapTo325", "325.edi", "Message_325");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "7712341", "7654321" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "B12"), "F207").Single()));
+			Assert.Equal(new[] { "ML-4471001", "ML-4471002", "ML-4471003" }, Jobs.Children(messages[0], "M7").SelectMany(m => Jobs.Values(m, "F225")));
+			Assert.Equal("-18", Jobs.Values(Jobs.Child(messages[0], "W09"), "F408_1").Single());
+			Assert.Equal("2024-03-10", Jobs.Values(Jobs.Child(messages[0], "V9"), "F373").Single());
+			XElement master = Jobs.Children(messages[0], "LoopMBL")[0];
+			Assert.Equal(new[] { "AP-100", "AP-200" }, Jobs.Children(master, "LoopLIN").Select(l => Jobs.Values(Jobs.Child(l, "LIN"), "F234_01").Single()));
+			Assert.Equal("4500.5", Jobs.Values(Jobs.Child(Jobs.Children(master, "LoopLIN")[0], "TD1"), "F81").Single());
+		}
 	}
 }
