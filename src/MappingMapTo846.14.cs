@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
@@ -32,7 +31,7 @@ namespace Mapping
 								{ state = 4; continue; }
 								// The value is the string form of the first matching node, boxed
 								// as the element's content.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 4:
@@ -43,7 +42,7 @@ namespace Mapping
 								// F1270 was emitted.
 								if(!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{ state = 0; return false; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -145,7 +144,7 @@ namespace Mapping
 								// The SLN content is built by seq46_join from values passed
 								// through unchanged. Its constructor takes them positionally, so
 								// the argument order must match its parameter list.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo846.seq46_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq46_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -173,7 +172,7 @@ namespace Mapping
 									// The arguments are passed in seq47_join's parameter order,
 									// not in the order they were filtered. Keep both lists aligned
 									// when adding a field.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new MappingMapTo846.seq47_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq47_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var30_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -208,7 +207,7 @@ namespace Mapping
 									var47_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F741", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
 									// The argument order follows seq48_join's constructor, not the
 									// filtering order above.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo846.seq48_join(var44_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var42_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var40_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq48_join(var44_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var42_filter_elements_nodename, var45_filter_elements_nodename, var46_filter_elements_nodename, var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -236,7 +235,7 @@ namespace Mapping
 									var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F754", (Dalnezo.Mapforce.IMFNode)var48_filter_elements_nodename.Current));
 									// The argument order follows seq50_join's constructor and
 									// differs from the order the fields are filtered in.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo846.seq50_join(var53_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq50_join(var53_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -260,7 +259,7 @@ namespace Mapping
 									var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", var56_first));
 									// The whole LoopMAN node is also passed, so the nested builder
 									// can reach the rest of the group beyond the first MAN.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopMAN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo846.seq51_join(var56_first, var57_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopMAN", "http://www.kofax.com/2014/edixml"), new MappingMapTo846.seq51_join(var56_first, var57_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml.Schema;
 using System.Xml.Schema;
 
 namespace Mapping

@@ -29,7 +29,7 @@ namespace Mapping
 								// The REF element always comes out, even when its input fields are
 								// absent. The child sequence is lazy, so its contents are read
 								// only when the REF element's children are enumerated.
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq66_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -61,7 +61,7 @@ namespace Mapping
 									// F337 goes in the fourth slot and F623 in the fifth, which is
 									// not the order the filters were built in. Swapping them would
 									// put values under the wrong element names.
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq67_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, closure.var13_create_qname, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq67_join((IMFNode)var6_filter_elements_nodename.Current, var7_filter_elements_nodename, closure.var13_create_qname, var11_filter_elements_nodename, var10_filter_elements_nodename, var8_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -80,7 +80,7 @@ namespace Mapping
 								{
 									// Only a single N1 element is ever produced here. seq68_join
 									// reads just the first node of this sequence.
-									current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq68_join(closure.var14_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq68_join(closure.var14_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -103,7 +103,7 @@ namespace Mapping
 									var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", var16_first));
 									// The LoopLM node itself is passed along as well, so
 									// seq69_join can enumerate the LQ children that sit beside LM.
-									current = Core.CreateElement(Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq69_join(var16_first, var17_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq69_join(var16_first, var17_filter_elements_nodename, (IMFNode)var15_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -182,7 +182,7 @@ namespace Mapping
 								// F128 is written without an existence check. When it is missing
 								// from the input, an element is still written with whatever
 								// NodeToString gives for an absent first node.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -205,7 +205,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -275,7 +275,7 @@ namespace Mapping
 								state = 2;
 								// F374 is read straight from the DTM node with no existence check,
 								// so it is always written.
-								current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -300,7 +300,7 @@ namespace Mapping
 								{
 									// The time is also parsed and formatted again, with the same
 									// failure on text that cannot be parsed.
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -311,7 +311,7 @@ namespace Mapping
 									state = 11;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -325,7 +325,7 @@ namespace Mapping
 									// F624 goes through decimal parsing, so its text is
 									// normalized, and text that is not numeric fails instead of
 									// being copied.
-									current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -336,7 +336,7 @@ namespace Mapping
 									state = 17;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -347,7 +347,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -401,7 +401,7 @@ namespace Mapping
 								state = 2;
 								// F98_1 is written with no existence check. Every other field in
 								// this sequence is optional.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -413,7 +413,7 @@ namespace Mapping
 									state = 5;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -424,7 +424,7 @@ namespace Mapping
 									state = 8;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -435,7 +435,7 @@ namespace Mapping
 									state = 11;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -446,7 +446,7 @@ namespace Mapping
 									state = 14;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -457,7 +457,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -518,7 +518,7 @@ namespace Mapping
 								state = 2;
 								// LM comes first and is always written, even when the loop holds
 								// no LQ.
-								current = Core.CreateElement(Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq70_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -539,7 +539,7 @@ namespace Mapping
 									var6_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1270", (IMFNode)var4_filter_elements_nodename.Current));
 									// F1270 is passed first, which matches the output order F1270
 									// then F1271 in seq71_join.
-									current = Core.CreateElement(Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq71_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq71_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -599,7 +599,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", closure.var1_first)))));
+								current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -608,7 +608,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -668,7 +668,7 @@ namespace Mapping
 									state = 4;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -679,7 +679,7 @@ namespace Mapping
 									state = 0;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+									current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

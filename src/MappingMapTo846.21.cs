@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
-using DalnezoXML;
 using Dalnezo.Mapforce;
 namespace Mapping
 {

@@ -46,5 +46,23 @@ namespace Mapping.Tests
 			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(pads[0], "SHP"), "F373_2").Single());
 			Assert.Equal("K-90001", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopCON"), "CON"), "F127").Single());
 		}
+
+		[Fact]
+		public void MapTo846CopiesInventoryInquiryAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo846", "846.edi", "Message_846");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-18", "06:00:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BIA"), n).Single()));
+			XElement[] items = Jobs.Children(messages[0], "LoopLIN");
+			Assert.Equal(new[] { "036000291452", "036000291469" }, items.Select(i => Jobs.Values(Jobs.Child(i, "LIN"), "F234_01").Single()));
+			Assert.Equal(new[] { "40", "25.5" }, new[] { "F380_01", "F380_02" }.Select(n => Jobs.Values(Jobs.Child(items[0], "SDQ"), n).Single()));
+			Assert.Equal("K-4410", Jobs.Values(Jobs.Child(items[0], "CS"), "F367").Single());
+			Assert.Equal(new[] { "PO-5521", "12" }, new[] { "F127", "F380" }.Select(n => Jobs.Values(Jobs.Child(items[0], "DD"), n).Single()));
+			Assert.Equal(new[] { "A1", "B2" }, Jobs.Children(Jobs.Child(items[0], "LoopLM"), "LQ").Select(q => Jobs.Values(q, "F1271").Single()));
+			XElement[] quantities = Jobs.Children(items[0], "LoopQTY");
+			Assert.Equal(new[] { "180", "12" }, quantities.Select(q => Jobs.Values(Jobs.Child(q, "QTY"), "F380").Single()));
+			Assert.Equal(new[] { "2024-04-25", "2024-05-02" }, Jobs.Children(quantities[0], "LoopSCH").Select(s => Jobs.Values(Jobs.Child(s, "SCH"), "F373_1").Single()));
+			Assert.Equal("160", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopLIN"), "LoopQTY"), "F380").Single());
+		}
 	}
 }
