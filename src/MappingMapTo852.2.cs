@@ -117,12 +117,12 @@ namespace Mapping
 							// Segments come out in fixed order ST, XQ, XPO, N9, PER, LoopN1,
 							// LoopLIN, optional CTT, SE; reordering the cases changes the element
 							// order in the output document.
-							current = Core.CreateElement(Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("XQ", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first));
+							current = Core.CreateElement(Core.CreateQName("XQ", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first));
 							pos++;
 							return true;
 						case 3:
@@ -148,7 +148,7 @@ namespace Mapping
 							var7_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (IMFNode)var5_filter_elements_nodename.Current));
 							// The F66 cache is passed before the F67 cache, matching seq9_join's
 							// parameter order; seq9_join writes F66 before F67.
-							current = Core.CreateElement(Core.CreateQName("XPO", "http://www.kofax.com/2014/edixml"), new seq9_join((IMFNode)var5_filter_elements_nodename.Current, var7_filter_elements_nodename, var6_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("XPO", "http://www.galtarix.com/2014/edixml"), new seq9_join((IMFNode)var5_filter_elements_nodename.Current, var7_filter_elements_nodename, var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -174,7 +174,7 @@ namespace Mapping
 							var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F337", (IMFNode)var8_filter_elements_nodename.Current));
 							var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)var8_filter_elements_nodename.Current));
 							var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var8_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq10_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq10_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, var10_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var12_filter_elements_nodename));
 							pos++;
 							return true;
 						case 8:
@@ -197,7 +197,7 @@ namespace Mapping
 							var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)var14_filter_elements_nodename.Current));
 							var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)var14_filter_elements_nodename.Current));
 							var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var14_filter_elements_nodename.Current));
-							current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq11_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq11_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 						case 11:
@@ -228,7 +228,7 @@ namespace Mapping
 							// The LoopN1 node itself is also passed in, next to the cached N2, N4,
 							// FOB and TD5 children, so seq12_join can read the loop and its single
 							// N1 together.
-							current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq12_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, (IMFNode)var20_filter_elements_nodename.Current, var24_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq12_join(var25_first, var26_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename, (IMFNode)var20_filter_elements_nodename.Current, var24_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 							pos++;
 							return true;
 						case 14:
@@ -280,7 +280,7 @@ namespace Mapping
 							// each F235 with its F234 (02 with 03, 04 with 05 and so on) rather
 							// than following the variable numbering. Swapping two of them silently
 							// moves values between output fields.
-							current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://www.kofax.com/2014/edixml"), new seq22_join(var40_filter_elements_nodename, var33_first, var41_filter_elements_nodename, var46_filter_elements_nodename, var58_filter_elements_nodename, var38_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var57_filter_elements_nodename, var37_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var56_filter_elements_nodename, var36_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var55_filter_elements_nodename, var35_filter_elements_nodename, var49_filter_elements_nodename, var42_filter_elements_nodename, var54_filter_elements_nodename, var34_filter_elements_nodename, var59_filter_elements_nodename, var48_filter_elements_nodename, var60_filter_elements_nodename, var39_filter_elements_nodename, var53_filter_elements_nodename, var47_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, (IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), new seq22_join(var40_filter_elements_nodename, var33_first, var41_filter_elements_nodename, var46_filter_elements_nodename, var58_filter_elements_nodename, var38_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var57_filter_elements_nodename, var37_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var56_filter_elements_nodename, var36_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var55_filter_elements_nodename, var35_filter_elements_nodename, var49_filter_elements_nodename, var42_filter_elements_nodename, var54_filter_elements_nodename, var34_filter_elements_nodename, var59_filter_elements_nodename, var48_filter_elements_nodename, var60_filter_elements_nodename, var39_filter_elements_nodename, var53_filter_elements_nodename, var47_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, (IMFNode)var31_filter_elements_nodename.Current, var32_filter_elements_nodename));
 							pos++;
 							return true;
 						case 17:
@@ -292,7 +292,7 @@ namespace Mapping
 							var31_filter_elements_nodename = null;
 							if (Core.Exists(closure.var63_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq32_join(closure.var63_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq32_join(closure.var63_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -301,7 +301,7 @@ namespace Mapping
 							state = 0;
 							// Setting state to 0 before returning makes this the last item; the
 							// next MoveNext call leaves the loop and returns false.
-							current = Core.CreateElement(Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq33_seq_(closure.var64_first, closure.var2_create_qname));
+							current = Core.CreateElement(Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq33_seq_(closure.var64_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -382,7 +382,7 @@ namespace Mapping
 							state = 2;
 							// Core.First takes only the first F143; further F143 elements in the
 							// input are dropped.
-							current = Core.CreateElement(Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F143", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -454,7 +454,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F305", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F305", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F305", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F305", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -471,7 +471,7 @@ namespace Mapping
 							// DateToString, so the output follows the runtime's date format no
 							// matter how the input wrote it; text that cannot be parsed fails
 							// here.
-							current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+							current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 							pos++;
 							return true;
 						case 4:
@@ -557,7 +557,7 @@ namespace Mapping
 								state = 3;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:
@@ -568,7 +568,7 @@ namespace Mapping
 							// only when it exists, and only its first value is used.
 							if (Core.Exists(closure.var3_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -577,7 +577,7 @@ namespace Mapping
 							state = 0;
 							if (Core.Exists(closure.var4_filter_elements_nodename))
 							{
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -6,13 +6,10 @@ using System.Linq;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Xml;
 
-using Dalnezo.MapforceCodeGen.CodeGenFunctions;
 
 #pragma warning disable 1591
 
@@ -66,7 +63,7 @@ namespace Mapping
 						// each later element is emitted only when its source sequence is
 						// non-empty. Output order is fixed by the state chain 1, 2, 5, 8, 11, 14,
 						// not by source order.
-						current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
                         pos++;
 						return true;
 					case 2:
@@ -78,7 +75,7 @@ namespace Mapping
 							state = 5;
 							goto case 5 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 5:
@@ -87,7 +84,7 @@ namespace Mapping
 							state = 8;
 							goto case 8 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 8:
@@ -99,7 +96,7 @@ namespace Mapping
 						// F373 is parsed as a date and written back in canonical date form, so a
 						// source value that does not parse as a date makes this step fail rather
 						// than be copied through.
-						current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                         pos++;
 						return true;
 					case 11:
@@ -110,7 +107,7 @@ namespace Mapping
 						}
 						// F337 is parsed as a time and reformatted the same way; an unparsable
 						// time value fails here instead of passing through unchanged.
-						current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                         pos++;
 						return true;
 					case 14:
@@ -121,7 +118,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                         pos++;
 						return true;
 					}}
@@ -204,7 +201,7 @@ namespace Mapping
 						state = 2;
 						// F366 is read straight from the current node and emitted unconditionally,
 						// even if empty or absent.
-						current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))));
                         pos++;
 						return true;
 					case 2:
@@ -213,7 +210,7 @@ namespace Mapping
 							state = 5;
 							goto case 5 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 5:
@@ -222,7 +219,7 @@ namespace Mapping
 							state = 8;
 							goto case 8 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 8:
@@ -231,7 +228,7 @@ namespace Mapping
 							state = 11;
 							goto case 11 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 11:
@@ -240,7 +237,7 @@ namespace Mapping
 							state = 14;
 							goto case 14 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 14:
@@ -249,7 +246,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                         pos++;
 						return true;
 					}}
@@ -364,7 +361,7 @@ namespace Mapping
 						state = 2;
 						// N1 is always emitted, so an N1 element appears even when its source
 						// fields are all missing.
-						current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml" ), new seq13_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml" ), new seq13_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename));
                         pos++;
 						return true;
 					case 2:
@@ -373,7 +370,7 @@ namespace Mapping
 							state = 5;
 							goto case 5 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml" ), new seq14_map(closure.var7_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml" ), new seq14_map(closure.var7_filter_elements_nodename));
                         pos++;
 						return true;
 					case 5:
@@ -388,7 +385,7 @@ namespace Mapping
 							state = 7;
 							goto case 7 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml" ), new seq15_map((IMFNode)var9_filter_elements_nodename.Current));
+						current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml" ), new seq15_map((IMFNode)var9_filter_elements_nodename.Current));
                         pos++;
 						return true;
 					case 7:
@@ -400,7 +397,7 @@ namespace Mapping
 							state = 11;
 							goto case 11 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml" ), new seq16_join(closure.var10_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml" ), new seq16_join(closure.var10_filter_elements_nodename));
                         pos++;
 						return true;
 					case 11:
@@ -409,7 +406,7 @@ namespace Mapping
 							state = 14;
 							goto case 14 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml" ), new seq17_join(closure.var11_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml" ), new seq17_join(closure.var11_filter_elements_nodename));
                         pos++;
 						return true;
 					case 14:
@@ -418,7 +415,7 @@ namespace Mapping
 							state = 17;
 							goto case 17 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml" ), new seq18_join(closure.var12_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml" ), new seq18_join(closure.var12_filter_elements_nodename));
                         pos++;
 						return true;
 					case 17:
@@ -442,7 +439,7 @@ namespace Mapping
 						var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (IMFNode)var13_filter_elements_nodename.Current));
 						// The argument order F373, F337, F623, F624, F1250, F1251 is positional
 						// for seq19_join and differs from the caching order above.
-						current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml" ), new seq19_join((IMFNode)var13_filter_elements_nodename.Current,var15_filter_elements_nodename,var17_filter_elements_nodename,var14_filter_elements_nodename,var16_filter_elements_nodename,var19_filter_elements_nodename,var18_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml" ), new seq19_join((IMFNode)var13_filter_elements_nodename.Current,var15_filter_elements_nodename,var17_filter_elements_nodename,var14_filter_elements_nodename,var16_filter_elements_nodename,var19_filter_elements_nodename,var18_filter_elements_nodename));
                         pos++;
 						return true;
 					case 19:
@@ -463,7 +460,7 @@ namespace Mapping
 						var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)var20_filter_elements_nodename.Current));
 						// Arguments are passed as F127, F369, F373, F337, F623 to match
 						// seq20_join's parameter order.
-						current = Core.CreateElement(Core.CreateQName("N9", "http://www.kofax.com/2014/edixml" ), new seq20_join((IMFNode)var20_filter_elements_nodename.Current,var21_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename,var23_filter_elements_nodename,var24_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml" ), new seq20_join((IMFNode)var20_filter_elements_nodename.Current,var21_filter_elements_nodename,var22_filter_elements_nodename,var25_filter_elements_nodename,var23_filter_elements_nodename,var24_filter_elements_nodename));
                         pos++;
 						return true;
 					case 22:
@@ -484,7 +481,7 @@ namespace Mapping
 						var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)var26_filter_elements_nodename.Current));
 						// F365_2 is passed before F364_2 to match seq21_join's parameter order,
 						// which alternates the two pairs.
-						current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml" ), new seq21_join((IMFNode)var26_filter_elements_nodename.Current,var27_filter_elements_nodename,var28_filter_elements_nodename,var29_filter_elements_nodename,var31_filter_elements_nodename,var30_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml" ), new seq21_join((IMFNode)var26_filter_elements_nodename.Current,var27_filter_elements_nodename,var28_filter_elements_nodename,var29_filter_elements_nodename,var31_filter_elements_nodename,var30_filter_elements_nodename));
                         pos++;
 						return true;
 					case 25:
@@ -570,7 +567,7 @@ namespace Mapping
 					case 1:
 						state = 2;
 						// F98_1 is emitted even when var1_first has no such child.
-						current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+						current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
                         pos++;
 						return true;
 					case 2:
@@ -579,7 +576,7 @@ namespace Mapping
 							state = 5;
 							goto case 5 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 5:
@@ -588,7 +585,7 @@ namespace Mapping
 							state = 8;
 							goto case 8 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 8:
@@ -597,7 +594,7 @@ namespace Mapping
 							state = 11;
 							goto case 11 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 11:
@@ -606,7 +603,7 @@ namespace Mapping
 							state = 14;
 							goto case 14 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
                         pos++;
 						return true;
 					case 14:
@@ -615,7 +612,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                         pos++;
 						return true;
 					}}
@@ -691,7 +688,7 @@ namespace Mapping
 							state = 3;
 							goto case 3 ;
 						}
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml" ), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
                         pos++;
 						return true;
 					case 3:

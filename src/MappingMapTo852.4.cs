@@ -86,7 +86,7 @@ namespace Mapping
 							goto case 3;
 						// One F166 element is yielded for each F166 child, so repeated source
 						// fields are all kept, in source order.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 							case 3:
@@ -185,35 +185,35 @@ namespace Mapping
 						// node each time it is enumerated.
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F19", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 4;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F19", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F19", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 4:
 						state = 7;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F156", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 7;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F156", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F156", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 7:
 						state = 10;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F116", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 10;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F116", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F116", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 10:
 						state = 13;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F26", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 13;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F26", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F26", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 13:
 						state = 16;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 16;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 16:
@@ -222,7 +222,7 @@ namespace Mapping
 						state = 0;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							return false;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 						}
@@ -294,7 +294,7 @@ namespace Mapping
 						// F146 is the only field in this join without an Exists guard, so every
 						// enumeration yields an F146 element first, before any optional field is
 						// checked.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F146", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F146", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 2:
@@ -303,56 +303,56 @@ namespace Mapping
 						state = 5;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F309_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 5;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 5:
 						state = 8;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F352_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 8;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_1", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 8:
 						state = 11;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F334", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 11;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F334", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F334", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 11:
 						state = 14;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F335", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 14;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F335", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F335", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 14:
 						state = 17;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F309_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 17;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 17:
 						state = 20;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F352_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 20;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_2", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 20:
 						state = 23;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F54", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 23;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F54", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F54", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 23:
 						state = 0;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F352_3", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							return false;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_3", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F352_3", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 						}
@@ -419,56 +419,56 @@ namespace Mapping
 						state = 4;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F133", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 4;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F133", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F133", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 4:
 						state = 7;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F66", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 7;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F66", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F66", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 7:
 						state = 10;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F67", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 10;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F67", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F67", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 10:
 						state = 13;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F91", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 13;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F91", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F91", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 13:
 						state = 16;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F387", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 16;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F387", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F387", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F387", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F387", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 16:
 						state = 19;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F368", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 19;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F368", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F368", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F368", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F368", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 19:
 						state = 22;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 22;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F309", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 22:
 						state = 25;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 25;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F310", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							// From here to F733, an absent field is skipped the same way as the
@@ -477,14 +477,14 @@ namespace Mapping
 						state = 28;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F731", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 28;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F731", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F731", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F731", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F731", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 28:
 						state = 31;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F732", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							goto case 31;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F732", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F732", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F732", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F732", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 							case 31:
@@ -494,7 +494,7 @@ namespace Mapping
 						// F733 is the only field that goes through ParseDecimal and
 						// DecimalToString instead of being copied as text, so it is written as a
 						// normalised decimal. Its source text must therefore parse as a decimal.
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F733", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F733", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F733", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DecimalToString(global::Dalnezo.CoreTypes.ParseDecimal(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F733", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 							// The last field ends the sequence. If F284 is absent, MoveNext
@@ -503,7 +503,7 @@ namespace Mapping
 						state = 0;
 						if(!global::Dalnezo.Functions.Core.Exists(global::Dalnezo.Functions.Core.FilterElements("F284", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 							return false;
-						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F284", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F284", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F284", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((IMFNode) global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F284", (IMFNode) global::Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 						}

@@ -7,7 +7,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
 using Mapping;
 
 namespace Mapping

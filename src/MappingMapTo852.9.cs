@@ -125,7 +125,7 @@ namespace Mapping {
 					switch (state) {
 						case 1:
 							state = 2;
-							current = fn.CreateElement(fn.CreateQName("F355", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355", closure.var1_current)))));
+							current = fn.CreateElement(fn.CreateQName("F355", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355", closure.var1_current)))));
 							++pos;
 							return true;
 
@@ -138,13 +138,13 @@ namespace Mapping {
 								state = 5;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F66", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var2_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F66", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 
 						case 5:
 							state = 6;
-							current = fn.CreateElement(fn.CreateQName("F67_01", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F67_01", closure.var1_current)))));
+							current = fn.CreateElement(fn.CreateQName("F67_01", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F67_01", closure.var1_current)))));
 							++pos;
 							return true;
 
@@ -153,7 +153,7 @@ namespace Mapping {
 							// F380 values are parsed to a decimal and written back as text, so the
 							// output holds the decimal's string form rather than the source
 							// characters. F67 values are copied as text unchanged.
-							current = fn.CreateElement(fn.CreateQName("F380_01", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F380_01", closure.var1_current)))))));
+							current = fn.CreateElement(fn.CreateQName("F380_01", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F380_01", closure.var1_current)))))));
 							++pos;
 							return true;
 
@@ -165,7 +165,7 @@ namespace Mapping {
 							}
 							// Each F67_n and its F380_n are tested separately, so either one can
 							// be written without the other.
-							current = fn.CreateElement(fn.CreateQName("F67_02", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var3_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_02", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -175,7 +175,7 @@ namespace Mapping {
 								state = 13;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_02", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var4_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_02", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var4_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -185,7 +185,7 @@ namespace Mapping {
 								state = 16;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_03", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var5_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_03", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var5_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -195,7 +195,7 @@ namespace Mapping {
 								state = 19;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_03", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var6_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_03", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var6_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -205,7 +205,7 @@ namespace Mapping {
 								state = 22;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_04", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var7_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_04", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var7_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -215,7 +215,7 @@ namespace Mapping {
 								state = 25;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_04", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var8_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_04", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var8_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -225,7 +225,7 @@ namespace Mapping {
 								state = 28;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_05", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var9_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_05", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var9_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -235,7 +235,7 @@ namespace Mapping {
 								state = 31;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_05", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var10_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_05", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var10_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -245,7 +245,7 @@ namespace Mapping {
 								state = 34;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_06", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var11_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_06", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var11_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -255,7 +255,7 @@ namespace Mapping {
 								state = 37;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_06", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var12_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_06", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var12_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -265,7 +265,7 @@ namespace Mapping {
 								state = 40;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_07", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var13_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_07", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var13_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -275,7 +275,7 @@ namespace Mapping {
 								state = 43;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_07", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var14_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_07", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var14_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -285,7 +285,7 @@ namespace Mapping {
 								state = 46;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_08", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var15_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_08", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var15_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -295,7 +295,7 @@ namespace Mapping {
 								state = 49;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_08", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var16_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_08", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var16_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -305,7 +305,7 @@ namespace Mapping {
 								state = 52;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_09", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var17_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_09", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var17_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -315,7 +315,7 @@ namespace Mapping {
 								state = 55;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_09", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var18_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_09", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var18_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -325,7 +325,7 @@ namespace Mapping {
 								state = 58;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F67_10", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var19_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F67_10", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var19_filter_elements_nodename))));
 							++pos;
 							return true;
 
@@ -335,7 +335,7 @@ namespace Mapping {
 								state = 61;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F380_10", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var20_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F380_10", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var20_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -347,7 +347,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = fn.CreateElement(fn.CreateQName("F310", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var21_filter_elements_nodename))));
+							current = fn.CreateElement(fn.CreateQName("F310", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(closure.var21_filter_elements_nodename))));
 							++pos;
 							return true;
 					}
@@ -414,7 +414,7 @@ namespace Mapping {
 							state = 2;
 							// F354, F347, F81 and F183 pass through a decimal before being
 							// written. F355_1, F355_2 and F352 are copied as text.
-							current = fn.CreateElement(fn.CreateQName("F354", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F354", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F354", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F354", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
@@ -426,7 +426,7 @@ namespace Mapping {
 								state = 5;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F347", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F347", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F347", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F347", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
@@ -436,7 +436,7 @@ namespace Mapping {
 								state = 8;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F81", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F81", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F81", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F81", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
@@ -446,7 +446,7 @@ namespace Mapping {
 								state = 11;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F355_1", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355_1", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F355_1", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355_1", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -456,7 +456,7 @@ namespace Mapping {
 								state = 14;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F183", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F183", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F183", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F183", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
@@ -466,7 +466,7 @@ namespace Mapping {
 								state = 17;
 								continue;
 							}
-							current = fn.CreateElement(fn.CreateQName("F355_2", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355_2", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F355_2", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F355_2", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 
@@ -478,7 +478,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = fn.CreateElement(fn.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F352", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
+							current = fn.CreateElement(fn.CreateQName("F352", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F352", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))));
 							++pos;
 							return true;
 					}
@@ -544,7 +544,7 @@ namespace Mapping {
 					switch (state) {
 						case 1:
 							state = 2;
-							current = fn.CreateElement(fn.CreateQName("F96", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F96", closure.var1_first)))))));
+							current = fn.CreateElement(fn.CreateQName("F96", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F96", closure.var1_first)))))));
 							++pos;
 							return true;
 
@@ -616,13 +616,13 @@ namespace Mapping {
 							// Each value is parsed to a decimal and written back as text, so the
 							// output holds the decimal's string form rather than the source
 							// characters.
-							current = fn.CreateElement(fn.CreateQName("F97", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F97", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F97", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F97", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
 						case 2:
 							state = 0;
-							current = fn.CreateElement(fn.CreateQName("F28", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F28", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("F28", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"F28", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 					}
@@ -685,13 +685,13 @@ namespace Mapping {
 							state = 2;
 							// As in the other sequences, the value is parsed to a decimal and
 							// written back as text rather than copied.
-							current = fn.CreateElement(fn.CreateQName("FI16", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"FI16", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("FI16", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"FI16", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 
 						case 2:
 							state = 0;
-							current = fn.CreateElement(fn.CreateQName("FI12", @"http://www.kofax.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"FI12", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
+							current = fn.CreateElement(fn.CreateQName("FI12", @"http://www.galtarix.com/2014/edixml"), fn.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((mapforce.IMFNode)fn.First(fn.FilterElements(@"FI12", (mapforce.IMFNode)fn.First(closure.var1_filter_elements_nodename))))))));
 							++pos;
 							return true;
 					}

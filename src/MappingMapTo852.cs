@@ -10,9 +10,6 @@ using System.Xml.Schema;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Exceptions;
-using Dalnezo.XmlDiagramming;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 
 namespace Mapping

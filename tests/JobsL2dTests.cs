@@ -64,5 +64,24 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2024-04-25", "2024-05-02" }, Jobs.Children(quantities[0], "LoopSCH").Select(s => Jobs.Values(Jobs.Child(s, "SCH"), "F373_1").Single()));
 			Assert.Equal("160", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopLIN"), "LoopQTY"), "F380").Single());
 		}
+
+		[Fact]
+		public void MapTo852CopiesProductActivityData()
+		{
+			XElement[] messages = Jobs.Run("MapTo852", "852.edi", "Message_852");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-01", "2024-04-07" }, Jobs.Values(Jobs.Child(messages[0], "XQ"), "F373"));
+			Assert.Equal(new[] { "PO-7711", "PO-7712" }, Jobs.Values(Jobs.Child(messages[0], "XPO"), "F324"));
+			Assert.Equal("21:00:00", Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopN1")[1], "DTM"), "F337").Single());
+			XElement[] items = Jobs.Children(messages[0], "LoopLIN");
+			Assert.Equal(new[] { "036000291452", "036000291469" }, items.Select(i => Jobs.Values(Jobs.Child(i, "LIN"), "F234_01").Single()));
+			Assert.Equal("PROMO-APRIL", Jobs.Values(Jobs.Child(items[0], "N9"), "F127").Single());
+			Assert.Equal("1558.8", Jobs.Values(Jobs.Child(items[0], "AMT"), "F782").Single());
+			Assert.Equal("12", Jobs.Values(Jobs.Child(items[0], "PO4"), "F356").Single());
+			XElement[] activities = Jobs.Children(items[0], "LoopZA");
+			Assert.Equal(new[] { "QS", "QA" }, activities.Select(a => Jobs.Values(Jobs.Child(a, "ZA"), "F859").Single()));
+			Assert.Equal(new[] { "80", "40" }, new[] { "F380_01", "F380_02" }.Select(n => Jobs.Values(Jobs.Child(activities[0], "SDQ"), n).Single()));
+			Assert.Equal("14", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopLIN"), "LoopZA"), "F380").Single());
+		}
 	}
 }
