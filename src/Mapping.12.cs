@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Xml;
 
@@ -82,7 +83,7 @@ namespace Mapping
 				{
 					case 1:
 						state = 2;
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("R4", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("R4", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2:
@@ -118,7 +119,7 @@ namespace Mapping
 							// itself. The argument position alone decides which element name a
 							// value is written under, so swapping two arguments here moves values
 							// under the wrong names.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq26_join((IMFNode)var10_filter_elements_nodename.Current, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq26_join((IMFNode)var10_filter_elements_nodename.Current, var14_filter_elements_nodename, var16_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -210,7 +211,7 @@ namespace Mapping
 						state = 2;
 						// F115 is always written, read from the first F115 child of var1_first.
 						// Every field after it is optional.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F115", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F115", closure.var1_first)))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F115", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F115", closure.var1_first)))));
 						// pos counts only the elements that are emitted, so skipped optional
 						// fields never advance Position.
 						pos++;
@@ -226,7 +227,7 @@ namespace Mapping
 						}
 						// Only the first matching node is copied, so any further duplicates in the
 						// sequence are dropped.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 5:
@@ -235,7 +236,7 @@ namespace Mapping
 						{
 							goto case 8;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 8:
@@ -244,7 +245,7 @@ namespace Mapping
 						{
 							goto case 11;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F114", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F114", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 11:
@@ -253,7 +254,7 @@ namespace Mapping
 						{
 							goto case 14;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 14:
@@ -262,7 +263,7 @@ namespace Mapping
 						{
 							goto case 17;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F174", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F174", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 17:
@@ -271,7 +272,7 @@ namespace Mapping
 						{
 							goto case 20;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F113", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F113", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 20:
@@ -282,7 +283,7 @@ namespace Mapping
 						{
 							return false;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 				}
@@ -356,7 +357,7 @@ namespace Mapping
 						state = 2;
 						// F374 is always written and is read straight from the DTM node rather
 						// than from a passed-in sequence.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current)))));
 						pos++;
 						return true;
 					case 2:
@@ -367,7 +368,7 @@ namespace Mapping
 						}
 						// The date is parsed and written back rather than copied as text, so the
 						// output form comes from DateToString and not from the input text.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 5:
@@ -378,7 +379,7 @@ namespace Mapping
 						}
 						// The time takes the same parse-and-write round trip, through ParseTime
 						// and TimeToString.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 8:
@@ -387,7 +388,7 @@ namespace Mapping
 						{
 							goto case 11;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 11:
@@ -398,7 +399,7 @@ namespace Mapping
 						}
 						// F624 is parsed as a decimal and rewritten. F623, F1250 and F1251 are
 						// copied as text.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 14:
@@ -407,7 +408,7 @@ namespace Mapping
 						{
 							goto case 17;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 17:
@@ -416,7 +417,7 @@ namespace Mapping
 						{
 							return false;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 				}
@@ -482,7 +483,7 @@ namespace Mapping
 						state = 2;
 						// F40 is always written. The eight fields after it are optional and are
 						// emitted in case order.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F40", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 2:
@@ -495,7 +496,7 @@ namespace Mapping
 						}
 						// F408_1, F408_2, F488 and F380 are parsed as decimals and rewritten.
 						// F355_1, F355_2, F3 and F1122 are copied as text.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 5:
@@ -504,7 +505,7 @@ namespace Mapping
 						{
 							goto case 8;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 8:
@@ -513,7 +514,7 @@ namespace Mapping
 						{
 							goto case 11;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F408_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F408_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 11:
@@ -522,7 +523,7 @@ namespace Mapping
 						{
 							goto case 14;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 14:
@@ -531,7 +532,7 @@ namespace Mapping
 						{
 							goto case 17;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 17:
@@ -540,7 +541,7 @@ namespace Mapping
 						{
 							goto case 20;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1122", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1122", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1122", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 20:
@@ -549,7 +550,7 @@ namespace Mapping
 						{
 							goto case 23;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F488", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F488", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F488", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F488", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 23:
@@ -558,7 +559,7 @@ namespace Mapping
 						{
 							return false;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 				}
@@ -634,7 +635,7 @@ namespace Mapping
 						}
 						// F152, F153, F241, F242 and F257 come from var1 to var5 in that order,
 						// each taking only the first node of its sequence.
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F152", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F152", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 4:
@@ -643,7 +644,7 @@ namespace Mapping
 						{
 							goto case 7;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F153", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F153", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 7:
@@ -652,7 +653,7 @@ namespace Mapping
 						{
 							goto case 10;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F241", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F241", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 10:
@@ -661,7 +662,7 @@ namespace Mapping
 						{
 							goto case 13;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F242", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F242", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 13:
@@ -670,7 +671,7 @@ namespace Mapping
 						{
 							return false;
 						}
-						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F257", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = Functions.Core.CreateElement(Functions.Core.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 				}

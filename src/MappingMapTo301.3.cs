@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Exceptions;
 using Mapping;
 using System.Collections;
 using Dalnezo.Xml;

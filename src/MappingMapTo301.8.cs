@@ -3,9 +3,9 @@ namespace Mapping
 	using System.Xml.Schema;
 	using Dalnezo;
 	using Dalnezo.Xml;
-	using Dalnezo.Xsd;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Web;

@@ -2,8 +2,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.XSLT;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -42,7 +40,7 @@ namespace Mapping
                 // F62 has no existence check and is written on every pass. Only the first F62
                 // child of var1_first is used.
                 state = 2;
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F62", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F62", this.closure.var1_first)))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F62", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F62", this.closure.var1_first)))));
                 this.pos++;
                 return true;
             // The case labels rise in steps of three, and the gaps mean nothing. The next step is
@@ -58,7 +56,7 @@ namespace Mapping
                 state = 5;
                 goto case 5;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F209", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F209", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 5:
@@ -68,7 +66,7 @@ namespace Mapping
                 state = 8;
                 goto case 8;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F208", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F208", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 8:
@@ -78,7 +76,7 @@ namespace Mapping
                 state = 11;
                 goto case 11;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 11:
@@ -88,7 +86,7 @@ namespace Mapping
                 state = 14;
                 goto case 14;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F63", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F63", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 14:
@@ -98,7 +96,7 @@ namespace Mapping
                 state = 17;
                 goto case 17;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F200", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F200", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 17:
@@ -111,7 +109,7 @@ namespace Mapping
                 // F77 is parsed as a decimal and written back out, not copied as text. Its text
                 // must parse as a decimal. For example, "05" and "5" parse to the same number, so
                 // both go through the same output conversion.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F77", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F77", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))))));
                 this.pos++;
                 return true;
             case 20:
@@ -125,7 +123,7 @@ namespace Mapping
                 state = 0;
                 return false;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
                 this.pos++;
                 return true;
             }
@@ -235,7 +233,7 @@ namespace Mapping
                 state = 2;
                 // FilterElements picks the F64 children of var1_current, and First keeps only the
                 // first. Any further F64 children are ignored.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F64", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F64", this.closure.var1_current)))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F64", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F64", this.closure.var1_current)))));
                 this.pos++;
                 return true;
             case 2:
@@ -247,7 +245,7 @@ namespace Mapping
                 state = 0;
                 return false;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F274", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F274", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
                 this.pos++;
                 return true;
             }
@@ -361,7 +359,7 @@ namespace Mapping
                 state = 4;
                 goto case 4;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F597", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F597", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 4:
@@ -371,7 +369,7 @@ namespace Mapping
                 state = 7;
                 goto case 7;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F182", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F182", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 7:
@@ -381,7 +379,7 @@ namespace Mapping
                 state = 10;
                 goto case 10;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 10:
@@ -391,7 +389,7 @@ namespace Mapping
                 state = 13;
                 goto case 13;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F55", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F55", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 13:
@@ -401,7 +399,7 @@ namespace Mapping
                 state = 16;
                 goto case 16;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 16:
@@ -411,7 +409,7 @@ namespace Mapping
                 state = 19;
                 goto case 19;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F249", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F249", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 19:
@@ -421,7 +419,7 @@ namespace Mapping
                 state = 22;
                 goto case 22;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F854", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F854", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 22:
@@ -431,7 +429,7 @@ namespace Mapping
                 state = 25;
                 goto case 25;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F897", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F897", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 25:
@@ -443,7 +441,7 @@ namespace Mapping
                 state = 0;
                 return false;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))));
                 this.pos++;
                 return true;
             }
@@ -557,7 +555,7 @@ namespace Mapping
                 state = 2;
                 // F304 is taken without an existence check. Only its first match under
                 // var1_current is used.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F304", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F304", this.closure.var1_current)))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F304", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F304", this.closure.var1_current)))));
                 this.pos++;
                 return true;
             case 2:
@@ -567,7 +565,7 @@ namespace Mapping
                 state = 5;
                 goto case 5;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F106", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F106", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 5:
@@ -580,7 +578,7 @@ namespace Mapping
                 // The date text is parsed and then written back in the runtime's date form, so its
                 // characters are not copied through. The source must hold text that ParseDate
                 // accepts.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
                 this.pos++;
                 return true;
             case 8:
@@ -592,7 +590,7 @@ namespace Mapping
                 }
                 // The time text goes through ParseTime and TimeToString, not a plain copy. F337_2
                 // below uses the same conversion from a different source.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))))));
                 this.pos++;
                 return true;
             case 11:
@@ -602,7 +600,7 @@ namespace Mapping
                 state = 14;
                 goto case 14;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 14:
@@ -612,7 +610,7 @@ namespace Mapping
                 state = 17;
                 goto case 17;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 17:
@@ -622,7 +620,7 @@ namespace Mapping
                 state = 20;
                 goto case 20;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 20:
@@ -632,7 +630,7 @@ namespace Mapping
                 state = 23;
                 goto case 23;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F641", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F641", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 23:
@@ -642,7 +640,7 @@ namespace Mapping
                 state = 26;
                 goto case 26;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 26:
@@ -653,7 +651,7 @@ namespace Mapping
                 goto case 29;
                 }
                 // This is the same time conversion as F337_1, applied to var10.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var10_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var10_filter_elements_nodename))))));
                 this.pos++;
                 return true;
             case 29:
@@ -663,7 +661,7 @@ namespace Mapping
                 state = 32;
                 goto case 32;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1274", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var11_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1274", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var11_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 32:
@@ -673,7 +671,7 @@ namespace Mapping
                 state = 35;
                 goto case 35;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F61", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var12_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F61", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var12_filter_elements_nodename))));
                 this.pos++;
                 return true;
             case 35:
@@ -685,7 +683,7 @@ namespace Mapping
                 state = 0;
                 return false;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var13_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var13_filter_elements_nodename))));
                 this.pos++;
                 return true;
             }
@@ -776,7 +774,7 @@ namespace Mapping
                 state = 2;
                 // F96 is parsed as a decimal and written back out. As with the other decimal
                 // fields, "05" and "5" parse to the same number.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F96", this.closure.var1_first)))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F96", this.closure.var1_first)))))));
                 this.pos++;
                 return true;
             case 2:
@@ -872,14 +870,14 @@ namespace Mapping
                 state = 2;
                 // First takes the first node of the stored sequence, and then its first F97 child.
                 // The text is parsed and written as a decimal.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F97", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F97", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                 this.pos++;
                 return true;
             case 2:
                 state = 0;
                 // F28 is read from the same first node as F97, so the two values always come from
                 // one parent element.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F28", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F28", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                 this.pos++;
                 return true;
             }
@@ -964,14 +962,14 @@ namespace Mapping
                 state = 2;
                 // FI16 and FI12 have no existence check. Both are written on every pass, and their
                 // text must parse as a decimal.
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI16", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI16", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                 this.pos++;
                 return true;
             case 2:
                 // State 0 comes before the element is built, so this second element is the last
                 // one the sequence yields.
                 state = 0;
-                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI12", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
+                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("FI12", (IMFNode)global::Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))));
                 this.pos++;
                 return true;
             }

@@ -57,5 +57,20 @@ namespace Mapping.Tests
 			Assert.Equal("2024-04-01", Jobs.Values(Jobs.Child(messages[0], "Y7"), "F469").Single());
 			Assert.Equal("DRY ICE", Jobs.Values(Jobs.Child(Jobs.Children(messages[0], "LoopLX")[0], "LoopH1"), "F64").Single());
 		}
+
+		[Fact]
+		public void MapTo301CopiesBookingConfirmation()
+		{
+			XElement[] messages = Jobs.Run("MapTo301", "301.edi", "Message_301");
+			Assert.Equal(2, messages.Length);
+			XElement y3 = Jobs.Child(messages[0], "Y3");
+			Assert.Equal(new[] { "MAEU7781200", "2024-04-05", "16:00:00" }, new[] { "F13", "F134", "F337" }.Select(n => Jobs.Values(y3, n).Single()));
+			XElement space = Jobs.Children(messages[0], "LoopY4")[0];
+			Assert.Equal(new[] { "MAEU7781200", "MAEU7781201" }, Jobs.Values(Jobs.Child(space, "Y4"), "F13"));
+			Assert.Equal("40", Jobs.Values(Jobs.Child(space, "W09"), "F408_1").Single());
+			Assert.Equal("MAERSK LINE", Jobs.Values(Jobs.Child(messages[0], "LoopN1_1"), "F93").Single());
+			Assert.Equal(new[] { "GLOBAL EXPORTS INC", "EUROTRADE GMBH" }, Jobs.Children(messages[0], "LoopN1_2").Select(l => Jobs.Values(Jobs.Child(l, "N1"), "F93").Single()));
+			Assert.Equal(new[] { "MAEU7781200", "MAEU7781203" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "Y3"), "F13").Single()));
+		}
 	}
 }
