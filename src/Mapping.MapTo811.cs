@@ -30,7 +30,7 @@ namespace Mapping
 								// content comes from values gathered by the closure before
 								// enumeration starts, and the case-1 entry follows from the
 								// transitions shown, since no case moves to state 1.
-								current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("IT1", "http://www.kofax.com/2014/edixml"), new seq51_join( closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename) );
+								current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("IT1", "http://www.galtarix.com/2014/edixml"), new seq51_join( closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename) );
 								++pos;
 								return true;
 	
@@ -84,7 +84,7 @@ namespace Mapping
 									// you add or reorder fields, match the constructor's parameter
 									// order, because a mismatch compiles silently whenever the
 									// types agree.
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new seq52_join( (global::Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var44_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new seq52_join( (global::Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, var44_filter_elements_nodename, var35_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename) );
 									++pos;
 									return true;
 								}
@@ -123,7 +123,7 @@ namespace Mapping
 									// Unlike MEA, the PID child sequence also gets the source PID
 									// node itself, passed as the first argument, along with the
 									// cached field selections.
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq53_join( (global::Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq53_join( (global::Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename) );
 									++pos;
 									return true;
 								}
@@ -158,7 +158,7 @@ namespace Mapping
 									// does not get the source node itself. Every value it uses
 									// must come through the cached selections, including the C001
 									// composite.
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq54_join( var62_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var63_filter_elements_nodename) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq54_join( var62_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var58_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename, var63_filter_elements_nodename) );
 									++pos;
 									return true;
 								}
@@ -181,7 +181,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new seq56_join( closure.var64_filter_elements_nodename, closure.var3_create_qname ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new seq56_join( closure.var64_filter_elements_nodename, closure.var3_create_qname ) );
 									++pos;
 									return true;
 								}
@@ -208,7 +208,7 @@ namespace Mapping
 									var71_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F828", (global::Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current) );
 									var72_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F955", (global::Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current) );
 									var73_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F956", (global::Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current) );
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new seq57_join( (global::Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new seq57_join( (global::Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current, var66_filter_elements_nodename, var70_filter_elements_nodename, var72_filter_elements_nodename, var73_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename) );
 									++pos;
 									return true;
 								}
@@ -226,7 +226,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq58_join( closure.var74_filter_elements_nodename ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq58_join( closure.var74_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -251,7 +251,7 @@ namespace Mapping
 									var79_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F337", (global::Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current) );
 									var80_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F1251", (global::Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current) );
 									var81_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F623", (global::Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current) );
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq59_join( (global::Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current, var76_filter_elements_nodename, var79_filter_elements_nodename, var81_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq59_join( (global::Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current, var76_filter_elements_nodename, var79_filter_elements_nodename, var81_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename) );
 									++pos;
 									return true;
 								}
@@ -273,7 +273,7 @@ namespace Mapping
 								else
 								{
 									var83_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F934", (global::Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current) );
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq60_join( (global::Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current, var83_filter_elements_nodename ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq60_join( (global::Dalnezo.Mapforce.IMFNode)var82_filter_elements_nodename.Current, var83_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -292,7 +292,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq61_seq_( closure.var84_filter_elements_nodename ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq61_seq_( closure.var84_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -322,7 +322,7 @@ namespace Mapping
 									// The shared QName from the closure is passed on to this child
 									// sequence, the same as for IT1, INC and LoopITA. All of them
 									// take the same instance.
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.kofax.com/2014/edixml"), new seq62_join( var87_first, var88_filter_elements_nodename, closure.var3_create_qname, var86_filter_elements_nodename ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.galtarix.com/2014/edixml"), new seq62_join( var87_first, var88_filter_elements_nodename, closure.var3_create_qname, var86_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}
@@ -366,7 +366,7 @@ namespace Mapping
 									// cached selections, so that seq65_join can reach the loop's
 									// other children directly. Keep the position and the argument
 									// count in step with the constructor.
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml"), new seq65_join( var91_first, var92_filter_elements_nodename, var102_filter_elements_nodename, var93_filter_elements_nodename, var96_filter_elements_nodename, var101_filter_elements_nodename, var95_filter_elements_nodename, var105_filter_elements_nodename, var98_filter_elements_nodename, var104_filter_elements_nodename, closure.var3_create_qname, var100_filter_elements_nodename, var94_filter_elements_nodename, var103_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, var90_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var89_filter_elements_nodename.Current ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml"), new seq65_join( var91_first, var92_filter_elements_nodename, var102_filter_elements_nodename, var93_filter_elements_nodename, var96_filter_elements_nodename, var101_filter_elements_nodename, var95_filter_elements_nodename, var105_filter_elements_nodename, var98_filter_elements_nodename, var104_filter_elements_nodename, closure.var3_create_qname, var100_filter_elements_nodename, var94_filter_elements_nodename, var103_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, var90_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var89_filter_elements_nodename.Current ) );
 									++pos;
 									return true;
 								}
@@ -397,7 +397,7 @@ namespace Mapping
 									var111_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F98_2", var108_first) );
 									var112_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F93", var108_first) );
 									var113_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache( global::Dalnezo.Functions.Core.FilterElements("F706", var108_first) );
-									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq69_join( var108_first, var112_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var111_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var107_filter_elements_nodename ) );
+									current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq69_join( var108_first, var112_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var111_filter_elements_nodename, (global::Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current, var107_filter_elements_nodename ) );
 									++pos;
 									return true;
 								}

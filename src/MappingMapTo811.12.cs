@@ -2,12 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
-using Dalnezo.Xslt;
 using C=Dalnezo.CoreTypes;
 using XF=Dalnezo.Functions.Core;
-using MFO=Dalnezo.Mapforce.MFOutputSettings;
 
 namespace Mapping
 {
@@ -31,17 +28,17 @@ namespace Mapping
 								// The first three header codes (F559, F1000_01, F234_01) are
 								// emitted unconditionally; if the source lacks one, the element is
 								// still created from whatever XF.First yields for an empty filter.
-								current = XF.CreateElement(XF.CreateQName("F559", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F559", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F559", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F559", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = XF.CreateElement(XF.CreateQName("F1000_01", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_01", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_01", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_01", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = XF.CreateElement(XF.CreateQName("F234_01", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_01", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_01", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_01", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -59,7 +56,7 @@ namespace Mapping
 								}
 								// The source node is looked up again rather than cached, so every
 								// element re-runs the filter on the first node of the input.
-								current = XF.CreateElement(XF.CreateQName("F1000_02", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_02", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_02", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_02", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -69,7 +66,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_02", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_02", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -79,7 +76,7 @@ namespace Mapping
 									state = 13;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_03", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_03", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_03", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_03", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
@@ -89,7 +86,7 @@ namespace Mapping
 									state = 16;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_03", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_03", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 16:
@@ -99,7 +96,7 @@ namespace Mapping
 									state = 19;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_04", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_04", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_04", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_04", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 19:
@@ -109,7 +106,7 @@ namespace Mapping
 									state = 22;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_04", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_04", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_04", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 22:
@@ -119,7 +116,7 @@ namespace Mapping
 									state = 25;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_05", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_05", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_05", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_05", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 25:
@@ -129,7 +126,7 @@ namespace Mapping
 									state = 28;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_05", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_05", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 28:
@@ -139,7 +136,7 @@ namespace Mapping
 									state = 31;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_06", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_06", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_06", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_06", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 31:
@@ -149,7 +146,7 @@ namespace Mapping
 									state = 34;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_06", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_06", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 34:
@@ -159,7 +156,7 @@ namespace Mapping
 									state = 37;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_07", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_07", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_07", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_07", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 37:
@@ -169,7 +166,7 @@ namespace Mapping
 									state = 40;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_07", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_07", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 40:
@@ -179,7 +176,7 @@ namespace Mapping
 									state = 43;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_08", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_08", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_08", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_08", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 43:
@@ -189,7 +186,7 @@ namespace Mapping
 									state = 46;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_08", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_08", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_08", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 46:
@@ -199,7 +196,7 @@ namespace Mapping
 									state = 49;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_09", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_09", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_09", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_09", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 49:
@@ -209,7 +206,7 @@ namespace Mapping
 									state = 52;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_09", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_09", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_09", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 52:
@@ -219,7 +216,7 @@ namespace Mapping
 									state = 55;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F1000_10", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_10", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F1000_10", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F1000_10", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 55:
@@ -231,7 +228,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = XF.CreateElement(XF.CreateQName("F234_10", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
+								current = XF.CreateElement(XF.CreateQName("F234_10", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F234_10", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -307,7 +304,7 @@ namespace Mapping
 								state = 2;
 								// N1 is always emitted, with its own fields built lazily by
 								// seq39_join from the same input sequence.
-								current = XF.CreateElement(XF.CreateQName("N1", @"http://www.kofax.com/2014/edixml"), new seq39_join(closure.var1_filter_elements_nodename));
+								current = XF.CreateElement(XF.CreateQName("N1", @"http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -325,7 +322,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("N2", @"http://www.kofax.com/2014/edixml"), new seq40_map((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
+								current = XF.CreateElement(XF.CreateQName("N2", @"http://www.galtarix.com/2014/edixml"), new seq40_map((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4:
@@ -344,7 +341,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("N3", @"http://www.kofax.com/2014/edixml"), new seq41_map((Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
+								current = XF.CreateElement(XF.CreateQName("N3", @"http://www.galtarix.com/2014/edixml"), new seq41_map((Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -359,7 +356,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("N4", @"http://www.kofax.com/2014/edixml"), new seq42_join(closure.var1_filter_elements_nodename));
+								current = XF.CreateElement(XF.CreateQName("N4", @"http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 11:
@@ -375,7 +372,7 @@ namespace Mapping
 								}
 								// Each REF, PER and TXI child gets its own node, so its fields
 								// come from that occurrence and not from the first match.
-								current = XF.CreateElement(XF.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current));
+								current = XF.CreateElement(XF.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq43_join((Dalnezo.Mapforce.IMFNode) var4_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 13:
@@ -391,7 +388,7 @@ namespace Mapping
 									state = 16;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current));
+								current = XF.CreateElement(XF.CreateQName("PER", @"http://www.galtarix.com/2014/edixml"), new seq44_join((Dalnezo.Mapforce.IMFNode) var5_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 16:
@@ -407,7 +404,7 @@ namespace Mapping
 									state = 19;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("TXI", @"http://www.kofax.com/2014/edixml"), new seq45_join((Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current));
+								current = XF.CreateElement(XF.CreateQName("TXI", @"http://www.galtarix.com/2014/edixml"), new seq45_join((Dalnezo.Mapforce.IMFNode) var6_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 19:
@@ -490,7 +487,7 @@ namespace Mapping
 								state = 2;
 								// Like the other optional sections, the N1 node is filtered again
 								// for every field instead of being held between calls.
-								current = XF.CreateElement(XF.CreateQName("F98_1", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F98_1", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -500,7 +497,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F93", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
@@ -510,7 +507,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F66", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F66", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F66", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F66", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
@@ -520,7 +517,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F67", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F67", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F67", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F67", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 11:
@@ -530,7 +527,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = XF.CreateElement(XF.CreateQName("F706", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F706", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F706", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F706", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 14:
@@ -543,7 +540,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = XF.CreateElement(XF.CreateQName("F98_2", @"http://www.kofax.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
+								current = XF.CreateElement(XF.CreateQName("F98_2", @"http://www.galtarix.com/2014/edixml"), XF.Box(C.NodeToString((Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode) XF.First(XF.FilterElements("N1", (Dalnezo.Mapforce.IMFNode) XF.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -7,6 +7,7 @@ namespace Mapping
 	using System.Web;
 	using Dalnezo;
 	using Dalnezo.Xml;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapTo811 : Dalnezo.TraceProvider
 	{
@@ -29,7 +30,7 @@ namespace Mapping
 								// produced lazily by seq47_join. All fifteen inputs are handed
 								// over unevaluated, so no filtering runs until the ITA children
 								// are enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ITA","http://www.kofax.com/2014/edixml"),(new MappingMapTo811.seq47_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename,closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ITA","http://www.galtarix.com/2014/edixml"),(new MappingMapTo811.seq47_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename,closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -42,7 +43,7 @@ namespace Mapping
 								if ( ! (Functions.Core.Exists(closure.var16_filter_elements_nodename)) ) continue;
 								// seq48_join receives the whole filtered sequence and reads only
 								// its first node. Any further matching nodes are ignored.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"),(new MappingMapTo811.seq48_join(closure.var16_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"),(new MappingMapTo811.seq48_join(closure.var16_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -81,7 +82,7 @@ namespace Mapping
 								// F963, F782, F954, F955, F956, F441, F662, F828, then F325.
 								// Reordering these arguments changes which source value lands
 								// under which output name.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("TXI","http://www.kofax.com/2014/edixml"),(new MappingMapTo811.seq49_join(((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current),var19_filter_elements_nodename,var23_filter_elements_nodename,var25_filter_elements_nodename,var26_filter_elements_nodename,var22_filter_elements_nodename,var20_filter_elements_nodename,var24_filter_elements_nodename,var21_filter_elements_nodename)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("TXI","http://www.galtarix.com/2014/edixml"),(new MappingMapTo811.seq49_join(((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current),var19_filter_elements_nodename,var23_filter_elements_nodename,var25_filter_elements_nodename,var26_filter_elements_nodename,var22_filter_elements_nodename,var20_filter_elements_nodename,var24_filter_elements_nodename,var21_filter_elements_nodename)));
 								pos++;
 								return true;
 							}
@@ -244,7 +245,7 @@ namespace Mapping
 								state = 2;
 								// This element is written unconditionally, unlike the optional
 								// fields that follow.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F248",closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F248",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -255,7 +256,7 @@ namespace Mapping
 								// without yielding, so absent source fields leave no empty element
 								// in the output.
 								if ( ! (Functions.Core.Exists(closure.var2_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -263,7 +264,7 @@ namespace Mapping
 							{
 								state = 8;
 								if ( ! (Functions.Core.Exists(closure.var3_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -272,7 +273,7 @@ namespace Mapping
 								state = 9;
 								// Like F248, this element is read from var1_first with no
 								// existence check, so it is written every time.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F331",closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F331",closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -280,7 +281,7 @@ namespace Mapping
 							{
 								state = 12;
 								if ( ! (Functions.Core.Exists(closure.var4_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -291,7 +292,7 @@ namespace Mapping
 								// The value is parsed as a decimal and written back as text, so
 								// the output holds the decimal's string form and not the source
 								// text as written.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -299,7 +300,7 @@ namespace Mapping
 							{
 								state = 18;
 								if ( ! (Functions.Core.Exists(closure.var6_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -307,7 +308,7 @@ namespace Mapping
 							{
 								state = 21;
 								if ( ! (Functions.Core.Exists(closure.var7_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -315,7 +316,7 @@ namespace Mapping
 							{
 								state = 24;
 								if ( ! (Functions.Core.Exists(closure.var8_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -323,7 +324,7 @@ namespace Mapping
 							{
 								state = 27;
 								if ( ! (Functions.Core.Exists(closure.var9_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -331,7 +332,7 @@ namespace Mapping
 							{
 								state = 30;
 								if ( ! (Functions.Core.Exists(closure.var10_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -339,7 +340,7 @@ namespace Mapping
 							{
 								state = 33;
 								if ( ! (Functions.Core.Exists(closure.var11_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -347,7 +348,7 @@ namespace Mapping
 							{
 								state = 36;
 								if ( ! (Functions.Core.Exists(closure.var12_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -355,7 +356,7 @@ namespace Mapping
 							{
 								state = 39;
 								if ( ! (Functions.Core.Exists(closure.var13_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -363,7 +364,7 @@ namespace Mapping
 							{
 								state = 42;
 								if ( ! (Functions.Core.Exists(closure.var14_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -374,7 +375,7 @@ namespace Mapping
 								// not loop on to the default branch.
 								state = 0;
 								if ( ! (Functions.Core.Exists(closure.var15_filter_elements_nodename)) ) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -468,7 +469,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -479,7 +480,7 @@ namespace Mapping
 								// The source text goes through the date parser and is written back
 								// out as a date string, so this output follows the date type's
 								// text form.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -488,7 +489,7 @@ namespace Mapping
 								state = 8;
 								if ( ! (Functions.Core.Exists(Functions.Core.FilterElements("F337",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) ) continue;
 								// The same round trip through the time type applies here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -496,7 +497,7 @@ namespace Mapping
 							{
 								state = 11;
 								if ( ! (Functions.Core.Exists(Functions.Core.FilterElements("F623",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F623",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -505,7 +506,7 @@ namespace Mapping
 								state = 14;
 								if ( ! (Functions.Core.Exists(Functions.Core.FilterElements("F624",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) ) continue;
 								// A decimal round trip, as in the ITA amounts.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F624",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -513,7 +514,7 @@ namespace Mapping
 							{
 								state = 17;
 								if ( ! (Functions.Core.Exists(Functions.Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -523,7 +524,7 @@ namespace Mapping
 								// Final state. A missing F1251 ends the sequence here without
 								// yielding anything.
 								if ( ! (Functions.Core.Exists(Functions.Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) ) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -643,7 +644,7 @@ namespace Mapping
 								state = 2;
 								// F963 is the only child read directly from the source node, and
 								// it is always written.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963",closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963",closure.var1_current)))));
 								pos++;
 								return true;
 							}
@@ -653,7 +654,7 @@ namespace Mapping
 								if ( ! (Functions.Core.Exists(closure.var2_filter_elements_nodename)) ) continue;
 								// F782, F954 and F828 pass through the decimal round trip. The
 								// other optional TXI fields are copied as plain text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -661,7 +662,7 @@ namespace Mapping
 							{
 								state = 8;
 								if ( ! (Functions.Core.Exists(closure.var3_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -669,7 +670,7 @@ namespace Mapping
 							{
 								state = 11;
 								if ( ! (Functions.Core.Exists(closure.var4_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -677,7 +678,7 @@ namespace Mapping
 							{
 								state = 14;
 								if ( ! (Functions.Core.Exists(closure.var5_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -685,7 +686,7 @@ namespace Mapping
 							{
 								state = 17;
 								if ( ! (Functions.Core.Exists(closure.var6_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -693,7 +694,7 @@ namespace Mapping
 							{
 								state = 20;
 								if ( ! (Functions.Core.Exists(closure.var7_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -701,7 +702,7 @@ namespace Mapping
 							{
 								state = 23;
 								if ( ! (Functions.Core.Exists(closure.var8_filter_elements_nodename)) ) continue;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -711,7 +712,7 @@ namespace Mapping
 								// yielding.
 								state = 0;
 								if ( ! (Functions.Core.Exists(closure.var9_filter_elements_nodename)) ) return false;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325","http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325","http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

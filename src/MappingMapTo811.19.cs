@@ -5,7 +5,6 @@ namespace Mapping
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
 	using DalnezoXML = Dalnezo.Xml;
-	using Dalnezo.Xslt;
 	using Dalnezo.Mapforce;
 	using CoreFunctions = Dalnezo.Functions.Core;
 

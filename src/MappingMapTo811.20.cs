@@ -5,10 +5,8 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using XF;
 
 namespace Mapping
 {
@@ -23,7 +21,7 @@ namespace Mapping
 				/// renames all the output elements, so consumers matching on the qualified names
 				/// would stop finding them.
 				/// </summary>
-				private const string EdiXmlNamespace = "http://www.kofax.com/2014/edixml";
+				private const string EdiXmlNamespace = "http://www.galtarix.com/2014/edixml";
 
 				/// <summary>
 				/// Only the first node of the input is used, converted to its string value. Any

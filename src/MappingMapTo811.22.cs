@@ -7,11 +7,8 @@ namespace Mapping
 	using System.Xml.XPath;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Mapforce.BuiltInXQueryFunctions;
 	using Core = Dalnezo.Functions.Core;
 	using Mapping;
-	using MFS;
-	using Mapping.XQueryFunctions;
 	#endregion
 	
 	public partial class MappingMapTo811 : Dalnezo.TraceProvider
@@ -37,7 +34,7 @@ namespace Mapping
 								// only the first match is used, so any later duplicates are
 								// dropped. States 1 to 3 have no existence check, so they are
 								// written on every pass.
-								current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -59,7 +56,7 @@ namespace Mapping
 						case 2:
 						state = 3;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_01", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_01", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -79,7 +76,7 @@ namespace Mapping
 						case 3:
 						state = 4;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -108,7 +105,7 @@ namespace Mapping
 						{
 								// Exists and then First both walk the same sequence, so each
 								// source passed in must be enumerable more than once.
-								current = Core.CreateElement(Core.CreateQName("F1000_02", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_02", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -130,7 +127,7 @@ namespace Mapping
 							}
 						state = 6;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -152,7 +149,7 @@ namespace Mapping
 							}
 						state = 7;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_03", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_03", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -174,7 +171,7 @@ namespace Mapping
 							}
 						state = 8;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -196,7 +193,7 @@ namespace Mapping
 							}
 						state = 9;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_04", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_04", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -218,7 +215,7 @@ namespace Mapping
 							}
 						state = 10;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -240,7 +237,7 @@ namespace Mapping
 							}
 						state = 11;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_05", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_05", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -262,7 +259,7 @@ namespace Mapping
 							}
 						state = 12;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -284,7 +281,7 @@ namespace Mapping
 							}
 						state = 13;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_06", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_06", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -306,7 +303,7 @@ namespace Mapping
 							}
 						state = 14;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -328,7 +325,7 @@ namespace Mapping
 							}
 						state = 15;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_07", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_07", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -350,7 +347,7 @@ namespace Mapping
 							}
 						state = 16;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -372,7 +369,7 @@ namespace Mapping
 							}
 						state = 17;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_08", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_08", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -394,7 +391,7 @@ namespace Mapping
 							}
 						state = 18;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -416,7 +413,7 @@ namespace Mapping
 							}
 						state = 19;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_09", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_09", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -438,7 +435,7 @@ namespace Mapping
 							}
 						state = 20;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -460,7 +457,7 @@ namespace Mapping
 							}
 						state = 21;
 						{
-								current = Core.CreateElement(Core.CreateQName("F1000_10", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F1000_10", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -486,7 +483,7 @@ namespace Mapping
 						// call falls through to the final return false.
 						state = 0;
 						{
-								current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -562,7 +559,7 @@ namespace Mapping
 								// Unlike the fields after it, F349 is filtered from var1_current
 								// here rather than being passed in already filtered, and it has no
 								// existence check.
-								Current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -588,7 +585,7 @@ namespace Mapping
 							}
 						state = 3;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -612,7 +609,7 @@ namespace Mapping
 						{
 								// In seq77_join F559 is always written; here it is optional and
 								// comes from a separate sequence.
-								Current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -634,7 +631,7 @@ namespace Mapping
 							}
 						state = 5;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -656,7 +653,7 @@ namespace Mapping
 							}
 						state = 6;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -678,7 +675,7 @@ namespace Mapping
 							}
 						state = 7;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -700,7 +697,7 @@ namespace Mapping
 							}
 						state = 8;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -724,7 +721,7 @@ namespace Mapping
 							}
 						state = 0;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -815,7 +812,7 @@ namespace Mapping
 							}
 						state = 2;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -837,7 +834,7 @@ namespace Mapping
 							}
 						state = 3;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -863,7 +860,7 @@ namespace Mapping
 								// and written back from that value rather than copied, so it must
 								// parse as a decimal, and leading zeros do not survive: "007"
 								// becomes "7".
-								Current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.DecimalToString(
 
@@ -892,7 +889,7 @@ namespace Mapping
 								// C001 is a composite element. Its content comes from a seq80_join
 								// over the whole var4 sequence, not just its first node, and it is
 								// built lazily when the element's content is enumerated.
-								Current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), 
 								new seq80_join(
 								closure.var4_filter_elements_nodename)
 								);
@@ -908,7 +905,7 @@ namespace Mapping
 						state = 6;
 						{
 								// This amount field gets the same decimal normalisation as F739.
-								Current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.DecimalToString(
 
@@ -935,7 +932,7 @@ namespace Mapping
 						state = 7;
 						{
 								// This amount field gets the same decimal normalisation as F739.
-								Current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.DecimalToString(
 
@@ -963,7 +960,7 @@ namespace Mapping
 						{
 								// Plain fields like this one are copied as text from the first
 								// node, with no normalisation.
-								Current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -985,7 +982,7 @@ namespace Mapping
 							}
 						state = 9;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -1009,7 +1006,7 @@ namespace Mapping
 						{
 								// F752 is also written by seq78_join. Each writer reads from its
 								// own source sequence.
-								Current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 
@@ -1033,7 +1030,7 @@ namespace Mapping
 							}
 						state = 0;
 						{
-								Current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), 
+								Current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(
 								Dalnezo.CoreTypes.NodeToString(
 

@@ -2,13 +2,9 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Xsi;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
 using System.Xml.Schema;
 using Dalnezo.Functions;
 
@@ -42,7 +38,7 @@ namespace Mapping
 								// first node of var1_filter_elements_nodename.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F355_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -80,7 +76,7 @@ namespace Mapping
 								// way.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F1018_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -112,7 +108,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F649_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -142,7 +138,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F355_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -168,7 +164,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F1018_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -198,7 +194,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F649_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -228,7 +224,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F355_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -254,7 +250,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F1018_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -284,7 +280,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F649_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -314,7 +310,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F355_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -340,7 +336,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F1018_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -370,7 +366,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F649_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -400,7 +396,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F355_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -426,7 +422,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F1018_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -461,7 +457,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F649_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -586,7 +582,7 @@ namespace Mapping
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F98_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -603,7 +599,7 @@ namespace Mapping
 								state = 3;
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F100_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -631,7 +627,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F280",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DecimalToString(
 										ParseDecimal(
@@ -661,7 +657,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F98_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -687,7 +683,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F100_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -713,7 +709,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F669",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -739,7 +735,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F374_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -768,7 +764,7 @@ namespace Mapping
 								// source text.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F373_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DateToString(
 										ParseDate(
@@ -801,7 +797,7 @@ namespace Mapping
 								// the source.
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F337_1",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									TimeToString(
 										ParseTime(
@@ -831,7 +827,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F374_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -857,7 +853,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F373_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DateToString(
 										ParseDate(
@@ -887,7 +883,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F337_2",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									TimeToString(
 										ParseTime(
@@ -917,7 +913,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F374_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -943,7 +939,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F373_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DateToString(
 										ParseDate(
@@ -973,7 +969,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F337_3",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									TimeToString(
 										ParseTime(
@@ -1003,7 +999,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F374_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -1029,7 +1025,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F373_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DateToString(
 										ParseDate(
@@ -1059,7 +1055,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F337_4",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									TimeToString(
 										ParseTime(
@@ -1089,7 +1085,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F374_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									NodeToString(
 										(IMFNode)Dalnezo.Functions.Core.First(
@@ -1115,7 +1111,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F373_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									DateToString(
 										ParseDate(
@@ -1147,7 +1143,7 @@ namespace Mapping
 								}
 								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
 									"F337_5",
-									"http://www.kofax.com/2014/edixml"
+									"http://www.galtarix.com/2014/edixml"
 								), Dalnezo.Functions.Core.Box(
 									TimeToString(
 										ParseTime(

@@ -75,7 +75,7 @@ namespace Mapping
 							// Every field here is looked up under the first node of
 							// var1_filter_elements_nodename; any later nodes in that sequence are
 							// ignored.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F336", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F336", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2: // item 1.2 
@@ -89,12 +89,12 @@ namespace Mapping
 							state = 4;
 							// F380_1 and F380_2 are amounts emitted without an Exists check. Their
 							// source text goes through the decimal round trip on every pass.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380_1", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 4: // item 1.4 
 							state = 5;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380_2", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5: // item 1.5 
@@ -102,7 +102,7 @@ namespace Mapping
 							// F782 is the only optional field in this sequence. When it is absent,
 							// the sequence ends after the four required elements.
 							if (!Functions.Core.Exists(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename)))) { state = 0; return false; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						}
@@ -208,7 +208,7 @@ namespace Mapping
 							// Required fields such as F248 are filtered directly from var1_current
 							// with no Exists check, so their element is always produced. Only the
 							// first matching node is used.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F248", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F248", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2: // item 2.1 
@@ -218,24 +218,24 @@ namespace Mapping
 							// the same MoveNext call. An absent field therefore yields no element,
 							// adds no extra false return and leaves pos unchanged.
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5: // item 3.1 
 							state = 8;
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8: // item 5.1 
 							state = 9;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F331", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F331", closure.var1_current)))));
 							pos++;
 							return true;
 						case 9: // item 5.2 
 							state = 12;
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 12; goto case 12; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 12: // item 5.3 
@@ -245,31 +245,31 @@ namespace Mapping
 							// DecimalToString. The output is the runtime's decimal text rather
 							// than the source text, so the source must hold text that parses as a
 							// decimal. Text fields such as F341 are copied unchanged.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 15: // item 5.4 
 							state = 18;
 							if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 18; goto case 18; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 18: // item 5.5 
 							state = 21;
 							if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 21; goto case 21; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 21: // item 5.6 
 							state = 24;
 							if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 24; goto case 24; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 24: // item 5.7 
 							state = 27;
 							if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 27; goto case 27; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 27: // item 5.8 
@@ -290,19 +290,19 @@ namespace Mapping
 						case 33: // item 5.10 
 							state = 36;
 							if (!Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 36; goto case 36; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 36: // item 5.11 
 							state = 39;
 							if (!Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 39; goto case 39; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 39: // item 5.12 
 							state = 42;
 							if (!Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 42; goto case 42; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 42: // item 5.13 
@@ -311,7 +311,7 @@ namespace Mapping
 							// paths end the sequence. When F662 is absent, this call itself
 							// returns false.
 							if (!Functions.Core.Exists(closure.var17_filter_elements_nodename)) { state = 0; return false; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -389,7 +389,7 @@ namespace Mapping
 					switch (state) {
 						case 1: // item 1.1 
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2: // item 1.2 
@@ -397,43 +397,43 @@ namespace Mapping
 							// An absent F782 moves straight on to F954's check. Each later
 							// optional field works the same way.
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5: // item 1.3 
 							state = 8;
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 8; goto case 8; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8: // item 1.4 
 							state = 11;
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 11; goto case 11; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11: // item 1.5 
 							state = 14;
 							if (!Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 14; goto case 14; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14: // item 1.6 
 							state = 17;
 							if (!Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 17; goto case 17; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17: // item 1.7 
 							state = 20;
 							if (!Functions.Core.Exists(closure.var7_filter_elements_nodename)) { state = 20; goto case 20; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20: // item 1.8 
 							state = 23;
 							if (!Functions.Core.Exists(closure.var8_filter_elements_nodename)) { state = 23; goto case 23; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 23: // item 1.9 
@@ -441,7 +441,7 @@ namespace Mapping
 							// F325 is the last field, and setting state to 0 ends the sequence
 							// whether or not F325 is present.
 							if (!Functions.Core.Exists(closure.var9_filter_elements_nodename)) { state = 0; return false; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -506,13 +506,13 @@ namespace Mapping
 					switch (state) {
 						case 1: // item 1.1 
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2: // item 1.2 
 							state = 5;
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 5; goto case 5; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5: // item 1.3 
@@ -520,7 +520,7 @@ namespace Mapping
 							// F352 is the last field. When it is absent, this call returns false,
 							// leaving one or two elements in total.
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 0; return false; }
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

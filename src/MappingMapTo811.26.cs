@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using rt = Dalnezo.Runtime;
 using c = Dalnezo.Functions.Core;
 
 namespace Mapping
@@ -82,7 +81,7 @@ namespace Mapping
 									// fixed edixml namespace, and carries the source node's string
 									// value. Each call yields exactly one element for each
 									// matching source child.
-									current = c.CreateElement(c.CreateQName("F93", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = c.CreateElement(c.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -168,7 +167,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = c.CreateElement(c.CreateQName("F166", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current = c.CreateElement(c.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -242,7 +241,7 @@ namespace Mapping
 								{
 									goto case 4;
 								}
-								current = c.CreateElement(c.CreateQName("F19", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -251,7 +250,7 @@ namespace Mapping
 								{
 									goto case 7;
 								}
-								current = c.CreateElement(c.CreateQName("F156", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -260,7 +259,7 @@ namespace Mapping
 								{
 									goto case 10;
 								}
-								current = c.CreateElement(c.CreateQName("F116", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -269,7 +268,7 @@ namespace Mapping
 								{
 									goto case 13;
 								}
-								current = c.CreateElement(c.CreateQName("F26", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
@@ -278,7 +277,7 @@ namespace Mapping
 								{
 									goto case 16;
 								}
-								current = c.CreateElement(c.CreateQName("F309", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							// This is the last field, so the state goes to 0 before the check.
@@ -289,7 +288,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F310", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
+								current = c.CreateElement(c.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)c.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -352,7 +351,7 @@ namespace Mapping
 							// of var1_current.
 							case 1:
 								state = 2;
-								current = c.CreateElement(c.CreateQName("F128", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F128", closure.var1_current)))));
+								current = c.CreateElement(c.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -364,7 +363,7 @@ namespace Mapping
 								{
 									goto case 5;
 								}
-								current = c.CreateElement(c.CreateQName("F127", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -373,7 +372,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F352", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -442,7 +441,7 @@ namespace Mapping
 								state = 2;
 								// Unconditional, like F128 in seq98_join. The first F366 child of
 								// var1_current always becomes the leading element.
-								current = c.CreateElement(c.CreateQName("F366", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F366", closure.var1_current)))));
+								current = c.CreateElement(c.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(c.FilterElements("F366", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -451,7 +450,7 @@ namespace Mapping
 								{
 									goto case 5;
 								}
-								current = c.CreateElement(c.CreateQName("F93", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -463,7 +462,7 @@ namespace Mapping
 								// The _1 and _2 element names are fixed output names. Their values
 								// come from var3/var4 and var5/var6 respectively, so swapping
 								// constructor arguments swaps which value lands under which name.
-								current = c.CreateElement(c.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 8:
@@ -472,7 +471,7 @@ namespace Mapping
 								{
 									goto case 11;
 								}
-								current = c.CreateElement(c.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var4_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 11:
@@ -481,7 +480,7 @@ namespace Mapping
 								{
 									goto case 14;
 								}
-								current = c.CreateElement(c.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var5_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
@@ -490,7 +489,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = c.CreateElement(c.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var6_filter_elements_nodename))));
+								current = c.CreateElement(c.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), c.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)c.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 						}

@@ -37,7 +37,7 @@ namespace Mapping
 							// The TCD element is emitted exactly once, before any SI, whatever the
 							// input holds. Its fifteen inputs are passed on unchanged, so which
 							// source fields fill which TCD child is decided in seq101_join.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TCD",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TCD",@"http://www.galtarix.com/2014/edixml"),
 								new MappingMapTo811.seq101_join(this.closure.var1_filter_elements_nodename,this.closure.var2_filter_elements_nodename,this.closure.var3_filter_elements_nodename,this.closure.var4_filter_elements_nodename,this.closure.var5_filter_elements_nodename,this.closure.var6_filter_elements_nodename,this.closure.var7_filter_elements_nodename,this.closure.var8_filter_elements_nodename,this.closure.var9_filter_elements_nodename,this.closure.var10_first,this.closure.var11_filter_elements_nodename,this.closure.var12_filter_elements_nodename,this.closure.var13_filter_elements_nodename,this.closure.var14_filter_elements_nodename,this.closure.var15_filter_elements_nodename)				);
 							this.pos++;
 							return true;
@@ -85,7 +85,7 @@ namespace Mapping
 							// numbering; seq102_join stores them in constructor order. Swapping
 							// two of them silently moves a source field into a different target
 							// element.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SI",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SI",@"http://www.galtarix.com/2014/edixml"),
 								new MappingMapTo811.seq102_join((Dalnezo.Mapforce.IMFNode)this.var17_filter_elements_nodename.Current,this.var35_filter_elements_nodename,this.var26_filter_elements_nodename,this.var30_filter_elements_nodename,this.var34_filter_elements_nodename,this.var21_filter_elements_nodename,this.var25_filter_elements_nodename,this.var29_filter_elements_nodename,this.var33_filter_elements_nodename,this.var20_filter_elements_nodename,this.var24_filter_elements_nodename,this.var28_filter_elements_nodename,this.var32_filter_elements_nodename,this.var19_filter_elements_nodename,this.var23_filter_elements_nodename,this.var27_filter_elements_nodename,this.var31_filter_elements_nodename,this.var18_filter_elements_nodename,this.var22_filter_elements_nodename)				);
 							this.pos++;
 							return true;
@@ -120,7 +120,7 @@ namespace Mapping
 							// As with SI, the argument order passed to seq103_join must match its
 							// constructor. It is not the order in which the caches were built
 							// above.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TXI",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TXI",@"http://www.galtarix.com/2014/edixml"),
 								new MappingMapTo811.seq103_join((Dalnezo.Mapforce.IMFNode)this.var36_filter_elements_nodename.Current,this.var37_filter_elements_nodename,this.var41_filter_elements_nodename,this.var43_filter_elements_nodename,this.var44_filter_elements_nodename,this.var40_filter_elements_nodename,this.var38_filter_elements_nodename,this.var42_filter_elements_nodename,this.var39_filter_elements_nodename)				);
 							this.pos++;
 							return true;
@@ -158,7 +158,7 @@ namespace Mapping
 							this.var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F359", (Dalnezo.Mapforce.IMFNode)this.var45_filter_elements_nodename.Current));
 							// The fourteen ITA child caches go to seq104_join in a reordered
 							// sequence; keep that order in step with its constructor.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITA",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITA",@"http://www.galtarix.com/2014/edixml"),
 								new MappingMapTo811.seq104_join((Dalnezo.Mapforce.IMFNode)this.var45_filter_elements_nodename.Current,this.var55_filter_elements_nodename,this.var48_filter_elements_nodename,this.var52_filter_elements_nodename,this.var59_filter_elements_nodename,this.var47_filter_elements_nodename,this.var58_filter_elements_nodename,this.var51_filter_elements_nodename,this.var53_filter_elements_nodename,this.var50_filter_elements_nodename,this.var46_filter_elements_nodename,this.var57_filter_elements_nodename,this.var56_filter_elements_nodename,this.var49_filter_elements_nodename,this.var54_filter_elements_nodename)				);
 							this.pos++;
 							return true;
@@ -185,7 +185,7 @@ namespace Mapping
 							this.var62_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"QTY", (Dalnezo.Mapforce.IMFNode)this.var60_filter_elements_nodename.Current));
 							// F355 is read from under that first QTY, not from LoopQTY itself.
 							this.var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", this.var62_first));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopQTY",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopQTY",@"http://www.galtarix.com/2014/edixml"),
 								new MappingMapTo811.seq105_join(this.var62_first,this.var63_filter_elements_nodename,this.var61_filter_elements_nodename)				);
 							this.pos++;
 							return true;
@@ -283,7 +283,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F350",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F350",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -297,7 +297,7 @@ namespace Mapping
 							}
 							// F373 is parsed as a date and written back with DateToString, so the
 							// output carries the normalised date form, not the source text.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F373",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F373",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -311,7 +311,7 @@ namespace Mapping
 							}
 							// F337 goes through ParseTime and TimeToString in the same way,
 							// normalising the time form.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F337",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F337",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -325,7 +325,7 @@ namespace Mapping
 							}
 							// F309_1 and F310_1, and the _2 pairs below, are copied verbatim as
 							// strings with no parsing.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309_1",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309_1",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -337,7 +337,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310_1",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310_1",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -349,7 +349,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156_1",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156_1",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -361,7 +361,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309_2",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F309_2",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var7_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -373,7 +373,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310_2",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F310_2",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var8_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -385,7 +385,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156_2",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156_2",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var9_filter_elements_nodename))));
 							this.pos++;
 							return true;
@@ -408,7 +408,7 @@ namespace Mapping
 								state = 30;
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F739",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F739",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current)))));
 							this.pos++;
 							return true;
@@ -426,7 +426,7 @@ namespace Mapping
 							}
 							// The F782_1 to F782_4 values are all normalised through ParseDecimal
 							// and DecimalToString. A non-decimal value here is not copied as text.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_1",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_1",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var12_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -438,7 +438,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_2",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_2",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var13_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -450,7 +450,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_3",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_3",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var14_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -462,7 +462,7 @@ namespace Mapping
 							{
 								break;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_4",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F782_4",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var15_filter_elements_nodename))))));
 							this.pos++;
 							return true;
@@ -478,7 +478,7 @@ namespace Mapping
 							}
 							// F662 is copied as plain text; unlike F782 it is not parsed as a
 							// decimal.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F662",@"http://www.kofax.com/2014/edixml"),
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F662",@"http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var16_filter_elements_nodename))));
 							this.pos++;
 							return true;

@@ -30,7 +30,7 @@ namespace Mapping
                                         // ST is always the first element and takes no existence
                                         // test. Its content comes from the first transaction node
                                         // held by the closure together with the shared QName.
-                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq7_seq_(closure.var1_first, closure.var2_create_qname));
                                         pos++;
                                         return true;
                                 case 2 :
@@ -38,7 +38,7 @@ namespace Mapping
                                         // BIG is always emitted once. All of its field sequences
                                         // were computed in the closure, so nothing is enumerated
                                         // in this step.
-                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("BIG", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("BIG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
                                         pos++;
                                         return true;
                                 case 3 :
@@ -67,7 +67,7 @@ namespace Mapping
                                                 // is created fresh for each repeat, because it
                                                 // belongs to the current NTE node only.
                                                 var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current));
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq9_join(var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq9_join(var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var13_filter_elements_nodename.Current));
                                                 pos++;
                                                 return true;
                                         }
@@ -91,7 +91,7 @@ namespace Mapping
                                         if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) {
                                                 state = 9;
                                         } else {
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq10_join(closure.var15_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq10_join(closure.var15_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -110,7 +110,7 @@ namespace Mapping
                                                 // REF passes the current node together with the F127
                                                 // and F352 caches, in that order. Keep this matching
                                                 // the seq11_join parameters.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq11_join((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq11_join((Dalnezo.Mapforce.IMFNode) var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -135,7 +135,7 @@ namespace Mapping
                                                 // F364_1, F365_2, F364_2. The second number goes
                                                 // before the second qualifier, so the order here
                                                 // does not follow the variable numbering.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq12_join((Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq12_join((Dalnezo.Mapforce.IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -172,7 +172,7 @@ namespace Mapping
                                                 // compiles without error because all of them share
                                                 // the same type, but it would put one ITD field's
                                                 // value under another field's element.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq13_join(var40_filter_elements_nodename, var39_filter_elements_nodename, var31_filter_elements_nodename, var37_filter_elements_nodename, var30_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var34_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq13_join(var40_filter_elements_nodename, var39_filter_elements_nodename, var31_filter_elements_nodename, var37_filter_elements_nodename, var30_filter_elements_nodename, var36_filter_elements_nodename, var29_filter_elements_nodename, var35_filter_elements_nodename, var28_filter_elements_nodename, var34_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var26_filter_elements_nodename, var32_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -198,7 +198,7 @@ namespace Mapping
                                                 // The current DTM node is passed alongside its
                                                 // cached fields, so the child sequence can still
                                                 // reach the whole segment.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq14_join((Dalnezo.Mapforce.IMFNode) var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq14_join((Dalnezo.Mapforce.IMFNode) var41_filter_elements_nodename.Current, var42_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -226,7 +226,7 @@ namespace Mapping
                                                 // caches in constructor order. Two of them, F954 and
                                                 // F955, are neighbours in the argument list, and a
                                                 // swap would not be caught at compile time.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq15_join((Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current, var49_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq15_join((Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current, var49_filter_elements_nodename, var53_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -255,7 +255,7 @@ namespace Mapping
                                                 var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var59_first));
                                                 var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var59_first));
                                                 var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var59_first));
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopN1_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq16_join(var59_first, var63_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var57_filter_elements_nodename.Current, var58_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopN1_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq16_join(var59_first, var63_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var57_filter_elements_nodename.Current, var58_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -279,7 +279,7 @@ namespace Mapping
                                                 var67_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", (Dalnezo.Mapforce.IMFNode) var65_filter_elements_nodename.Current));
                                                 var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F734", var67_first));
                                                 var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F736", var67_first));
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopHL", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq23_join(var67_first, var68_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopHL", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq23_join(var67_first, var68_filter_elements_nodename, var69_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var65_filter_elements_nodename.Current, var66_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -293,7 +293,7 @@ namespace Mapping
                                         // sequences for its fields are empty. It is built from
                                         // values the closure computed once, not from an
                                         // enumerator.
-                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("TDS", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq115_join(closure.var70_first, closure.var71_filter_elements_nodename, closure.var72_filter_elements_nodename, closure.var73_filter_elements_nodename));
+                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("TDS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq115_join(closure.var70_first, closure.var71_filter_elements_nodename, closure.var72_filter_elements_nodename, closure.var73_filter_elements_nodename));
                                         pos++;
                                         return true;
                                 case 31 :
@@ -328,7 +328,7 @@ namespace Mapping
                                                 // The LoopITA arguments are the ITA node, fourteen
                                                 // field caches in constructor order, and the cached
                                                 // DTM list last.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq116_join(var76_first, var77_filter_elements_nodename, var87_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename, var80_filter_elements_nodename, var90_filter_elements_nodename, var83_filter_elements_nodename, var89_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename, var88_filter_elements_nodename, var84_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq116_join(var76_first, var77_filter_elements_nodename, var87_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename, var80_filter_elements_nodename, var90_filter_elements_nodename, var83_filter_elements_nodename, var89_filter_elements_nodename, var85_filter_elements_nodename, var79_filter_elements_nodename, var88_filter_elements_nodename, var84_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -350,7 +350,7 @@ namespace Mapping
                                                 // because seq119_join reads the fields from the BAL
                                                 // node itself.
                                                 var93_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("BAL", (Dalnezo.Mapforce.IMFNode) var91_filter_elements_nodename.Current));
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopBAL", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq119_join(var93_first, var92_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopBAL", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq119_join(var93_first, var92_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -376,7 +376,7 @@ namespace Mapping
                                                 var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var95_first));
                                                 var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var95_first));
                                                 var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var95_first));
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopN1_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq122_join(var95_first, var96_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var97_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("LoopN1_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq122_join(var95_first, var96_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var97_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var94_filter_elements_nodename.Current));
                                                 pos++;
                                                 return true;
                                         }
@@ -392,7 +392,7 @@ namespace Mapping
                                         if (!Dalnezo.Functions.Core.Exists(closure.var101_filter_elements_nodename)) {
                                                 state = 43;
                                         } else {
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq130_join(closure.var101_filter_elements_nodename));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq130_join(closure.var101_filter_elements_nodename));
                                                 pos++;
                                                 return true;
                                         }
@@ -404,7 +404,7 @@ namespace Mapping
                                         // seq7_seq_, so both envelope elements carry that same
                                         // element name.
                                         state = 0;
-                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new MappingMapTo811.seq131_seq_(closure.var102_first, closure.var2_create_qname));
+                                        current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo811.seq131_seq_(closure.var102_first, closure.var2_create_qname));
                                         pos++;
                                         return true;
                                 }
@@ -501,7 +501,7 @@ namespace Mapping
                                                 // The first child has a fixed F143 name, and its
                                                 // value is the string of the first F143 field. If
                                                 // several F143 fields exist, only the first is used.
-                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+                                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
                                                 pos++;
                                                 return true;
                                         case 2 :

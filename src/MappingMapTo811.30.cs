@@ -131,7 +131,7 @@ namespace Mapping
 							// All eighteen captured inputs go straight to seq109_join in the same
 							// order. Reordering them here would put values under the wrong element
 							// names.
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("USD", "http://www.kofax.com/2014/edixml"),
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("USD", "http://www.galtarix.com/2014/edixml"),
 							new MappingMapTo811.seq109_join(closure.var1_create_qname,closure.var2_first,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename,closure.var7_filter_elements_nodename,closure.var8_filter_elements_nodename,closure.var9_filter_elements_nodename,closure.var10_filter_elements_nodename,closure.var11_filter_elements_nodename,closure.var12_filter_elements_nodename,closure.var13_filter_elements_nodename,closure.var14_filter_elements_nodename,closure.var15_filter_elements_nodename,closure.var16_filter_elements_nodename,closure.var17_filter_elements_nodename,closure.var18_filter_elements_nodename)));
 							pos++;
 							return true;
@@ -172,7 +172,7 @@ namespace Mapping
 							// built. seq110_join matches them by position, so this order decides
 							// which source field ends up in which of its slots. The currency qname
 							// var1 is passed on as its last argument.
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"),
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"),
 							new MappingMapTo811.seq110_join((Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current,var30_filter_elements_nodename,var23_filter_elements_nodename,var27_filter_elements_nodename,var34_filter_elements_nodename,var22_filter_elements_nodename,var33_filter_elements_nodename,var26_filter_elements_nodename,var28_filter_elements_nodename,var25_filter_elements_nodename,var21_filter_elements_nodename,var32_filter_elements_nodename,var31_filter_elements_nodename,var24_filter_elements_nodename,var29_filter_elements_nodename,closure.var1_create_qname)));
 							pos++;
 							return true;
@@ -193,7 +193,7 @@ namespace Mapping
 							}
 							// Each TRF child is mapped by seq111_seq_ from the TRF node alone. No
 							// cached field lists are needed at this step.
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRF", "http://www.kofax.com/2014/edixml"),
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRF", "http://www.galtarix.com/2014/edixml"),
 							new MappingMapTo811.seq111_seq_((Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current)));
 							pos++;
 							return true;
@@ -222,7 +222,7 @@ namespace Mapping
 							// F355 is read from that first QTY node, so seq112_join gets the
 							// quantity node together with the field list taken from it.
 							var39_filter_elements_nodename=new Dalnezo.Functions.Core.SequenceCache((Dalnezo.Functions.Core.FilterElements("F355", var38_first)));
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.kofax.com/2014/edixml"),
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", "http://www.galtarix.com/2014/edixml"),
 							new MappingMapTo811.seq112_join(var38_first,var39_filter_elements_nodename,var37_filter_elements_nodename)));
 							pos++;
 							return true;
@@ -361,7 +361,7 @@ namespace Mapping
 							}
 							// Only the first item is used. Repeated occurrences of the same field
 							// are silently dropped.
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 5:
@@ -375,7 +375,7 @@ namespace Mapping
 							// the output holds the decimal in the library's canonical text form,
 							// not the raw text from the source. Fields passed through with only
 							// NodeToString, such as F350 and F355_1, keep their original text.
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 8:
@@ -385,7 +385,7 @@ namespace Mapping
 								state=11;
 								goto case 11;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 11:
@@ -398,7 +398,7 @@ namespace Mapping
 							// The _1/_2 suffixes separate two input lists that map to the same
 							// base field name. Each pair is fed from different constructor
 							// arguments (var6/var11, var7/var8, var15/var17, var16/var18).
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 14:
@@ -408,7 +408,7 @@ namespace Mapping
 								state=17;
 								goto case 17;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 17:
@@ -418,7 +418,7 @@ namespace Mapping
 								state=20;
 								goto case 20;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 20:
@@ -428,7 +428,7 @@ namespace Mapping
 								state=23;
 								goto case 23;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 23:
@@ -438,7 +438,7 @@ namespace Mapping
 								state=26;
 								goto case 26;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 26:
@@ -448,7 +448,7 @@ namespace Mapping
 								state=29;
 								goto case 29;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 29:
@@ -458,7 +458,7 @@ namespace Mapping
 								state=32;
 								goto case 32;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 32:
@@ -468,7 +468,7 @@ namespace Mapping
 								state=35;
 								goto case 35;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))))))));
 							pos++;
 							return true;
 						case 35:
@@ -478,7 +478,7 @@ namespace Mapping
 								state=38;
 								goto case 38;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 38:
@@ -488,7 +488,7 @@ namespace Mapping
 								state=41;
 								goto case 41;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1000_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1000_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 41:
@@ -498,7 +498,7 @@ namespace Mapping
 								state=44;
 								goto case 44;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 44:
@@ -508,7 +508,7 @@ namespace Mapping
 								state=47;
 								goto case 47;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1000_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1000_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var17_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						case 47:
@@ -521,7 +521,7 @@ namespace Mapping
 								state=0;
 								return false;
 							}
-							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var18_filter_elements_nodename)))))));
+							current=(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var18_filter_elements_nodename)))))));
 							pos++;
 							return true;
 						default:

@@ -1,11 +1,9 @@
 namespace Mapping
 {
-    using Dalnezo.Text;
     using Dalnezo.Types;
     using Dalnezo.Xml;
     using Dalnezo;
     using Dalnezo.Mapforce;
-    using Dalnezo.Xml.XPath;
     using System.Linq;
     using System.Web;
 
@@ -68,7 +66,7 @@ namespace Mapping
                             continue;
                         // The value is the text of the first matching child only. For a required
                         // name with no match, the text comes from an empty node set.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(name, record)))));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(name, record)))));
                         pos++;
                         return true;
                     }
@@ -149,7 +147,7 @@ namespace Mapping
                 /// </summary>
                 static object DecimalElement(string name, System.Collections.IEnumerable nodes)
                 {
-                    return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(nodes))))));
+                    return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(nodes))))));
                 }
 
                 public bool MoveNext()
@@ -294,7 +292,7 @@ namespace Mapping
                                 // The ITA element is always produced, and its children come lazily
                                 // from seq117_join over var1_first and var2 through var15. var16
                                 // is kept back for the DTM segment.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", @"http://www.kofax.com/2014/edixml"), new seq117_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", @"http://www.galtarix.com/2014/edixml"), new seq117_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename));
                                 pos++;
                                 return true;
                             case 2:
@@ -304,7 +302,7 @@ namespace Mapping
                                 if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 0; return false; }
                                 // The DTM content is built only from var16, so the date segment
                                 // does not depend on the ITA inputs.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), new seq118_join(closure.var16_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), new seq118_join(closure.var16_filter_elements_nodename));
                                 pos++;
                                 return true;
                         }

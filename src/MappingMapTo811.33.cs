@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
@@ -38,7 +37,7 @@ namespace Mapping
 									// returned. The following MoveNext call then resumes at step 2
 									// rather than repeating step 1.
 									this.state = 2;
-									current = Core.CreateElement(Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F248", this.closure.var1_first))))));
+									current = Core.CreateElement(Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F248", this.closure.var1_first))))));
 									this.pos++;
 									return true;
 								case 2:
@@ -55,7 +54,7 @@ namespace Mapping
 										this.state = 5;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 5:
@@ -65,7 +64,7 @@ namespace Mapping
 										this.state = 8;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								// F331, like F248, is read directly from var1_first without an
@@ -73,7 +72,7 @@ namespace Mapping
 								// fields come from sequences the caller filtered in advance.
 								case 8:
 									this.state = 9;
-									current = Core.CreateElement(Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F331", this.closure.var1_first))))));
+									current = Core.CreateElement(Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F331", this.closure.var1_first))))));
 									this.pos++;
 									return true;
 								case 9:
@@ -83,7 +82,7 @@ namespace Mapping
 										this.state = 12;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 12:
@@ -97,7 +96,7 @@ namespace Mapping
 									// DecimalToString, so the output holds the canonical decimal
 									// text rather than the source text. Text that is not a valid
 									// decimal fails here instead of being copied through.
-									current = Core.CreateElement(Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 15:
@@ -107,7 +106,7 @@ namespace Mapping
 										this.state = 18;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 18:
@@ -117,7 +116,7 @@ namespace Mapping
 										this.state = 21;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 21:
@@ -127,7 +126,7 @@ namespace Mapping
 										this.state = 24;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 24:
@@ -137,7 +136,7 @@ namespace Mapping
 										this.state = 27;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 27:
@@ -147,7 +146,7 @@ namespace Mapping
 										this.state = 30;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 30:
@@ -157,7 +156,7 @@ namespace Mapping
 										this.state = 33;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 33:
@@ -167,7 +166,7 @@ namespace Mapping
 										this.state = 36;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 36:
@@ -177,7 +176,7 @@ namespace Mapping
 										this.state = 39;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var13_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var13_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 39:
@@ -187,7 +186,7 @@ namespace Mapping
 										this.state = 42;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var14_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var14_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 								case 42:
@@ -202,7 +201,7 @@ namespace Mapping
 										// instead of looping back to the while test.
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var15_filter_elements_nodename)))));
+									current = Core.CreateElement(Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var15_filter_elements_nodename)))));
 									this.pos++;
 									return true;
 							}
@@ -288,7 +287,7 @@ namespace Mapping
 									this.state = 2;
 									// F374 is emitted without an existence check, so it must be
 									// present on the first node of the input.
-									current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 2:
@@ -301,7 +300,7 @@ namespace Mapping
 									// F373 is passed through ParseDate and DateToString, so the
 									// output uses the canonical date format. Text that is not a
 									// valid date fails at this point.
-									current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 5:
@@ -313,7 +312,7 @@ namespace Mapping
 									}
 									// F337 is normalised in the same way, through ParseTime and
 									// TimeToString.
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 8:
@@ -323,7 +322,7 @@ namespace Mapping
 										this.state = 11;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 11:
@@ -335,7 +334,7 @@ namespace Mapping
 									}
 									// F624 is read as a decimal and written back out as a decimal
 									// string.
-									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 14:
@@ -345,7 +344,7 @@ namespace Mapping
 										this.state = 17;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 17:
@@ -357,7 +356,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 							}
@@ -429,7 +428,7 @@ namespace Mapping
 									// The BAL content is passed as a lazy sequence over
 									// var1_first. Its fields are read when the element's children
 									// are enumerated, not at this point.
-									current = Core.CreateElement(Core.CreateQName("BAL", "http://www.kofax.com/2014/edixml"), new seq120_seq_(this.closure.var1_first));
+									current = Core.CreateElement(Core.CreateQName("BAL", "http://www.galtarix.com/2014/edixml"), new seq120_seq_(this.closure.var1_first));
 									this.pos++;
 									return true;
 								case 2:
@@ -441,7 +440,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq121_join(this.closure.var2_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq121_join(this.closure.var2_filter_elements_nodename));
 									this.pos++;
 									return true;
 							}
@@ -509,19 +508,19 @@ namespace Mapping
 							{
 								case 1:
 									this.state = 2;
-									current = Core.CreateElement(Core.CreateQName("F951", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F951", this.closure.var1_first))))));
+									current = Core.CreateElement(Core.CreateQName("F951", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F951", this.closure.var1_first))))));
 									this.pos++;
 									return true;
 								case 2:
 									this.state = 3;
-									current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", this.closure.var1_first))))));
+									current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F522", this.closure.var1_first))))));
 									this.pos++;
 									return true;
 								case 3:
 									this.state = 0;
 									// The F782 amount is normalised as a decimal. State was
 									// already set to 0, so the next call returns false.
-									current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", this.closure.var1_first))))))));
+									current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", this.closure.var1_first))))))));
 									this.pos++;
 									return true;
 							}
@@ -589,7 +588,7 @@ namespace Mapping
 							{
 								case 1:
 									this.state = 2;
-									current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 2:
@@ -599,7 +598,7 @@ namespace Mapping
 										this.state = 5;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 5:
@@ -609,7 +608,7 @@ namespace Mapping
 										this.state = 8;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 8:
@@ -619,7 +618,7 @@ namespace Mapping
 										this.state = 11;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 11:
@@ -629,7 +628,7 @@ namespace Mapping
 										this.state = 14;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
+									current = Core.CreateElement(Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))))));
 									this.pos++;
 									return true;
 								case 14:
@@ -639,7 +638,7 @@ namespace Mapping
 										this.state = 17;
 										continue;
 									}
-									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 								case 17:
@@ -649,7 +648,7 @@ namespace Mapping
 										this.state = 0;
 										return false;
 									}
-									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
+									current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename)))))));
 									this.pos++;
 									return true;
 							}

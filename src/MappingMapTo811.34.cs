@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Dalnezo.Exceptions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Details;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Details; 
 
 namespace Mapping
 {	

@@ -9,79 +9,79 @@ namespace Mapping
 	public partial class MappingMapTo811 : Dalnezo.TraceProvider
 	{
 		/* seq128_join 
-		<xsl:element name="F248" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F248" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(f:lineItemAccountNumber/f:lineNumber)"/>
 		</xsl:element>
 		<xsl:if test="f:lineItemAccountNumber/f:accountNumber">
-		 <xsl:element name="F559" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F559" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:accountNumber)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:analysisCode">
-		 <xsl:element name="F560" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F560" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:analysisCode)"/>
 		 </xsl:element>
 		</xsl:if>
-		<xsl:element name="F331" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F331" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(f:lineItemAccountNumber/f:accountDistributionPercentage)"/>
 		</xsl:element>
 		<xsl:if test="f:lineItemAccountNumber/f:reasonCode">
-		 <xsl:element name="F341" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F341" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:reasonCode)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:tradingPartnerCostCenter">
-		 <xsl:element name="F359" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F359" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:lineItemAccountNumber/f:tradingPartnerCostCenter))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:additionalCostCenter">
-		 <xsl:element name="F360" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F360" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:lineItemAccountNumber/f:additionalCostCenter))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:idNumberProject">
-		 <xsl:element name="F378" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F378" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:idNumberProject)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:accountingCurrency">
-		 <xsl:element name="F332" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F332" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:lineItemAccountNumber/f:accountingCurrency))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:groupID">
-		 <xsl:element name="F339" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F339" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:lineItemAccountNumber/f:groupID))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:documentType">
-		 <xsl:element name="F355" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F355" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:documentType)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:generalLedger">
-		 <xsl:element name="F380" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F380" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:lineItemAccountNumber/f:generalLedger))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:ratesFormat">
-		 <xsl:element name="F352" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F352" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:ratesFormat)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:ratesExchange">
-		 <xsl:element name="F150" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F150" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:ratesExchange)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:totalStandardDeviated">
-		 <xsl:element name="F822" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F822" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:totalStandardDeviated)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:lineItemAccountNumber/f:totalLinesCharsSeg">
-		 <xsl:element name="F662" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F662" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:lineItemAccountNumber/f:totalLinesCharsSeg)"/>
 		 </xsl:element>
 		</xsl:if>
@@ -109,7 +109,7 @@ namespace Mapping
 							// child named F248 under var1_first.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F248",  closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F248",  closure.var1_first)))));
 								pos++;
 								return true;
 							case 2:
@@ -123,7 +123,7 @@ namespace Mapping
 								// Only the first node of the filtered sequence is copied; further
 								// nodes with the same name are ignored. The text is copied
 								// unchanged.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 3:
@@ -131,13 +131,13 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F560", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							// Like F248, F331 has no presence test and is emitted on every pass.
 							case 4:
 								state = 5;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F331",  closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F331",  closure.var1_first)))));
 								pos++;
 								return true;
 							case 5:
@@ -145,7 +145,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F341", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F341", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 6:
@@ -158,7 +158,7 @@ namespace Mapping
 								// form rather than the source characters. Fields without this
 								// step, such as F559, F560, F341, F378 and F355, keep their text
 								// as it is.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -166,7 +166,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F360", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
@@ -174,7 +174,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 9:
@@ -182,7 +182,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 10:
@@ -190,7 +190,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var9_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -198,7 +198,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 12:
@@ -206,7 +206,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var11_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 13:
@@ -214,7 +214,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 14:
@@ -222,7 +222,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F150", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 15:
@@ -230,7 +230,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 16:
@@ -240,7 +240,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First( closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -260,36 +260,36 @@ namespace Mapping
 			}
 		}
 		/* seq129_join 
-		<xsl:element name="F374" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F374" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(f:invoiceUID/f:invoiceErpDocId)"/>
 		</xsl:element>
 		<xsl:if test="f:invoiceUID/f:invoiceDate">
-		 <xsl:element name="F373" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F373" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(xs:date(f:invoiceUID/f:invoiceDate))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:invoiceUID/f:invoiceTime">
-		 <xsl:element name="F337" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F337" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(xs:time(f:invoiceUID/f:invoiceTime))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:invoiceUID/f:transmissionUID">
-		 <xsl:element name="F623" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F623" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:invoiceUID/f:transmissionUID)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:invoiceUID/f:numberOrdinal">
-		 <xsl:element name="F624" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F624" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:invoiceUID/f:numberOrdinal))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:invoiceUID/f:senderIdforInvoiceTransmission">
-		 <xsl:element name="F1250" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F1250" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:invoiceUID/f:senderIdforInvoiceTransmission)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:invoiceUID/f:invoiceRecepientId">
-		 <xsl:element name="F1251" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F1251" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:invoiceUID/f:invoiceRecepientId)"/>
 		 </xsl:element>
 		</xsl:if>
@@ -363,7 +363,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// F374 has no presence test and is emitted on every pass.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -373,7 +373,7 @@ namespace Mapping
 
 								// The date is parsed and written back through DateToString, so the
 								// output holds that rendering rather than the raw source text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 3:
@@ -383,7 +383,7 @@ namespace Mapping
 
 								// The time is handled the same way, through ParseTime and
 								// TimeToString.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4:
@@ -391,7 +391,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F623",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F623",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F623",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -401,7 +401,7 @@ namespace Mapping
 
 								// F624 is the only numeric field in this sequence. It goes through
 								// ParseDecimal and DecimalToString.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F624",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F624",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6:
@@ -409,7 +409,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1250",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -419,7 +419,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1251",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -434,36 +434,36 @@ namespace Mapping
 			}
 		}
 		/* seq130_join 
-		<xsl:element name="F354" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F354" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:allowanceOrChargeCommonFeildSet/f:serviceChargeAmount))"/>
 		</xsl:element>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:itemChargeAmount">
-		 <xsl:element name="F347" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F347" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:allowanceOrChargeCommonFeildSet/f:itemChargeAmount))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:settlementDiscount">
-		 <xsl:element name="F81" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F81" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:allowanceOrChargeCommonFeildSet/f:settlementDiscount))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:taxType">
-		 <xsl:element name="F355_1" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F355_1" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:allowanceOrChargeCommonFeildSet/f:taxType)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:taxationPercentage">
-		 <xsl:element name="F183" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F183" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(number(f:allowanceOrChargeCommonFeildSet/f:taxationPercentage))"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:taxesCode">
-		 <xsl:element name="F355_2" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F355_2" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:allowanceOrChargeCommonFeildSet/f:taxesCode)"/>
 		 </xsl:element>
 		</xsl:if>
 		<xsl:if test="f:allowanceOrChargeCommonFeildSet/f:taxationRemarks">
-		 <xsl:element name="F352" xmlns="http://www.kofax.com/2014/edixml">
+		 <xsl:element name="F352" xmlns="http://www.galtarix.com/2014/edixml">
 		  <xsl:value-of select="string(f:allowanceOrChargeCommonFeildSet/f:taxationRemarks)"/>
 		 </xsl:element>
 		</xsl:if>
@@ -526,7 +526,7 @@ namespace Mapping
 								state = 2;
 								// F354 is unconditional and numeric, so it is always parsed and
 								// written back as a decimal.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F354", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F354",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F354", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F354",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -534,7 +534,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F347",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F347", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F347",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F347", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F347",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 3:
@@ -542,7 +542,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F81",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F81",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F81",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4:
@@ -552,7 +552,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_1",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_1",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_1",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
@@ -560,7 +560,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F183",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F183",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F183",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6:
@@ -568,7 +568,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F355_2",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_2",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355_2",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -578,7 +578,7 @@ namespace Mapping
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									break;
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -593,10 +593,10 @@ namespace Mapping
 			}
 		}
 		/* seq131_seq_ 
-		<xsl:element name="F96" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F96" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:quantityNetPrice/f:product[1]))"/>
 		</xsl:element>
-		<xsl:element name="{$invoicedQuantityUomElementName}" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="{$invoicedQuantityUomElementName}" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(f:quantityNetPrice/f:product[3])"/>
 		</xsl:element>
 		*/
@@ -664,7 +664,7 @@ namespace Mapping
 								state = 2;
 								// F96 is parsed as a decimal and written back from the parsed
 								// value.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96",  closure.var1_first)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F96",  closure.var1_first)))))));
 								pos++;
 								return true;
 							case 2:
@@ -687,10 +687,10 @@ namespace Mapping
 			}
 		}
 		/* seq132_seq_ 
-		<xsl:element name="F97" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F97" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:netPriceAmount/f:product[1]))"/>
 		</xsl:element>
-		<xsl:element name="F28" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="F28" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:netPriceAmount/f:product[2]))"/>
 		</xsl:element>
 		*/
@@ -750,12 +750,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F97",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -770,10 +770,10 @@ namespace Mapping
 			}
 		}
 		/* seq133_seq_ 
-		<xsl:element name="FI16" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="FI16" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:allowanceOrCharge/f:amountCoreTags/f:monetaryAmount/f:product[1]))"/>
 		</xsl:element>
-		<xsl:element name="FI12" xmlns="http://www.kofax.com/2014/edixml">
+		<xsl:element name="FI12" xmlns="http://www.galtarix.com/2014/edixml">
 		 <xsl:value-of select="string(number(f:allowanceOrCharge/f:amountCoreTags/f:monetaryAmount/f:product[2]))"/>
 		</xsl:element>
 		*/
@@ -833,12 +833,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI16",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12",  (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

@@ -1,18 +1,12 @@
 using Mapping;
-using Mapping.msgs._80211;
-using Mapping.msgs._80211.ArrayTypes;
-using Mapping.msgs._80211.ChoiceHelpers;
-using Mapping.MessageSet;
-using Mapping.SbMessages;
-using nsmap;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Csv;
 
 namespace Mapping
 {
@@ -39,7 +33,7 @@ namespace Mapping
 							// The first element is always written, even when the source holds no
 							// F128. In that case First gets an empty sequence and the value comes
 							// from whatever NodeToString returns for it.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_current)))));
 							++pos;
 							return true;
 						
@@ -52,7 +46,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -67,7 +61,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -178,7 +172,7 @@ namespace Mapping
 							state = 2;
 							// F366 is written unconditionally, taking its text from the first F366
 							// child of the current node. Any further F366 children are ignored.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
 							++pos;
 							return true;
 						
@@ -191,7 +185,7 @@ namespace Mapping
 							}
 							// Only the first node of each filtered sequence is copied. Duplicate
 							// source elements never produce duplicate output elements.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -202,7 +196,7 @@ namespace Mapping
 								state = 8;
 								continue;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -213,7 +207,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -224,7 +218,7 @@ namespace Mapping
 								state = 14;
 								continue;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							++pos;
 							return true;
 						
@@ -238,7 +232,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							++pos;
 							return true;
 						

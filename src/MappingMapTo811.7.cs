@@ -17,7 +17,7 @@ namespace Mapping {
 								// following call resumes exactly where this one stopped. State 1
 								// yields the HL element only once, built from the fields captured
 								// in the closure.
-								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml")), (new seq24_join(closure.var1_first, (System.Collections.IEnumerable)closure.var2_filter_elements_nodename, (System.Collections.IEnumerable)closure.var3_filter_elements_nodename)));
+								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml")), (new seq24_join(closure.var1_first, (System.Collections.IEnumerable)closure.var2_filter_elements_nodename, (System.Collections.IEnumerable)closure.var3_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 2:
@@ -44,8 +44,8 @@ namespace Mapping {
 									// The F554 name is built here and passed in as a value, so
 									// seq25_join receives a ready QName and does not build it from
 									// a string.
-									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml");
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml")), (new seq25_join((Dalnezo.Types.QName)(var7_create_qname), (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var6_filter_elements_nodename))));
+									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml");
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml")), (new seq25_join((Dalnezo.Types.QName)(var7_create_qname), (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -67,7 +67,7 @@ namespace Mapping {
 									state = 8;
 								}
 								else {
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml")), (new seq38_join((System.Collections.IEnumerable)closure.var8_filter_elements_nodename)));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml")), (new seq38_join((System.Collections.IEnumerable)closure.var8_filter_elements_nodename)));
 									pos++;
 									return true;
 								}
@@ -111,7 +111,7 @@ namespace Mapping {
 									// every later parameter, so the order must stay in step with
 									// that class's constructor. The LoopITA node itself goes last,
 									// and the DTM list goes just before it.
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.kofax.com/2014/edixml")), (new seq46_join((Dalnezo.Mapforce.IMFNode)(var11_first), (System.Collections.IEnumerable)(var12_filter_elements_nodename), (System.Collections.IEnumerable)(var22_filter_elements_nodename), (System.Collections.IEnumerable)(var13_filter_elements_nodename), (System.Collections.IEnumerable)(var16_filter_elements_nodename), (System.Collections.IEnumerable)(var21_filter_elements_nodename), (System.Collections.IEnumerable)(var15_filter_elements_nodename), (System.Collections.IEnumerable)(var25_filter_elements_nodename), (System.Collections.IEnumerable)(var18_filter_elements_nodename), (System.Collections.IEnumerable)(var24_filter_elements_nodename), (System.Collections.IEnumerable)(var20_filter_elements_nodename), (System.Collections.IEnumerable)(var14_filter_elements_nodename), (System.Collections.IEnumerable)(var23_filter_elements_nodename), (System.Collections.IEnumerable)(var19_filter_elements_nodename), (System.Collections.IEnumerable)(var17_filter_elements_nodename), (System.Collections.IEnumerable)(var10_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopITA", "http://www.galtarix.com/2014/edixml")), (new seq46_join((Dalnezo.Mapforce.IMFNode)(var11_first), (System.Collections.IEnumerable)(var12_filter_elements_nodename), (System.Collections.IEnumerable)(var22_filter_elements_nodename), (System.Collections.IEnumerable)(var13_filter_elements_nodename), (System.Collections.IEnumerable)(var16_filter_elements_nodename), (System.Collections.IEnumerable)(var21_filter_elements_nodename), (System.Collections.IEnumerable)(var15_filter_elements_nodename), (System.Collections.IEnumerable)(var25_filter_elements_nodename), (System.Collections.IEnumerable)(var18_filter_elements_nodename), (System.Collections.IEnumerable)(var24_filter_elements_nodename), (System.Collections.IEnumerable)(var20_filter_elements_nodename), (System.Collections.IEnumerable)(var14_filter_elements_nodename), (System.Collections.IEnumerable)(var23_filter_elements_nodename), (System.Collections.IEnumerable)(var19_filter_elements_nodename), (System.Collections.IEnumerable)(var17_filter_elements_nodename), (System.Collections.IEnumerable)(var10_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -132,7 +132,7 @@ namespace Mapping {
 								}
 								else {
 									var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("INC", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
-									var28_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+									var28_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
 									var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 									var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("AMT", (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current));
 									// Only the first IT1 segment of each LoopIT1 is mapped. The
@@ -166,7 +166,7 @@ namespace Mapping {
 									// their order is the contract with seq50_join. The loop node
 									// comes after the IT1 fields, and the INC, REF and AMT lists
 									// come after the loop node.
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopIT1", "http://www.kofax.com/2014/edixml")), (new seq50_join((System.Collections.IEnumerable)(var37_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)(var31_first), (Dalnezo.Types.QName)(var28_create_qname), (System.Collections.IEnumerable)(var47_filter_elements_nodename), (System.Collections.IEnumerable)(var36_filter_elements_nodename), (System.Collections.IEnumerable)(var45_filter_elements_nodename), (System.Collections.IEnumerable)(var38_filter_elements_nodename), (System.Collections.IEnumerable)(var51_filter_elements_nodename), (System.Collections.IEnumerable)(var35_filter_elements_nodename), (System.Collections.IEnumerable)(var43_filter_elements_nodename), (System.Collections.IEnumerable)(var40_filter_elements_nodename), (System.Collections.IEnumerable)(var49_filter_elements_nodename), (System.Collections.IEnumerable)(var32_filter_elements_nodename), (System.Collections.IEnumerable)(var44_filter_elements_nodename), (System.Collections.IEnumerable)(var39_filter_elements_nodename), (System.Collections.IEnumerable)(var48_filter_elements_nodename), (System.Collections.IEnumerable)(var33_filter_elements_nodename), (System.Collections.IEnumerable)(var42_filter_elements_nodename), (System.Collections.IEnumerable)(var41_filter_elements_nodename), (System.Collections.IEnumerable)(var52_filter_elements_nodename), (System.Collections.IEnumerable)(var34_filter_elements_nodename), (System.Collections.IEnumerable)(var46_filter_elements_nodename), (System.Collections.IEnumerable)(var53_filter_elements_nodename), (System.Collections.IEnumerable)(var50_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var27_filter_elements_nodename), (System.Collections.IEnumerable)(var29_filter_elements_nodename), (System.Collections.IEnumerable)(var30_filter_elements_nodename))));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopIT1", "http://www.galtarix.com/2014/edixml")), (new seq50_join((System.Collections.IEnumerable)(var37_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)(var31_first), (Dalnezo.Types.QName)(var28_create_qname), (System.Collections.IEnumerable)(var47_filter_elements_nodename), (System.Collections.IEnumerable)(var36_filter_elements_nodename), (System.Collections.IEnumerable)(var45_filter_elements_nodename), (System.Collections.IEnumerable)(var38_filter_elements_nodename), (System.Collections.IEnumerable)(var51_filter_elements_nodename), (System.Collections.IEnumerable)(var35_filter_elements_nodename), (System.Collections.IEnumerable)(var43_filter_elements_nodename), (System.Collections.IEnumerable)(var40_filter_elements_nodename), (System.Collections.IEnumerable)(var49_filter_elements_nodename), (System.Collections.IEnumerable)(var32_filter_elements_nodename), (System.Collections.IEnumerable)(var44_filter_elements_nodename), (System.Collections.IEnumerable)(var39_filter_elements_nodename), (System.Collections.IEnumerable)(var48_filter_elements_nodename), (System.Collections.IEnumerable)(var33_filter_elements_nodename), (System.Collections.IEnumerable)(var42_filter_elements_nodename), (System.Collections.IEnumerable)(var41_filter_elements_nodename), (System.Collections.IEnumerable)(var52_filter_elements_nodename), (System.Collections.IEnumerable)(var34_filter_elements_nodename), (System.Collections.IEnumerable)(var46_filter_elements_nodename), (System.Collections.IEnumerable)(var53_filter_elements_nodename), (System.Collections.IEnumerable)(var50_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var26_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var27_filter_elements_nodename), (System.Collections.IEnumerable)(var29_filter_elements_nodename), (System.Collections.IEnumerable)(var30_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -187,9 +187,9 @@ namespace Mapping {
 									// Both F355 and F380 names are made for every LoopSLN and
 									// passed to seq75_join along with the first SLN segment and
 									// its cached fields.
-									var56_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+									var56_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
 									var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("INC", (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current));
-									var58_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
+									var58_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
 									// As with IT1 and ITA, any SLN segment after the first in a
 									// loop is ignored.
 									var59_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SLN", (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current)));
@@ -220,7 +220,7 @@ namespace Mapping {
 									// The order of the seq75_join arguments matters in the same
 									// way as for the other joins. The CUR and INC lists trail the
 									// loop node.
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.kofax.com/2014/edixml")), (new seq75_join((Dalnezo.Mapforce.IMFNode)(var59_first), (System.Collections.IEnumerable)(var60_filter_elements_nodename), (Dalnezo.Types.QName)(var58_create_qname), (Dalnezo.Types.QName)(var56_create_qname), (System.Collections.IEnumerable)(var65_filter_elements_nodename), (System.Collections.IEnumerable)(var68_filter_elements_nodename), (System.Collections.IEnumerable)(var77_filter_elements_nodename), (System.Collections.IEnumerable)(var63_filter_elements_nodename), (System.Collections.IEnumerable)(var72_filter_elements_nodename), (System.Collections.IEnumerable)(var67_filter_elements_nodename), (System.Collections.IEnumerable)(var76_filter_elements_nodename), (System.Collections.IEnumerable)(var62_filter_elements_nodename), (System.Collections.IEnumerable)(var71_filter_elements_nodename), (System.Collections.IEnumerable)(var66_filter_elements_nodename), (System.Collections.IEnumerable)(var75_filter_elements_nodename), (System.Collections.IEnumerable)(var61_filter_elements_nodename), (System.Collections.IEnumerable)(var73_filter_elements_nodename), (System.Collections.IEnumerable)(var79_filter_elements_nodename), (System.Collections.IEnumerable)(var80_filter_elements_nodename), (System.Collections.IEnumerable)(var64_filter_elements_nodename), (System.Collections.IEnumerable)(var74_filter_elements_nodename), (System.Collections.IEnumerable)(var69_filter_elements_nodename), (System.Collections.IEnumerable)(var81_filter_elements_nodename), (System.Collections.IEnumerable)(var82_filter_elements_nodename), (System.Collections.IEnumerable)(var83_filter_elements_nodename), (System.Collections.IEnumerable)(var70_filter_elements_nodename), (System.Collections.IEnumerable)(var78_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var55_filter_elements_nodename), (System.Collections.IEnumerable)(var57_filter_elements_nodename))));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml")), (new seq75_join((Dalnezo.Mapforce.IMFNode)(var59_first), (System.Collections.IEnumerable)(var60_filter_elements_nodename), (Dalnezo.Types.QName)(var58_create_qname), (Dalnezo.Types.QName)(var56_create_qname), (System.Collections.IEnumerable)(var65_filter_elements_nodename), (System.Collections.IEnumerable)(var68_filter_elements_nodename), (System.Collections.IEnumerable)(var77_filter_elements_nodename), (System.Collections.IEnumerable)(var63_filter_elements_nodename), (System.Collections.IEnumerable)(var72_filter_elements_nodename), (System.Collections.IEnumerable)(var67_filter_elements_nodename), (System.Collections.IEnumerable)(var76_filter_elements_nodename), (System.Collections.IEnumerable)(var62_filter_elements_nodename), (System.Collections.IEnumerable)(var71_filter_elements_nodename), (System.Collections.IEnumerable)(var66_filter_elements_nodename), (System.Collections.IEnumerable)(var75_filter_elements_nodename), (System.Collections.IEnumerable)(var61_filter_elements_nodename), (System.Collections.IEnumerable)(var73_filter_elements_nodename), (System.Collections.IEnumerable)(var79_filter_elements_nodename), (System.Collections.IEnumerable)(var80_filter_elements_nodename), (System.Collections.IEnumerable)(var64_filter_elements_nodename), (System.Collections.IEnumerable)(var74_filter_elements_nodename), (System.Collections.IEnumerable)(var69_filter_elements_nodename), (System.Collections.IEnumerable)(var81_filter_elements_nodename), (System.Collections.IEnumerable)(var82_filter_elements_nodename), (System.Collections.IEnumerable)(var83_filter_elements_nodename), (System.Collections.IEnumerable)(var70_filter_elements_nodename), (System.Collections.IEnumerable)(var78_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, (System.Collections.IEnumerable)(var55_filter_elements_nodename), (System.Collections.IEnumerable)(var57_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -258,7 +258,7 @@ namespace Mapping {
 									// seq100_join receives both the TCD segment and the LoopTCD
 									// node. Its argument order must stay in step with that class's
 									// constructor.
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopTCD", "http://www.kofax.com/2014/edixml")), (new seq100_join((System.Collections.IEnumerable)(var87_filter_elements_nodename), (System.Collections.IEnumerable)(var99_filter_elements_nodename), (System.Collections.IEnumerable)(var94_filter_elements_nodename), (System.Collections.IEnumerable)(var98_filter_elements_nodename), (System.Collections.IEnumerable)(var90_filter_elements_nodename), (System.Collections.IEnumerable)(var93_filter_elements_nodename), (System.Collections.IEnumerable)(var86_filter_elements_nodename), (System.Collections.IEnumerable)(var97_filter_elements_nodename), (System.Collections.IEnumerable)(var89_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var85_first, (System.Collections.IEnumerable)(var88_filter_elements_nodename), (System.Collections.IEnumerable)(var96_filter_elements_nodename), (System.Collections.IEnumerable)(var92_filter_elements_nodename), (System.Collections.IEnumerable)(var95_filter_elements_nodename), (System.Collections.IEnumerable)(var91_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var84_filter_elements_nodename.Current)));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopTCD", "http://www.galtarix.com/2014/edixml")), (new seq100_join((System.Collections.IEnumerable)(var87_filter_elements_nodename), (System.Collections.IEnumerable)(var99_filter_elements_nodename), (System.Collections.IEnumerable)(var94_filter_elements_nodename), (System.Collections.IEnumerable)(var98_filter_elements_nodename), (System.Collections.IEnumerable)(var90_filter_elements_nodename), (System.Collections.IEnumerable)(var93_filter_elements_nodename), (System.Collections.IEnumerable)(var86_filter_elements_nodename), (System.Collections.IEnumerable)(var97_filter_elements_nodename), (System.Collections.IEnumerable)(var89_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var85_first, (System.Collections.IEnumerable)(var88_filter_elements_nodename), (System.Collections.IEnumerable)(var96_filter_elements_nodename), (System.Collections.IEnumerable)(var92_filter_elements_nodename), (System.Collections.IEnumerable)(var95_filter_elements_nodename), (System.Collections.IEnumerable)(var91_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var84_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -275,7 +275,7 @@ namespace Mapping {
 									state = 22;
 								}
 								else {
-									var101_create_qname = Dalnezo.Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml");
+									var101_create_qname = Dalnezo.Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml");
 									// Only the first USD segment of each LoopUSD is used. The F662
 									// name is prebuilt and passed to the join alongside it.
 									var102_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("USD", (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current)));
@@ -297,7 +297,7 @@ namespace Mapping {
 									var118_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode)(var102_first)));
 									// The LoopUSD node is the final argument. The order of the
 									// fields before it must match seq108_join.
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopUSD", "http://www.kofax.com/2014/edixml")), (new seq108_join((Dalnezo.Types.QName)(var101_create_qname), (Dalnezo.Mapforce.IMFNode)(var102_first), (System.Collections.IEnumerable)(var118_filter_elements_nodename), (System.Collections.IEnumerable)(var117_filter_elements_nodename), (System.Collections.IEnumerable)(var113_filter_elements_nodename), (System.Collections.IEnumerable)(var116_filter_elements_nodename), (System.Collections.IEnumerable)(var109_filter_elements_nodename), (System.Collections.IEnumerable)(var105_filter_elements_nodename), (System.Collections.IEnumerable)(var108_filter_elements_nodename), (System.Collections.IEnumerable)(var104_filter_elements_nodename), (System.Collections.IEnumerable)(var107_filter_elements_nodename), (System.Collections.IEnumerable)(var112_filter_elements_nodename), (System.Collections.IEnumerable)(var115_filter_elements_nodename), (System.Collections.IEnumerable)(var111_filter_elements_nodename), (System.Collections.IEnumerable)(var103_filter_elements_nodename), (System.Collections.IEnumerable)(var114_filter_elements_nodename), (System.Collections.IEnumerable)(var106_filter_elements_nodename), (System.Collections.IEnumerable)(var110_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current)));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("LoopUSD", "http://www.galtarix.com/2014/edixml")), (new seq108_join((Dalnezo.Types.QName)(var101_create_qname), (Dalnezo.Mapforce.IMFNode)(var102_first), (System.Collections.IEnumerable)(var118_filter_elements_nodename), (System.Collections.IEnumerable)(var117_filter_elements_nodename), (System.Collections.IEnumerable)(var113_filter_elements_nodename), (System.Collections.IEnumerable)(var116_filter_elements_nodename), (System.Collections.IEnumerable)(var109_filter_elements_nodename), (System.Collections.IEnumerable)(var105_filter_elements_nodename), (System.Collections.IEnumerable)(var108_filter_elements_nodename), (System.Collections.IEnumerable)(var104_filter_elements_nodename), (System.Collections.IEnumerable)(var107_filter_elements_nodename), (System.Collections.IEnumerable)(var112_filter_elements_nodename), (System.Collections.IEnumerable)(var115_filter_elements_nodename), (System.Collections.IEnumerable)(var111_filter_elements_nodename), (System.Collections.IEnumerable)(var103_filter_elements_nodename), (System.Collections.IEnumerable)(var114_filter_elements_nodename), (System.Collections.IEnumerable)(var106_filter_elements_nodename), (System.Collections.IEnumerable)(var110_filter_elements_nodename), (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -400,7 +400,7 @@ namespace Mapping {
 								// F628 is written from the first F628 child of the captured node
 								// without an Exists test, so this element is produced on every
 								// enumeration.
-								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F628", "http://www.kofax.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F628", closure.var1_first))))));
+								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F628", closure.var1_first))))));
 								pos++;
 								return true;
 							case 2:
@@ -413,7 +413,7 @@ namespace Mapping {
 									state = 5;
 								}
 								else {
-									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F734", "http://www.kofax.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+									current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 									pos++;
 									return true;
 								}
@@ -422,7 +422,7 @@ namespace Mapping {
 								state = 6;
 								// Like F628, F735 has no Exists test and is always emitted, read
 								// from the first matching child.
-								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F735", "http://www.kofax.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F735", closure.var1_first))))));
+								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F735", closure.var1_first))))));
 								pos++;
 								return true;
 							case 6:
@@ -433,7 +433,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F736", "http://www.kofax.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+								current = (System.Object)Dalnezo.Functions.Core.CreateElement((Dalnezo.Types.QName)(Dalnezo.Functions.Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml")), (Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}

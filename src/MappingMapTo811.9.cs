@@ -5,12 +5,8 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using MapforceSupport;
-using MFvar = Dalnezo.Mapforce.MFData;
-using ConvertersConversions;
 using AConverters = Dalnezo.Functions;
 using AConversions = Dalnezo.Functions;
-using Standard1.Core;
 using Dalnezo.Functions;
 
 namespace Mapping

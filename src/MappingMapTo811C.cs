@@ -33,7 +33,7 @@ namespace Mapping
 							state = 2;
 							// F355_1 is the only field of this group written with no existence
 							// check, so this element is always emitted first.
-							current = core.CreateElement (core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 2:
@@ -49,7 +49,7 @@ namespace Mapping
 							// Numeric fields go through ParseDecimal and then DecimalToString
 							// rather than copying the node text, so the written value is the
 							// decimal's string form.
-							current = core.CreateElement (core.CreateQName("F1018_1", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F1018_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The state numbers are only labels and the gaps between them carry no
@@ -62,7 +62,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = core.CreateElement (core.CreateQName("F649_1", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F649_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The fields come in five groups, each of F355_n, F1018_n and F649_n.
@@ -74,7 +74,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = core.CreateElement (core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 11:
@@ -84,7 +84,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_2", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F1018_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 14:
@@ -94,7 +94,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = core.CreateElement (core.CreateQName("F649_2", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F649_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 17:
@@ -104,7 +104,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-							current = core.CreateElement (core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 20:
@@ -114,7 +114,7 @@ namespace Mapping
 								state = 23;
 								goto case 23;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_3", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F1018_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 23:
@@ -124,7 +124,7 @@ namespace Mapping
 								state = 26;
 								goto case 26;
 							}
-							current = core.CreateElement (core.CreateQName("F649_3", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F649_3", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_3", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 26:
@@ -134,7 +134,7 @@ namespace Mapping
 								state = 29;
 								goto case 29;
 							}
-							current = core.CreateElement (core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 29:
@@ -144,7 +144,7 @@ namespace Mapping
 								state = 32;
 								goto case 32;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_4", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F1018_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 32:
@@ -154,7 +154,7 @@ namespace Mapping
 								state = 35;
 								goto case 35;
 							}
-							current = core.CreateElement (core.CreateQName("F649_4", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F649_4", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_4", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 35:
@@ -164,7 +164,7 @@ namespace Mapping
 								state = 38;
 								goto case 38;
 							}
-							current = core.CreateElement (core.CreateQName("F355_5", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F355_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F355_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 38:
@@ -174,7 +174,7 @@ namespace Mapping
 								state = 41;
 								goto case 41;
 							}
-							current = core.CreateElement (core.CreateQName("F1018_5", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F1018_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F1018_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						// The last optional field has no successor. If it is absent the sequence
@@ -186,7 +186,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = core.CreateElement (core.CreateQName("F649_5", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F649_5", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F649_5", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 					}
@@ -259,7 +259,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = core.CreateElement (core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F336", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F336", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 
@@ -276,13 +276,13 @@ namespace Mapping
 							state = 4;
 							// F380_1 and F380_2 are numeric and required, so they are parsed as
 							// decimals with no existence check.
-							current = core.CreateElement (core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_1", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 
 						case 4:
 							state = 5;
-							current = core.CreateElement (core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F380_2", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 						case 5:
@@ -296,7 +296,7 @@ namespace Mapping
 								}
 							
 
-							current = core.CreateElement (core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F782", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
+							current = core.CreateElement (core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F782", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ))) );
 							pos++;
 							return true;
 					}
@@ -371,7 +371,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F963 is emitted unconditionally and always comes first.
-							current = core.CreateElement (core.CreateQName("F963", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F963", closure.var1_current )))) );
+							current = core.CreateElement (core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F963", closure.var1_current )))) );
 							pos++;
 							return true;
 
@@ -386,7 +386,7 @@ namespace Mapping
 							}
 							// F782, F954 and F828 are numeric and go through decimal parsing.
 							// F955, F956, F441, F662 and F325 are copied as text.
-							current = core.CreateElement (core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename) ))) ));
+							current = core.CreateElement (core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var2_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 
@@ -397,7 +397,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-							current = core.CreateElement (core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename) ))) ));
+							current = core.CreateElement (core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var3_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 
@@ -408,7 +408,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-							current = core.CreateElement (core.CreateQName("F955", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))) );
+							current = core.CreateElement (core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var4_filter_elements_nodename))) );
 							pos++;
 							return true;
 
@@ -419,7 +419,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-							current = core.CreateElement (core.CreateQName("F956", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))) );
+							current = core.CreateElement (core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var5_filter_elements_nodename))) );
 							pos++;
 							return true;
 
@@ -430,7 +430,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-							current = core.CreateElement (core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))) );
+							current = core.CreateElement (core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var6_filter_elements_nodename))) );
 							pos++;
 							return true;
 
@@ -441,7 +441,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-							current = core.CreateElement (core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))) );
+							current = core.CreateElement (core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var7_filter_elements_nodename))) );
 							pos++;
 							return true;
 
@@ -452,7 +452,7 @@ namespace Mapping
 								state = 23;
 								goto case 23;
 							}
-							current = core.CreateElement (core.CreateQName("F828", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))) );
+							current = core.CreateElement (core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)core.First(closure.var8_filter_elements_nodename))))) );
 							pos++;
 							return true;
 
@@ -465,7 +465,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = core.CreateElement (core.CreateQName("F325", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))) );
+							current = core.CreateElement (core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(closure.var9_filter_elements_nodename))) );
 							pos++;
 							return true;
 					}
@@ -521,7 +521,7 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F128 is read without an existence check, so it is always emitted.
-							current = core.CreateElement (core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ));
+							current = core.CreateElement (core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F128", (IMFNode)core.First(closure.var1_filter_elements_nodename) ))) ));
 							pos++;
 							return true;
 						case 2:
@@ -533,7 +533,7 @@ namespace Mapping
 							    state = 5;
 							    goto case 5;
 							}
-							current = core.CreateElement (core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F127", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 						case 5:
@@ -543,7 +543,7 @@ namespace Mapping
 							   state = 0;
 							   return false;
 							}
-							current = core.CreateElement (core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F352", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
+							current = core.CreateElement (core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), core.Box (CoreTypes.NodeToString((IMFNode)core.First(core.FilterElements("F352", (IMFNode)core.First(closure.var1_filter_elements_nodename) )))) );
 							pos++;
 							return true;
 					}

@@ -40,5 +40,28 @@ namespace Mapping.Tests
 			Assert.Equal("SHIPPER REFERENCE", Jobs.Values(Jobs.Children(messages[0], "REF")[1], "F352").Single());
 			Assert.Equal("9321483", Jobs.Values(Jobs.Child(messages[0], "V5"), "F597").Single());
 		}
+
+		[Fact]
+		public void MapTo811CopiesConsolidatedServiceInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo811", "811.edi", "Message_811");
+			Assert.Equal(2, messages.Length);
+			XElement big = Jobs.Child(messages[0], "BIG");
+			Assert.Equal(new[] { "2024-03-31", "INV-2024-0331", "2024-03-01" }, new[] { "F245", "F76_1", "F323" }.Select(n => Jobs.Values(big, n).Single()));
+			Assert.Equal(new[] { "MARCH CONSOLIDATED STATEMENT", "PAYMENT DUE ON RECEIPT" }, Jobs.Children(messages[0], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
+			Assert.Equal("1.0825", Jobs.Values(Jobs.Child(messages[0], "CUR"), "F280").Single());
+			Assert.Equal("CORPORATE ACCOUNT", Jobs.Values(Jobs.Children(messages[0], "REF")[1], "F352").Single());
+			XElement hl = Jobs.Child(messages[0], "LoopHL");
+			Assert.Equal("19.95", Jobs.Values(Jobs.Child(Jobs.Child(hl, "LoopIT1"), "IT1"), "F212").Single());
+			XElement sln = Jobs.Child(hl, "LoopSLN");
+			Assert.Equal(new[] { "300", "0.05" }, new[] { "F380", "F212" }.Select(n => Jobs.Values(Jobs.Child(sln, "SLN"), n).Single()));
+			Assert.Equal(new[] { "15", "14.25" }, Jobs.Children(sln, "AMT").Select(a => Jobs.Values(a, "F782").Single()));
+			Assert.Equal(new[] { "08:15:00", "17:45:00" }, Jobs.Children(sln, "DTM").Select(d => Jobs.Values(d, "F337").Single()));
+			Assert.Equal("INTERSTATE CALLS", Jobs.Values(Jobs.Child(sln, "MSG"), "F933").Single());
+			Assert.Equal("HELP DESK", Jobs.Values(Jobs.Child(sln, "PER"), "F93").Single());
+			XElement qty = Jobs.Child(sln, "LoopQTY");
+			Assert.Equal(new[] { "300", "MN", "INTERSTATE" }, new[] { "F380", "F355", "F234_01" }.Select(n => Jobs.Values(qty, n).Single()));
+			Assert.Equal("2024-03-31", Jobs.Values(Jobs.Child(messages[1], "BIG"), "F245").Single());
+		}
 	}
 }
