@@ -39,7 +39,7 @@ namespace Mapping
                 // seq43_join receives the closure's prepared node sequences and names in a fixed
                 // parameter order. That order must match the seq43_join constructor, because the
                 // arguments are positional and mostly share one type.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LIN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq43_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LIN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq43_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
                 // pos counts the elements yielded so far. It rises once per returned element and
                 // never for skipped segments.
                 pos++;
@@ -52,7 +52,7 @@ namespace Mapping
                 state = 5;
                 if (!Dalnezo.Functions.Core.Exists(closure.var33_filter_elements_nodename)) { state = 5; continue; }
 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UIT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq44_join(closure.var33_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"UIT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq44_join(closure.var33_filter_elements_nodename));
                 pos++;
                 return true;
               // This opens the enumerator over all DTM children of the current line item. The loop
@@ -82,7 +82,7 @@ namespace Mapping
                 // The arguments are not in the order the fields were filtered. seq45_join's
                 // constructor defines which parameter receives which field, so both sides must
                 // change together.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq45_join((Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq45_join((Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current, var36_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename));
                 pos++;
                 return true;
               // State 11 is stored before the CUR check, so whether or not CUR is emitted, the
@@ -98,7 +98,7 @@ namespace Mapping
 
                 // var43_create_qname is shared with the ATH and LoopSHP elements below, so
                 // changing it in the closure affects all three.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CUR", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq46_join(closure.var42_filter_elements_nodename, closure.var43_create_qname, closure.var44_create_qname));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq46_join(closure.var42_filter_elements_nodename, closure.var43_create_qname, closure.var44_create_qname));
                 pos++;
                 return true;
               // Opens the PO3 loop over the line item's PO3 children.
@@ -120,7 +120,7 @@ namespace Mapping
                 // seq47_join takes the PO3 node itself together with its cached fields. The
                 // argument order follows the constructor, not the order in which the fields were
                 // filtered.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO3", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq47_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var49_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO3", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq47_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var49_filter_elements_nodename, var46_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the PO3 enumerator and opens the CTP enumerator in the same step. The
@@ -146,7 +146,7 @@ namespace Mapping
                 var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F687", (Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current));
                 // Unlike most other segments, CTP's join receives only the cached fields and not
                 // the CTP node itself.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq48_join(var60_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"CTP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq48_join(var60_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the CTP enumerator and starts the PID loop.
@@ -168,7 +168,7 @@ namespace Mapping
                 var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F752", (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
                 var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F822", (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
                 // seq49_join receives the PID node and seven cached fields, in constructor order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PID", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq49_join((Dalnezo.Mapforce.IMFNode) var61_filter_elements_nodename.Current, var62_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var68_filter_elements_nodename, var63_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PID", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq49_join((Dalnezo.Mapforce.IMFNode) var61_filter_elements_nodename.Current, var62_filter_elements_nodename, var64_filter_elements_nodename, var66_filter_elements_nodename, var65_filter_elements_nodename, var67_filter_elements_nodename, var68_filter_elements_nodename, var63_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the PID enumerator and starts the MEA loop.
@@ -195,7 +195,7 @@ namespace Mapping
                 var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F738", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
                 var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1373", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
                 // MEA's join gets only the ten cached sequences and not the MEA node.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MEA", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq50_join(var70_filter_elements_nodename, var78_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var79_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MEA", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq50_join(var70_filter_elements_nodename, var78_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var79_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the MEA enumerator and starts the PWK loop.
@@ -218,7 +218,7 @@ namespace Mapping
                 var87_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F98", (Dalnezo.Mapforce.IMFNode)var80_filter_elements_nodename.Current));
                 // seq52_join receives the PWK node first, followed by the cached fields in
                 // constructor order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PWK", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq52_join((Dalnezo.Mapforce.IMFNode) var80_filter_elements_nodename.Current, var81_filter_elements_nodename, var83_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var82_filter_elements_nodename, var86_filter_elements_nodename, var84_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PWK", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq52_join((Dalnezo.Mapforce.IMFNode) var80_filter_elements_nodename.Current, var81_filter_elements_nodename, var83_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var82_filter_elements_nodename, var86_filter_elements_nodename, var84_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the PWK enumerator and starts the PKG loop.
@@ -239,7 +239,7 @@ namespace Mapping
                 var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F400", (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
                 var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F349", (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
                 // PKG's join takes only the cached field sequences.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PKG", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq54_join(var94_filter_elements_nodename, var90_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var93_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PKG", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq54_join(var94_filter_elements_nodename, var90_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename, var92_filter_elements_nodename, var93_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the PKG enumerator and then checks the optional PO4. State 32 is stored
@@ -251,7 +251,7 @@ namespace Mapping
                 // PO4 is written at most once, and only when var95 holds nodes.
                 if (!Dalnezo.Functions.Core.Exists(closure.var95_filter_elements_nodename)) { state = 32; continue; }
 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO4", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq55_join(closure.var95_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PO4", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq55_join(closure.var95_filter_elements_nodename));
                 pos++;
                 return true;
               // PRS is optional and written at most once. State 35 is set before the check, so the
@@ -260,7 +260,7 @@ namespace Mapping
                 state = 35;
                 if (!Dalnezo.Functions.Core.Exists(closure.var96_filter_elements_nodename)) { state = 35; continue; }
 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PRS", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq56_join(closure.var96_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PRS", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq56_join(closure.var96_filter_elements_nodename));
                 pos++;
                 return true;
               // Opens the REF loop over the line item's REF children.
@@ -276,7 +276,7 @@ namespace Mapping
                 var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", (Dalnezo.Mapforce.IMFNode)var97_filter_elements_nodename.Current));
                 // seq57_join takes the REF node and two cached fields. Note that var99 (F127) is
                 // passed before var98 (F352).
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq57_join((Dalnezo.Mapforce.IMFNode) var97_filter_elements_nodename.Current, var99_filter_elements_nodename, var98_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq57_join((Dalnezo.Mapforce.IMFNode) var97_filter_elements_nodename.Current, var99_filter_elements_nodename, var98_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the REF enumerator and starts the PER loop.
@@ -298,7 +298,7 @@ namespace Mapping
                 var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F364_1", (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current));
                 var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F365_2", (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current));
                 // seq58_join receives the PER node and five cached fields, in constructor order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq58_join((Dalnezo.Mapforce.IMFNode) var100_filter_elements_nodename.Current, var101_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq58_join((Dalnezo.Mapforce.IMFNode) var100_filter_elements_nodename.Current, var101_filter_elements_nodename, var102_filter_elements_nodename, var104_filter_elements_nodename, var105_filter_elements_nodename, var103_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the PER enumerator and starts the SSS loop.
@@ -319,7 +319,7 @@ namespace Mapping
                 var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F360", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
                 var112_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F822", (Dalnezo.Mapforce.IMFNode)var106_filter_elements_nodename.Current));
                 // seq59_join takes the SSS node and six cached fields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SSS", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq59_join((Dalnezo.Mapforce.IMFNode) var106_filter_elements_nodename.Current, var107_filter_elements_nodename, var109_filter_elements_nodename, var111_filter_elements_nodename, var108_filter_elements_nodename, var110_filter_elements_nodename, var112_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"SSS", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq59_join((Dalnezo.Mapforce.IMFNode) var106_filter_elements_nodename.Current, var107_filter_elements_nodename, var109_filter_elements_nodename, var111_filter_elements_nodename, var108_filter_elements_nodename, var110_filter_elements_nodename, var112_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the SSS enumerator and starts the ITA loop.
@@ -349,7 +349,7 @@ namespace Mapping
                 var127_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F332", (Dalnezo.Mapforce.IMFNode)var113_filter_elements_nodename.Current));
                 // ITA passes fourteen cached sequences plus the node. The positional order is the
                 // only thing that links each field to its parameter in seq60_join.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITA", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq60_join((Dalnezo.Mapforce.IMFNode) var113_filter_elements_nodename.Current, var116_filter_elements_nodename, var115_filter_elements_nodename, var124_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var121_filter_elements_nodename, var127_filter_elements_nodename, var120_filter_elements_nodename, var126_filter_elements_nodename, var119_filter_elements_nodename, var117_filter_elements_nodename, var125_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITA", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq60_join((Dalnezo.Mapforce.IMFNode) var113_filter_elements_nodename.Current, var116_filter_elements_nodename, var115_filter_elements_nodename, var124_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var121_filter_elements_nodename, var127_filter_elements_nodename, var120_filter_elements_nodename, var126_filter_elements_nodename, var119_filter_elements_nodename, var117_filter_elements_nodename, var125_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the ITA enumerator and starts the ITD loop.
@@ -380,7 +380,7 @@ namespace Mapping
                 var143_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F954", (Dalnezo.Mapforce.IMFNode)var128_filter_elements_nodename.Current));
                 // ITD's join gets fifteen cached sequences and no ITD node. Their order is fixed
                 // by the seq61_join constructor.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITD", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq61_join(var142_filter_elements_nodename, var135_filter_elements_nodename, var134_filter_elements_nodename, var141_filter_elements_nodename, var133_filter_elements_nodename, var140_filter_elements_nodename, var132_filter_elements_nodename, var139_filter_elements_nodename, var131_filter_elements_nodename, var138_filter_elements_nodename, var130_filter_elements_nodename, var136_filter_elements_nodename, var137_filter_elements_nodename, var129_filter_elements_nodename, var143_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ITD", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq61_join(var142_filter_elements_nodename, var135_filter_elements_nodename, var134_filter_elements_nodename, var141_filter_elements_nodename, var133_filter_elements_nodename, var140_filter_elements_nodename, var132_filter_elements_nodename, var139_filter_elements_nodename, var131_filter_elements_nodename, var138_filter_elements_nodename, var130_filter_elements_nodename, var136_filter_elements_nodename, var137_filter_elements_nodename, var129_filter_elements_nodename, var143_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the ITD enumerator and starts the TAX loop.
@@ -410,7 +410,7 @@ namespace Mapping
                 var155_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F310_4", (Dalnezo.Mapforce.IMFNode)var144_filter_elements_nodename.Current));
                 var156_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F310_2", (Dalnezo.Mapforce.IMFNode)var144_filter_elements_nodename.Current));
                 // TAX's join receives only the cached sequences, in constructor order.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TAX", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq62_join(var145_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var154_filter_elements_nodename, var156_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var153_filter_elements_nodename, var155_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var152_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TAX", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq62_join(var145_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var154_filter_elements_nodename, var156_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var153_filter_elements_nodename, var155_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var152_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the TAX enumerator and then checks the optional FOB. State 56 is set
@@ -423,7 +423,7 @@ namespace Mapping
                 // is read inside each LoopN1 further down.
                 if (!Dalnezo.Functions.Core.Exists(closure.var157_filter_elements_nodename)) { state = 56; continue; }
 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"FOB", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq63_join(closure.var157_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"FOB", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq63_join(closure.var157_filter_elements_nodename));
                 pos++;
                 return true;
               // Opens the LDT loop over the line item's LDT children.
@@ -436,7 +436,7 @@ namespace Mapping
                 // When the LDT children are exhausted, the state moves to 58.
                 if (!var158_filter_elements_nodename.MoveNext()) { state = 58; continue; }
                 var159_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F373", (Dalnezo.Mapforce.IMFNode)var158_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LDT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq64_join((Dalnezo.Mapforce.IMFNode) var158_filter_elements_nodename.Current, var159_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LDT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq64_join((Dalnezo.Mapforce.IMFNode) var158_filter_elements_nodename.Current, var159_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the LDT enumerator and starts the QTY loop.
@@ -451,7 +451,7 @@ namespace Mapping
                 // When the QTY children are exhausted, the state moves to 61.
                 if (!var160_filter_elements_nodename.MoveNext()) { state = 61; continue; }
                 var161_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", (Dalnezo.Mapforce.IMFNode)var160_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq65_join((Dalnezo.Mapforce.IMFNode) var160_filter_elements_nodename.Current, var161_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"QTY", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq65_join((Dalnezo.Mapforce.IMFNode) var160_filter_elements_nodename.Current, var161_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the QTY enumerator and starts the ATH loop.
@@ -469,7 +469,7 @@ namespace Mapping
                 var164_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F373_1", (Dalnezo.Mapforce.IMFNode)var162_filter_elements_nodename.Current));
                 // ATH mixes node-local cached fields with the shared closure name
                 // var43_create_qname, which is also used by CUR and LoopSHP.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ATH", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq66_join((Dalnezo.Mapforce.IMFNode) var162_filter_elements_nodename.Current, var164_filter_elements_nodename, closure.var43_create_qname, var163_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"ATH", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq66_join((Dalnezo.Mapforce.IMFNode) var162_filter_elements_nodename.Current, var164_filter_elements_nodename, closure.var43_create_qname, var163_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the ATH enumerator and then checks the optional TD1. State 68 is stored
@@ -481,7 +481,7 @@ namespace Mapping
                 // TD1 is written at most once, and only when var165 holds nodes.
                 if (!Dalnezo.Functions.Core.Exists(closure.var165_filter_elements_nodename)) { state = 68; continue; }
 
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq67_join(closure.var165_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq67_join(closure.var165_filter_elements_nodename));
                 pos++;
                 return true;
               // Opens the TD5 loop over the line item's TD5 children.
@@ -506,7 +506,7 @@ namespace Mapping
                 var177_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F733", (Dalnezo.Mapforce.IMFNode)var166_filter_elements_nodename.Current));
                 var178_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F309", (Dalnezo.Mapforce.IMFNode)var166_filter_elements_nodename.Current));
                 // TD5's join takes twelve cached sequences and not the node.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD5", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq68_join(var167_filter_elements_nodename, var169_filter_elements_nodename, var168_filter_elements_nodename, var174_filter_elements_nodename, var172_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var173_filter_elements_nodename, var171_filter_elements_nodename, var175_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD5", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq68_join(var167_filter_elements_nodename, var169_filter_elements_nodename, var168_filter_elements_nodename, var174_filter_elements_nodename, var172_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var173_filter_elements_nodename, var171_filter_elements_nodename, var175_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the TD5 enumerator and starts the TD3 loop.
@@ -529,7 +529,7 @@ namespace Mapping
                 var186_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F225", (Dalnezo.Mapforce.IMFNode)var179_filter_elements_nodename.Current));
                 var187_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F355", (Dalnezo.Mapforce.IMFNode)var179_filter_elements_nodename.Current));
                 // seq69_join receives the TD3 node and eight cached fields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD3", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq69_join((Dalnezo.Mapforce.IMFNode) var179_filter_elements_nodename.Current, var180_filter_elements_nodename, var181_filter_elements_nodename, var183_filter_elements_nodename, var185_filter_elements_nodename, var187_filter_elements_nodename, var182_filter_elements_nodename, var184_filter_elements_nodename, var186_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD3", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq69_join((Dalnezo.Mapforce.IMFNode) var179_filter_elements_nodename.Current, var180_filter_elements_nodename, var181_filter_elements_nodename, var183_filter_elements_nodename, var185_filter_elements_nodename, var187_filter_elements_nodename, var182_filter_elements_nodename, var184_filter_elements_nodename, var186_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the TD3 enumerator and starts the TD4 loop.
@@ -548,7 +548,7 @@ namespace Mapping
                 var191_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F152", (Dalnezo.Mapforce.IMFNode)var188_filter_elements_nodename.Current));
                 var192_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F352", (Dalnezo.Mapforce.IMFNode)var188_filter_elements_nodename.Current));
                 // TD4's join takes only its four cached fields.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD4", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq70_join(var191_filter_elements_nodename, var190_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"TD4", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq70_join(var191_filter_elements_nodename, var190_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the TD4 enumerator and starts the MAN loop.
@@ -563,7 +563,7 @@ namespace Mapping
                 // When the MAN children are exhausted, the state moves to 79.
                 if (!var193_filter_elements_nodename.MoveNext()) { state = 79; continue; }
                 var194_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F88_2", (Dalnezo.Mapforce.IMFNode)var193_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MAN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq71_join((Dalnezo.Mapforce.IMFNode) var193_filter_elements_nodename.Current, var194_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"MAN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq71_join((Dalnezo.Mapforce.IMFNode) var193_filter_elements_nodename.Current, var194_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the MAN enumerator and starts the DD loop.
@@ -589,7 +589,7 @@ namespace Mapping
                 var203_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F127", (Dalnezo.Mapforce.IMFNode)var195_filter_elements_nodename.Current));
                 var204_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1270_3", (Dalnezo.Mapforce.IMFNode)var195_filter_elements_nodename.Current));
                 var205_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F1271_2", (Dalnezo.Mapforce.IMFNode)var195_filter_elements_nodename.Current));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DD", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq72_join(var198_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var203_filter_elements_nodename, var205_filter_elements_nodename, var199_filter_elements_nodename, var201_filter_elements_nodename, var196_filter_elements_nodename, var202_filter_elements_nodename, var204_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DD", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq72_join(var198_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var203_filter_elements_nodename, var205_filter_elements_nodename, var199_filter_elements_nodename, var201_filter_elements_nodename, var196_filter_elements_nodename, var202_filter_elements_nodename, var204_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the DD enumerator and starts iterating the LoopSLN groups. From here on,
@@ -636,7 +636,7 @@ namespace Mapping
                 // LoopSLN reuses the closure names var2 and var4 that LIN also receives. Its last
                 // argument is the enclosing group node, which gives the join access to the group's
                 // other children.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSLN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq73_join(var207_first, var215_filter_elements_nodename, var208_filter_elements_nodename, var212_filter_elements_nodename, var223_filter_elements_nodename, var216_filter_elements_nodename, closure.var2_create_qname, var226_filter_elements_nodename, closure.var4_create_qname, var211_filter_elements_nodename, var221_filter_elements_nodename, var218_filter_elements_nodename, var224_filter_elements_nodename, var209_filter_elements_nodename, var220_filter_elements_nodename, var217_filter_elements_nodename, var227_filter_elements_nodename, var214_filter_elements_nodename, var222_filter_elements_nodename, var228_filter_elements_nodename, var229_filter_elements_nodename, var210_filter_elements_nodename, var230_filter_elements_nodename, var219_filter_elements_nodename, var225_filter_elements_nodename, var213_filter_elements_nodename, var231_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var206_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSLN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq73_join(var207_first, var215_filter_elements_nodename, var208_filter_elements_nodename, var212_filter_elements_nodename, var223_filter_elements_nodename, var216_filter_elements_nodename, closure.var2_create_qname, var226_filter_elements_nodename, closure.var4_create_qname, var211_filter_elements_nodename, var221_filter_elements_nodename, var218_filter_elements_nodename, var224_filter_elements_nodename, var209_filter_elements_nodename, var220_filter_elements_nodename, var217_filter_elements_nodename, var227_filter_elements_nodename, var214_filter_elements_nodename, var222_filter_elements_nodename, var228_filter_elements_nodename, var229_filter_elements_nodename, var210_filter_elements_nodename, var230_filter_elements_nodename, var219_filter_elements_nodename, var225_filter_elements_nodename, var213_filter_elements_nodename, var231_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var206_filter_elements_nodename.Current));
                 pos++;
                 return true;
               // Disposes the LoopSLN enumerator and starts the LoopN1 groups.
@@ -663,7 +663,7 @@ namespace Mapping
                 var240_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F706", var235_first));
                 // seq76_join receives the N1-derived fields, then the group node, then the
                 // group-level N4 and FOB sequences.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq76_join(var235_first, var239_filter_elements_nodename, var236_filter_elements_nodename, var237_filter_elements_nodename, var240_filter_elements_nodename, var238_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var232_filter_elements_nodename.Current, var234_filter_elements_nodename, var233_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq76_join(var235_first, var239_filter_elements_nodename, var236_filter_elements_nodename, var237_filter_elements_nodename, var240_filter_elements_nodename, var238_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var232_filter_elements_nodename.Current, var234_filter_elements_nodename, var233_filter_elements_nodename));
                 pos++;
                 return true;
               // Disposes the LoopN1 enumerator and starts the LoopLM groups.
@@ -681,7 +681,7 @@ namespace Mapping
                 // passed as well, for the rest of its content.
                 var242_first = (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"LM", (Dalnezo.Mapforce.IMFNode)var241_filter_elements_nodename.Current)));
                 var243_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F822", var242_first));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLM", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq84_join(var242_first, var243_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var241_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopLM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq84_join(var242_first, var243_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var241_filter_elements_nodename.Current));
                 pos++;
                 return true;
               // Disposes the LoopLM enumerator and starts the LoopFST groups.
@@ -703,7 +703,7 @@ namespace Mapping
                 var249_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F128", var245_first));
                 // Note that F128 (var249) is passed before F127 (var248), which is the reverse of
                 // the order in which they were filtered.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopFST", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq87_join(var245_first, var246_filter_elements_nodename, var247_filter_elements_nodename, var249_filter_elements_nodename, var248_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var244_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopFST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq87_join(var245_first, var246_filter_elements_nodename, var247_filter_elements_nodename, var249_filter_elements_nodename, var248_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var244_filter_elements_nodename.Current));
                 pos++;
                 return true;
               // Disposes the LoopFST enumerator and starts the LoopSDP groups.
@@ -726,7 +726,7 @@ namespace Mapping
                 var255_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F679_4", var251_first));
                 var256_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F679_2", var251_first));
                 var257_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F678_3", var251_first));
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSDP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq93_join(var251_first, var252_filter_elements_nodename, var256_filter_elements_nodename, var257_filter_elements_nodename, var253_filter_elements_nodename, var254_filter_elements_nodename, var255_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var250_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSDP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq93_join(var251_first, var252_filter_elements_nodename, var256_filter_elements_nodename, var257_filter_elements_nodename, var253_filter_elements_nodename, var254_filter_elements_nodename, var255_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var250_filter_elements_nodename.Current));
                 pos++;
                 return true;
               // Disposes the LoopSDP enumerator and starts the LoopSHP groups, which are the last
@@ -753,7 +753,7 @@ namespace Mapping
                 var266_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(@"F337_1", var259_first));
                 // seq96_join mixes the cached SHP fields with the shared closure name
                 // var43_create_qname and ends with the group node.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSHP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo830.seq96_join(var262_filter_elements_nodename, var263_filter_elements_nodename, var264_filter_elements_nodename, var261_filter_elements_nodename, closure.var43_create_qname, var266_filter_elements_nodename, var260_filter_elements_nodename, var265_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var258_filter_elements_nodename.Current));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"LoopSHP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo830.seq96_join(var262_filter_elements_nodename, var263_filter_elements_nodename, var264_filter_elements_nodename, var261_filter_elements_nodename, closure.var43_create_qname, var266_filter_elements_nodename, var260_filter_elements_nodename, var265_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var258_filter_elements_nodename.Current));
                 pos++;
                 return true;
               // This is the terminal step. The state is reset to 0, which has no case, so every

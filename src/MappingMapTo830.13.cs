@@ -7,26 +7,12 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
-using System.Web.UI;
 using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using CT_delimited_output;
-using delimited;
-using CT_EDI_UNEDIFACT_output;
 using boolean    = System.Boolean;
-using hexBinary  = Dalnezo.Types.HexBinary;
-using date       = Dalnezo.Types.Date;
-using datetime   = Dalnezo.Types.DateTime;
-using gDay       = Dalnezo.Types.GDay;
-using gMonth     = Dalnezo.Types.GMonth;
-using gMonthDay  = Dalnezo.Types.GMonthDay;
-using gYear      = Dalnezo.Types.GYear;
-using gYearMonth = Dalnezo.Types.GYearMonth;
-using duration   = Dalnezo.Types.Duration;
-using time       = Dalnezo.Types.Time;
 using double_ = System.Double;
 namespace Mapping
 {
@@ -255,7 +241,7 @@ namespace Mapping
 							}
 							// Only the first matching node is copied. Any further nodes in this
 							// source never reach the output.
-							current = Core.CreateElement(Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F350", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 							// pos counts only the elements actually returned. Skipped optional
 							// fields leave it unchanged, so Position is not the state number.
 							pos++;
@@ -295,7 +281,7 @@ namespace Mapping
 								state = 9;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(9):
@@ -305,7 +291,7 @@ namespace Mapping
 								state = 12;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(12):
@@ -315,7 +301,7 @@ namespace Mapping
 								state = 15;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(15):
@@ -325,7 +311,7 @@ namespace Mapping
 								state = 18;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(18):
@@ -335,7 +321,7 @@ namespace Mapping
 								state = 21;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(21):
@@ -345,7 +331,7 @@ namespace Mapping
 								state = 24;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(24):
@@ -355,7 +341,7 @@ namespace Mapping
 								state = 27;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(27):
@@ -365,7 +351,7 @@ namespace Mapping
 								state = 30;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(30):
@@ -375,7 +361,7 @@ namespace Mapping
 								state = 33;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(33):
@@ -385,7 +371,7 @@ namespace Mapping
 								state = 36;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(36):
@@ -395,7 +381,7 @@ namespace Mapping
 								state = 39;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(39):
@@ -405,7 +391,7 @@ namespace Mapping
 								state = 42;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(42):
@@ -415,7 +401,7 @@ namespace Mapping
 								state = 45;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(45):
@@ -425,7 +411,7 @@ namespace Mapping
 								state = 48;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(48):
@@ -435,7 +421,7 @@ namespace Mapping
 								state = 51;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(51):
@@ -445,7 +431,7 @@ namespace Mapping
 								state = 54;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(54):
@@ -455,7 +441,7 @@ namespace Mapping
 								state = 57;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(57):
@@ -465,7 +451,7 @@ namespace Mapping
 								state = 60;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(60):
@@ -475,7 +461,7 @@ namespace Mapping
 								state = 63;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_11", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(63):
@@ -485,7 +471,7 @@ namespace Mapping
 								state = 66;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_11", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_11", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(66):
@@ -495,7 +481,7 @@ namespace Mapping
 								state = 69;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(69):
@@ -505,7 +491,7 @@ namespace Mapping
 								state = 72;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_12", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var26_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_12", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var26_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(72):
@@ -515,7 +501,7 @@ namespace Mapping
 								state = 75;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_13", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var27_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var27_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(75):
@@ -525,7 +511,7 @@ namespace Mapping
 								state = 78;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_13", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var28_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_13", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var28_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(78):
@@ -535,7 +521,7 @@ namespace Mapping
 								state = 81;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_14", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var29_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var29_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(81):
@@ -545,7 +531,7 @@ namespace Mapping
 								state = 84;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_14", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var30_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_14", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var30_filter_elements_nodename))));
 							pos++;
 							return true;
 							case(84):
@@ -555,7 +541,7 @@ namespace Mapping
 								state = 87;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F235_15", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var31_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F235_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var31_filter_elements_nodename))));
 							pos++;
 							return true;
 							// This is the last state. It sets state 0 either way, so the next
@@ -569,7 +555,7 @@ namespace Mapping
 								// further element to yield.
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F234_15", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var32_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F234_15", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var32_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -649,7 +635,7 @@ namespace Mapping
 							// The F355 case has no existence check, so an element is emitted on
 							// every enumeration.
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(
 									CoreTypes.NodeToString((IMFNode)Core.First(
 											Core.FilterElements("F355", (IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									))
@@ -671,7 +657,7 @@ namespace Mapping
 							// copied as text. The output therefore holds the decimal's canonical
 							// form, not the source spelling; for example, a leading zero or "+"
 							// sign in the source does not survive.
-							current = Core.CreateElement(Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), Core.Box(
+							current = Core.CreateElement(Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), Core.Box(
 									CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
 													CoreTypes.NodeToString((IMFNode)Core.First(
@@ -693,7 +679,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"), Core.Box(
+							current = Core.CreateElement(Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"), Core.Box(
 									CoreTypes.NodeToString((IMFNode)Core.First(
 											Core.FilterElements("F639", (IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									))

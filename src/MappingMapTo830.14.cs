@@ -94,7 +94,7 @@ namespace Mapping
 								// The value comes from the first F374 child of the current node
 								// and is copied as text without reformatting.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current
@@ -119,7 +119,7 @@ namespace Mapping
 								// The date is parsed and written back as text, so the output holds
 								// the library's date form rather than the source spelling.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 									Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -139,7 +139,7 @@ namespace Mapping
 								// Same parse-and-rewrite treatment as the date, but using the time
 								// type.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -157,7 +157,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var4_filter_elements_nodename)
@@ -177,7 +177,7 @@ namespace Mapping
 								// value that does not parse as a decimal cannot reach the output
 								// unchanged.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 									Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -195,7 +195,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var6_filter_elements_nodename)
@@ -214,7 +214,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var7_filter_elements_nodename)
@@ -308,7 +308,7 @@ namespace Mapping
       						case 1:
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F98_1", (Dalnezo.Mapforce.IMFNode)
@@ -323,7 +323,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F100_1", (Dalnezo.Mapforce.IMFNode)
@@ -348,7 +348,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 									Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -371,7 +371,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F98_2", (Dalnezo.Mapforce.IMFNode)
@@ -393,7 +393,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F100_2", (Dalnezo.Mapforce.IMFNode)
@@ -415,7 +415,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F669", (Dalnezo.Mapforce.IMFNode)
@@ -437,7 +437,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374_1", (Dalnezo.Mapforce.IMFNode)
@@ -488,7 +488,7 @@ namespace Mapping
 								// that order, and each member is optional on its own. A group can
 								// therefore appear partly.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -511,7 +511,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374_2", (Dalnezo.Mapforce.IMFNode)
@@ -533,7 +533,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 									Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -556,7 +556,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -579,7 +579,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374_3", (Dalnezo.Mapforce.IMFNode)
@@ -626,7 +626,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -649,7 +649,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374_4", (Dalnezo.Mapforce.IMFNode)
@@ -671,7 +671,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 									Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -694,7 +694,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -717,7 +717,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F374_5", (Dalnezo.Mapforce.IMFNode)
@@ -739,7 +739,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 									Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -764,7 +764,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(
 									Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -860,7 +860,7 @@ namespace Mapping
       						case 1:
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F371", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F371", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F371", closure.var1_current
@@ -877,7 +877,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(
 									Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -895,7 +895,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F236", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F236", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var3_filter_elements_nodename)
@@ -914,7 +914,7 @@ namespace Mapping
 								// The F212 text goes through a decimal parse and is rewritten, so
 								// its output form may differ from the input spelling.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 									Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -932,7 +932,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var5_filter_elements_nodename)
@@ -947,7 +947,7 @@ namespace Mapping
 								// The F380 quantity is parsed as a decimal and written back in the
 								// library's decimal form.
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 									Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
@@ -960,7 +960,7 @@ namespace Mapping
 							case 15:
 								state = 16;
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F355", closure.var1_current
@@ -979,7 +979,7 @@ namespace Mapping
 								}
 								
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 									Dalnezo.Functions.Core.First(
 									(closure.var6_filter_elements_nodename)

@@ -55,7 +55,7 @@ namespace Mapping
 									// output holds the runtime's decimal form rather than the
 									// source spelling. The source text therefore has to be
 									// readable as a decimal.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F356", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									// pos counts the elements yielded so far, so it is 1 after the
 									// first successful MoveNext.
@@ -75,7 +75,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F357", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -92,7 +92,7 @@ namespace Mapping
 								{
 									// F355_1 is copied as text with no decimal round trip, so the
 									// value keeps exactly the characters the source holds.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F355_1", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -107,7 +107,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F103", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -122,7 +122,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F187", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -137,7 +137,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F384", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -152,7 +152,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F355_2", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -167,7 +167,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F385", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -182,7 +182,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F355_3", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -197,7 +197,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F82", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -212,7 +212,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F189", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -227,7 +227,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F65", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ) ) ));
 									pos++;
 									return true;
@@ -247,7 +247,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.edixml.example/2014/edixml"
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F355_4", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 									pos++;
 									return true;
@@ -323,7 +323,7 @@ namespace Mapping
 								state = 2;
 								// F682 has no existence check and is emitted on every walk, so the
 								// source is expected to hold it.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F682", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F682", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F682", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 								pos++;
 								return true;
@@ -335,7 +335,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F352", (IMFNode)Functions.Core.First( closure.@var1_filter_elements_nodename ) ) ) ) ));
 					pos++;
 					return true;
@@ -406,7 +406,7 @@ namespace Mapping
 								state = 2;
 								// F128 is read straight from the current node and written without
 								// a presence check.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F128", closure.@var1_current) ) ) ));
 								pos++;
 								return true;
@@ -420,7 +420,7 @@ namespace Mapping
 									goto case 5;
 
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var2_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -432,7 +432,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var3_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -508,7 +508,7 @@ namespace Mapping
 								state = 2;
 								// F366 is the only element of this group that is written
 								// unconditionally.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F366", closure.@var1_current) ) ) ));
 								pos++;
 								return true;
@@ -520,7 +520,7 @@ namespace Mapping
 									goto case 5;
 
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var2_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -535,7 +535,7 @@ namespace Mapping
 								// The two F365/F364 pairs are checked independently. A missing
 								// F365_1 does not suppress F364_1, and the second pair does not
 								// depend on the first.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var3_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -547,7 +547,7 @@ namespace Mapping
 									goto case 11;
 
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var4_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -558,7 +558,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var5_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -570,7 +570,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var6_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -649,19 +649,19 @@ namespace Mapping
 								state = 2;
 								// Cases 1 to 3 advance by one and never skip, so F248, F559 and
 								// F560 are always the first three elements, in that order.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F248", closure.@var1_current) ) ) ));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F559", closure.@var1_current) ) ) ));
 					pos++;
 					return true;
 					case 3:
 								state = 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F560", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( Functions.Core.FilterElements("F560", closure.@var1_current) ) ) ));
 					pos++;
 					return true;
@@ -673,7 +673,7 @@ namespace Mapping
 									goto case 7;
 
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F561", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F561", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var2_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -686,7 +686,7 @@ namespace Mapping
 								}
 								// F359 is normalised through ParseDecimal and DecimalToString, so
 								// it must be readable as a decimal when present.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var3_filter_elements_nodename ) ) ) ) ));
 					pos++;
 					return true;
@@ -697,7 +697,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F360", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var4_filter_elements_nodename ) ) ) ) ));
 					pos++;
 					return true;
@@ -708,7 +708,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var5_filter_elements_nodename ) ) ));
 					pos++;
 					return true;
@@ -721,7 +721,7 @@ namespace Mapping
 								}
 								// F380 gets the same decimal round trip as F359 and F360. F352
 								// just before it is copied as text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var6_filter_elements_nodename ) ) ) ) ));
 					pos++;
 					return true;
@@ -733,7 +733,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.edixml.example/2014/edixml"
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"
 					), Functions.Core.Box( CoreTypes.NodeToString( (IMFNode)Functions.Core.First( closure.@var7_filter_elements_nodename ) ) ));
 					pos++;
 					return true;

@@ -24,7 +24,7 @@ namespace Mapping
 							// F146 is the only field here written without an Exists check. When
 							// the source node has no F146, the element is still created, with
 							// whatever NodeToString returns for an empty First.
-							current = Core.CreateElement( Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 2:
@@ -37,49 +37,49 @@ namespace Mapping
 							// output element.
 							if (!(Core.Exists( Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 5;
-							current = Core.CreateElement( Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!(Core.Exists( Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 8;
-							current = Core.CreateElement( Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists( Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 11;
-							current = Core.CreateElement( Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!(Core.Exists( Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 14;
-							current = Core.CreateElement( Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if (!(Core.Exists( Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 17;
-							current = Core.CreateElement( Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 17:
 							state = 20;
 							if (!(Core.Exists( Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 20;
-							current = Core.CreateElement( Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 20:
 							state = 23;
 							if (!(Core.Exists( Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									goto case 23;
-							current = Core.CreateElement( Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 						case 23:
@@ -89,7 +89,7 @@ namespace Mapping
 							state = 0;
 							if (!(Core.Exists( Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) )))
 									return false;
-							current = Core.CreateElement( Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename )) ) ) ) );
 							pos++;
 							return true;
 					}
@@ -174,7 +174,7 @@ namespace Mapping
 							state = 2;
 							// LM is always yielded first, even when no LQ children exist. Its own
 							// children come from seq85_join.
-							current = Core.CreateElement( Core.CreateQName("LM", "http://www.kofax.com/2014/edixml"), new seq85_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
+							current = Core.CreateElement( Core.CreateQName("LM", "http://www.galtarix.com/2014/edixml"), new seq85_join( closure.var1_first, closure.var2_filter_elements_nodename ) );
 							pos++;
 							return true;
 						case 2:
@@ -201,7 +201,7 @@ namespace Mapping
 								// seq86_join takes F1270 first and F1271 second. That argument
 								// order sets the child order F1270 then F1271, which is the
 								// reverse of the order the caches are built in.
-								current = Core.CreateElement( Core.CreateQName("LQ", "http://www.kofax.com/2014/edixml"), new seq86_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
+								current = Core.CreateElement( Core.CreateQName("LQ", "http://www.galtarix.com/2014/edixml"), new seq86_join( var6_filter_elements_nodename, var5_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}
@@ -285,7 +285,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement( Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F559", closure.var1_first) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F559", closure.var1_first) ) ) ) );
 							pos++;
 							return true;
 						case 2:
@@ -294,7 +294,7 @@ namespace Mapping
 							// single F559 element.
 							if (!(Core.Exists( closure.var2_filter_elements_nodename )))
 									return false;
-							current = Core.CreateElement( Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 					}
@@ -369,14 +369,14 @@ namespace Mapping
 							state = 4;
 							if (!(Core.Exists( closure.var1_filter_elements_nodename )))
 									goto case 4;
-							current = Core.CreateElement( Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							if (!(Core.Exists( closure.var2_filter_elements_nodename )))
 									return false;
-							current = Core.CreateElement( Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
 							pos++;
 							return true;
 					}
@@ -484,7 +484,7 @@ namespace Mapping
 							state = 2;
 							// FST is yielded exactly once, before any SDQ, and is built from the
 							// values captured by seq87_join.
-							current = Core.CreateElement( Core.CreateQName("FST", "http://www.kofax.com/2014/edixml"), new seq88_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename ) );
+							current = Core.CreateElement( Core.CreateQName("FST", "http://www.galtarix.com/2014/edixml"), new seq88_join( closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename ) );
 							pos++;
 							return true;
 						case 2:
@@ -526,7 +526,7 @@ namespace Mapping
 								var27_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F67_06", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current) );
 								// The current SDQ node is passed along with its caches, so
 								// seq89_join can read fields beyond the twenty listed here.
-								current = Core.CreateElement( Core.CreateQName("SDQ", "http://www.kofax.com/2014/edixml"), new seq89_join( (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var16_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var27_filter_elements_nodename, var10_filter_elements_nodename, var19_filter_elements_nodename, var26_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var25_filter_elements_nodename, var8_filter_elements_nodename, var23_filter_elements_nodename ) );
+								current = Core.CreateElement( Core.CreateQName("SDQ", "http://www.galtarix.com/2014/edixml"), new seq89_join( (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var16_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var24_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var15_filter_elements_nodename, var27_filter_elements_nodename, var10_filter_elements_nodename, var19_filter_elements_nodename, var26_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var9_filter_elements_nodename, var13_filter_elements_nodename, var25_filter_elements_nodename, var8_filter_elements_nodename, var23_filter_elements_nodename ) );
 								pos++;
 								return true;
 							}
@@ -554,7 +554,7 @@ namespace Mapping
 								// F822 is cached per LoopLM. That result is handed to seq90_join
 								// together with the LM node and the LoopLM node itself.
 								var30_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)var29_first) );
-								current = Core.CreateElement( Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq90_join( var29_first, var30_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current ) );
+								current = Core.CreateElement( Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq90_join( var29_first, var30_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current ) );
 								pos++;
 								return true;
 							}

@@ -8,11 +8,7 @@ namespace Mapping
 	using Dalnezo.Functions;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.XmlSec;
-	using Dalnezo.Xml.XSLT;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Mapforce.UserDefinedFunctions;
-	using IFTranslate;
 
 	public partial class MappingMapTo830 : Dalnezo.TraceProvider
 	{
@@ -94,7 +90,7 @@ namespace Mapping
 						// The SDP element is always emitted first, even when the source has no FST
 						// children; its content is built lazily by seq94_join when the element is
 						// read.
-						current = Core.CreateElement( Core.CreateQName("SDP", "http://www.kofax.com/2014/edixml"), new seq94_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename) );
+						current = Core.CreateElement( Core.CreateQName("SDP", "http://www.galtarix.com/2014/edixml"), new seq94_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename) );
 						pos++;
 						return true;
 						case 2:
@@ -122,7 +118,7 @@ namespace Mapping
 							// The argument order differs from the field order above: F337 and F128
 							// go before F127, matching the order in which seq95_join emits F337,
 							// F128 and F127.
-							current = Core.CreateElement( Core.CreateQName("FST", "http://www.kofax.com/2014/edixml"), new seq95_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename) );
+							current = Core.CreateElement( Core.CreateQName("FST", "http://www.galtarix.com/2014/edixml"), new seq95_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var10_filter_elements_nodename, var12_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename) );
 							pos++;
 							return true;
 						}
@@ -210,12 +206,12 @@ namespace Mapping
 						state = 2;
 						// F678_1 and F679_1 are written unconditionally. If var1_first has no such
 						// child, First yields nothing and NodeToString receives a null node.
-						current = Core.CreateElement( Core.CreateQName("F678_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F678_1", closure.var1_first) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F678_1", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F678_1", closure.var1_first) ) ) ) );
 						pos++;
 						return true;
 						case 2:
 						state = 3;
-						current = Core.CreateElement( Core.CreateQName("F679_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F679_1", closure.var1_first) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F679_1", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F679_1", closure.var1_first) ) ) ) );
 						pos++;
 						return true;
 						// Optional fields skip straight to the next check when absent. Only the
@@ -227,7 +223,7 @@ namespace Mapping
 							state = 6;
 							goto case 6;
 						}
-						current = Core.CreateElement( Core.CreateQName("F678_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F678_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 6:
@@ -237,7 +233,7 @@ namespace Mapping
 							state = 9;
 							goto case 9;
 						}
-						current = Core.CreateElement( Core.CreateQName("F679_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F679_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 9:
@@ -247,7 +243,7 @@ namespace Mapping
 							state = 12;
 							goto case 12;
 						}
-						current = Core.CreateElement( Core.CreateQName("F678_3", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F678_3", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 12:
@@ -257,7 +253,7 @@ namespace Mapping
 							state = 15;
 							goto case 15;
 						}
-						current = Core.CreateElement( Core.CreateQName("F679_3", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F679_3", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 15:
@@ -267,7 +263,7 @@ namespace Mapping
 							state = 18;
 							goto case 18;
 						}
-						current = Core.CreateElement( Core.CreateQName("F678_4", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F678_4", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						// The last optional field ends the sequence directly, by setting state 0
@@ -279,7 +275,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement( Core.CreateQName("F679_4", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F679_4", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						default:
@@ -357,17 +353,17 @@ namespace Mapping
 						// F380 is parsed as a decimal and written back in canonical form, so for
 						// example "007.50" becomes "7.5". Text that does not parse makes
 						// ParseDecimal fail, and the whole mapping fails with it.
-						current = Core.CreateElement( Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F380", closure.var1_current) ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F380", closure.var1_current) ) ) ) ) ) );
 						pos++;
 						return true;
 						case 2:
 						state = 3;
-						current = Core.CreateElement( Core.CreateQName("F680", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F680", closure.var1_current) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F680", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F680", closure.var1_current) ) ) ) );
 						pos++;
 						return true;
 						case 3:
 						state = 4;
-						current = Core.CreateElement( Core.CreateQName("F681", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F681", closure.var1_current) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F681", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( Core.FilterElements("F681", closure.var1_current) ) ) ) );
 						pos++;
 						return true;
 						case 4:
@@ -385,7 +381,7 @@ namespace Mapping
 						}
 						else
 						{
-							current = Core.CreateElement( Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current ) ) ) ) );
+							current = Core.CreateElement( Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current ) ) ) ) );
 							pos++;
 							return true;
 						}
@@ -400,7 +396,7 @@ namespace Mapping
 							state = 10;
 							goto case 10;
 						}
-						current = Core.CreateElement( Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 10:
@@ -412,7 +408,7 @@ namespace Mapping
 						}
 						// F337 is parsed as a time and re-serialised. Input that does not parse as
 						// a time makes the mapping fail.
-						current = Core.CreateElement( Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var4_filter_elements_nodename ) ) ) ) ) );
 						pos++;
 						return true;
 						case 13:
@@ -422,7 +418,7 @@ namespace Mapping
 							state = 16;
 							goto case 16;
 						}
-						current = Core.CreateElement( Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var5_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 16:
@@ -432,7 +428,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement( Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						default:
@@ -518,7 +514,7 @@ namespace Mapping
 						// The qualified name var5_create_qname is created once by the caller and
 						// passed down, so the date element it names in seq97_join is not rebuilt
 						// for each shipment.
-						current = Core.CreateElement( Core.CreateQName("SHP", "http://www.kofax.com/2014/edixml"), new seq97_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename) );
+						current = Core.CreateElement( Core.CreateQName("SHP", "http://www.galtarix.com/2014/edixml"), new seq97_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename) );
 						pos++;
 						return true;
 						case 2:
@@ -540,7 +536,7 @@ namespace Mapping
 							var12_filter_elements_nodename = new Core.SequenceCache( Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current) );
 							// The argument order matters here: F127 is passed before F352, as
 							// seq98_join's second and third parameters.
-							current = Core.CreateElement( Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq98_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var11_filter_elements_nodename) );
+							current = Core.CreateElement( Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq98_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var12_filter_elements_nodename, var11_filter_elements_nodename) );
 							pos++;
 							return true;
 						}
@@ -631,7 +627,7 @@ namespace Mapping
 							state = 4;
 							goto case 4;
 						}
-						current = Core.CreateElement( Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var1_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 4:
@@ -641,7 +637,7 @@ namespace Mapping
 							state = 7;
 							goto case 7;
 						}
-						current = Core.CreateElement( Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DecimalToString( CoreTypes.ParseDecimal( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var2_filter_elements_nodename ) ) ) ) ) );
 						pos++;
 						return true;
 						case 7:
@@ -651,7 +647,7 @@ namespace Mapping
 							state = 10;
 							goto case 10;
 						}
-						current = Core.CreateElement( Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var3_filter_elements_nodename ) ) ) );
 						pos++;
 						return true;
 						case 10:
@@ -674,7 +670,7 @@ namespace Mapping
 							state = 16;
 							goto case 16;
 						}
-						current = Core.CreateElement( Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var6_filter_elements_nodename ) ) ) ) ) );
 						pos++;
 						return true;
 						case 16:
@@ -684,7 +680,7 @@ namespace Mapping
 							state = 19;
 							goto case 19;
 						}
-						current = Core.CreateElement( Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.DateToString( CoreTypes.ParseDate( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var7_filter_elements_nodename ) ) ) ) ) );
 						pos++;
 						return true;
 						case 19:
@@ -694,7 +690,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement( Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename ) ) ) ) ) );
+						current = Core.CreateElement( Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box( CoreTypes.TimeToString( CoreTypes.ParseTime( CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Core.First( closure.var8_filter_elements_nodename ) ) ) ) ) );
 						pos++;
 						return true;
 						default:

@@ -25,7 +25,7 @@ namespace Mapping {
 							// The next state is stored before returning. The following MoveNext
 							// call then resumes at that state instead of emitting ST again.
 							this.state = 2;
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq7_seq_(this.closure.var1_first, this.closure.var2_create_qname)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq7_seq_(this.closure.var1_first, this.closure.var2_create_qname)));
 							// pos counts only the elements actually yielded. States that skip an
 							// optional segment or only open an enumerator leave it unchanged.
 							this.pos++;
@@ -35,7 +35,7 @@ namespace Mapping {
 							// BFR is always emitted, second, even when its source values are
 							// empty. The join receives closure sequences shared with CUR and
 							// LoopLIN, such as var6 and var8.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BFR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq8_join(this.closure.var3_first, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var7_filter_elements_nodename, this.closure.var8_create_qname, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename, this.closure.var13_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BFR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq8_join(this.closure.var3_first, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var7_filter_elements_nodename, this.closure.var8_create_qname, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename, this.closure.var13_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 3:
@@ -57,7 +57,7 @@ namespace Mapping {
 							// cache is replaced for each source NTE, so each output element reads
 							// only its own child's fields.
 							this.var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)(this.var15_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq9_join(this.var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var15_filter_elements_nodename.Current))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq9_join(this.var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var15_filter_elements_nodename.Current))));
 							this.pos++;
 							return true;
 							case 5:
@@ -76,7 +76,7 @@ namespace Mapping {
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var17_filter_elements_nodename)) {
 								continue;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq10_join(this.closure.var17_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var8_create_qname)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq10_join(this.closure.var17_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var8_create_qname)));
 							this.pos++;
 							return true;
 							case 9:
@@ -93,7 +93,7 @@ namespace Mapping {
 							// The join arguments follow the join's own parameter order, not the
 							// order the caches were created. When adding a field, match the
 							// seq11_join signature rather than this list.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq11_join((Dalnezo.Mapforce.IMFNode)(this.var18_filter_elements_nodename.Current), this.var20_filter_elements_nodename, this.var19_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq11_join((Dalnezo.Mapforce.IMFNode)(this.var18_filter_elements_nodename.Current), this.var20_filter_elements_nodename, this.var19_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 11:
@@ -117,7 +117,7 @@ namespace Mapping {
 							this.var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)(this.var21_filter_elements_nodename.Current)));
 							this.var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)(this.var21_filter_elements_nodename.Current)));
 							this.var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)(this.var21_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq12_join((Dalnezo.Mapforce.IMFNode)(this.var21_filter_elements_nodename.Current), this.var22_filter_elements_nodename, this.var23_filter_elements_nodename, this.var25_filter_elements_nodename, this.var26_filter_elements_nodename, this.var24_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq12_join((Dalnezo.Mapforce.IMFNode)(this.var21_filter_elements_nodename.Current), this.var22_filter_elements_nodename, this.var23_filter_elements_nodename, this.var25_filter_elements_nodename, this.var26_filter_elements_nodename, this.var24_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 14:
@@ -146,7 +146,7 @@ namespace Mapping {
 							// The twelve TAX field caches are passed in a different order from the
 							// one they were created in. The position in this argument list decides
 							// which output field each one fills.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq13_join(this.var28_filter_elements_nodename, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var37_filter_elements_nodename, this.var39_filter_elements_nodename, this.var33_filter_elements_nodename, this.var30_filter_elements_nodename, this.var36_filter_elements_nodename, this.var38_filter_elements_nodename, this.var32_filter_elements_nodename, this.var29_filter_elements_nodename, this.var35_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq13_join(this.var28_filter_elements_nodename, this.var34_filter_elements_nodename, this.var31_filter_elements_nodename, this.var37_filter_elements_nodename, this.var39_filter_elements_nodename, this.var33_filter_elements_nodename, this.var30_filter_elements_nodename, this.var36_filter_elements_nodename, this.var38_filter_elements_nodename, this.var32_filter_elements_nodename, this.var29_filter_elements_nodename, this.var35_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 17:
@@ -158,7 +158,7 @@ namespace Mapping {
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var40_filter_elements_nodename)) {
 								continue;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq14_join(this.closure.var40_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq14_join(this.closure.var40_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 21:
@@ -179,7 +179,7 @@ namespace Mapping {
 							this.var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)(this.var41_filter_elements_nodename.Current)));
 							this.var49_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F236", (Dalnezo.Mapforce.IMFNode)(this.var41_filter_elements_nodename.Current)));
 							this.var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F687", (Dalnezo.Mapforce.IMFNode)(this.var41_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq15_join(this.var50_filter_elements_nodename, this.var49_filter_elements_nodename, this.var46_filter_elements_nodename, this.var44_filter_elements_nodename, this.var48_filter_elements_nodename, this.var45_filter_elements_nodename, this.var43_filter_elements_nodename, this.var47_filter_elements_nodename, this.var42_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq15_join(this.var50_filter_elements_nodename, this.var49_filter_elements_nodename, this.var46_filter_elements_nodename, this.var44_filter_elements_nodename, this.var48_filter_elements_nodename, this.var45_filter_elements_nodename, this.var43_filter_elements_nodename, this.var47_filter_elements_nodename, this.var42_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 23:
@@ -199,7 +199,7 @@ namespace Mapping {
 							this.var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)(this.var51_filter_elements_nodename.Current)));
 							this.var56_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F360", (Dalnezo.Mapforce.IMFNode)(this.var51_filter_elements_nodename.Current)));
 							this.var57_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)(this.var51_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq16_join((Dalnezo.Mapforce.IMFNode)(this.var51_filter_elements_nodename.Current), this.var52_filter_elements_nodename, this.var54_filter_elements_nodename, this.var56_filter_elements_nodename, this.var53_filter_elements_nodename, this.var55_filter_elements_nodename, this.var57_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq16_join((Dalnezo.Mapforce.IMFNode)(this.var51_filter_elements_nodename.Current), this.var52_filter_elements_nodename, this.var54_filter_elements_nodename, this.var56_filter_elements_nodename, this.var53_filter_elements_nodename, this.var55_filter_elements_nodename, this.var57_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 26:
@@ -211,7 +211,7 @@ namespace Mapping {
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var58_filter_elements_nodename)) {
 								continue;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq17_join(this.closure.var58_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq17_join(this.closure.var58_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 30:
@@ -241,7 +241,7 @@ namespace Mapping {
 							// The fifteen ITD caches are reordered to match the seq18_join
 							// parameters. Swapping two arguments would silently move a value into
 							// the wrong output field.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq18_join(this.var73_filter_elements_nodename, this.var66_filter_elements_nodename, this.var65_filter_elements_nodename, this.var72_filter_elements_nodename, this.var64_filter_elements_nodename, this.var71_filter_elements_nodename, this.var63_filter_elements_nodename, this.var70_filter_elements_nodename, this.var62_filter_elements_nodename, this.var69_filter_elements_nodename, this.var61_filter_elements_nodename, this.var67_filter_elements_nodename, this.var68_filter_elements_nodename, this.var60_filter_elements_nodename, this.var74_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq18_join(this.var73_filter_elements_nodename, this.var66_filter_elements_nodename, this.var65_filter_elements_nodename, this.var72_filter_elements_nodename, this.var64_filter_elements_nodename, this.var71_filter_elements_nodename, this.var63_filter_elements_nodename, this.var70_filter_elements_nodename, this.var62_filter_elements_nodename, this.var69_filter_elements_nodename, this.var61_filter_elements_nodename, this.var67_filter_elements_nodename, this.var68_filter_elements_nodename, this.var60_filter_elements_nodename, this.var74_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 32:
@@ -261,7 +261,7 @@ namespace Mapping {
 							this.var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)(this.var75_filter_elements_nodename.Current)));
 							this.var80_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)(this.var75_filter_elements_nodename.Current)));
 							this.var81_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)(this.var75_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq19_join((Dalnezo.Mapforce.IMFNode)(this.var75_filter_elements_nodename.Current), this.var76_filter_elements_nodename, this.var78_filter_elements_nodename, this.var81_filter_elements_nodename, this.var77_filter_elements_nodename, this.var79_filter_elements_nodename, this.var80_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq19_join((Dalnezo.Mapforce.IMFNode)(this.var75_filter_elements_nodename.Current), this.var76_filter_elements_nodename, this.var78_filter_elements_nodename, this.var81_filter_elements_nodename, this.var77_filter_elements_nodename, this.var79_filter_elements_nodename, this.var80_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 35:
@@ -282,7 +282,7 @@ namespace Mapping {
 							this.var87_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)(this.var82_filter_elements_nodename.Current)));
 							this.var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)(this.var82_filter_elements_nodename.Current)));
 							this.var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", (Dalnezo.Mapforce.IMFNode)(this.var82_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq20_join((Dalnezo.Mapforce.IMFNode)(this.var82_filter_elements_nodename.Current), this.var83_filter_elements_nodename, this.var85_filter_elements_nodename, this.var87_filter_elements_nodename, this.var86_filter_elements_nodename, this.var88_filter_elements_nodename, this.var89_filter_elements_nodename, this.var84_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq20_join((Dalnezo.Mapforce.IMFNode)(this.var82_filter_elements_nodename.Current), this.var83_filter_elements_nodename, this.var85_filter_elements_nodename, this.var87_filter_elements_nodename, this.var86_filter_elements_nodename, this.var88_filter_elements_nodename, this.var89_filter_elements_nodename, this.var84_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 38:
@@ -308,7 +308,7 @@ namespace Mapping {
 							this.var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F936", (Dalnezo.Mapforce.IMFNode)(this.var90_filter_elements_nodename.Current)));
 							this.var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F738", (Dalnezo.Mapforce.IMFNode)(this.var90_filter_elements_nodename.Current)));
 							this.var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)(this.var90_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq21_join(this.var91_filter_elements_nodename, this.var99_filter_elements_nodename, this.var94_filter_elements_nodename, this.var97_filter_elements_nodename, this.var96_filter_elements_nodename, this.var93_filter_elements_nodename, this.var95_filter_elements_nodename, this.var98_filter_elements_nodename, this.var92_filter_elements_nodename, this.var100_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq21_join(this.var91_filter_elements_nodename, this.var99_filter_elements_nodename, this.var94_filter_elements_nodename, this.var97_filter_elements_nodename, this.var96_filter_elements_nodename, this.var93_filter_elements_nodename, this.var95_filter_elements_nodename, this.var98_filter_elements_nodename, this.var92_filter_elements_nodename, this.var100_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 41:
@@ -330,7 +330,7 @@ namespace Mapping {
 							this.var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)(this.var101_filter_elements_nodename.Current)));
 							this.var107_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)(this.var101_filter_elements_nodename.Current)));
 							this.var108_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)(this.var101_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq23_join((Dalnezo.Mapforce.IMFNode)(this.var101_filter_elements_nodename.Current), this.var102_filter_elements_nodename, this.var104_filter_elements_nodename, this.var108_filter_elements_nodename, this.var106_filter_elements_nodename, this.var103_filter_elements_nodename, this.var107_filter_elements_nodename, this.var105_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq23_join((Dalnezo.Mapforce.IMFNode)(this.var101_filter_elements_nodename.Current), this.var102_filter_elements_nodename, this.var104_filter_elements_nodename, this.var108_filter_elements_nodename, this.var106_filter_elements_nodename, this.var103_filter_elements_nodename, this.var107_filter_elements_nodename, this.var105_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 44:
@@ -350,7 +350,7 @@ namespace Mapping {
 							this.var113_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)(this.var109_filter_elements_nodename.Current)));
 							this.var114_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", (Dalnezo.Mapforce.IMFNode)(this.var109_filter_elements_nodename.Current)));
 							this.var115_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F349", (Dalnezo.Mapforce.IMFNode)(this.var109_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq25_join(this.var115_filter_elements_nodename, this.var111_filter_elements_nodename, this.var112_filter_elements_nodename, this.var110_filter_elements_nodename, this.var113_filter_elements_nodename, this.var114_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq25_join(this.var115_filter_elements_nodename, this.var111_filter_elements_nodename, this.var112_filter_elements_nodename, this.var110_filter_elements_nodename, this.var113_filter_elements_nodename, this.var114_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 47:
@@ -372,7 +372,7 @@ namespace Mapping {
 							this.var122_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)(this.var116_filter_elements_nodename.Current)));
 							this.var123_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)(this.var116_filter_elements_nodename.Current)));
 							this.var124_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)(this.var116_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq26_join(this.var121_filter_elements_nodename, this.var120_filter_elements_nodename, this.var118_filter_elements_nodename, this.var123_filter_elements_nodename, this.var119_filter_elements_nodename, this.var124_filter_elements_nodename, this.var117_filter_elements_nodename, this.var122_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq26_join(this.var121_filter_elements_nodename, this.var120_filter_elements_nodename, this.var118_filter_elements_nodename, this.var123_filter_elements_nodename, this.var119_filter_elements_nodename, this.var124_filter_elements_nodename, this.var117_filter_elements_nodename, this.var122_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 50:
@@ -398,7 +398,7 @@ namespace Mapping {
 							this.var135_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F368", (Dalnezo.Mapforce.IMFNode)(this.var125_filter_elements_nodename.Current)));
 							this.var136_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F733", (Dalnezo.Mapforce.IMFNode)(this.var125_filter_elements_nodename.Current)));
 							this.var137_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)(this.var125_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq27_join(this.var126_filter_elements_nodename, this.var128_filter_elements_nodename, this.var127_filter_elements_nodename, this.var133_filter_elements_nodename, this.var131_filter_elements_nodename, this.var135_filter_elements_nodename, this.var137_filter_elements_nodename, this.var132_filter_elements_nodename, this.var130_filter_elements_nodename, this.var134_filter_elements_nodename, this.var136_filter_elements_nodename, this.var129_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq27_join(this.var126_filter_elements_nodename, this.var128_filter_elements_nodename, this.var127_filter_elements_nodename, this.var133_filter_elements_nodename, this.var131_filter_elements_nodename, this.var135_filter_elements_nodename, this.var137_filter_elements_nodename, this.var132_filter_elements_nodename, this.var130_filter_elements_nodename, this.var134_filter_elements_nodename, this.var136_filter_elements_nodename, this.var129_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 53:
@@ -420,7 +420,7 @@ namespace Mapping {
 							this.var144_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)(this.var138_filter_elements_nodename.Current)));
 							this.var145_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", (Dalnezo.Mapforce.IMFNode)(this.var138_filter_elements_nodename.Current)));
 							this.var146_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)(this.var138_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq28_join((Dalnezo.Mapforce.IMFNode)(this.var138_filter_elements_nodename.Current), this.var139_filter_elements_nodename, this.var140_filter_elements_nodename, this.var142_filter_elements_nodename, this.var144_filter_elements_nodename, this.var146_filter_elements_nodename, this.var141_filter_elements_nodename, this.var143_filter_elements_nodename, this.var145_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq28_join((Dalnezo.Mapforce.IMFNode)(this.var138_filter_elements_nodename.Current), this.var139_filter_elements_nodename, this.var140_filter_elements_nodename, this.var142_filter_elements_nodename, this.var144_filter_elements_nodename, this.var146_filter_elements_nodename, this.var141_filter_elements_nodename, this.var143_filter_elements_nodename, this.var145_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 56:
@@ -438,7 +438,7 @@ namespace Mapping {
 							this.var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode)(this.var147_filter_elements_nodename.Current)));
 							this.var150_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)(this.var147_filter_elements_nodename.Current)));
 							this.var151_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)(this.var147_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq29_join(this.var150_filter_elements_nodename, this.var149_filter_elements_nodename, this.var148_filter_elements_nodename, this.var151_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq29_join(this.var150_filter_elements_nodename, this.var149_filter_elements_nodename, this.var148_filter_elements_nodename, this.var151_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 59:
@@ -453,7 +453,7 @@ namespace Mapping {
 								continue;
 							}
 							this.var153_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode)(this.var152_filter_elements_nodename.Current)));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq30_join((Dalnezo.Mapforce.IMFNode)(this.var152_filter_elements_nodename.Current), this.var153_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq30_join((Dalnezo.Mapforce.IMFNode)(this.var152_filter_elements_nodename.Current), this.var153_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 62:
@@ -480,7 +480,7 @@ namespace Mapping {
 							this.var162_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", this.var157_first));
 							// The LoopN1 node itself is passed along with the N1 fields. This lets
 							// the join reach children other than N1 and N4.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq31_join(this.var157_first, this.var161_filter_elements_nodename, this.var158_filter_elements_nodename, this.var159_filter_elements_nodename, this.var162_filter_elements_nodename, this.var160_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var154_filter_elements_nodename.Current), this.var156_filter_elements_nodename, this.var155_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq31_join(this.var157_first, this.var161_filter_elements_nodename, this.var158_filter_elements_nodename, this.var159_filter_elements_nodename, this.var162_filter_elements_nodename, this.var160_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var154_filter_elements_nodename.Current), this.var156_filter_elements_nodename, this.var155_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 65:
@@ -498,7 +498,7 @@ namespace Mapping {
 							// still passed so that its other content can be mapped.
 							this.var164_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)(this.var163_filter_elements_nodename.Current)));
 							this.var165_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", this.var164_first));
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq39_join(this.var164_first, this.var165_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var163_filter_elements_nodename.Current))));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq39_join(this.var164_first, this.var165_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var163_filter_elements_nodename.Current))));
 							this.pos++;
 							return true;
 							case 68:
@@ -514,14 +514,14 @@ namespace Mapping {
 							}
 							// These qualified names are recreated for every LoopLIN iteration.
 							// They are passed to the join together with the LIN fields.
-							this.var167_create_qname = Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.kofax.com/2014/edixml");
+							this.var167_create_qname = Dalnezo.Functions.Core.CreateQName("F235_01", "http://www.galtarix.com/2014/edixml");
 							this.var168_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PRS", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
 							this.var169_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("UIT", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
 							this.var170_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("FOB", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
 							this.var171_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PO4", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
 							this.var172_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CUR", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
 							this.var173_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("TD1", (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current)));
-							this.var174_create_qname = Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.kofax.com/2014/edixml");
+							this.var174_create_qname = Dalnezo.Functions.Core.CreateQName("F234_01", "http://www.galtarix.com/2014/edixml");
 							// Only the first LIN child of each LoopLIN is read. Its F234_nn and
 							// F235_nn children are cached one by one, 2 through 15 for each, plus
 							// F235_01 through the qname and F350.
@@ -559,7 +559,7 @@ namespace Mapping {
 							// The F235_02/F234_02 through F235_15/F234_15 caches are paired in
 							// ascending order, the loop node is passed for its remaining children,
 							// and the closure's var6 and var8 are shared with BFR and CUR.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq42_join(this.var182_filter_elements_nodename, this.var167_create_qname, this.var175_first, this.var174_create_qname, this.var183_filter_elements_nodename, this.var194_filter_elements_nodename, this.var201_filter_elements_nodename, this.var181_filter_elements_nodename, this.var189_filter_elements_nodename, this.var193_filter_elements_nodename, this.var200_filter_elements_nodename, this.var180_filter_elements_nodename, this.var188_filter_elements_nodename, this.var191_filter_elements_nodename, this.var198_filter_elements_nodename, this.var178_filter_elements_nodename, this.var186_filter_elements_nodename, this.var203_filter_elements_nodename, this.var196_filter_elements_nodename, this.var176_filter_elements_nodename, this.var184_filter_elements_nodename, this.var202_filter_elements_nodename, this.var195_filter_elements_nodename, this.var204_filter_elements_nodename, this.var192_filter_elements_nodename, this.var199_filter_elements_nodename, this.var179_filter_elements_nodename, this.var187_filter_elements_nodename, this.var190_filter_elements_nodename, this.var197_filter_elements_nodename, this.var177_filter_elements_nodename, this.var185_filter_elements_nodename, this.var169_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current), this.var172_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var8_create_qname, this.var171_filter_elements_nodename, this.var168_filter_elements_nodename, this.var170_filter_elements_nodename, this.var173_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLIN", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq42_join(this.var182_filter_elements_nodename, this.var167_create_qname, this.var175_first, this.var174_create_qname, this.var183_filter_elements_nodename, this.var194_filter_elements_nodename, this.var201_filter_elements_nodename, this.var181_filter_elements_nodename, this.var189_filter_elements_nodename, this.var193_filter_elements_nodename, this.var200_filter_elements_nodename, this.var180_filter_elements_nodename, this.var188_filter_elements_nodename, this.var191_filter_elements_nodename, this.var198_filter_elements_nodename, this.var178_filter_elements_nodename, this.var186_filter_elements_nodename, this.var203_filter_elements_nodename, this.var196_filter_elements_nodename, this.var176_filter_elements_nodename, this.var184_filter_elements_nodename, this.var202_filter_elements_nodename, this.var195_filter_elements_nodename, this.var204_filter_elements_nodename, this.var192_filter_elements_nodename, this.var199_filter_elements_nodename, this.var179_filter_elements_nodename, this.var187_filter_elements_nodename, this.var190_filter_elements_nodename, this.var197_filter_elements_nodename, this.var177_filter_elements_nodename, this.var185_filter_elements_nodename, this.var169_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(this.var166_filter_elements_nodename.Current), this.var172_filter_elements_nodename, this.closure.var6_create_qname, this.closure.var8_create_qname, this.var171_filter_elements_nodename, this.var168_filter_elements_nodename, this.var170_filter_elements_nodename, this.var173_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 71:
@@ -571,7 +571,7 @@ namespace Mapping {
 							if (!Dalnezo.Functions.Core.Exists(this.closure.var205_filter_elements_nodename)) {
 								continue;
 							}
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq99_join(this.closure.var205_filter_elements_nodename)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq99_join(this.closure.var205_filter_elements_nodename)));
 							this.pos++;
 							return true;
 							case 75:
@@ -580,7 +580,7 @@ namespace Mapping {
 							this.state = 0;
 							// SE uses the same var2 qualified name that ST uses, which keeps the
 							// two envelope elements consistent.
-							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq100_seq_(this.closure.var206_first, this.closure.var2_create_qname)));
+							this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)(new MappingMapTo830.seq100_seq_(this.closure.var206_first, this.closure.var2_create_qname)));
 							this.pos++;
 							return true;
 						}

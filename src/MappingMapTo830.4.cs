@@ -7,14 +7,7 @@ using System.Collections.Generic;
 using xml = Dalnezo.Xml;
 using Dalnezo.Types;
 using dalnezo = Dalnezo;
-using xp20 = Dalnezo.Xml.XPath20;
 using core = Dalnezo.Functions.Core;
-using fn = Dalnezo.Functions.Functions;
-using map = Dalnezo.Functions.Map;
-using dt = Dalnezo.Functions.DateTime;
-using dur = Dalnezo.Functions.Duration;
-using str = Dalnezo.Functions.String;
-using sch = Dalnezo.Functions.Schema;
 
 namespace Mapping
 {

@@ -36,14 +36,14 @@ namespace Mapping
 								// Every element built in these joins uses the same namespace URI.
 								// Changing it in one case would give that element a qualified name
 								// unlike its siblings.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F563",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F563", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F563",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F563", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 4: 
 								state = 7; 
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F564", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 7; goto case 7; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F564",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F564", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F564",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F564", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 7: 
@@ -53,14 +53,14 @@ namespace Mapping
 								// Unlike the plain text fields, F565 is parsed as a decimal and
 								// written back as text. Its output form comes from
 								// DecimalToString, not from the source text.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F565",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F565", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F565",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F565", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
 								pos++;
 								return true;
 							case 10: 
 								state = 13; 
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F508", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 13; goto case 13; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F508",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F508", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F508",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F508", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 13: 
@@ -69,28 +69,28 @@ namespace Mapping
 								{ state = 16; goto case 16; };
 								// F596 is treated as a date, so its output form comes from
 								// DateToString rather than from the source text.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F596",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F596", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F596",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F596", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
 								pos++;
 								return true;
 							case 16: 
 								state = 19; 
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F559", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 19; goto case 19; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F559",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F559",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 19: 
 								state = 22; 
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F560", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 22; goto case 22; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F560",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F560", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F560",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F560", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 22: 
 								state = 25; 
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F566", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 25; goto case 25; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F566",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F566", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F566",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F566", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
 								pos++;
 								return true;
 							case 25: 
@@ -101,7 +101,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F954", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 								{ state = 0; return false; };
 								// F954 is also parsed and rewritten as a decimal, like F565.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F954",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F954",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))) ) );
 								pos++;
 								return true;
 						}
@@ -216,14 +216,14 @@ namespace Mapping
 								{ state = 4; goto case 4; };
 								// Text fields such as F336, F333, F352 and F107 are copied as
 								// their node text without conversion.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F336",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F336",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 4: 
 								state = 7; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{ state = 7; goto case 7; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F333",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F333",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 7: 
@@ -233,7 +233,7 @@ namespace Mapping
 								// Decimal fields here are F338, F351, F386, F362, F389, F342, F765
 								// and F954. Each is parsed and rewritten through DecimalToString
 								// instead of being copied as text.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F338",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F338",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 10: 
@@ -242,77 +242,77 @@ namespace Mapping
 								{ state = 13; goto case 13; };
 								// Date fields here are F370, F446 and F388. Each passes through
 								// ParseDate and DateToString.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F370",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F370",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 13: 
 								state = 16; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{ state = 16; goto case 16; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F351",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F351",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 16: 
 								state = 19; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{ state = 19; goto case 19; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F446",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F446",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 19: 
 								state = 22; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								{ state = 22; goto case 22; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F386",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F386",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 22: 
 								state = 25; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename))
 								{ state = 25; goto case 25; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F362",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F362",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 25: 
 								state = 28; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename))
 								{ state = 28; goto case 28; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F388",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F388",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 28: 
 								state = 31; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
 								{ state = 31; goto case 31; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F389",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F389",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 31: 
 								state = 34; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename))
 								{ state = 34; goto case 34; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F342",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F342",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 34: 
 								state = 37; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename))
 								{ state = 37; goto case 37; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F352",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F352",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 37: 
 								state = 40; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename))
 								{ state = 40; goto case 40; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F765",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F765",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 40: 
 								state = 43; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename))
 								{ state = 43; goto case 43; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F107",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F107",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 43: 
@@ -321,7 +321,7 @@ namespace Mapping
 								// of jumping to another case.
 								if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))
 								{ state = 0; return false; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F954",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F954",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 						}
@@ -392,7 +392,7 @@ namespace Mapping
 								// There is no presence check here. F374 is produced on every
 								// enumeration as the first element, so this join never yields an
 								// empty sequence.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F374",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F374",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_current)))) );
 								pos++;
 								return true;
 							case 2: 
@@ -400,7 +400,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								{ state = 5; goto case 5; };
 								// F373 is a date and is rewritten through DateToString.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 5: 
@@ -409,14 +409,14 @@ namespace Mapping
 								{ state = 8; goto case 8; };
 								// F337 is parsed as a time. It is the only time conversion in
 								// these joins.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 8: 
 								state = 11; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{ state = 11; goto case 11; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F623",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F623",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 11: 
@@ -425,14 +425,14 @@ namespace Mapping
 								{ state = 14; goto case 14; };
 								// F624 is the only decimal in this join. F623, F1250 and F1251 are
 								// copied as text.
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F624",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))) ) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F624",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))) ) );
 								pos++;
 								return true;
 							case 14: 
 								state = 17; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								{ state = 17; goto case 17; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1250",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1250",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
 								pos++;
 								return true;
 							case 17: 
@@ -441,7 +441,7 @@ namespace Mapping
 								state = 0; 
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								{ state = 0; return false; };
-								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1251",@"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
+								current = (Object)Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1251",@"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
 								pos++;
 								return true;
 						}

@@ -1,10 +1,8 @@
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo.IO;
 using Dalnezo.Mapforce;
-using Dalnezo.StreamRedirect;
 using Dalnezo.TextParser;
 using System;
 using System.Collections.Generic;

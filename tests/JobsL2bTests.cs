@@ -37,5 +37,21 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "REDBUD ENERGY", "WESTERN INTEREST TRUST" }, Jobs.Children(messages[0], "LoopPSA").Select(l => Jobs.Values(Jobs.Child(l, "PSA"), "F67").Single()));
 			Assert.Equal("-312.4", Jobs.Values(Jobs.Child(messages[1], "AMT"), "F782").Single());
 		}
+
+		[Fact]
+		public void MapTo830CopiesPlanningSchedule()
+		{
+			XElement[] messages = Jobs.Run("MapTo830", "830.edi", "Message_830");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-03-18", "2024-06-30" }, new[] { "F373_1", "F373_2" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BFR"), n).Single()));
+			Assert.Equal(new[] { "01", "04" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "PWK"), "C002"), "F704"));
+			Assert.Equal("1450", Jobs.Values(Jobs.Child(messages[0], "TD1"), "F81").Single());
+			XElement lin = Jobs.Children(messages[0], "LoopLIN").First();
+			XElement n1 = Jobs.Child(lin, "LoopN1");
+			Assert.Equal(new[] { "TOLEDO", "TOLEDO OH" }, new[] { "N4", "FOB" }.Select(s => Jobs.Children(n1, s).Single().Elements().ElementAt(s == "N4" ? 0 : 2).Value));
+			Assert.Equal(new[] { "600", "650.5" }, Jobs.Children(lin, "LoopFST").Select(f => Jobs.Values(f, "F380").Single()));
+			Assert.Equal(new[] { "2024-04-08", "2024-04-12" }, Jobs.Values(Jobs.Children(lin, "LoopFST")[1], "F373"));
+			Assert.Equal("0", Jobs.Values(Jobs.Child(messages[1], "CTT"), "F347").Single());
+		}
 	}
 }
