@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
@@ -32,7 +31,7 @@ namespace Mapping
 						state = 2;
 						// F688 is written without an existence check, so it is always the first
 						// element produced, unlike the optional fields after it.
-						current = Core.CreateElement(Core.CreateQName("F688", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F688", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F688", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F688", closure.var1_current)))));
 						pos++;
 						return true;
 						case 2:
@@ -46,7 +45,7 @@ namespace Mapping
 						}
 						// Only the first matching node is used; any duplicate source nodes for
 						// this field are ignored.
-						current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 5:
@@ -56,7 +55,7 @@ namespace Mapping
 							state = 8;
 							goto case 8;
 						}
-						current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 8:
@@ -69,7 +68,7 @@ namespace Mapping
 						// The amount is parsed as a decimal and written back from the parsed
 						// value, so the source text must be a valid decimal. The output is the
 						// re-formatted number, not the source text.
-						current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 11:
@@ -79,7 +78,7 @@ namespace Mapping
 							state = 14;
 							goto case 14;
 						}
-						current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 14:
@@ -91,7 +90,7 @@ namespace Mapping
 							state = 0;
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}
@@ -196,7 +195,7 @@ namespace Mapping
 						state = 2;
 						// F349 is always emitted first, taken from the first F349 child of
 						// var1_current.
-						current = Core.CreateElement(Core.CreateQName("F349", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F349", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F349", closure.var1_current)))));
 						pos++;
 						return true;
 						case 2:
@@ -208,7 +207,7 @@ namespace Mapping
 							state = 5;
 							goto case 5;
 						}
-						current = Core.CreateElement(Core.CreateQName("F750", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F750", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 5:
@@ -218,7 +217,7 @@ namespace Mapping
 							state = 8;
 							goto case 8;
 						}
-						current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 8:
@@ -228,7 +227,7 @@ namespace Mapping
 							state = 11;
 							goto case 11;
 						}
-						current = Core.CreateElement(Core.CreateQName("F751", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F751", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 11:
@@ -238,7 +237,7 @@ namespace Mapping
 							state = 14;
 							goto case 14;
 						}
-						current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 14:
@@ -248,7 +247,7 @@ namespace Mapping
 							state = 17;
 							goto case 17;
 						}
-						current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 17:
@@ -258,7 +257,7 @@ namespace Mapping
 							state = 20;
 							goto case 20;
 						}
-						current = Core.CreateElement(Core.CreateQName("F822", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F822", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 20:
@@ -270,7 +269,7 @@ namespace Mapping
 							// though earlier fields may have been yielded.
 							return false;
 						}
-						current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -368,7 +367,7 @@ namespace Mapping
 							state = 4;
 							goto case 4;
 						}
-						current = Core.CreateElement(Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 4:
@@ -378,7 +377,7 @@ namespace Mapping
 							state = 7;
 							goto case 7;
 						}
-						current = Core.CreateElement(Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 7:
@@ -390,7 +389,7 @@ namespace Mapping
 						}
 						// F739, F740 and F741 are normalised as decimals. The other fields here
 						// are copied as text.
-						current = Core.CreateElement(Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 10:
@@ -403,7 +402,7 @@ namespace Mapping
 						// C001 is a composite element. Its content is built lazily by seq38_join
 						// from the same source nodes that passed the existence check, not from a
 						// single text value.
-						current = Core.CreateElement(Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var4_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), (IEnumerable)new seq38_join(closure.var4_filter_elements_nodename));
 						pos++;
 						return true;
 						case 13:
@@ -413,7 +412,7 @@ namespace Mapping
 							state = 16;
 							goto case 16;
 						}
-						current = Core.CreateElement(Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 16:
@@ -423,7 +422,7 @@ namespace Mapping
 							state = 19;
 							goto case 19;
 						}
-						current = Core.CreateElement(Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 						pos++;
 						return true;
 						case 19:
@@ -433,7 +432,7 @@ namespace Mapping
 							state = 22;
 							goto case 22;
 						}
-						current = Core.CreateElement(Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 22:
@@ -443,7 +442,7 @@ namespace Mapping
 							state = 25;
 							goto case 25;
 						}
-						current = Core.CreateElement(Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 25:
@@ -453,7 +452,7 @@ namespace Mapping
 							state = 28;
 							goto case 28;
 						}
-						current = Core.CreateElement(Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 						pos++;
 						return true;
 						case 28:
@@ -464,7 +463,7 @@ namespace Mapping
 							return false;
 						}
 						// Only the first of any repeated F1373 source nodes reaches the output.
-						current = Core.CreateElement(Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 						pos++;
 						return true;
 					}

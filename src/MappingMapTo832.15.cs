@@ -2,7 +2,6 @@ using Functions = Dalnezo.Functions;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using System.Web.UI.WebControls;
 using System.Linq;
 using System.IO.Compression;
 using System.Collections.Generic;
@@ -62,7 +61,7 @@ namespace Mapping
                                 {
                                     // Only the first source node of the set and its first F146
                                     // child are read. Any further duplicates are ignored.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 2; pos++; return true;
                                 }
@@ -74,7 +73,7 @@ namespace Mapping
                             case 2:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 5; pos++; return true;
                                 }
@@ -83,7 +82,7 @@ namespace Mapping
                             case 5:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 8; pos++; return true;
                                 }
@@ -95,7 +94,7 @@ namespace Mapping
                             case 8:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 11; pos++; return true;
                                 }
@@ -104,7 +103,7 @@ namespace Mapping
                             case 11:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 14; pos++; return true;
                                 }
@@ -113,7 +112,7 @@ namespace Mapping
                             case 14:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 17; pos++; return true;
                                 }
@@ -122,7 +121,7 @@ namespace Mapping
                             case 17:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 20; pos++; return true;
                                 }
@@ -131,7 +130,7 @@ namespace Mapping
                             case 20:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 23; pos++; return true;
                                 }
@@ -142,7 +141,7 @@ namespace Mapping
                             case 23:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 0; pos++; return true;
                                 }
@@ -218,7 +217,7 @@ namespace Mapping
                             case 1:
                                 if (true)
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F23", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F23", closure.var1_current)))))
                                     ; state = 2; pos++; return true;
                                 }
@@ -227,7 +226,7 @@ namespace Mapping
                             case 2:
                                 if (true)
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F22", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F22", closure.var1_current)))))
                                     ; state = 0; pos++; return true;
                                 }
@@ -298,7 +297,7 @@ namespace Mapping
                                 {
                                     // F963 is written unconditionally, so it appears for every
                                     // record.
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 2; pos++; return true;
                                 }
@@ -311,7 +310,7 @@ namespace Mapping
                             case 2:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))
                                     ; state = 5; pos++; return true;
                                 }
@@ -322,7 +321,7 @@ namespace Mapping
                             case 5:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))
                                     ; state = 8; pos++; return true;
                                 }
@@ -333,7 +332,7 @@ namespace Mapping
                             case 8:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F955", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F955", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 11; pos++; return true;
                                 }
@@ -342,7 +341,7 @@ namespace Mapping
                             case 11:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F956", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F956", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 14; pos++; return true;
                                 }
@@ -351,7 +350,7 @@ namespace Mapping
                             case 14:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F441", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 17; pos++; return true;
                                 }
@@ -360,7 +359,7 @@ namespace Mapping
                             case 17:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F662", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F662", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 20; pos++; return true;
                                 }
@@ -371,7 +370,7 @@ namespace Mapping
                             case 20:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F828", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F828", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))))
                                     ; state = 23; pos++; return true;
                                 }
@@ -382,7 +381,7 @@ namespace Mapping
                             case 23:
                                 if (Functions.Core.Exists(Functions.Core.FilterElements("F325", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))
                                 {
-                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"),
+                                    current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"),
                                     Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F325", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))
                                     ; state = 0; pos++; return true;
                                 }

@@ -157,7 +157,7 @@ namespace Mapping
 					String text = Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(elementName, Source)));
 					if (asDecimal)
 						text = Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(text));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(elementName, @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(text));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(elementName, @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(text));
 					pos += 1;
 					return true;
 				}

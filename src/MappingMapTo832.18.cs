@@ -186,7 +186,7 @@ namespace Mapping
 								// every other source is empty, so the output is never an empty
 								// sequence. The state is advanced before returning so the next
 								// MoveNext call resumes after it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", @"http://www.kofax.com/2014/edixml"), new seq52_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", @"http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 								// The position counts every element yielded so far across all
 								// blocks, not within one block.
 								pos++;
@@ -230,7 +230,7 @@ namespace Mapping
 										// parameters, not the order the lists were built above.
 										// Swapping two lists of the same type compiles but writes
 										// the wrong fields.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G40", @"http://www.kofax.com/2014/edixml"), new seq53_join(var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G40", @"http://www.galtarix.com/2014/edixml"), new seq53_join(var14_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -265,7 +265,7 @@ namespace Mapping
 										// Each DTM node gets its own cached field lists. They are
 										// rebuilt for every node, so nothing carries over from the
 										// previous date entry.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), new seq54_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), new seq54_join((Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -289,7 +289,7 @@ namespace Mapping
 										// The whole source list goes to one element here, unlike
 										// the per-node loops, so several source items become the
 										// content of a single G36.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G36", @"http://www.kofax.com/2014/edixml"), new seq55_join(closure.var26_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G36", @"http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var26_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -306,7 +306,7 @@ namespace Mapping
 									}
 									else
 									{
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", @"http://www.kofax.com/2014/edixml"), new seq56_join(closure.var27_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", @"http://www.galtarix.com/2014/edixml"), new seq56_join(closure.var27_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -352,7 +352,7 @@ namespace Mapping
 										// parameters. The lists are built in a different order
 										// above, so check the parameter list before reordering
 										// anything.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", @"http://www.kofax.com/2014/edixml"), new seq57_join((Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var46_filter_elements_nodename, var32_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, var44_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), new seq57_join((Dalnezo.Mapforce.IMFNode)var28_filter_elements_nodename.Current, var29_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var43_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var46_filter_elements_nodename, var32_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var31_filter_elements_nodename, var44_filter_elements_nodename, var30_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -372,7 +372,7 @@ namespace Mapping
 									}
 									else
 									{
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", @"http://www.kofax.com/2014/edixml"), new seq58_join(closure.var48_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", @"http://www.galtarix.com/2014/edixml"), new seq58_join(closure.var48_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -399,7 +399,7 @@ namespace Mapping
 										// This CTB join takes the source node plus five cached
 										// lists. F352 and F610 are also read in other blocks, but
 										// each block filters them from its own node.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", @"http://www.kofax.com/2014/edixml"), new seq59_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var50_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", @"http://www.galtarix.com/2014/edixml"), new seq59_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var50_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -426,7 +426,7 @@ namespace Mapping
 										// REF uses F127 and F352. SAC reads the same names, but
 										// from its own nodes, so the two blocks share no cached
 										// list.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq60_join((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, var56_filter_elements_nodename, var57_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq60_join((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, var56_filter_elements_nodename, var57_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -453,7 +453,7 @@ namespace Mapping
 										var61_filter_elements_nodename = new SequenceCache(Dalnezo.Functions.Core.FilterElements("F687", (Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current));
 										// Each G43 node yields one G43 element built from its
 										// F767, F3 and F687 children.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G43", @"http://www.kofax.com/2014/edixml"), new seq61_join((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G43", @"http://www.galtarix.com/2014/edixml"), new seq61_join((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, var59_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -490,7 +490,7 @@ namespace Mapping
 										// The SAC join receives the node and twelve cached lists
 										// in the join's parameter order. This is not the
 										// F1300-first order in which they were filtered.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", @"http://www.kofax.com/2014/edixml"), new seq62_join((Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename, var65_filter_elements_nodename, var70_filter_elements_nodename, var64_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", @"http://www.galtarix.com/2014/edixml"), new seq62_join((Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, var63_filter_elements_nodename, var65_filter_elements_nodename, var70_filter_elements_nodename, var64_filter_elements_nodename, var74_filter_elements_nodename, var72_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename));
 										pos++;
 										return true;
 									}
@@ -519,7 +519,7 @@ namespace Mapping
 										var80_filter_elements_nodename = new SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current));
 										// G26 is the last block. Once it runs dry, the sequence
 										// ends.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G26", @"http://www.kofax.com/2014/edixml"), new seq63_join((Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current, var76_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename));
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G26", @"http://www.galtarix.com/2014/edixml"), new seq63_join((Dalnezo.Mapforce.IMFNode)var75_filter_elements_nodename.Current, var76_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var77_filter_elements_nodename));
 										pos++;
 										return true;
 									}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using static Dalnezo.CoreTypes;
 using static Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Language;
 
 namespace Mapping
 {

@@ -2,8 +2,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using System.Xml.Xsl;
 using System.Collections;
-using Out=Dalnezo.Xml.OutContext;
-using IADT=Dalnezo.IADT;
 using Functions=Dalnezo.Functions;
 using Mapforce=Dalnezo.Mapforce;
 
@@ -107,13 +105,13 @@ namespace Mapping
 								// Cases 1 and 2 have no Exists check, so F98_1 and F100_1 are
 								// always emitted, in this order, ahead of every optional field.
 								// Each takes only the first matching child of var1_current.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F98_1", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F98_1", closure.var1_current))))));
 								pos++;
 								return true;
 								
 							case 2:
                                 state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F100_1", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F100_1", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -128,7 +126,7 @@ namespace Mapping
 								// F280 is parsed as a decimal and written back with
 								// DecimalToString, so the output takes the decimal's string form
 								// rather than copying the input text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -136,7 +134,7 @@ namespace Mapping
                                 state = 9;
                                 if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
                                 { state = 9; goto case 9; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var3_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -144,7 +142,7 @@ namespace Mapping
                                 state = 12;
                                 if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
                                 { state = 12; goto case 12; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var4_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -152,7 +150,7 @@ namespace Mapping
                                 state = 15;
                                 if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
                                 { state = 15; goto case 15; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var5_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -165,7 +163,7 @@ namespace Mapping
                                 state = 18;
                                 if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
                                 { state = 18; goto case 18; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -173,7 +171,7 @@ namespace Mapping
                                 state = 21;
                                 if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
                                 { state = 21; goto case 21; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var7_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var7_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -181,7 +179,7 @@ namespace Mapping
                                 state = 24;
                                 if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
                                 { state = 24; goto case 24; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var8_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var8_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -189,7 +187,7 @@ namespace Mapping
                                 state = 27;
                                 if (!Functions.Core.Exists(closure.var9_filter_elements_nodename))
                                 { state = 27; goto case 27; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var9_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var9_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -197,7 +195,7 @@ namespace Mapping
                                 state = 30;
                                 if (!Functions.Core.Exists(closure.var10_filter_elements_nodename))
                                 { state = 30; goto case 30; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var10_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var10_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -205,7 +203,7 @@ namespace Mapping
                                 state = 33;
                                 if (!Functions.Core.Exists(closure.var11_filter_elements_nodename))
                                 { state = 33; goto case 33; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var11_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var11_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -213,7 +211,7 @@ namespace Mapping
                                 state = 36;
                                 if (!Functions.Core.Exists(closure.var12_filter_elements_nodename))
                                 { state = 36; goto case 36; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var12_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var12_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -221,7 +219,7 @@ namespace Mapping
                                 state = 39;
                                 if (!Functions.Core.Exists(closure.var13_filter_elements_nodename))
                                 { state = 39; goto case 39; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var13_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var13_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -229,7 +227,7 @@ namespace Mapping
                                 state = 42;
                                 if (!Functions.Core.Exists(closure.var14_filter_elements_nodename))
                                 { state = 42; goto case 42; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var14_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var14_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -237,7 +235,7 @@ namespace Mapping
                                 state = 45;
                                 if (!Functions.Core.Exists(closure.var15_filter_elements_nodename))
                                 { state = 45; goto case 45; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var15_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var15_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -245,7 +243,7 @@ namespace Mapping
                                 state = 48;
                                 if (!Functions.Core.Exists(closure.var16_filter_elements_nodename))
                                 { state = 48; goto case 48; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var16_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var16_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -253,7 +251,7 @@ namespace Mapping
                                 state = 51;
                                 if (!Functions.Core.Exists(closure.var17_filter_elements_nodename))
                                 { state = 51; goto case 51; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var17_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var17_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -261,7 +259,7 @@ namespace Mapping
                                 state = 54;
                                 if (!Functions.Core.Exists(closure.var18_filter_elements_nodename))
                                 { state = 54; goto case 54; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var18_filter_elements_nodename)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var18_filter_elements_nodename)))));
 								pos++;
 								return true;
 								
@@ -269,7 +267,7 @@ namespace Mapping
                                 state = 57;
                                 if (!Functions.Core.Exists(closure.var19_filter_elements_nodename))
                                 { state = 57; goto case 57; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var19_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var19_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -280,7 +278,7 @@ namespace Mapping
                                 // already 0, so later calls return false too.
                                 if (!Functions.Core.Exists(closure.var20_filter_elements_nodename))
                                 { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var20_filter_elements_nodename)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(closure.var20_filter_elements_nodename)))))));
 								pos++;
 								return true;
 								
@@ -377,7 +375,7 @@ namespace Mapping
 								// The outer First and FilterElements repeat the Exists test above,
 								// so the value comes from the same first F356 child that was found
 								// there.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F356", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F356", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F356", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -385,7 +383,7 @@ namespace Mapping
                                 state = 7;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F357", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 7; goto case 7; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F357", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F357", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F357", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -393,7 +391,7 @@ namespace Mapping
                                 state = 10;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_1", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 10; goto case 10; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_1", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_1", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								
@@ -401,7 +399,7 @@ namespace Mapping
                                 state = 13;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F103", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 13; goto case 13; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F103", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F103", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F103", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								
@@ -409,7 +407,7 @@ namespace Mapping
                                 state = 16;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F187", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 16; goto case 16; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F187", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F187", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								
@@ -417,7 +415,7 @@ namespace Mapping
                                 state = 19;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F384", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 19; goto case 19; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F384", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F384", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F384", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -425,7 +423,7 @@ namespace Mapping
                                 state = 22;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_2", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 22; goto case 22; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_2", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_2", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								
@@ -433,7 +431,7 @@ namespace Mapping
                                 state = 25;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F385", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 25; goto case 25; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F385", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F385", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F385", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -441,7 +439,7 @@ namespace Mapping
                                 state = 28;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_3", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 28; goto case 28; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_3", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_3", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								
@@ -449,7 +447,7 @@ namespace Mapping
                                 state = 31;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F82", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 31; goto case 31; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F82", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F82", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F82", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -457,7 +455,7 @@ namespace Mapping
                                 state = 34;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F189", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 34; goto case 34; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F189", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F189", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -465,7 +463,7 @@ namespace Mapping
                                 state = 37;
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F65", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 37; goto case 37; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F65", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F65", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 								
@@ -475,7 +473,7 @@ namespace Mapping
                                 // 0, so further MoveNext calls return false.
                                 if (!Functions.Core.Exists(Functions.Core.FilterElements("F355_4", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename)))))
                                 { state = 0; return false; }
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_4", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"),Functions.Core.Box(CoreTypes.NodeToString((Mapforce.IMFNode)(Functions.Core.First(Functions.Core.FilterElements("F355_4", (Mapforce.IMFNode)(Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 								

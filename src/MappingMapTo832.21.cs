@@ -30,7 +30,7 @@ namespace Mapping
 									// passed in as a prefiltered sequence.
 									case 1:
 										state = 2;
-										current = Core.CreateElement(Core.CreateQName("F688", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F688", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F688", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F688", closure.var1_current)))));
 										pos++;
 										return true;
 									case 2:
@@ -40,7 +40,7 @@ namespace Mapping
 										// any further nodes are ignored.
 										if (Core.Exists(closure.var2_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -52,7 +52,7 @@ namespace Mapping
 										state = 4;
 										if (Core.Exists(closure.var3_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -64,7 +64,7 @@ namespace Mapping
 											// The value is parsed as a decimal and formatted again
 											// rather than copied as text, so the source must hold
 											// a number.
-											current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -73,7 +73,7 @@ namespace Mapping
 										state = 6;
 										if (Core.Exists(closure.var5_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -85,7 +85,7 @@ namespace Mapping
 										state = -1;
 										if (Core.Exists(closure.var6_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -156,14 +156,14 @@ namespace Mapping
 										// FilterElements searches the current node by name. This
 										// element is created even when the caller supplied no
 										// separate sequence for it.
-										current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))));
 										pos++;
 										return true;
 									case 2:
 										state = 3;
 										if (Core.Exists(closure.var2_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -177,7 +177,7 @@ namespace Mapping
 										state = -1;
 										if (Core.Exists(closure.var3_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -235,14 +235,14 @@ namespace Mapping
 										state = 2;
 										// The mandatory leading element is read from the current
 										// node itself.
-										current = Core.CreateElement(Core.CreateQName("F771", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F771", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F771", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F771", closure.var1_current)))));
 										pos++;
 										return true;
 									case 2:
 										state = 3;
 										if (Core.Exists(closure.var2_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F767", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F767", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -252,7 +252,7 @@ namespace Mapping
 										state = 4;
 										if (Core.Exists(closure.var3_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -264,7 +264,7 @@ namespace Mapping
 										state = -1;
 										if (Core.Exists(closure.var4_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F687", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F687", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -346,14 +346,14 @@ namespace Mapping
 								{
 									case 1:
 										state = 2;
-										current = Core.CreateElement(Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F248", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F248", closure.var1_current)))));
 										pos++;
 										return true;
 									case 2:
 										state = 3;
 										if (Core.Exists(closure.var2_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F1300", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F1300", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -363,7 +363,7 @@ namespace Mapping
 										state = 4;
 										if (Core.Exists(closure.var3_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -373,7 +373,7 @@ namespace Mapping
 										state = 5;
 										if (Core.Exists(closure.var4_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F1301", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F1301", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -386,7 +386,7 @@ namespace Mapping
 											// The numeric fields F610, F332, F359 and F339 go
 											// through decimal parsing and formatting. The other
 											// fields are copied as text.
-											current = Core.CreateElement(Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -396,7 +396,7 @@ namespace Mapping
 										state = 7;
 										if (Core.Exists(closure.var6_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -406,7 +406,7 @@ namespace Mapping
 										state = 8;
 										if (Core.Exists(closure.var7_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -416,7 +416,7 @@ namespace Mapping
 										state = 9;
 										if (Core.Exists(closure.var8_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -426,7 +426,7 @@ namespace Mapping
 										state = 10;
 										if (Core.Exists(closure.var9_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -449,7 +449,7 @@ namespace Mapping
 										{
 											// Each repetition formats the node it is positioned
 											// on, so the elements keep their source order.
-											current = Core.CreateElement(Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)))));
+											current = Core.CreateElement(Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)))));
 											pos++;
 											return true;
 										}
@@ -466,7 +466,7 @@ namespace Mapping
 										var10_filter_elements_nodename = null;
 										if (Core.Exists(closure.var11_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -476,7 +476,7 @@ namespace Mapping
 										state = 14;
 										if (Core.Exists(closure.var12_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -486,7 +486,7 @@ namespace Mapping
 										state = 15;
 										if (Core.Exists(closure.var13_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F770", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F770", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -496,7 +496,7 @@ namespace Mapping
 										state = -1;
 										if (Core.Exists(closure.var14_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -564,14 +564,14 @@ namespace Mapping
 								{
 									case 1:
 										state = 2;
-										current = Core.CreateElement(Core.CreateQName("F290", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F290", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F290", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Dalnezo.Functions.Core.FilterElements("F290", closure.var1_current)))));
 										pos++;
 										return true;
 									case 2:
 										state = 3;
 										if (Core.Exists(closure.var2_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F432", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F432", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -584,7 +584,7 @@ namespace Mapping
 											// The text is parsed as a date and formatted again, so
 											// the source value must be in a form ParseDate
 											// accepts.
-											current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -594,7 +594,7 @@ namespace Mapping
 										state = 5;
 										if (Core.Exists(closure.var4_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F292", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F292", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 											pos++;
 											return true;
 										}
@@ -606,7 +606,7 @@ namespace Mapping
 										{
 											// The decimal is reformatted just like the numeric
 											// fields in the other groups.
-											current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+											current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 											pos++;
 											return true;
 										}
@@ -616,7 +616,7 @@ namespace Mapping
 										state = -1;
 										if (Core.Exists(closure.var6_filter_elements_nodename))
 										{
-											current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+											current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 											pos++;
 											return true;
 										}

@@ -2,7 +2,6 @@ namespace Mapping {
     using System.Collections;
     using Dalnezo.Types;
     using Dalnezo.Xml;
-    using Dalnezo.Xsd;
     
     public partial class MappingMapTo832 : global::Dalnezo.TraceProvider
     {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlDom;
 using MF = Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 
@@ -40,7 +39,7 @@ namespace Mapping
                             state = 2;
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F366", closure.var1_current)))
 									)
@@ -64,7 +63,7 @@ namespace Mapping
                             // source sequence holds several.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var2_filter_elements_nodename))
 									)
@@ -80,7 +79,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var3_filter_elements_nodename))
 									)
@@ -96,7 +95,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 									)
@@ -112,7 +111,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var5_filter_elements_nodename))
 									)
@@ -130,7 +129,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
@@ -232,7 +231,7 @@ namespace Mapping
                             state = 2;
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))
 									)
@@ -257,7 +256,7 @@ namespace Mapping
                             // parse as a date is left to ParseDate to handle.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DateToString(
 											CoreTypes.ParseDate(
@@ -279,7 +278,7 @@ namespace Mapping
                             // F337 gets a normalised time string.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.TimeToString(
 											CoreTypes.ParseTime(
@@ -299,7 +298,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var4_filter_elements_nodename))
 									)
@@ -318,7 +317,7 @@ namespace Mapping
                             // is not a valid decimal is left to ParseDecimal to handle.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -338,7 +337,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
@@ -356,7 +355,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var7_filter_elements_nodename))
 									)
@@ -454,7 +453,7 @@ namespace Mapping
                             // use one caller-supplied name for their F380-derived amount.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("PKL", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("PKL", "http://www.galtarix.com/2014/edixml"),
 									new seq73_join(
 										closure.var1_first, 
 										closure.var2_create_qname, 
@@ -484,7 +483,7 @@ namespace Mapping
                             // sequence.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"),
 									new seq74_join(
 										closure.var11_filter_elements_nodename, 
 										closure.var2_create_qname
@@ -586,7 +585,7 @@ namespace Mapping
                             state = 2;
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F235", closure.var1_first)))
 									)
@@ -597,7 +596,7 @@ namespace Mapping
                             state = 3;
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F234", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F234", closure.var1_first)))
 									)
@@ -608,7 +607,7 @@ namespace Mapping
                             state = 4;
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F355_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F355_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F355_1", closure.var1_first)))
 									)
@@ -645,7 +644,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -665,7 +664,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -685,7 +684,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F677", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F677", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -708,7 +707,7 @@ namespace Mapping
                             // qualifier-and-value pairs keep their alternating order.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F355_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F355_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var6_filter_elements_nodename))
 									)
@@ -724,7 +723,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F384", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F384", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -744,7 +743,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F355_3", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F355_3", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var8_filter_elements_nodename))
 									)
@@ -760,7 +759,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F385", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F385", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -782,7 +781,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F355_4", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F355_4", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(closure.var10_filter_elements_nodename))
 									)
@@ -876,7 +875,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F687", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F687", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F687", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
@@ -892,7 +891,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F236", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F236", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F236", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
@@ -910,7 +909,7 @@ namespace Mapping
                             // and F639 copy their text unchanged.
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -952,7 +951,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F355", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
@@ -968,7 +967,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F648", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F648", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F648", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)
@@ -984,7 +983,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F649", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F649", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -1004,7 +1003,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -1026,7 +1025,7 @@ namespace Mapping
                             }
                             current = 
 								Core.CreateElement(
-									Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString((MF.IMFNode)Core.First(Core.FilterElements("F639", (MF.IMFNode)Core.First(closure.var1_filter_elements_nodename))))
 									)

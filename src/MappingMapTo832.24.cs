@@ -4,7 +4,6 @@ using Dalnezo.Xml;
 using Dalnezo;
 using System.Collections;
 using Dalnezo.Functions;
-using Dalnezo.Schemas;
 
 namespace Mapping
 {

@@ -5,12 +5,8 @@ namespace Mapping
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.Collections;
-	using Dalnezo.Exceptions;
-	using Dalnezo.Primitives;
-	using Dalnezo.Conversion;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using zalvoVan.Inbound.CSV.Parse;
 
 	public partial class MappingMapTo832 : Dalnezo.TraceProvider
 	{
@@ -36,7 +32,7 @@ namespace Mapping
 								// ST is always written first, and it uses the same qualified name
 								// (var2_create_qname) that SE receives at the end. Both come from
 								// the closure, so they are built from the same shared name.
-								this.current = Core.CreateElement(Core.CreateQName("ST", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq7_seq_(this.closure.var1_first, this.closure.var2_create_qname));
+								this.current = Core.CreateElement(Core.CreateQName("ST", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq7_seq_(this.closure.var1_first, this.closure.var2_create_qname));
 								// pos counts the elements returned so far and goes up exactly once
 								// for each element.
 								this.pos++;
@@ -45,7 +41,7 @@ namespace Mapping
 								this.state = 3;
 								// BCT is always emitted exactly once, built from the closure's
 								// first BCT source node and its pre-filtered field sequences.
-								this.current = Core.CreateElement(Core.CreateQName("BCT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq8_join(this.closure.var3_first, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("BCT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq8_join(this.closure.var3_first, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
 								this.pos++;
 								return true;
 
@@ -69,7 +65,7 @@ namespace Mapping
 								// The field caches are rebuilt for each source segment, so every
 								// output element reads only the fields of its own segment.
 								this.var15_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F363", (IMFNode)this.var14_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("NTE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq9_join(this.var15_filter_elements_nodename, (IMFNode)this.var14_filter_elements_nodename.Current));
+								this.current = Core.CreateElement(Core.CreateQName("NTE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq9_join(this.var15_filter_elements_nodename, (IMFNode)this.var14_filter_elements_nodename.Current));
 								this.pos++;
 								return true;
 							case 5:
@@ -97,7 +93,7 @@ namespace Mapping
 								this.var23_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F649", (IMFNode)this.var16_filter_elements_nodename.Current));
 								this.var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (IMFNode)this.var16_filter_elements_nodename.Current));
 								this.var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F648", (IMFNode)this.var16_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("CTP", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq10_join(this.var17_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename, this.var24_filter_elements_nodename, this.var19_filter_elements_nodename, this.var25_filter_elements_nodename, this.var23_filter_elements_nodename, this.var18_filter_elements_nodename, this.var22_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("CTP", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq10_join(this.var17_filter_elements_nodename, this.var21_filter_elements_nodename, this.var20_filter_elements_nodename, this.var24_filter_elements_nodename, this.var19_filter_elements_nodename, this.var25_filter_elements_nodename, this.var23_filter_elements_nodename, this.var18_filter_elements_nodename, this.var22_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 8:
@@ -115,7 +111,7 @@ namespace Mapping
 								}
 								this.var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode)this.var26_filter_elements_nodename.Current));
 								this.var28_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode)this.var26_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq11_join((IMFNode)this.var26_filter_elements_nodename.Current, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq11_join((IMFNode)this.var26_filter_elements_nodename.Current, this.var27_filter_elements_nodename, this.var28_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 11:
@@ -136,7 +132,7 @@ namespace Mapping
 								this.var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode)this.var29_filter_elements_nodename.Current));
 								this.var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode)this.var29_filter_elements_nodename.Current));
 								this.var34_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode)this.var29_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq12_join((IMFNode)this.var29_filter_elements_nodename.Current, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var32_filter_elements_nodename, this.var34_filter_elements_nodename, this.var33_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("PER", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq12_join((IMFNode)this.var29_filter_elements_nodename.Current, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var32_filter_elements_nodename, this.var34_filter_elements_nodename, this.var33_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 14:
@@ -158,7 +154,7 @@ namespace Mapping
 								this.var39_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1251", (IMFNode)this.var35_filter_elements_nodename.Current));
 								this.var40_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode)this.var35_filter_elements_nodename.Current));
 								this.var41_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1250", (IMFNode)this.var35_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq13_join((IMFNode)this.var35_filter_elements_nodename.Current, this.var36_filter_elements_nodename, this.var38_filter_elements_nodename, this.var40_filter_elements_nodename, this.var37_filter_elements_nodename, this.var41_filter_elements_nodename, this.var39_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq13_join((IMFNode)this.var35_filter_elements_nodename.Current, this.var36_filter_elements_nodename, this.var38_filter_elements_nodename, this.var40_filter_elements_nodename, this.var37_filter_elements_nodename, this.var41_filter_elements_nodename, this.var39_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 17:
@@ -179,7 +175,7 @@ namespace Mapping
 								this.var45_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F522", (IMFNode)this.var42_filter_elements_nodename.Current));
 								this.var46_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (IMFNode)this.var42_filter_elements_nodename.Current));
 								this.var47_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F610", (IMFNode)this.var42_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("CTB", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq14_join((IMFNode)this.var42_filter_elements_nodename.Current, this.var43_filter_elements_nodename, this.var44_filter_elements_nodename, this.var46_filter_elements_nodename, this.var45_filter_elements_nodename, this.var47_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("CTB", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq14_join((IMFNode)this.var42_filter_elements_nodename.Current, this.var43_filter_elements_nodename, this.var44_filter_elements_nodename, this.var46_filter_elements_nodename, this.var45_filter_elements_nodename, this.var47_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 20:
@@ -217,7 +213,7 @@ namespace Mapping
 								// These caches are passed in constructor parameter order, not
 								// creation order. With twenty same-typed arguments, a swap
 								// compiles silently and puts data into the wrong CUR element.
-								this.current = Core.CreateElement(Core.CreateQName("CUR", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq15_join((IMFNode)this.var48_filter_elements_nodename.Current, this.var49_filter_elements_nodename, this.var58_filter_elements_nodename, this.var67_filter_elements_nodename, this.var63_filter_elements_nodename, this.var53_filter_elements_nodename, this.var57_filter_elements_nodename, this.var62_filter_elements_nodename, this.var56_filter_elements_nodename, this.var66_filter_elements_nodename, this.var52_filter_elements_nodename, this.var65_filter_elements_nodename, this.var61_filter_elements_nodename, this.var55_filter_elements_nodename, this.var60_filter_elements_nodename, this.var51_filter_elements_nodename, this.var64_filter_elements_nodename, this.var50_filter_elements_nodename, this.var54_filter_elements_nodename, this.var59_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("CUR", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq15_join((IMFNode)this.var48_filter_elements_nodename.Current, this.var49_filter_elements_nodename, this.var58_filter_elements_nodename, this.var67_filter_elements_nodename, this.var63_filter_elements_nodename, this.var53_filter_elements_nodename, this.var57_filter_elements_nodename, this.var62_filter_elements_nodename, this.var56_filter_elements_nodename, this.var66_filter_elements_nodename, this.var52_filter_elements_nodename, this.var65_filter_elements_nodename, this.var61_filter_elements_nodename, this.var55_filter_elements_nodename, this.var60_filter_elements_nodename, this.var51_filter_elements_nodename, this.var64_filter_elements_nodename, this.var50_filter_elements_nodename, this.var54_filter_elements_nodename, this.var59_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 23:
@@ -248,7 +244,7 @@ namespace Mapping
 								this.var81_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F446", (IMFNode)this.var68_filter_elements_nodename.Current));
 								this.var82_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F370", (IMFNode)this.var68_filter_elements_nodename.Current));
 								this.var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F954", (IMFNode)this.var68_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("ITD", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq16_join(this.var69_filter_elements_nodename, this.var76_filter_elements_nodename, this.var75_filter_elements_nodename, this.var82_filter_elements_nodename, this.var74_filter_elements_nodename, this.var81_filter_elements_nodename, this.var73_filter_elements_nodename, this.var80_filter_elements_nodename, this.var72_filter_elements_nodename, this.var79_filter_elements_nodename, this.var71_filter_elements_nodename, this.var77_filter_elements_nodename, this.var78_filter_elements_nodename, this.var70_filter_elements_nodename, this.var83_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("ITD", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq16_join(this.var69_filter_elements_nodename, this.var76_filter_elements_nodename, this.var75_filter_elements_nodename, this.var82_filter_elements_nodename, this.var74_filter_elements_nodename, this.var81_filter_elements_nodename, this.var73_filter_elements_nodename, this.var80_filter_elements_nodename, this.var72_filter_elements_nodename, this.var79_filter_elements_nodename, this.var71_filter_elements_nodename, this.var77_filter_elements_nodename, this.var78_filter_elements_nodename, this.var70_filter_elements_nodename, this.var83_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 26:
@@ -265,7 +261,7 @@ namespace Mapping
 									continue;
 								}
 								this.var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F373", (IMFNode)this.var84_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("LDT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq17_join((IMFNode)this.var84_filter_elements_nodename.Current, this.var85_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("LDT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq17_join((IMFNode)this.var84_filter_elements_nodename.Current, this.var85_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 29:
@@ -293,7 +289,7 @@ namespace Mapping
 								this.var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F332", (IMFNode)this.var86_filter_elements_nodename.Current));
 								this.var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F770", (IMFNode)this.var86_filter_elements_nodename.Current));
 								this.var98_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F378", (IMFNode)this.var86_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("SAC", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq18_join((IMFNode)this.var86_filter_elements_nodename.Current, this.var87_filter_elements_nodename, this.var89_filter_elements_nodename, this.var94_filter_elements_nodename, this.var88_filter_elements_nodename, this.var98_filter_elements_nodename, this.var96_filter_elements_nodename, this.var93_filter_elements_nodename, this.var95_filter_elements_nodename, this.var92_filter_elements_nodename, this.var91_filter_elements_nodename, this.var97_filter_elements_nodename, this.var90_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("SAC", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq18_join((IMFNode)this.var86_filter_elements_nodename.Current, this.var87_filter_elements_nodename, this.var89_filter_elements_nodename, this.var94_filter_elements_nodename, this.var88_filter_elements_nodename, this.var98_filter_elements_nodename, this.var96_filter_elements_nodename, this.var93_filter_elements_nodename, this.var95_filter_elements_nodename, this.var92_filter_elements_nodename, this.var91_filter_elements_nodename, this.var97_filter_elements_nodename, this.var90_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 32:
@@ -308,7 +304,7 @@ namespace Mapping
 									this.state = 36;
 									continue;
 								}
-								this.current = Core.CreateElement(Core.CreateQName("FOB", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq19_join(this.closure.var99_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("FOB", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq19_join(this.closure.var99_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 36:
@@ -330,7 +326,7 @@ namespace Mapping
 								this.var103_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355", (IMFNode)this.var100_filter_elements_nodename.Current));
 								this.var104_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (IMFNode)this.var100_filter_elements_nodename.Current));
 								this.var105_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F417", (IMFNode)this.var100_filter_elements_nodename.Current));
-								this.current = Core.CreateElement(Core.CreateQName("G93", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq20_join(this.var105_filter_elements_nodename, this.var104_filter_elements_nodename, this.var103_filter_elements_nodename, this.var102_filter_elements_nodename, this.var101_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("G93", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq20_join(this.var105_filter_elements_nodename, this.var104_filter_elements_nodename, this.var103_filter_elements_nodename, this.var102_filter_elements_nodename, this.var101_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 38:
@@ -357,7 +353,7 @@ namespace Mapping
 								this.var111_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F93", this.var108_first));
 								this.var112_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", this.var108_first));
 								this.var113_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", this.var108_first));
-								this.current = Core.CreateElement(Core.CreateQName("LoopN1", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq21_join(this.var108_first, this.var111_filter_elements_nodename, this.var113_filter_elements_nodename, this.var112_filter_elements_nodename, this.var109_filter_elements_nodename, this.var110_filter_elements_nodename, (IMFNode)this.var106_filter_elements_nodename.Current, this.var107_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("LoopN1", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq21_join(this.var108_first, this.var111_filter_elements_nodename, this.var113_filter_elements_nodename, this.var112_filter_elements_nodename, this.var109_filter_elements_nodename, this.var110_filter_elements_nodename, (IMFNode)this.var106_filter_elements_nodename.Current, this.var107_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 41:
@@ -381,8 +377,8 @@ namespace Mapping
 								// These qualified names are built once for each line loop, and
 								// seq29_join uses them when it creates the product ID qualifier
 								// and value elements.
-								this.var118_create_qname = Core.CreateQName("F234_01", @"http://www.kofax.com/2014/edixml");
-								this.var119_create_qname = Core.CreateQName("F235_01", @"http://www.kofax.com/2014/edixml");
+								this.var118_create_qname = Core.CreateQName("F234_01", @"http://www.galtarix.com/2014/edixml");
+								this.var119_create_qname = Core.CreateQName("F235_01", @"http://www.galtarix.com/2014/edixml");
 								this.var120_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("G53", (IMFNode)this.var114_filter_elements_nodename.Current));
 								this.var121_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("G55", (IMFNode)this.var114_filter_elements_nodename.Current));
 								this.var122_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("FOB", (IMFNode)this.var114_filter_elements_nodename.Current));
@@ -426,7 +422,7 @@ namespace Mapping
 								// Swapping two still compiles but writes one field's values into
 								// another field, so they must match the seq29_join constructor
 								// parameter by parameter.
-								this.current = Core.CreateElement(Core.CreateQName("LoopLIN", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq29_join(this.var128_filter_elements_nodename, this.var119_create_qname, this.var125_first, this.var118_create_qname, this.var143_filter_elements_nodename, this.var139_filter_elements_nodename, this.var134_filter_elements_nodename, this.var126_filter_elements_nodename, this.var148_filter_elements_nodename, this.var142_filter_elements_nodename, this.var133_filter_elements_nodename, this.var147_filter_elements_nodename, this.var149_filter_elements_nodename, this.var140_filter_elements_nodename, this.var132_filter_elements_nodename, this.var151_filter_elements_nodename, this.var146_filter_elements_nodename, this.var138_filter_elements_nodename, this.var131_filter_elements_nodename, this.var145_filter_elements_nodename, this.var144_filter_elements_nodename, this.var137_filter_elements_nodename, this.var129_filter_elements_nodename, this.var135_filter_elements_nodename, this.var152_filter_elements_nodename, this.var141_filter_elements_nodename, this.var130_filter_elements_nodename, this.var127_filter_elements_nodename, this.var150_filter_elements_nodename, this.var136_filter_elements_nodename, this.var154_filter_elements_nodename, this.var153_filter_elements_nodename, this.var120_filter_elements_nodename, (IMFNode)this.var114_filter_elements_nodename.Current, this.var116_filter_elements_nodename, this.var115_filter_elements_nodename, this.var122_filter_elements_nodename, this.var117_filter_elements_nodename, this.var123_filter_elements_nodename, this.var121_filter_elements_nodename, this.var124_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("LoopLIN", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq29_join(this.var128_filter_elements_nodename, this.var119_create_qname, this.var125_first, this.var118_create_qname, this.var143_filter_elements_nodename, this.var139_filter_elements_nodename, this.var134_filter_elements_nodename, this.var126_filter_elements_nodename, this.var148_filter_elements_nodename, this.var142_filter_elements_nodename, this.var133_filter_elements_nodename, this.var147_filter_elements_nodename, this.var149_filter_elements_nodename, this.var140_filter_elements_nodename, this.var132_filter_elements_nodename, this.var151_filter_elements_nodename, this.var146_filter_elements_nodename, this.var138_filter_elements_nodename, this.var131_filter_elements_nodename, this.var145_filter_elements_nodename, this.var144_filter_elements_nodename, this.var137_filter_elements_nodename, this.var129_filter_elements_nodename, this.var135_filter_elements_nodename, this.var152_filter_elements_nodename, this.var141_filter_elements_nodename, this.var130_filter_elements_nodename, this.var127_filter_elements_nodename, this.var150_filter_elements_nodename, this.var136_filter_elements_nodename, this.var154_filter_elements_nodename, this.var153_filter_elements_nodename, this.var120_filter_elements_nodename, (IMFNode)this.var114_filter_elements_nodename.Current, this.var116_filter_elements_nodename, this.var115_filter_elements_nodename, this.var122_filter_elements_nodename, this.var117_filter_elements_nodename, this.var123_filter_elements_nodename, this.var121_filter_elements_nodename, this.var124_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 44:
@@ -446,7 +442,7 @@ namespace Mapping
 								}
 								// This creates the F380 name that seq72_join uses inside the
 								// packaging element.
-								this.var156_create_qname = Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml");
+								this.var156_create_qname = Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml");
 								this.var157_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("CTP", (IMFNode)this.var155_filter_elements_nodename.Current));
 								// Only the first PKL in each LoopPKL supplies the packaging
 								// fields. The CTP children of the same loop are passed along
@@ -460,7 +456,7 @@ namespace Mapping
 								this.var164_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F65", this.var158_first));
 								this.var165_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F384", this.var158_first));
 								this.var166_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F355_3", this.var158_first));
-								this.current = Core.CreateElement(Core.CreateQName("LoopPKL", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq72_join(this.var158_first, this.var156_create_qname, this.var164_filter_elements_nodename, this.var161_filter_elements_nodename, this.var163_filter_elements_nodename, this.var160_filter_elements_nodename, this.var165_filter_elements_nodename, this.var166_filter_elements_nodename, this.var159_filter_elements_nodename, this.var162_filter_elements_nodename, this.var157_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("LoopPKL", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq72_join(this.var158_first, this.var156_create_qname, this.var164_filter_elements_nodename, this.var161_filter_elements_nodename, this.var163_filter_elements_nodename, this.var160_filter_elements_nodename, this.var165_filter_elements_nodename, this.var166_filter_elements_nodename, this.var159_filter_elements_nodename, this.var162_filter_elements_nodename, this.var157_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 47:
@@ -469,7 +465,7 @@ namespace Mapping
 								this.var155_filter_elements_nodename = null;
 								// CTT is always written once, even when the source has no line
 								// loops, and it takes its values from the closure.
-								this.current = Core.CreateElement(Core.CreateQName("CTT", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq75_join(this.closure.var167_first, this.closure.var168_filter_elements_nodename, this.closure.var169_filter_elements_nodename, this.closure.var170_filter_elements_nodename, this.closure.var171_filter_elements_nodename, this.closure.var172_filter_elements_nodename, this.closure.var173_filter_elements_nodename));
+								this.current = Core.CreateElement(Core.CreateQName("CTT", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq75_join(this.closure.var167_first, this.closure.var168_filter_elements_nodename, this.closure.var169_filter_elements_nodename, this.closure.var170_filter_elements_nodename, this.closure.var171_filter_elements_nodename, this.closure.var172_filter_elements_nodename, this.closure.var173_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 49:
@@ -478,7 +474,7 @@ namespace Mapping
 								this.state = 0;
 								// SE is the last element of the transaction and closes what ST
 								// opened.
-								this.current = Core.CreateElement(Core.CreateQName("SE", @"http://www.kofax.com/2014/edixml"), new MappingMapTo832.seq76_seq_(this.closure.var174_first, this.closure.var2_create_qname));
+								this.current = Core.CreateElement(Core.CreateQName("SE", @"http://www.galtarix.com/2014/edixml"), new MappingMapTo832.seq76_seq_(this.closure.var174_first, this.closure.var2_create_qname));
 								this.pos++;
 								return true;
 						}

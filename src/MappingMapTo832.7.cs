@@ -1,12 +1,9 @@
 using System.Xml.Schema;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
-using Dalnezo.CoreTypes;
 using Dalnezo.Functions;
 using Dalnezo;
 
@@ -21,7 +18,6 @@ namespace Mapping
 		{
 			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
 			{
-				private System.Collections.IEnumerator var2_filter_elements_nodename;
 				/// <summary>
 				/// This releases the source enumerator held between calls and drops the reference
 				/// to it.
@@ -138,7 +134,7 @@ namespace Mapping
 						// holding that child's string value. With three F166 children the sequence
 						// yields three elements, seen at Position 1, 2 and 3.
 						current = 
-							Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166","http://www.kofax.com/2014/edixml"),
+							Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"),
 							Dalnezo.Functions.Core.Box(
 								Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 						pos ++;
@@ -238,7 +234,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 4;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F19",
@@ -252,7 +248,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 7;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F156",
@@ -266,7 +262,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 10;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F116",
@@ -280,7 +276,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 13;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F26",
@@ -294,7 +290,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									goto case 16;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F309",
@@ -310,7 +306,7 @@ namespace Mapping
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
 									continue;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F310",
@@ -401,7 +397,7 @@ namespace Mapping
 								// F128 has no existence check, unlike the fields after it, so this
 								// element always comes first in the output.
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F128",closure.var1_current)))));
@@ -414,7 +410,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos ++;
@@ -426,7 +422,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									continue;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos ++;
@@ -514,7 +510,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F366",closure.var1_current)))));
@@ -525,7 +521,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename))
 									goto case 5;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos ++;
@@ -535,7 +531,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename))
 									goto case 8;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 								pos ++;
@@ -545,7 +541,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos ++;
@@ -555,7 +551,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 									goto case 14;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos ++;
@@ -567,7 +563,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									continue;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos ++;
@@ -656,7 +652,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 								Dalnezo.Functions.Core.FilterElements("F374",closure.var1_current)))));
@@ -670,7 +666,7 @@ namespace Mapping
 								// carries the library's date form and not the source text as
 								// written.
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.DateToString(
 								Dalnezo.CoreTypes.ParseDate(
@@ -684,7 +680,7 @@ namespace Mapping
 								// The text is parsed as a time and written back out, for the same
 								// reason as F373.
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.TimeToString(
 								Dalnezo.CoreTypes.ParseTime(
@@ -696,7 +692,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 									goto case 11;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos ++;
@@ -709,7 +705,7 @@ namespace Mapping
 								// output holds the value as the library formats it and not the
 								// source text.
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(
@@ -721,7 +717,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 									goto case 17;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos ++;
@@ -733,7 +729,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 									continue;
 								current = 
-									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251","http://www.kofax.com/2014/edixml"),
+									Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(
 										Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos ++;

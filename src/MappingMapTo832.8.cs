@@ -5,7 +5,6 @@ using System.Collections;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using _user_ = Dalnezo.User.Mapforce;
 
 namespace Mapping
 {

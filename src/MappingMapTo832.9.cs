@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using xs = Dalnezo.Types.SchemaTypes;
 using Dalnezo.Mapforce;
 
 

@@ -68,7 +68,7 @@ namespace Mapping
 		{
 			this.WriteTrace("Parsing Text...\n");
 			
-			Mapping.X12_Envelope.X12_EnvelopeDocument var0_inputdoc_832 = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+			X12_Envelope.X12_EnvelopeDocument var0_inputdoc_832 = new X12_Envelope.X12_EnvelopeDocument();
 			// The input is decoded as ISO-8859-1, which maps every byte to a character, so
 			// non-ASCII bytes in the EDI text do not cause decoding failures.
 			var0_inputdoc_832.SetEncoding("ISO-8859-1", false, false);

@@ -53,5 +53,20 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2024-04-08", "2024-04-12" }, Jobs.Values(Jobs.Children(lin, "LoopFST")[1], "F373"));
 			Assert.Equal("0", Jobs.Values(Jobs.Child(messages[1], "CTT"), "F347").Single());
 		}
+
+		[Fact]
+		public void MapTo832CopiesPriceSalesCatalog()
+		{
+			XElement[] messages = Jobs.Run("MapTo832", "832.edi", "Message_832");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "PC", "CAT-2024-Q2", "00" }, new[] { "F683", "F684_1", "F353" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BCT"), n).Single()));
+			Assert.Equal(new[] { "PRICES VALID WHILE SUPPLIES LAST", "ALL PRICES IN US DOLLARS" }, Jobs.Children(messages[0], "NTE").Select(n => Jobs.Values(n, "F3").Single()));
+			Assert.Equal("18.4", Jobs.Values(Jobs.Child(messages[0], "CTP"), "F212").Single());
+			Assert.Equal("2024-04-01", Jobs.Values(Jobs.Child(messages[0], "DTM"), "F373").Single());
+			XElement lin = Jobs.Children(messages[0], "LoopLIN").First();
+			Assert.Equal(new[] { "6", "4" }, Jobs.Values(Jobs.Child(lin, "G55"), "F878"));
+			Assert.Equal(new[] { "2.49", "21.6", "1.29" }, Jobs.Children(messages[0], "LoopLIN").SelectMany(l => Jobs.Children(l, "LoopCTP")).Select(c => Jobs.Values(Jobs.Child(c, "CTP"), "F212").Single()));
+			Assert.Equal("RC", Jobs.Values(Jobs.Child(messages[1], "BCT"), "F683").Single());
+		}
 	}
 }
