@@ -58,7 +58,7 @@ namespace Mapping
 							// The output order is fixed. First one DSB, then every DTP child of
 							// var9_current in document order, then every AD1 child. Moving a case
 							// changes the element order in the produced XML.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DSB", "http://www.kofax.com/2014/edixml"), new seq47_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DSB", "http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)); 
 							// pos counts the elements yielded so far and is exposed through
 							// Position.
 							pos++;
@@ -75,7 +75,7 @@ namespace Mapping
 							if (!var10_filter_elements_nodename.MoveNext())
 							{ state = 4; break; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq48_seq_((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq48_seq_((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current)); 
 							pos++;
 							state = 3;
 							return true;
@@ -100,7 +100,7 @@ namespace Mapping
 							// Each input AD1 node gives exactly one output AD1. Its F426 value
 							// comes straight from the node, and the three optional values come
 							// from the caches built just above.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("AD1", "http://www.kofax.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("AD1", "http://www.galtarix.com/2014/edixml"), new seq49_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var14_filter_elements_nodename)); 
 							pos++;
 							state = 6;
 							return true;
@@ -192,7 +192,7 @@ namespace Mapping
 							// F1146 is emitted with no Exists check, so the DSB segment always
 							// gets this element, whether or not the input has it. Only the first
 							// matching child is used.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1146", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1146", closure.var1_first))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1146", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1146", closure.var1_first))))); 
 							pos++;
 							state = 2;
 							return true;
@@ -209,7 +209,7 @@ namespace Mapping
 							// DecimalToString, not copied as text. Their output is the decimal's
 							// string form, and the input text must parse as a decimal. All other
 							// fields are carried over as node text.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
 							pos++;
 							state = 5;
 							return true;
@@ -218,7 +218,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1149", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1149", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
 							pos++;
 							state = 8;
 							return true;
@@ -227,7 +227,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1154", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
 							pos++;
 							state = 11;
 							return true;
@@ -236,7 +236,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1161", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1161", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))); 
 							pos++;
 							state = 14;
 							return true;
@@ -245,7 +245,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))))); 
 							pos++;
 							state = 17;
 							return true;
@@ -254,7 +254,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename)))); 
 							pos++;
 							state = 20;
 							return true;
@@ -266,7 +266,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 							{ state = 0; return false; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1137", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename)))); 
 							pos++;
 							state = 0;
 							return true;
@@ -336,19 +336,19 @@ namespace Mapping
 							// All three DTP fields are emitted unconditionally, in the fixed order
 							// F374, F1250, F1251. Each takes the first matching child of the
 							// current DTP node.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F374", closure.var1_current))))); 
 							pos++;
 							state = 2;
 							return true;
 						case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", closure.var1_current))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1250", closure.var1_current))))); 
 							pos++;
 							state = 3;
 							return true;
 						case 3:
 							state = 0;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", closure.var1_current))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1251", closure.var1_current))))); 
 							pos++;
 							state = 0;
 							return true;
@@ -422,7 +422,7 @@ namespace Mapping
 						switch (state)
 						{
 						case 1:
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F426", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F426", closure.var1_current))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F426", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F426", closure.var1_current))))); 
 							pos++;
 							state = 2;
 							return true;
@@ -434,7 +434,7 @@ namespace Mapping
 							// Within AD1, F782 is normalised as a decimal. F1129 and F594 are
 							// copied as text, and each of the three is emitted only if it is
 							// present.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
 							pos++;
 							state = 5;
 							return true;
@@ -443,7 +443,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1129", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1129", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
 							pos++;
 							state = 8;
 							return true;
@@ -452,7 +452,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 							{ state = 0; return false; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F594", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F594", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
 							pos++;
 							state = 0;
 							return true;
@@ -537,7 +537,7 @@ namespace Mapping
 							// PER is always emitted first. N3 follows only when var7 is non-empty,
 							// and N4 only when var8 is non-empty. Both of those segments are built
 							// from the same sequences that gate them.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq51_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)); 
 							pos++;
 							state = 2;
 							return true;
@@ -548,7 +548,7 @@ namespace Mapping
 
 							// seq52_map reads only the first node of var7. This is safe here
 							// because Exists has just confirmed that var7 is not empty.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq52_map(closure.var7_filter_elements_nodename)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq52_map(closure.var7_filter_elements_nodename)); 
 							pos++;
 							state = 5;
 							return true;
@@ -557,7 +557,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var8_filter_elements_nodename))
 							{ state = 0; return false; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var8_filter_elements_nodename)); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var8_filter_elements_nodename)); 
 							pos++;
 							state = 0;
 							return true;
@@ -634,7 +634,7 @@ namespace Mapping
 							// F366 is always emitted. The five later contact fields are optional,
 							// and each is taken from the first node of its sequence. The _1 and _2
 							// pairs stay in that order.
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_first))))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_first))))); 
 							pos++;
 							state = 2;
 							return true;
@@ -643,7 +643,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var2_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))); 
 							pos++;
 							state = 5;
 							return true;
@@ -652,7 +652,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var3_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename)))); 
 							pos++;
 							state = 8;
 							return true;
@@ -661,7 +661,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename)))); 
 							pos++;
 							state = 11;
 							return true;
@@ -670,7 +670,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								break;
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename)))); 
 							pos++;
 							state = 14;
 							return true;
@@ -679,7 +679,7 @@ namespace Mapping
 							if (!Functions.Core.Exists(closure.var6_filter_elements_nodename))
 							{ state = 0; return false; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename)))); 
 							pos++;
 							state = 0;
 							return true;
@@ -757,7 +757,7 @@ namespace Mapping
 							if (!var2_filter_elements_nodename.MoveNext())
 							{ state = 3; break; }
 
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))); 
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))); 
 							pos++;
 							state = 2;
 							return true;

@@ -1,15 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Data;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Xml.Schema;
-using Dalnezo.Xml.XmlProcessingInstructions;
-using Dalnezo.Xml.Dom;
-using CoreTypes=Dalnezo.Types.CoreFunctions;
 using Dalnezo.Functions;
 using g0 = Dalnezo.Functions.Core;
 

@@ -22,19 +22,19 @@ namespace Mapping
 						{
 							case 1: 
 								state = 2;
-								current = CreateElement(CreateQName("F374", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current))))
+								current = CreateElement(CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current))))
 									);
 								pos++;
 								return true;
 							case 2: 
 								state = 3;
-								current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current))))
+								current = CreateElement(CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current))))
 									);
 								pos++;
 								return true;
 							case 3: 
 								state = 0;
-								current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current))))
+								current = CreateElement(CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current))))
 									);
 								pos++;
 								return true;
@@ -138,7 +138,7 @@ namespace Mapping
 								// The FC element comes first and exactly once, so it always
 								// precedes every DTP and LoopINV element in the output regardless
 								// of input order.
-								current = CreateElement(CreateQName("FC", "http://www.kofax.com/2014/edixml"), new seq112_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)
+								current = CreateElement(CreateQName("FC", "http://www.galtarix.com/2014/edixml"), new seq112_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename)
 									);
 								pos++;
 								return true;
@@ -156,7 +156,7 @@ namespace Mapping
 								state = 3;
 								if (!var7_filter_elements_nodename.MoveNext())
 									{ state = 4; break; }
-								current = CreateElement(CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq113_seq_((IMFNode)var7_filter_elements_nodename.Current)
+								current = CreateElement(CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq113_seq_((IMFNode)var7_filter_elements_nodename.Current)
 									);
 								pos++;
 								return true;
@@ -198,7 +198,7 @@ namespace Mapping
 								// that order, followed by the LoopINV node itself. Reordering
 								// these changes which INV field each position of seq115_join
 								// reads.
-								current = CreateElement(CreateQName("LoopINV", "http://www.kofax.com/2014/edixml"), new seq114_join(var9_first, var10_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, (IMFNode)var8_filter_elements_nodename.Current));
+								current = CreateElement(CreateQName("LoopINV", "http://www.galtarix.com/2014/edixml"), new seq114_join(var9_first, var10_filter_elements_nodename, var15_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var13_filter_elements_nodename, var11_filter_elements_nodename, (IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7: 
@@ -297,7 +297,7 @@ namespace Mapping
 								// F1224 is written unconditionally. If the source lacks it, an
 								// element is still created from whatever NodeToString yields for a
 								// missing node.
-								current = CreateElement(CreateQName("F1224", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1224", closure.var1_first))))
+								current = CreateElement(CreateQName("F1224", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1224", closure.var1_first))))
 									);
 								pos++;
 								return true;
@@ -313,7 +313,7 @@ namespace Mapping
 								// which normalises the text; for example " 12.50" is written as
 								// "12.5". Text that does not parse as a decimal fails here, so the
 								// error happens during enumeration, not at construction.
-								current = CreateElement(CreateQName("F954", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename)))))
+								current = CreateElement(CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var2_filter_elements_nodename)))))
 									);
 								pos++;
 								return true;
@@ -321,7 +321,7 @@ namespace Mapping
 								state = 8;
 								if (!Exists(closure.var3_filter_elements_nodename))
 									{ state = 8; break; }
-								current = CreateElement(CreateQName("F782", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename)))))
+								current = CreateElement(CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var3_filter_elements_nodename)))))
 									);
 								pos++;
 								return true;
@@ -329,7 +329,7 @@ namespace Mapping
 								state = 11;
 								if (!Exists(closure.var4_filter_elements_nodename))
 									{ state = 11; break; }
-								current = CreateElement(CreateQName("F1470", "http://www.kofax.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename)))))
+								current = CreateElement(CreateQName("F1470", "http://www.galtarix.com/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode)First(closure.var4_filter_elements_nodename)))))
 									);
 								pos++;
 								return true;
@@ -339,7 +339,7 @@ namespace Mapping
 									{ state = 0; return false; }
 								// F1073 is copied as text without decimal normalisation, unlike
 								// the three fields before it.
-								current = CreateElement(CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename)))
+								current = CreateElement(CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(closure.var5_filter_elements_nodename)))
 									);
 								pos++;
 								return true;
@@ -417,19 +417,19 @@ namespace Mapping
 						{
 							case 1: 
 								state = 2;
-								current = CreateElement(CreateQName("F374", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current))))
+								current = CreateElement(CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", closure.var1_current))))
 									);
 								pos++;
 								return true;
 							case 2: 
 								state = 3;
-								current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current))))
+								current = CreateElement(CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", closure.var1_current))))
 									);
 								pos++;
 								return true;
 							case 3: 
 								state = 0;
-								current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current))))
+								current = CreateElement(CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", closure.var1_current))))
 									);
 								pos++;
 								return true;
@@ -516,7 +516,7 @@ namespace Mapping
 								// The six cached INV field sequences are handed on in the order
 								// received, so seq115_join's field positions match seq114_join's
 								// constructor order, not the order of the caches in seq111_join.
-								current = CreateElement(CreateQName("INV", "http://www.kofax.com/2014/edixml"), new seq115_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)
+								current = CreateElement(CreateQName("INV", "http://www.galtarix.com/2014/edixml"), new seq115_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename)
 									);
 								pos++;
 								return true;
@@ -528,7 +528,7 @@ namespace Mapping
 								state = 3;
 								if (!var9_filter_elements_nodename.MoveNext())
 									{ state = 4; break; }
-								current = CreateElement(CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq116_seq_((IMFNode)var9_filter_elements_nodename.Current)
+								current = CreateElement(CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq116_seq_((IMFNode)var9_filter_elements_nodename.Current)
 									);
 								pos++;
 								return true;
@@ -545,7 +545,7 @@ namespace Mapping
 								// F355 is cached per QTY node, because seq117_join gets its own
 								// copy for each QTY element it builds.
 								var11_filter_elements_nodename = new SequenceCache(FilterElements("F355", (IMFNode)var10_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq117_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename)
+								current = CreateElement(CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq117_join((IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename)
 									);
 								pos++;
 								return true;
@@ -584,7 +584,7 @@ namespace Mapping
 								// they were built here: F554, F98_1, F66_1, F67_1, F98_2, F66_2,
 								// F67_2, F128, F127. Keep this order in step with seq118_join's
 								// constructor.
-								current = CreateElement(CreateQName("ENT", "http://www.kofax.com/2014/edixml"), new seq118_join(var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename)
+								current = CreateElement(CreateQName("ENT", "http://www.galtarix.com/2014/edixml"), new seq118_join(var17_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var21_filter_elements_nodename, var15_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename)
 									);
 								pos++;
 								return true;
@@ -602,7 +602,7 @@ namespace Mapping
 								// from the ENT caches of the same name.
 								var23_filter_elements_nodename = new SequenceCache(FilterElements("F127", (IMFNode)var22_filter_elements_nodename.Current));
 								var24_filter_elements_nodename = new SequenceCache(FilterElements("F352", (IMFNode)var22_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq119_join((IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename)
+								current = CreateElement(CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq119_join((IMFNode)var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var24_filter_elements_nodename)
 									);
 								pos++;
 								return true;
@@ -616,7 +616,7 @@ namespace Mapping
 								state = 15;
 								if (!var25_filter_elements_nodename.MoveNext())
 									{ state = 16; break; }
-								current = CreateElement(CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq120_seq_((IMFNode)var25_filter_elements_nodename.Current)
+								current = CreateElement(CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq120_seq_((IMFNode)var25_filter_elements_nodename.Current)
 									);
 								pos++;
 								return true;
@@ -634,7 +634,7 @@ namespace Mapping
 								if (!var26_filter_elements_nodename.MoveNext())
 									{ state = 19; break; }
 								var27_filter_elements_nodename = new SequenceCache(FilterElements("F1333", (IMFNode)var26_filter_elements_nodename.Current));
-								current = CreateElement(CreateQName("K3", "http://www.kofax.com/2014/edixml"), new seq121_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename)
+								current = CreateElement(CreateQName("K3", "http://www.galtarix.com/2014/edixml"), new seq121_join((IMFNode)var26_filter_elements_nodename.Current, var27_filter_elements_nodename)
 									);
 								pos++;
 								return true;

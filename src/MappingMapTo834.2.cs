@@ -146,7 +146,7 @@ namespace Mapping
 								// name that field the same way.
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), 
 										new seq7_seq_(closure.var1_first, closure.var2_create_qname)
 									
 									)
@@ -160,7 +160,7 @@ namespace Mapping
 								state = 3;
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("BGN", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("BGN", "http://www.galtarix.com/2014/edixml"), 
 										new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename)
 									
 									)
@@ -194,7 +194,7 @@ namespace Mapping
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
 										new seq9_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename)
 									
 									)
@@ -224,7 +224,7 @@ namespace Mapping
 								
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), 
 										new seq10_seq_((Dalnezo.Mapforce.IMFNode)var13_filter_elements_nodename.Current)
 									
 									)
@@ -249,7 +249,7 @@ namespace Mapping
 								
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), 
 										new seq11_seq_((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current)
 									
 									)
@@ -277,7 +277,7 @@ namespace Mapping
 								var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), 
 										new seq12_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename)
 									
 									)
@@ -317,7 +317,7 @@ namespace Mapping
 								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var19_first));
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), 
 										new seq13_join(var19_first, var24_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var23_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename)
 									
 									)
@@ -347,10 +347,10 @@ namespace Mapping
 								// These two names are built once for each LoopINS and passed into
 								// seq27_join, which uses them as element names rather than reading
 								// them from the source.
-								var28_create_qname = Dalnezo.Functions.Core.CreateQName("F1073_1", "http://www.kofax.com/2014/edixml");
+								var28_create_qname = Dalnezo.Functions.Core.CreateQName("F1073_1", "http://www.galtarix.com/2014/edixml");
 								var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DMG", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("N3", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								var31_create_qname = Dalnezo.Functions.Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml");
+								var31_create_qname = Dalnezo.Functions.Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml");
 								var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("HLH", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ICM", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var34_first = (Dalnezo.Mapforce.IMFNode)(
@@ -375,7 +375,7 @@ namespace Mapping
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1219", var34_first));
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("LoopINS", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("LoopINS", "http://www.galtarix.com/2014/edixml"), 
 										new seq27_join(var28_create_qname, var34_first, var31_create_qname, var45_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename, var43_filter_elements_nodename, var46_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var30_filter_elements_nodename, var27_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var32_filter_elements_nodename)
 									
 									)
@@ -392,7 +392,7 @@ namespace Mapping
 								var25_filter_elements_nodename = null;
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), 
 										new seq126_seq_(closure.var49_first, closure.var2_create_qname)
 									
 									)
@@ -492,7 +492,7 @@ namespace Mapping
 								// copied unchanged.
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -612,7 +612,7 @@ namespace Mapping
 								state = 2;
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -633,7 +633,7 @@ namespace Mapping
 								state = 3;
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -657,7 +657,7 @@ namespace Mapping
 								// canonical form instead of the source spelling.
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.DateToString(
 												Dalnezo.CoreTypes.ParseDate(
@@ -689,7 +689,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.TimeToString(
 												Dalnezo.CoreTypes.ParseTime(
@@ -716,7 +716,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -739,7 +739,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -762,7 +762,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -788,7 +788,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F306", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -881,7 +881,7 @@ namespace Mapping
 								state = 2;
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -906,7 +906,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(
@@ -932,7 +932,7 @@ namespace Mapping
 								}
 								current = (
 									Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
+										Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
 										Dalnezo.Functions.Core.Box(
 											Dalnezo.CoreTypes.NodeToString(
 												(Dalnezo.Mapforce.IMFNode)(

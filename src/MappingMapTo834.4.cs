@@ -44,7 +44,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-						current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}
@@ -56,7 +56,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-						current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}
@@ -68,7 +68,7 @@ namespace Mapping
 								state = 10;
 								goto case 10;
 							}
-						current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}
@@ -80,7 +80,7 @@ namespace Mapping
 								state = 13;
 								goto case 13;
 							}
-						current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}
@@ -92,7 +92,7 @@ namespace Mapping
 								state = 16;
 								goto case 16;
 							}
-						current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}
@@ -107,7 +107,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-						current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;							return true; 
 
 						}						
@@ -218,7 +218,7 @@ namespace Mapping
 						case 1 :
 						{
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F366", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F366", closure.var1_current)))));
 							pos++;							return true; 
 
 						}
@@ -230,7 +230,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -242,7 +242,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-						current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -254,7 +254,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-						current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -266,7 +266,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-						current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -280,7 +280,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-						current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}						
@@ -410,7 +410,7 @@ namespace Mapping
 							state = 2;
 							// ACT is always written. Its children are produced lazily by
 							// seq20_join when the element content is read.
-							current = Core.CreateElement(Core.CreateQName("ACT", "http://www.kofax.com/2014/edixml"), new seq20_join
+							current = Core.CreateElement(Core.CreateQName("ACT", "http://www.galtarix.com/2014/edixml"), new seq20_join
 							(
 								closure.var1_first,
 								closure.var2_filter_elements_nodename,
@@ -448,7 +448,7 @@ namespace Mapping
 								// possibly again each time it is enumerated.
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode) var10_filter_elements_nodename.Current));
-					current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq21_join
+					current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq21_join
 							(
 									(Dalnezo.Mapforce.IMFNode)  var10_filter_elements_nodename.Current	,
 									var11_filter_elements_nodename,
@@ -475,7 +475,7 @@ namespace Mapping
 							}
 						// N3 is built from the whole var13 sequence through seq22_map, not just
 						// its first node.
-						current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq22_map
+						current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq22_map
 							(
 								closure.var13_filter_elements_nodename
 							));
@@ -490,7 +490,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-						current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq23_join
+						current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq23_join
 							(
 								closure.var14_filter_elements_nodename
 							));
@@ -522,7 +522,7 @@ namespace Mapping
 					// The caches are passed in element order F93, F365_1, F364_1, F365_2, F364_2,
 					// not in the order they were created above. Swapping them would put values
 					// under the wrong tags.
-					current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq24_join
+					current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq24_join
 							(
 									(Dalnezo.Mapforce.IMFNode)  var15_filter_elements_nodename.Current	,
 									var18_filter_elements_nodename,
@@ -547,7 +547,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-						current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq25_seq_
+						current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq25_seq_
 							(
 								closure.var21_filter_elements_nodename
 							));
@@ -564,7 +564,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-						current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq26_seq_
+						current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq26_seq_
 							(
 								closure.var22_filter_elements_nodename
 							));
@@ -673,7 +673,7 @@ namespace Mapping
 							state = 2;
 							// F508_1 has no Exists check and is always emitted as the first ACT
 							// child.
-							current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F508_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F508_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F508_1", closure.var1_first)))));
 							pos++;							return true; 
 
 						}
@@ -685,7 +685,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -697,7 +697,7 @@ namespace Mapping
 								state = 8;
 								goto case 8;
 							}
-						current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -709,7 +709,7 @@ namespace Mapping
 								state = 11;
 								goto case 11;
 							}
-						current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -721,7 +721,7 @@ namespace Mapping
 								state = 14;
 								goto case 14;
 							}
-						current = Core.CreateElement(Core.CreateQName("F569", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F569", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -733,7 +733,7 @@ namespace Mapping
 								state = 17;
 								goto case 17;
 							}
-						current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F508_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -745,7 +745,7 @@ namespace Mapping
 								state = 20;
 								goto case 20;
 							}
-						current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var7_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -757,7 +757,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-						current = Core.CreateElement(Core.CreateQName("F107", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F107", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var8_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}						
@@ -841,7 +841,7 @@ namespace Mapping
 						{
 							state = 2;
 							// Only the first F128 under the REF node is used.
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;							return true; 
 
 						}
@@ -853,7 +853,7 @@ namespace Mapping
 								state = 5;
 								goto case 5;
 							}
-						current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}
@@ -867,7 +867,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-						current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
+						current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename))));
 							pos++;							return true; 
 
 						}						

@@ -37,7 +37,7 @@ namespace Mapping {
 		                        // Stays in state 2 until the F166 children run out, then moves to
 		                        // cleanup in state 3.
 		                        if (! var2_filter_elements_nodename.MoveNext()) { state = 3; continue; }
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								++pos;
 								return true;
 							case 3:
@@ -116,31 +116,31 @@ namespace Mapping {
 		                        // next field without returning. A gap in the source produces no
 		                        // element and no empty placeholder.
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F19", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 4; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F19", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F19", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 4:
 								state = 7;
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F156", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 7; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F156", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F156", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 7:
 								state = 10;
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F116", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 10; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F116", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F116", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 10:
 								state = 13;
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F26", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 13; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F26", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F26", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 13:
 								state = 16;
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F309", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 16; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F309", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F309", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 16:
@@ -150,7 +150,7 @@ namespace Mapping {
 		                        // present. Later calls also return false because no case handles
 		                        // state 0.
 		                        if (! /* exists */Core.Exists(/* filter-elements */Core.FilterElements("F310", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename)))) { state = 0; break; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F310", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F310", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 						}
@@ -208,37 +208,37 @@ namespace Mapping {
 								// F366 is emitted unconditionally. It is the only field in this
 								// builder without an existence check, so at least one element is
 								// always yielded.
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F366", this.closure.var1_current)))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F366", this.closure.var1_current)))));
 								++pos;
 								return true;
 							case 2:
 								state = 5;
 		                        if (! /* exists */Core.Exists(this.closure.var2_filter_elements_nodename)) { state = 5; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var2_filter_elements_nodename))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var2_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 5:
 								state = 8;
 		                        if (! /* exists */Core.Exists(this.closure.var3_filter_elements_nodename)) { state = 8; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var3_filter_elements_nodename))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var3_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 8:
 								state = 11;
 		                        if (! /* exists */Core.Exists(this.closure.var4_filter_elements_nodename)) { state = 11; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var4_filter_elements_nodename))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var4_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 11:
 								state = 14;
 		                        if (! /* exists */Core.Exists(this.closure.var5_filter_elements_nodename)) { state = 14; continue; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var5_filter_elements_nodename))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var5_filter_elements_nodename))));
 								++pos;
 								return true;
 							case 14:
 								state = 0;
 		                        if (! /* exists */Core.Exists(this.closure.var6_filter_elements_nodename)) { state = 0; break; }//pass
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var6_filter_elements_nodename))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(this.closure.var6_filter_elements_nodename))));
 								++pos;
 								return true;
 						}
@@ -283,17 +283,17 @@ namespace Mapping {
 								state = 2;
 								// Unlike the join builders there is no existence check here, so
 								// each of the three fields is expected on the source node.
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F374", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F374", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
 								state = 3;
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F1250", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F1250", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 3:
 								state = 0;
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F1251", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F1251", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 						}
@@ -339,7 +339,7 @@ namespace Mapping {
 								// F522 and F782 are always emitted in this order with no existence
 								// check, so this builder yields exactly two elements per
 								// enumeration.
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F522", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F522", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))));
 								++pos;
 								return true;
 							case 2:
@@ -348,7 +348,7 @@ namespace Mapping {
 								// text, so the output carries the decimal's own spelling rather
 								// than the source characters. For example "007" becomes "7". The
 								// field must hold numeric text for the parse step to succeed.
-								current = /* create-element */Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), /* box */ Core.Box(/* decimal-to-string */Dalnezo.CoreTypes.DecimalToString((System.Decimal) /* parse-decimal */Dalnezo.CoreTypes.ParseDecimal(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F782", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = /* create-element */Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), /* box */ Core.Box(/* decimal-to-string */Dalnezo.CoreTypes.DecimalToString((System.Decimal) /* parse-decimal */Dalnezo.CoreTypes.ParseDecimal(/* node-to-string */Dalnezo.CoreTypes.NodeToString((IMFNode) /* first */Core.First(/* filter-elements */Core.FilterElements("F782", (IMFNode) /* first */Core.First(this.closure.var1_filter_elements_nodename))))))));
 								++pos;
 								return true;
 						}

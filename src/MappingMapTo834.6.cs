@@ -36,7 +36,7 @@ namespace Mapping
 						    // The seq28_join arguments are passed by position. Their order must
 						    // match that constructor's parameters, not the numbering of the
 						    // closure fields.
-						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.edi-vendor.example/2014/edixml"), new seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename));
+						    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename));
 						    // pos counts the elements yielded so far and rises by one on every
 						    // true return.
 						    pos = pos + 1;
@@ -67,7 +67,7 @@ namespace Mapping
 							    // this REF only.
 							    var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode) var19_filter_elements_nodename.Current));
 							    var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) var19_filter_elements_nodename.Current));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.edi-vendor.example/2014/edixml"), new seq29_join((IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq29_join((IMFNode) var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 													
@@ -102,7 +102,7 @@ namespace Mapping
 							    // from how they were built, for example var25 before var28. This
 							    // must match the seq30_join constructor, or fields land in the
 							    // wrong output positions.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.edi-vendor.example/2014/edixml"), new seq30_join((IMFNode) var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode) var22_filter_elements_nodename.Current, var23_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 													
@@ -122,7 +122,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.edi-vendor.example/2014/edixml"), new seq31_seq_((IMFNode) var30_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq31_seq_((IMFNode) var30_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 													
@@ -143,7 +143,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.edi-vendor.example/2014/edixml"), new seq32_map(closure.var31_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq32_map(closure.var31_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -157,7 +157,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.edi-vendor.example/2014/edixml"), new seq33_join(closure.var32_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var32_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -171,7 +171,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.edi-vendor.example/2014/edixml"), new seq34_join(closure.var33_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var33_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -187,7 +187,7 @@ namespace Mapping
 						    {
 							    // PM is the only singleton stage that also passes the shared
 							    // qualified name var1 to its builder.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PM", "http://www.edi-vendor.example/2014/edixml"), new seq35_seq_(closure.var34_filter_elements_nodename, closure.var1_create_qname));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PM", "http://www.galtarix.com/2014/edixml"), new seq35_seq_(closure.var34_filter_elements_nodename, closure.var1_create_qname));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -212,7 +212,7 @@ namespace Mapping
 							    var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1201", (IMFNode) var35_filter_elements_nodename.Current));
 							    var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", (IMFNode) var35_filter_elements_nodename.Current));
 							    var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1149", (IMFNode) var35_filter_elements_nodename.Current));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EC", "http://www.edi-vendor.example/2014/edixml"), new seq36_join((IMFNode) var35_filter_elements_nodename.Current, var37_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("EC", "http://www.galtarix.com/2014/edixml"), new seq36_join((IMFNode) var35_filter_elements_nodename.Current, var37_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 													
@@ -229,7 +229,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICM", "http://www.edi-vendor.example/2014/edixml"), new seq37_join(closure.var39_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ICM", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var39_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -248,7 +248,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.edi-vendor.example/2014/edixml"), new seq38_seq_((IMFNode) var40_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq38_seq_((IMFNode) var40_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -263,7 +263,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HLH", "http://www.edi-vendor.example/2014/edixml"), new seq39_join(closure.var41_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HLH", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var41_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -282,7 +282,7 @@ namespace Mapping
 						    }
 						    else
 						    {
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD2", "http://www.edi-vendor.example/2014/edixml"), new seq40_join((IMFNode) var42_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CD2", "http://www.galtarix.com/2014/edixml"), new seq40_join((IMFNode) var42_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 						    }
@@ -318,7 +318,7 @@ namespace Mapping
 							    var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var47_first));
 							    // var47_first is passed as well as its extracted fields so the
 							    // builder can reach the N1 node itself.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.edi-vendor.example/2014/edixml"), new seq41_join(var47_first, var50_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq41_join(var47_first, var50_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var45_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 													
@@ -350,7 +350,7 @@ namespace Mapping
 							    var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F235", var54_first));
 							    var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1154", var54_first));
 							    var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1149", var54_first));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopDSB", "http://www.edi-vendor.example/2014/edixml"), new seq46_join(var54_first, var57_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode) var53_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopDSB", "http://www.galtarix.com/2014/edixml"), new seq46_join(var54_first, var57_filter_elements_nodename, var61_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename, var55_filter_elements_nodename, (IMFNode) var53_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 													
@@ -380,7 +380,7 @@ namespace Mapping
 							    var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_1", var65_first));
 							    var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", var65_first));
 							    var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", var65_first));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPER", "http://www.edi-vendor.example/2014/edixml"), new seq50_join(var65_first, var66_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPER", "http://www.galtarix.com/2014/edixml"), new seq50_join(var65_first, var66_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename));
 							    pos = pos + 1;
 							    return true;
 													
@@ -417,7 +417,7 @@ namespace Mapping
 							    // This is the widest builder call, with thirteen arguments
 							    // including the shared qualified name var1. The argument order
 							    // must match seq54_join exactly.
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopHD", "http://www.edi-vendor.example/2014/edixml"), new seq54_join(var72_first, var75_filter_elements_nodename, var77_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var74_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, closure.var1_create_qname, var78_filter_elements_nodename, var81_filter_elements_nodename, (IMFNode) var71_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopHD", "http://www.galtarix.com/2014/edixml"), new seq54_join(var72_first, var75_filter_elements_nodename, var77_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var74_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var76_filter_elements_nodename, closure.var1_create_qname, var78_filter_elements_nodename, var81_filter_elements_nodename, (IMFNode) var71_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 													
@@ -447,7 +447,7 @@ namespace Mapping
 							    var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1161", var84_first));
 							    var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1205", var84_first));
 							    var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1203", var84_first));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLC", "http://www.edi-vendor.example/2014/edixml"), new seq76_join(var84_first, var90_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, (IMFNode) var83_filter_elements_nodename.Current, closure.var3_create_qname, closure.var1_create_qname));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLC", "http://www.galtarix.com/2014/edixml"), new seq76_join(var84_first, var90_filter_elements_nodename, var89_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, (IMFNode) var83_filter_elements_nodename.Current, closure.var3_create_qname, closure.var1_create_qname));
 							    pos = pos + 1;
 							    return true;
 													
@@ -476,7 +476,7 @@ namespace Mapping
 							    var95_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1202", var92_first));
 							    var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1203", var92_first));
 							    var97_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F594", var92_first));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFSA", "http://www.edi-vendor.example/2014/edixml"), new seq88_join(var92_first, var95_filter_elements_nodename, var96_filter_elements_nodename, var94_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, (IMFNode) var91_filter_elements_nodename.Current));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFSA", "http://www.galtarix.com/2014/edixml"), new seq88_join(var92_first, var95_filter_elements_nodename, var96_filter_elements_nodename, var94_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, (IMFNode) var91_filter_elements_nodename.Current));
 							    pos = pos + 1;
 							    return true;
 													
@@ -507,7 +507,7 @@ namespace Mapping
 							    var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1203", var99_first));
 							    var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1205", var99_first));
 							    var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", var99_first));
-							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopRP", "http://www.edi-vendor.example/2014/edixml"), new seq92_join(var99_first, var105_filter_elements_nodename, var104_filter_elements_nodename, var101_filter_elements_nodename, var102_filter_elements_nodename, var106_filter_elements_nodename, var103_filter_elements_nodename, var100_filter_elements_nodename, (IMFNode) var98_filter_elements_nodename.Current, closure.var3_create_qname, closure.var1_create_qname));
+							    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopRP", "http://www.galtarix.com/2014/edixml"), new seq92_join(var99_first, var105_filter_elements_nodename, var104_filter_elements_nodename, var101_filter_elements_nodename, var102_filter_elements_nodename, var106_filter_elements_nodename, var103_filter_elements_nodename, var100_filter_elements_nodename, (IMFNode) var98_filter_elements_nodename.Current, closure.var3_create_qname, closure.var1_create_qname));
 							    pos = pos + 1;
 							    return true;
 													

@@ -5,7 +5,6 @@ using Dalnezo.Functions;
 using static Dalnezo.Functions.Core;
 using static Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
-using Dalnezo.Serialization;
 
 #pragma warning disable 642
 

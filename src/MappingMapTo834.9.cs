@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
@@ -53,7 +52,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F1212", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1212", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1212", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -84,7 +83,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -115,7 +114,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F81_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F81_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -146,7 +145,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F81_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F81_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.DecimalToString(
 											CoreTypes.ParseDecimal(
@@ -176,7 +175,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -202,7 +201,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F1213", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1213", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1213", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -231,7 +230,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -330,7 +329,7 @@ namespace Mapping
 								state = 2;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1136", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1136", closure.var1_current))
@@ -347,7 +346,7 @@ namespace Mapping
 								state = 3;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F235", closure.var1_current))
@@ -374,7 +373,7 @@ namespace Mapping
 								{
 									// create_element
 									current = Core.CreateElement(
-										Core.CreateQName("F1137", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F1137", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)
 										)
@@ -501,7 +500,7 @@ namespace Mapping
 								state = 2;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
 									new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename)
 								);
 								
@@ -524,7 +523,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"),
 									new seq43_seq_(closure.var7_filter_elements_nodename)
 								);
 								
@@ -547,7 +546,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
 									new seq44_map(closure.var8_filter_elements_nodename)
 								);
 								
@@ -571,7 +570,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
 									new seq45_join(closure.var9_filter_elements_nodename)
 								);
 								
@@ -667,7 +666,7 @@ namespace Mapping
 								state = 2;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F98_1", closure.var1_first))
@@ -694,7 +693,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(closure.var2_filter_elements_nodename)
@@ -719,7 +718,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(closure.var3_filter_elements_nodename)
@@ -744,7 +743,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(closure.var4_filter_elements_nodename)
@@ -769,7 +768,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(closure.var5_filter_elements_nodename)
@@ -796,7 +795,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(closure.var6_filter_elements_nodename)
@@ -885,7 +884,7 @@ namespace Mapping
 								state = 2;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F374", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -901,7 +900,7 @@ namespace Mapping
 								state = 3;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -918,7 +917,7 @@ namespace Mapping
 								state = 0;
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1019,7 +1018,7 @@ namespace Mapping
 								{
 									// create_element
 									current = Core.CreateElement(
-										Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(
 											CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)
 										)
@@ -1134,7 +1133,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1159,7 +1158,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1184,7 +1183,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1209,7 +1208,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1234,7 +1233,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))
@@ -1261,7 +1260,7 @@ namespace Mapping
 								
 								// create_element
 								current = Core.CreateElement(
-									Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(
 										CoreTypes.NodeToString(
 											(Dalnezo.Mapforce.IMFNode) Core.First(Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode) Core.First(closure.var1_filter_elements_nodename)))

@@ -34,7 +34,7 @@ namespace Mapping
 			               
 			               // Only the first F19 child is copied. Further F19 siblings under the
 			               // same node are never written.
-			               current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -50,7 +50,7 @@ namespace Mapping
 			                  goto case 7;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -62,7 +62,7 @@ namespace Mapping
 			                  goto case 10;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -74,7 +74,7 @@ namespace Mapping
 			                  goto case 13;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -86,7 +86,7 @@ namespace Mapping
 			                  goto case 16;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -101,7 +101,7 @@ namespace Mapping
 			                  return false;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -237,7 +237,7 @@ namespace Mapping
 			               
 			               // HD is always written, even when all of its optional children are
 			               // missing. In that case only its F875 child is present.
-			               current = Core.CreateElement(Core.CreateQName("HD", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
+			               current = Core.CreateElement(Core.CreateQName("HD", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename));
 			               pos++;
 			               return true;
 			
@@ -261,7 +261,7 @@ namespace Mapping
 			               else
 			               {
 			               
-			                    current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq56_seq_((IMFNode)var14_filter_elements_nodename.Current));
+			                    current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq56_seq_((IMFNode)var14_filter_elements_nodename.Current));
 			                    pos++;
 			                    return true;
 			               }
@@ -288,7 +288,7 @@ namespace Mapping
 			               else
 			               {
 			               
-			                    current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq57_seq_((IMFNode)var15_filter_elements_nodename.Current));
+			                    current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq57_seq_((IMFNode)var15_filter_elements_nodename.Current));
 			                    pos++;
 			                    return true;
 			               }
@@ -317,7 +317,7 @@ namespace Mapping
 			                    // without filtering the REF node again.
 			                    var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F127", (IMFNode)var16_filter_elements_nodename.Current));
 			                    var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Core.FilterElements("F352", (IMFNode)var16_filter_elements_nodename.Current));
-			                    current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq58_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
+			                    current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq58_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
 			                    pos++;
 			                    return true;
 			               }
@@ -341,7 +341,7 @@ namespace Mapping
 			               else
 			               {
 			               
-			                    current = Core.CreateElement(Core.CreateQName("IDC", "http://www.kofax.com/2014/edixml"), new seq59_seq_((IMFNode)var19_filter_elements_nodename.Current));
+			                    current = Core.CreateElement(Core.CreateQName("IDC", "http://www.galtarix.com/2014/edixml"), new seq59_seq_((IMFNode)var19_filter_elements_nodename.Current));
 			                    pos++;
 			                    return true;
 			               }
@@ -371,7 +371,7 @@ namespace Mapping
 			                    // The argument order (NM1, then N2, then PRV) differs from the
 			                    // order the caches are built in. It must match seq60_join's
 			                    // constructor.
-			                    current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq60_join((IMFNode)var20_filter_elements_nodename.Current, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename));
+			                    current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq60_join((IMFNode)var20_filter_elements_nodename.Current, var23_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename));
 			                    pos++;
 			                    return true;
 			               }
@@ -408,7 +408,7 @@ namespace Mapping
 			                    // seq69_join receives the COB fields and the N1, N2 and N4 caches
 			                    // in a mixed order. This is by position, so it must be kept in
 			                    // step with that constructor.
-			                    current = Core.CreateElement(Core.CreateQName("LoopCOB", "http://www.kofax.com/2014/edixml"), new seq69_join(var29_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var24_filter_elements_nodename.Current, var26_filter_elements_nodename));
+			                    current = Core.CreateElement(Core.CreateQName("LoopCOB", "http://www.galtarix.com/2014/edixml"), new seq69_join(var29_filter_elements_nodename, var31_filter_elements_nodename, var30_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, (IMFNode)var24_filter_elements_nodename.Current, var26_filter_elements_nodename));
 			                    pos++;
 			                    return true;
 			               }
@@ -535,7 +535,7 @@ namespace Mapping
 			               
 			               // F875 is emitted without an existence check. Its text is converted
 			               // from whatever Core.First returns for a missing child.
-			               current = Core.CreateElement(Core.CreateQName("F875", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F875", closure.var1_first)))));
+			               current = Core.CreateElement(Core.CreateQName("F875", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F875", closure.var1_first)))));
 			               pos++;
 			               return true;
 			
@@ -547,7 +547,7 @@ namespace Mapping
 			                  goto case 5;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1203", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1203", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -559,7 +559,7 @@ namespace Mapping
 			                  goto case 8;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1205", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1205", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -571,7 +571,7 @@ namespace Mapping
 			                  goto case 11;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1204", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1204", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -583,7 +583,7 @@ namespace Mapping
 			                  goto case 14;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1207", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1207", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -599,7 +599,7 @@ namespace Mapping
 			               // normalized by ParseDecimal and DecimalToString rather than copied. A
 			               // value that does not parse as a decimal fails here instead of passing
 			               // through.
-			               current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F609_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -612,7 +612,7 @@ namespace Mapping
 			               }
 			               
 			               // F609_2 gets the same decimal round-trip as F609_1.
-			               current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+			               current = Core.CreateElement(Core.CreateQName("F609_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 			               pos++;
 			               return true;
 			
@@ -624,7 +624,7 @@ namespace Mapping
 			                  goto case 23;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1209", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1209", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -651,7 +651,7 @@ namespace Mapping
 			                  goto case 29;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1211", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1211", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -665,7 +665,7 @@ namespace Mapping
 			                  return false;
 			               }
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+			               current = Core.CreateElement(Core.CreateQName("F1073_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 			               pos++;
 			               return true;
 			
@@ -742,14 +742,14 @@ namespace Mapping
 			            case 1:
 			               state = 2;
 			               
-			               current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
+			               current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", closure.var1_current)))));
 			               pos++;
 			               return true;
 			
 							case 2:
 			               state = 3;
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
+			               current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", closure.var1_current)))));
 			               pos++;
 			               return true;
 			
@@ -759,7 +759,7 @@ namespace Mapping
 			               // false.
 			               state = 0;
 			               
-			               current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
+			               current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", closure.var1_current)))));
 			               pos++;
 			               return true;
 			

@@ -10,6 +10,28 @@ namespace Mapping.Tests
 	public class JobsL2cTests
 	{
 		[Fact]
+		public void MapTo834CopiesBenefitEnrollment()
+		{
+			XElement[] messages = Jobs.Run("MapTo834", "834.edi", "Message_834");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-04-15", "08:30:00" }, Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Concat(Jobs.Values(Jobs.Child(messages[0], "BGN"), "F337")));
+			XElement ins = Jobs.Child(messages[0], "LoopINS");
+			Assert.Equal("52000", Jobs.Values(Jobs.Child(ins, "ICM"), "F782").Single());
+			Assert.Equal(new[] { "PPO GOLD", "DENTAL BASIC" }, Jobs.Children(ins, "LoopHD").Select(h => Jobs.Values(Jobs.Child(h, "HD"), "F1204").Single()));
+			XElement[] beneficiaries = Jobs.Children(Jobs.Child(ins, "LoopLC"), "LoopBEN");
+			Assert.Equal(new[] { "MARY", "PETER" }, beneficiaries.Select(b => Jobs.Values(Jobs.Child(b, "NM1"), "F1036").Single()));
+			Assert.Equal(new[] { "MARY SMITH", "BENEFICIARY" }, Jobs.Values(Jobs.Child(beneficiaries[0], "N2"), "F93"));
+			Assert.Equal("19820930", Jobs.Values(Jobs.Child(beneficiaries[0], "DMG"), "F1251").Single());
+			XElement rp = Jobs.Child(ins, "LoopRP");
+			XElement[] investments = Jobs.Children(Jobs.Child(rp, "LoopFC"), "LoopINV");
+			Assert.Equal(new[] { "BOND FUND", "MONEY MARKET" }, investments.Select(i => Jobs.Values(Jobs.Child(i, "INV"), "F352_1").Single()));
+			Assert.Equal(new[] { "88.25", "391234567", "TRADE-5521", "402.1", "N" }, new[] { "QTY/F380", "ENT/F67_1", "REF/F127", "AMT/F782", "K3/F1333" }.Select(p => Jobs.Values(Jobs.Child(investments[0], p.Split('/')[0]), p.Split('/')[1]).Single()));
+			XElement ain = Jobs.Child(rp, "LoopAIN");
+			Assert.Equal(new[] { "52000", "12", "20231231" }, new[] { "AIN/F782", "QTY/F380", "DTP/F1251" }.Select(p => Jobs.Values(Jobs.Child(ain, p.Split('/')[0]), p.Split('/')[1]).Single()));
+			Assert.Equal("PPO GOLD", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopINS"), "LoopHD"), "HD"), "F1204").Single());
+		}
+
+		[Fact]
 		public void MapTo841CopiesSpecifications()
 		{
 			XElement[] messages = Jobs.Run("MapTo841", "841.edi", "Message_841");
