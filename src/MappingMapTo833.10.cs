@@ -46,12 +46,12 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1106", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1106", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1106", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1106", closure.var1_current)))));
                 pos++;
                 return true;
               case 2:
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F166", closure.var1_current)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F166", closure.var1_current)))));
                 pos++;
                 return true;
             }
@@ -114,7 +114,7 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_first)))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", closure.var1_first)))));
                 pos++;
                 return true;
               case 2:
@@ -189,19 +189,19 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1070", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1070", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1070", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1070", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1078", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1078", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1078", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1078", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 3:
                 state = 6;
                 if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F122", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))
                   break;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F122", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F122", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F122", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 6:
@@ -211,7 +211,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
             }
@@ -286,7 +286,7 @@ namespace Mapping
             {
               case 1:
                 state = 2;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq58_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq58_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                 pos++;
                 return true;
               case 2:
@@ -302,7 +302,7 @@ namespace Mapping
                 }
                 else
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq59_map((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq59_map((Dalnezo.Mapforce.IMFNode) var8_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -321,7 +321,7 @@ namespace Mapping
                 }
                 else
                 {
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq60_map((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq60_map((Dalnezo.Mapforce.IMFNode) var9_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -331,7 +331,7 @@ namespace Mapping
                 var9_filter_elements_nodename = null;
                 if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename))
                   break;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq61_join(closure.var10_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq61_join(closure.var10_filter_elements_nodename));
                 pos++;
                 return true;
               case 11:
@@ -349,7 +349,7 @@ namespace Mapping
                 {
                   var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
                   var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq62_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq62_join((Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -373,7 +373,7 @@ namespace Mapping
                   var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current));
                   var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current));
                   var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq63_join((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq63_join((Dalnezo.Mapforce.IMFNode) var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
                   pos++;
                   return true;
                 }
@@ -402,7 +402,7 @@ namespace Mapping
                   var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073_1", var22_first));
                   var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352_2", var22_first));
                   var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234", var22_first));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopEMP", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq64_join(var22_first, var27_filter_elements_nodename, closure.var31_create_qname, var30_filter_elements_nodename, closure.var32_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var21_filter_elements_nodename, closure.var33_create_qname, closure.var34_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopEMP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq64_join(var22_first, var27_filter_elements_nodename, closure.var31_create_qname, var30_filter_elements_nodename, closure.var32_create_qname, var24_filter_elements_nodename, var26_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var25_filter_elements_nodename, var21_filter_elements_nodename, closure.var33_create_qname, closure.var34_create_qname, (Dalnezo.Mapforce.IMFNode) var20_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -422,7 +422,7 @@ namespace Mapping
                 else
                 {
                   var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current));
-                  var37_create_qname = Dalnezo.Functions.Core.CreateQName("F1187", "http://www.kofax.com/2014/edixml");
+                  var37_create_qname = Dalnezo.Functions.Core.CreateQName("F1187", "http://www.galtarix.com/2014/edixml");
                   var38_first = (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FAA", (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current));
                   var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F128", var38_first));
                   var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", var38_first));
@@ -432,7 +432,7 @@ namespace Mapping
                   var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_2", var38_first));
                   var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", var38_first));
                   var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", var38_first));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFAA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq71_join(var38_first, closure.var47_create_qname, var37_create_qname, var44_filter_elements_nodename, var46_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, closure.var33_create_qname, var40_filter_elements_nodename, closure.var34_create_qname, var39_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopFAA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq71_join(var38_first, closure.var47_create_qname, var37_create_qname, var44_filter_elements_nodename, var46_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, closure.var33_create_qname, var40_filter_elements_nodename, closure.var34_create_qname, var39_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }
@@ -467,7 +467,7 @@ namespace Mapping
                   var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1187", var50_first));
                   var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_3", var50_first));
                   var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_2", var50_first));
-                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCDA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo833.seq79_join(var50_first, var64_filter_elements_nodename, var63_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, closure.var33_create_qname, var58_filter_elements_nodename, var60_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, closure.var34_create_qname, (Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current));
+                  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCDA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo833.seq79_join(var50_first, var64_filter_elements_nodename, var63_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, closure.var33_create_qname, var58_filter_elements_nodename, var60_filter_elements_nodename, var51_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var49_filter_elements_nodename, closure.var34_create_qname, (Dalnezo.Mapforce.IMFNode) var48_filter_elements_nodename.Current));
                   pos++;
                   return true;
                 }

@@ -23,12 +23,12 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// Each call yields at most one child element and records the next state
 						// first, so the following MoveNext resumes after it; the cases run in
 						// numeric order, which fixes the order of children in the target element.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1065", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1065", closure.var1_first))))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1065", closure.var1_first))))));
 						pos++;
 						return true;
 					case 2:
 						state = 3;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1107", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1107", closure.var1_first))))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1107", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1107", closure.var1_first))))));
 						pos++;
 						return true;
 					case 3:
@@ -38,25 +38,25 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// unless the whole sequence is finished.
 						if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) { state = 6; continue; }
 						state = 6;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F98", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 6:
 						if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) { state = 9; continue; }
 						state = 9;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 9:
 						if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) { state = 12; continue; }
 						state = 12;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 12:
 						if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) { state = 15; continue; }
 						state = 15;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));
 						pos++;
 						return true;
 					case 15:
@@ -64,7 +64,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// the sequence ends after it whether or not it was written.
 						if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; continue; }
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1131", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 						pos++;
 						return true;
 					// These states are never assigned by the cases above, so reaching one breaks
@@ -151,12 +151,12 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// Both fields are written even when the source lacks them; First then
 						// yields no node, and the text used comes from NodeToString, so the
 						// element is created either way.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1104", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1104", closure.var1_current))))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F1104", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1104", closure.var1_current))))));
 						pos++;
 						return true;
 					case 2:
 						state = 0;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", closure.var1_current))))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", closure.var1_current))))));
 						pos++;
 						return true;
 				}
@@ -247,7 +247,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// The text is parsed as a decimal and written again, which normalizes the
 						// number format; text that is not a number makes ParseDecimal fail, and
 						// the error reaches the caller from this MoveNext.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))))));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml")), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)(Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))))));
 						pos++;
 						return true;
 				}
@@ -375,7 +375,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						state = 2;
 						// The CDA content is a lazy sequence holding the closure's sequences, so
 						// it is evaluated only when the target element is built.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("CDA", "http://www.kofax.com/2014/edixml")), new seq80_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("CDA", "http://www.galtarix.com/2014/edixml")), new seq80_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2:
@@ -383,7 +383,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// processing moves on to the PEX loop.
 						if (!Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename)) { state = 5; continue; }
 						state = 5;
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml")), new seq81_seq_(closure.var17_filter_elements_nodename, closure.var10_create_qname, closure.var18_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml")), new seq81_seq_(closure.var17_filter_elements_nodename, closure.var10_create_qname, closure.var18_create_qname));
 						pos++;
 						return true;
 					case 5:
@@ -406,7 +406,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F963", (Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)));
 						var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F122", (Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)));
 						var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current)));
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PEX", "http://www.kofax.com/2014/edixml")), new seq82_join((Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current), var23_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("PEX", "http://www.galtarix.com/2014/edixml")), new seq82_join((Dalnezo.Mapforce.IMFNode)(var20_filter_elements_nodename.Current), var23_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename));
 						pos++;
 						return true;
 					case 7:
@@ -432,7 +432,7 @@ public partial class MappingMapTo833 : Dalnezo.TraceProvider
 						// The arguments pass the F98, F128, F127, F1069 and F1131 sequences in the
 						// order the constructor of seq83_join expects them; this is not the order
 						// in which they are filtered above.
-						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LoopIN1", "http://www.kofax.com/2014/edixml")), new seq83_join(var27_first, var31_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var25_filter_elements_nodename.Current), var26_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName("LoopIN1", "http://www.galtarix.com/2014/edixml")), new seq83_join(var27_first, var31_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var25_filter_elements_nodename.Current), var26_filter_elements_nodename));
 						pos++;
 						return true;
 					case 10:

@@ -5,69 +5,18 @@ namespace Mapping {
 
 	using MF = Dalnezo.Mapforce;
 	using Dalnezo.Mapforce;
-	using user = Mapping.user;
 	using core = Dalnezo.Functions.Core;
 
 
 	using System.Security.Cryptography;
 	
-	using dt = edidocSchema860.decimal_t;
-	using tr = edidocSchema860.track_and_trace_t;
-	using nad = edidocSchema860.address_t;
-	using nad_line = edidocSchema860.address_line_t;
-	using edi_pty_nad = edidocSchema860.edi_party_address_t;
-	using time_t = edidocSchema860.time_t;
-	using d = edidocSchema860.date_t;
-	using date_time = edidocSchema860.datetime_t;
-	using code_id = edidocSchema860.id_from_codelist_t;
-	using text = edidocSchema860.free_text_t;
-	using text_long = edidocSchema860.long_free_text_t;
-	using ref_num = edidocSchema860.reference_number_t;
-	using message_ref = edidocSchema860.message_reference_t;
-	using num = edidocSchema860.integer_t;
-	using var_id = edidocSchema860.id_from_other_codelist_t;
-	using edidocSchema860;
-	using edixmlSchema;
-	using text_not_long = RootElementMapToEdidoc.text_not_long_t;
 	
-	using code_3 = edidocSchema860.code_length_3_t;
-	using code_3_id_codelist = edidocSchema860.id_from_codelist_length_3_t;
-	using code_3_codelist = edidocSchema860.code_length_3_from_codelist_t;
-	using code_3_var_codelist = edidocSchema860.code_length_3_from_other_codelist_t;
-	using code_3_var_id_codelist = edidocSchema860.id_from_other_codelist_length_3_t;
 	
-	using code_5 = edidocSchema860.code_length_05_t;
-	using code_5_id_codelist = RootElementMapToEdidoc.id_from_codelist_length_05_t;
-	using code_5_codelist = RootElementMapToEdidoc.code_length_05_from_codelist_t;
-	using code_5_var_codelist = RootElementMapToEdidoc.code_length_05_from_other_codelist_t;
-	using code_5_var_id_codelist = RootElementMapToEdidoc.id_from_other_codelist_length_05_t;
 	
-	using code_8 = edidocSchema860.code_length_08_t;
-	using code_8_id_codelist = RootElementMapToEdidoc.id_from_codelist_length_08_t;
-	using code_8_codelist = RootElementMapToEdidoc.code_length_08_from_codelist_t;
-	using code_8_var_codelist = RootElementMapToEdidoc.code_length_08_from_other_codelist_t;
-	using code_8_var_id_codelist = RootElementMapToEdidoc.id_from_other_codelist_length_08_t;
-	using code_8_list = RootElementMapToEdidoc.code_length_08_codelist_t;
 	
-	using code_9 = edidocSchema860.code_length_09_t;
-	using code_9_id_codelist = RootElementMapToEdidoc.id_from_codelist_length_09_t;
-	using code_9_codelist = RootElementMapToEdidoc.code_length_09_from_codelist_t;
-	using code_9_var_codelist = RootElementMapToEdidoc.code_length_09_from_other_codelist_t;
-	using code_9_var_id_codelist = RootElementMapToEdidoc.id_from_other_codelist_length_09_t;
 	
-	using code_10 = edidocSchema860.code_length_10_t;
-	using code_10_id_codelist = edidocSchema860.id_from_codelist_length_10_t;
-	using code_10_codelist = edidocSchema860.code_length_10_from_codelist_t;
-	using code_10_var_codelist = edidocSchema860.code_length_10_from_other_codelist_t;
-	using code_10_var_id_codelist = edidocSchema860.id_from_other_codelist_length_10_t;
 	
-	using code_17 = RootElementMapToEdidoc.code_length_17_t;
 	
-	using code_35 = edidocSchema860.code_length_35_t;
-	using code_35_id_codelist = RootElementMapToEdidoc.id_from_codelist_length_35_t;
-	using code_35_var_id_codelist = RootElementMapToEdidoc.id_from_other_codelist_length_35_t;
-	using code_35_codelist = RootElementMapToEdidoc.code_length_35_from_codelist_t;
-	using code_35_var_codelist = RootElementMapToEdidoc.code_length_35_from_other_codelist_t;
 	
 	public partial class MappingMapTo833 : Dalnezo.TraceProvider
 	{

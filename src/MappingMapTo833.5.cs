@@ -4,7 +4,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Xsd;
 using Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;
 

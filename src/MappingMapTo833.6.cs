@@ -35,7 +35,7 @@ namespace Mapping
 							// that does not parse makes this step fail.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
+								current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var1_current)))))))))));
 								pos++;
 								return true;
 							
@@ -137,7 +137,7 @@ namespace Mapping
 							// The child element is built lazily from the join, and the REF node
 							// and its caches are captured now because the enumerator moves on at
 							// the next call. An empty REF sequence yields no REF element.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq35_join((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current, this.var3_filter_elements_nodename, this.var4_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq35_join((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current, this.var3_filter_elements_nodename, this.var4_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -162,7 +162,7 @@ namespace Mapping
 							this.var9_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)this.var5_filter_elements_nodename.Current));
 							this.var10_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)this.var5_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq36_join((Dalnezo.Mapforce.IMFNode)this.var5_filter_elements_nodename.Current, this.var6_filter_elements_nodename, this.var7_filter_elements_nodename, this.var9_filter_elements_nodename, this.var10_filter_elements_nodename, this.var8_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq36_join((Dalnezo.Mapforce.IMFNode)this.var5_filter_elements_nodename.Current, this.var6_filter_elements_nodename, this.var7_filter_elements_nodename, this.var9_filter_elements_nodename, this.var10_filter_elements_nodename, this.var8_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -182,7 +182,7 @@ namespace Mapping
 							this.var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current));
 							this.var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AIN", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq37_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq37_join((Dalnezo.Mapforce.IMFNode)this.var11_filter_elements_nodename.Current, this.var12_filter_elements_nodename, this.var13_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -208,7 +208,7 @@ namespace Mapping
 							// PPY shares the two qualified names held on the outer closure with
 							// LoopREA, LoopIN1, LoopNX1 and LoopN1. Changing them affects all five
 							// segments.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PPY", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq38_join((Dalnezo.Mapforce.IMFNode)this.var14_filter_elements_nodename.Current, this.var15_filter_elements_nodename, this.var16_filter_elements_nodename, this.var17_filter_elements_nodename, this.var19_filter_elements_nodename, this.closure.var20_create_qname, this.var18_filter_elements_nodename, this.closure.var21_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PPY", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq38_join((Dalnezo.Mapforce.IMFNode)this.var14_filter_elements_nodename.Current, this.var15_filter_elements_nodename, this.var16_filter_elements_nodename, this.var17_filter_elements_nodename, this.var19_filter_elements_nodename, this.closure.var20_create_qname, this.var18_filter_elements_nodename, this.closure.var21_create_qname));
 							pos++;
 							return true;
 						}
@@ -229,7 +229,7 @@ namespace Mapping
 							this.var24_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)this.var22_filter_elements_nodename.Current));
 							this.var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F122", (Dalnezo.Mapforce.IMFNode)this.var22_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAI", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq39_join((Dalnezo.Mapforce.IMFNode)this.var22_filter_elements_nodename.Current, this.var23_filter_elements_nodename, this.var24_filter_elements_nodename, this.var25_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq39_join((Dalnezo.Mapforce.IMFNode)this.var22_filter_elements_nodename.Current, this.var23_filter_elements_nodename, this.var24_filter_elements_nodename, this.var25_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -262,7 +262,7 @@ namespace Mapping
 							// The argument order here must match the seq40_join constructor, which
 							// is not the order the caches were filled in. Each argument is paired
 							// by position, not by name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIV", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq40_join((Dalnezo.Mapforce.IMFNode)this.var26_filter_elements_nodename.Current, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var34_filter_elements_nodename, this.var38_filter_elements_nodename, this.var33_filter_elements_nodename, this.var29_filter_elements_nodename, this.var36_filter_elements_nodename, this.var37_filter_elements_nodename, this.var32_filter_elements_nodename, this.var28_filter_elements_nodename, this.var35_filter_elements_nodename, this.var27_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CIV", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq40_join((Dalnezo.Mapforce.IMFNode)this.var26_filter_elements_nodename.Current, this.var30_filter_elements_nodename, this.var31_filter_elements_nodename, this.var34_filter_elements_nodename, this.var38_filter_elements_nodename, this.var33_filter_elements_nodename, this.var29_filter_elements_nodename, this.var36_filter_elements_nodename, this.var37_filter_elements_nodename, this.var32_filter_elements_nodename, this.var28_filter_elements_nodename, this.var35_filter_elements_nodename, this.var27_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -299,7 +299,7 @@ namespace Mapping
 							// The join receives the REA node instead of the loop node as its first
 							// argument. The loop node is passed separately, near the end of the
 							// argument list.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREA", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq41_join((Dalnezo.Mapforce.IMFNode)this.var42_first, this.var47_filter_elements_nodename, this.var52_filter_elements_nodename, this.var46_filter_elements_nodename, this.var50_filter_elements_nodename, this.var44_filter_elements_nodename, this.var45_filter_elements_nodename, this.closure.var20_create_qname, this.var49_filter_elements_nodename, this.closure.var21_create_qname, this.var51_filter_elements_nodename, this.var43_filter_elements_nodename, this.var48_filter_elements_nodename, this.var41_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var39_filter_elements_nodename.Current, this.var40_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopREA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq41_join((Dalnezo.Mapforce.IMFNode)this.var42_first, this.var47_filter_elements_nodename, this.var52_filter_elements_nodename, this.var46_filter_elements_nodename, this.var50_filter_elements_nodename, this.var44_filter_elements_nodename, this.var45_filter_elements_nodename, this.closure.var20_create_qname, this.var49_filter_elements_nodename, this.closure.var21_create_qname, this.var51_filter_elements_nodename, this.var43_filter_elements_nodename, this.var48_filter_elements_nodename, this.var41_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var39_filter_elements_nodename.Current, this.var40_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -327,7 +327,7 @@ namespace Mapping
 							this.var60_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)this.var56_first));
 							this.var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)this.var56_first));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq47_join((Dalnezo.Mapforce.IMFNode)this.var56_first, this.var60_filter_elements_nodename, this.var58_filter_elements_nodename, this.var61_filter_elements_nodename, this.var59_filter_elements_nodename, this.var57_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var53_filter_elements_nodename.Current, this.var55_filter_elements_nodename, this.closure.var20_create_qname, this.closure.var21_create_qname, this.var54_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopIN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq47_join((Dalnezo.Mapforce.IMFNode)this.var56_first, this.var60_filter_elements_nodename, this.var58_filter_elements_nodename, this.var61_filter_elements_nodename, this.var59_filter_elements_nodename, this.var57_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var53_filter_elements_nodename.Current, this.var55_filter_elements_nodename, this.closure.var20_create_qname, this.closure.var21_create_qname, this.var54_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -349,7 +349,7 @@ namespace Mapping
 							// are cached.
 							this.var64_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)this.var62_filter_elements_nodename.Current));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopNX1", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq52_join((Dalnezo.Mapforce.IMFNode)this.var62_filter_elements_nodename.Current, this.var64_first, this.closure.var20_create_qname, this.closure.var21_create_qname, this.var63_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopNX1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq52_join((Dalnezo.Mapforce.IMFNode)this.var62_filter_elements_nodename.Current, this.var64_first, this.closure.var20_create_qname, this.closure.var21_create_qname, this.var63_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -376,7 +376,7 @@ namespace Mapping
 							this.var71_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)this.var67_first));
 							this.var72_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F706", (Dalnezo.Mapforce.IMFNode)this.var67_first));
 							
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo833.seq57_join((Dalnezo.Mapforce.IMFNode)this.var67_first, this.var70_filter_elements_nodename, this.var71_filter_elements_nodename, this.var69_filter_elements_nodename, this.var72_filter_elements_nodename, this.var68_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var65_filter_elements_nodename.Current, this.var66_filter_elements_nodename, this.closure.var73_create_qname, this.closure.var74_create_qname, this.closure.var20_create_qname, this.closure.var21_create_qname, this.closure.var75_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo833.seq57_join((Dalnezo.Mapforce.IMFNode)this.var67_first, this.var70_filter_elements_nodename, this.var71_filter_elements_nodename, this.var69_filter_elements_nodename, this.var72_filter_elements_nodename, this.var68_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)this.var65_filter_elements_nodename.Current, this.var66_filter_elements_nodename, this.closure.var73_create_qname, this.closure.var74_create_qname, this.closure.var20_create_qname, this.closure.var21_create_qname, this.closure.var75_create_qname));
 							pos++;
 							return true;
 						}
@@ -469,7 +469,7 @@ namespace Mapping
 								state = 2;
 								// F128 is written even when the source REF lacks it, in which case
 								// it comes from the first element of an empty result.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							
@@ -481,7 +481,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							
@@ -493,7 +493,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							

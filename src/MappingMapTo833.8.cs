@@ -2,11 +2,8 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using Dalnezo.CoreTypes;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using MFC = Dalnezo.Mapforce.MFConvert;
-using MFQ = Dalnezo.Mapforce.MFQuery;
 using Functions = Dalnezo.Functions.Core;
 
 namespace Mapping
@@ -117,7 +114,7 @@ namespace Mapping
 								// REA is always the first child. It is built from a lazy
 								// seq42_join, so its own children are produced only when the
 								// caller walks this element.
-								current = Functions.CreateElement(Functions.CreateQName("REA", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename)) ;
+								current = Functions.CreateElement(Functions.CreateQName("REA", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_create_qname, closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -132,7 +129,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("FPT", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var14_filter_elements_nodename)) ;
+								current = Functions.CreateElement(Functions.CreateQName("FPT", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var14_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -158,7 +155,7 @@ namespace Mapping
 								var18_filter_elements_nodename = new Functions.SequenceCache(Functions.FilterElements("F1073", (IMFNode)var16_filter_elements_nodename.Current)) ;
 								// Each source AIN node yields one output AIN, so the counts match,
 								// including zero when there are none.
-								current = Functions.CreateElement(Functions.CreateQName("AIN", "http://www.kofax.com/2014/edixml"), new seq44_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename)) ;
+								current = Functions.CreateElement(Functions.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -176,7 +173,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("NX1", "http://www.kofax.com/2014/edixml"), new seq45_map(closure.var19_filter_elements_nodename)) ;
+								current = Functions.CreateElement(Functions.CreateQName("NX1", "http://www.galtarix.com/2014/edixml"), new seq45_map(closure.var19_filter_elements_nodename)) ;
 								pos++;
 								return true ;
 		
@@ -195,7 +192,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("NX2", "http://www.kofax.com/2014/edixml"), new seq46_seq_((IMFNode)var20_filter_elements_nodename.Current)) ;
+								current = Functions.CreateElement(Functions.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq46_seq_((IMFNode)var20_filter_elements_nodename.Current)) ;
 								pos++;
 								return true ;
 		
@@ -311,7 +308,7 @@ namespace Mapping
 								// Unlike the later fields, F1074 has no existence check. It is
 								// filtered directly from var1_first instead of taken from a
 								// precomputed set.
-								current = Functions.CreateElement(Functions.CreateQName("F1074", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1074", closure.var1_first))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1074", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1074", closure.var1_first))))) ;
 								pos++;
 								return true ;
 		
@@ -325,7 +322,7 @@ namespace Mapping
 								// The amount goes through ParseDecimal and then DecimalToString,
 								// so the output holds the library's normalised decimal form and
 								// not the raw source text.
-								current = Functions.CreateElement(Functions.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -338,7 +335,7 @@ namespace Mapping
 								}
 								// Dates go through ParseDate and then DateToString, so the output
 								// uses the normalised date form and not the input spelling.
-								current = Functions.CreateElement(Functions.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -351,7 +348,7 @@ namespace Mapping
 								}
 								// Text fields such as this one are copied as the string value of
 								// the first matching node, without conversion.
-								current = Functions.CreateElement(Functions.CreateQName("F1078", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename)))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1078", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var4_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -364,7 +361,7 @@ namespace Mapping
 								}
 								// Same date normalisation as F373_1, applied to a separate source
 								// set.
-								current = Functions.CreateElement(Functions.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename)))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var5_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -375,7 +372,7 @@ namespace Mapping
 									state = 17;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1075", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename)))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1075", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var6_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -412,7 +409,7 @@ namespace Mapping
 									state = 26;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var11_filter_elements_nodename)))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var11_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -424,7 +421,7 @@ namespace Mapping
 									break;
 								}
 								// Same decimal normalisation as F380_1.
-								current = Functions.CreateElement(Functions.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var12_filter_elements_nodename)))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var12_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -437,7 +434,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var13_filter_elements_nodename)))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var13_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -510,7 +507,7 @@ namespace Mapping
 								state = 2 ;
 								// F1187 is written unconditionally, from the first F1187 under the
 								// first FPT node.
-								current = Functions.CreateElement(Functions.CreateQName("F1187", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1187", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.CreateElement(Functions.CreateQName("F1187", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1187", (IMFNode)Functions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true ;
 		
@@ -525,7 +522,7 @@ namespace Mapping
 								}
 								// The F954 amount is normalised through ParseDecimal and
 								// DecimalToString.
-								current = Functions.CreateElement(Functions.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F954", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F954", (IMFNode)Functions.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true ;
 		
@@ -602,13 +599,13 @@ namespace Mapping
 								state = 2 ;
 								// There is no existence check on F1186, F594 or F782. Only the
 								// first match of each under var1_current is used.
-								current = Functions.CreateElement(Functions.CreateQName("F1186", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1186", closure.var1_current))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1186", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1186", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
 							case 2:	// seq
 								state = 3 ;
-								current = Functions.CreateElement(Functions.CreateQName("F594", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F594", closure.var1_current))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F594", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F594", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
@@ -616,7 +613,7 @@ namespace Mapping
 								state = 4 ;
 								// F782 is normalised as a decimal. The text fields around it are
 								// copied unchanged.
-								current = Functions.CreateElement(Functions.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F782", closure.var1_current))))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F782", closure.var1_current))))))) ;
 								pos++;
 								return true ;
 		
@@ -630,7 +627,7 @@ namespace Mapping
 									break;
 								}
 								// Same decimal normalisation as F782.
-								current = Functions.CreateElement(Functions.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var2_filter_elements_nodename)))))) ;
 								pos++;
 								return true ;
 		
@@ -641,7 +638,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.CreateElement(Functions.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(closure.var3_filter_elements_nodename)))) ;
 								pos++;
 								return true ;
 		
@@ -727,7 +724,7 @@ namespace Mapping
 									break;
 								}
 								// Each F98 is copied as text, without conversion.
-								current = Functions.CreateElement(Functions.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current))) ;
 								pos++;
 								return true ;
 		
@@ -809,7 +806,7 @@ namespace Mapping
 						{
 							case 1:	// init
 								state = 2 ;
-								current = Functions.CreateElement(Functions.CreateQName("F1106", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1106", closure.var1_current))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F1106", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F1106", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		
@@ -817,7 +814,7 @@ namespace Mapping
 								// F166 is the final child, so the machine ends right after
 								// yielding it.
 								state = 0 ;
-								current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F166", closure.var1_current))))) ;
+								current = Functions.CreateElement(Functions.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Functions.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Functions.First(Functions.FilterElements("F166", closure.var1_current))))) ;
 								pos++;
 								return true ;
 		

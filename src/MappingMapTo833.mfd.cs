@@ -36,7 +36,7 @@ namespace Mapping
 // child sequence is built lazily from the values captured in the closure.
 case 1:
     			state = 2;
-				current = Core.CreateElement(Core.CreateQName("FAA", "http://www.kofax.com/2014/edixml"), new seq72_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
+				current = Core.CreateElement(Core.CreateQName("FAA", "http://www.galtarix.com/2014/edixml"), new seq72_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
 				pos++;
 				return true;
 			case 2:
@@ -47,7 +47,7 @@ case 1:
 				if (Core.Exists(closure.var14_filter_elements_nodename))
 				{
 			state = 5;
-					current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq73_seq_(closure.var14_filter_elements_nodename, closure.var9_create_qname, closure.var11_create_qname));
+					current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq73_seq_(closure.var14_filter_elements_nodename, closure.var9_create_qname, closure.var11_create_qname));
 					pos++;
 					return true;
 				}
@@ -70,7 +70,7 @@ case 6:
 					// the filter from being evaluated again for the second pass.
 					var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F380", (IMFNode)var16_filter_elements_nodename.Current));
 					var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (IMFNode)var16_filter_elements_nodename.Current));
-					current = Core.CreateElement(Core.CreateQName("AIN", "http://www.kofax.com/2014/edixml"), new seq74_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
+					current = Core.CreateElement(Core.CreateQName("AIN", "http://www.galtarix.com/2014/edixml"), new seq74_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
 					pos++;
 					return true;
 				}
@@ -101,7 +101,7 @@ case 9:
 					// The inner sequences are passed in a different order than they were created:
 					// F98, F128, F127, F1069 and F1131 become the second to sixth constructor
 					// arguments of seq75_join.
-					current = Core.CreateElement(Core.CreateQName("LoopIN1", "http://www.kofax.com/2014/edixml"), new seq75_join(var21_first, var25_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var3_create_qname));
+					current = Core.CreateElement(Core.CreateQName("LoopIN1", "http://www.galtarix.com/2014/edixml"), new seq75_join(var21_first, var25_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var22_filter_elements_nodename, (IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, closure.var3_create_qname));
 					pos++;
 					return true;
 				}
@@ -225,11 +225,11 @@ var19_filter_elements_nodename = null;
     				// field still yields an element, holding whatever NodeToString returns for the
     				// result of First on an empty sequence.
     				case 1: state = 2;
-						current = Core.CreateElement(Core.CreateQName("F896", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F896", closure.var1_first)))));
+						current = Core.CreateElement(Core.CreateQName("F896", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F896", closure.var1_first)))));
 						pos++;
 						return true;
 					case 2: state = 3;
-						current = Core.CreateElement(Core.CreateQName("F508", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F508", closure.var1_first)))));
+						current = Core.CreateElement(Core.CreateQName("F508", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F508", closure.var1_first)))));
 						pos++;
 						return true;
 					case 3: state = 4;
@@ -242,7 +242,7 @@ var19_filter_elements_nodename = null;
 					case 4: state = 5;
 						// F782_1 goes through ParseDecimal and DecimalToString, so the amount is
 						// rewritten in canonical decimal form rather than copied as text.
-						current = Core.CreateElement(Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_first)))))));
+						current = Core.CreateElement(Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_first)))))));
 						pos++;
 						return true;
 					case 5: state = 6;
@@ -256,7 +256,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var4_filter_elements_nodename))
 						{
 							state = 9;
-							current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -265,7 +265,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var5_filter_elements_nodename))
 						{
 							state = 12;
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -274,7 +274,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var6_filter_elements_nodename))
 						{
 							state = 15;
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -283,7 +283,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var7_filter_elements_nodename))
 						{
 							state = 18;
-							current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -310,7 +310,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var12_filter_elements_nodename))
 						{
 							state = 27;
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -321,7 +321,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var13_filter_elements_nodename))
 						{
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -412,7 +412,7 @@ var19_filter_elements_nodename = null;
 						// There is no Exists check: when the DTP source sequence is empty, First
 						// yields no node and each element carries whatever NodeToString returns
 						// for it.
-						current = Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 2: state = 3;
@@ -495,24 +495,24 @@ var19_filter_elements_nodename = null;
     				switch (state)
     				{
     				case 1: state = 2;
-						current = Core.CreateElement(Core.CreateQName("F1186", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1186", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F1186", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1186", closure.var1_current)))));
 						pos++;
 						return true;
 					case 2: state = 3;
-						current = Core.CreateElement(Core.CreateQName("F594", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F594", closure.var1_current)))));
+						current = Core.CreateElement(Core.CreateQName("F594", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F594", closure.var1_current)))));
 						pos++;
 						return true;
 					case 3: state = 4;
 						// F782 is reformatted through decimal parsing, the same as the F782
 						// amounts under FAA.
-						current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
+						current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
 						pos++;
 						return true;
 					case 4: state = 7;
 						if (Core.Exists(closure.var2_filter_elements_nodename))
 						{
 							state = 7;
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						}
@@ -521,7 +521,7 @@ var19_filter_elements_nodename = null;
 						if (Core.Exists(closure.var3_filter_elements_nodename))
 						{
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -615,7 +615,7 @@ var19_filter_elements_nodename = null;
     				switch (state)
     				{
     				case 1: state = 2;
-						current = Core.CreateElement(Core.CreateQName("IN1", "http://www.kofax.com/2014/edixml"), new seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("IN1", "http://www.galtarix.com/2014/edixml"), new seq76_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2: state = 3;
@@ -626,7 +626,7 @@ var19_filter_elements_nodename = null;
 					case 3: state = 3;
 						if (var8_filter_elements_nodename.MoveNext())
 						{
-							current = Core.CreateElement(Core.CreateQName("IN2", "http://www.kofax.com/2014/edixml"), new seq77_seq_((IMFNode)var8_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("IN2", "http://www.galtarix.com/2014/edixml"), new seq77_seq_((IMFNode)var8_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -644,7 +644,7 @@ var19_filter_elements_nodename = null;
 						}
 						// One FPT element is written for the whole loop, with the full FPT
 						// sequence handed to seq78_join.
-						current = Core.CreateElement(Core.CreateQName("FPT", "http://www.kofax.com/2014/edixml"), new seq78_join(closure.var10_create_qname, closure.var9_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("FPT", "http://www.galtarix.com/2014/edixml"), new seq78_join(closure.var10_create_qname, closure.var9_filter_elements_nodename));
 						pos++;
 						return true;
 					}

@@ -10,6 +10,28 @@ namespace Mapping.Tests
 	public class JobsL2cTests
 	{
 		[Fact]
+		public void MapTo833CopiesMortgageCreditReportingOrder()
+		{
+			XElement[] messages = Jobs.Run("MapTo833", "833.edi", "Message_833");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-05-20", "10:15:00" }, Jobs.Values(Jobs.Child(messages[0], "BGN"), "F373").Concat(Jobs.Values(Jobs.Child(messages[0], "BGN"), "F337")));
+			Assert.Equal(new[] { "2500 BIG BEAVER RD", "SUITE 400" }, Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "LoopN4"), "N3"), "F166"));
+			XElement cro = Jobs.Child(messages[0], "LoopCRO");
+			Assert.Equal(new[] { "D8", "20240520", "ZZ", "TRIMERGE" }, Jobs.Child(cro, "CRO").Elements().Select(e => e.Value));
+			Assert.Equal(new[] { "250000", "200000" }, Jobs.Values(Jobs.Child(cro, "LN1"), "F782_1").Concat(Jobs.Values(Jobs.Child(cro, "LN1"), "F782_2")));
+			Assert.Equal("ROYAL OAK", Jobs.Values(Jobs.Child(Jobs.Child(cro, "LoopN1"), "N4"), "F19").Single());
+			XElement lx = Jobs.Child(cro, "LoopLX");
+			Assert.Equal("2020-06-15", Jobs.Values(Jobs.Child(Jobs.Child(lx, "LoopREA"), "REA"), "F373_1").Single());
+			XElement n1 = Jobs.Child(lx, "LoopN1");
+			Assert.Equal(new[] { "1 ACME WAY" }, Jobs.Values(Jobs.Child(n1, "N3"), "F166"));
+			XElement emp = Jobs.Child(n1, "LoopEMP");
+			Assert.Equal(new[] { "SENIOR ENGINEER", "ZZ", "ENG-4" }, Jobs.Child(emp, "EMP").Elements().Select(e => e.Value));
+			Assert.Equal("20150301", Jobs.Values(Jobs.Child(emp, "DTP"), "F1251").Single());
+			Assert.Equal(new[] { "DESIGN ENGINEER", "8500" }, Jobs.Values(Jobs.Child(Jobs.Child(emp, "LoopEMS"), "EMS"), "F352").Concat(Jobs.Values(Jobs.Child(Jobs.Child(emp, "LoopEMS"), "AIN"), "F782")));
+			Assert.Equal("4200", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopCRO"), "LoopLX"), "AIN"), "F782").Single());
+		}
+
+		[Fact]
 		public void MapTo834CopiesBenefitEnrollment()
 		{
 			XElement[] messages = Jobs.Run("MapTo834", "834.edi", "Message_834");
