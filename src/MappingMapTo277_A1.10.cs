@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Dom;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 
@@ -75,7 +74,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1270", (IMFNode)(Core.First(closure.var2_filter_elements_nodename)))))));
+									Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1270", (IMFNode)(Core.First(closure.var2_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -148,7 +147,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -232,7 +231,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -315,7 +314,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -398,7 +397,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -481,7 +480,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -564,7 +563,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -648,21 +647,21 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F374", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
 							case 2:
 								state = 3;
 								current = Core.CreateElement(
-									Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
 							case 3:
 								state = 0;
 								current = Core.CreateElement(
-									Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
+									Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251", (IMFNode)(Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 
@@ -757,7 +756,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("SVC", "http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
+									Core.CreateQName("SVC", "http://www.kofax.com/2014/edixml"), new seq74_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_first, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -779,9 +778,9 @@ namespace Mapping
 									// The per-STC values are rebuilt on every pass. Each STC
 									// element must see only its own C043 composites, not those of
 									// an earlier STC.
-									var11_create_qname = Core.CreateQName("F1271_1", "http://www.galtarix.com/2014/edixml");
+									var11_create_qname = Core.CreateQName("F1271_1", "http://www.kofax.com/2014/edixml");
 									var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C043_3", ((IMFNode)var10_filter_elements_nodename.Current)));
-									var13_create_qname = Core.CreateQName("F1271_2", "http://www.galtarix.com/2014/edixml");
+									var13_create_qname = Core.CreateQName("F1271_2", "http://www.kofax.com/2014/edixml");
 									var14_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C043_2", ((IMFNode)var10_filter_elements_nodename.Current)));
 									// The first C043_1 is taken once, and both F1270 and F98 are
 									// filtered from that same node. They therefore always come
@@ -790,7 +789,7 @@ namespace Mapping
 									var16_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1270", var15_first));
 									var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F98", var15_first));
 									current = Core.CreateElement(
-										Core.CreateQName("STC", "http://www.galtarix.com/2014/edixml"), new seq76_join(var11_create_qname, var15_first, var13_create_qname, var17_filter_elements_nodename, closure.var18_create_qname, var16_filter_elements_nodename, closure.var19_create_qname, ((IMFNode)var10_filter_elements_nodename.Current), var14_filter_elements_nodename, var12_filter_elements_nodename));
+										Core.CreateQName("STC", "http://www.kofax.com/2014/edixml"), new seq76_join(var11_create_qname, var15_first, var13_create_qname, var17_filter_elements_nodename, closure.var18_create_qname, var16_filter_elements_nodename, closure.var19_create_qname, ((IMFNode)var10_filter_elements_nodename.Current), var14_filter_elements_nodename, var12_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -810,7 +809,7 @@ namespace Mapping
 									continue;
 								}
 								current = Core.CreateElement(
-									Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq80_seq_(closure.var20_filter_elements_nodename, closure.var21_create_qname));
+									Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq80_seq_(closure.var20_filter_elements_nodename, closure.var21_create_qname));
 								pos++;
 								return true;
 
@@ -819,7 +818,7 @@ namespace Mapping
 							case 8:
 								state = 0;
 								current = Core.CreateElement(
-									Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq81_seq_(closure.var22_first));
+									Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq81_seq_(closure.var22_first));
 								pos++;
 								return true;
 
@@ -930,7 +929,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq75_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+									Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq75_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -940,14 +939,14 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Core.CreateElement(
-									Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var7_first)))))));
+									Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var7_first)))))));
 								pos++;
 								return true;
 
 							case 3:
 								state = 4;
 								current = Core.CreateElement(
-									Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_2", closure.var7_first)))))));
+									Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_2", closure.var7_first)))))));
 								pos++;
 								return true;
 
@@ -971,7 +970,7 @@ namespace Mapping
 							case 7:
 								state = 0;
 								current = Core.CreateElement(
-									Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var7_first)))))));
+									Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var7_first)))))));
 								pos++;
 								return true;
 

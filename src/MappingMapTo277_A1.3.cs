@@ -21,7 +21,7 @@ namespace Mapping {
 								state = 2;
 								// F366, F365_1 and F364_1 have no Exists check and are written
 								// every time from the first node of the captured sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								// pos counts only the elements yielded, so a skipped optional
 								// field does not advance Position. With F93 absent, F365_1 is the
 								// second element and Position reads 2 after it.
@@ -36,18 +36,18 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 7;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 7:
@@ -60,7 +60,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -71,7 +71,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -82,7 +82,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F365_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -96,7 +96,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F364_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -197,7 +197,7 @@ namespace Mapping {
 								state = 3;
 								// Loop2100B is always written and holds exactly one child element,
 								// which seq16_join builds from var9_first.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, new Mapping.MappingMapTo277_A1.seq16_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2100B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var7_create_qname, new Mapping.MappingMapTo277_A1.seq16_join(closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname))));
 								pos++;
 								return true;
 							case 3:
@@ -210,7 +210,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq17_join(closure.var17_filter_elements_nodename, closure.var18_create_qname, closure.var8_create_qname, closure.var19_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2200B", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq17_join(closure.var17_filter_elements_nodename, closure.var18_create_qname, closure.var8_create_qname, closure.var19_create_qname));
 									pos++;
 									return true;
 								}
@@ -240,7 +240,7 @@ namespace Mapping {
 								// Loop2000C node, its first HL child and the cached Loop2200C
 								// sequence. The element QNames are the ones this closure received,
 								// so nested levels share the same output names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000C", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq23_join(closure.var1_create_qname, closure.var2_create_qname, var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var12_create_qname, closure.var15_create_qname, closure.var16_create_qname, var22_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000C", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq23_join(closure.var1_create_qname, closure.var2_create_qname, var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var12_create_qname, closure.var15_create_qname, closure.var16_create_qname, var22_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname));
 								pos++;
 								return true;
 							case 8:
@@ -412,7 +412,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -423,7 +423,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -486,7 +486,7 @@ namespace Mapping {
 						switch (state) {
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq18_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq18_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -505,7 +505,7 @@ namespace Mapping {
 								// Each STC source node gets its own seq19_join, so composite and
 								// date fields are read per status segment and never mixed across
 								// segments.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq19_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq19_join((Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname));
 								pos++;
 								return true;
 							case 4:
@@ -565,7 +565,7 @@ namespace Mapping {
 								// sequence, so a second TRN or a second node is never read. This
 								// output name is fixed here, while F127 below takes its name from
 								// the captured QName.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TRN", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TRN", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 2:
@@ -621,7 +621,7 @@ namespace Mapping {
 							case 1:
 								state = 2;
 								// C043_1 has no Exists check and is written for every STC node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq20_join(closure.var1_current, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq20_join(closure.var1_current, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
@@ -639,7 +639,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq21_join(closure.var1_current, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq21_join(closure.var1_current, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -652,7 +652,7 @@ namespace Mapping {
 									break;
 								}
 								else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq22_join(closure.var1_current, closure.var2_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo277_A1.seq22_join(closure.var1_current, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -670,7 +670,7 @@ namespace Mapping {
 		/// Captures the STC node and the QName used inside C043_1. Its enumerator starts at state 1
 		/// like the others.
 		/// </summary>
-		private class seq20_join : IEnumerable {
+		private partial class seq20_join : IEnumerable {
 			private Dalnezo.Mapforce.IMFNode var1_current;
 			private Dalnezo.Types.QName var2_create_qname;
 			public seq20_join(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var2_create_qname) {

@@ -2,28 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.CoreTypes;
-using Dalnezo.Documents;
-using Dalnezo.Encoding;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.Date__Time;
-using Dalnezo.Functions.Duration;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.QName;
-using Dalnezo.Functions.Regex;
-using Dalnezo.Functions.Text;
-using Dalnezo.Functions.XPath2;
-using Dalnezo.Http;
 using Dalnezo.IO;
-using Dalnezo.Json;
-using Dalnezo.MapForce;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
 using System.Linq;
-using Schema1;
-using Schema2;
-using Functions1;
 
 namespace Mapping
 {
@@ -145,7 +128,7 @@ namespace Mapping
 		class seq49_join : System.Collections.IEnumerable
 		{
 			private Dalnezo.Mapforce.IMFNode var1_first;
-			private Types.QName var2_create_qname;
+			private Dalnezo.Types.QName var2_create_qname;
 			private System.Collections.IEnumerable var3_filter_elements_nodename;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
@@ -153,7 +136,7 @@ namespace Mapping
 			private Dalnezo.Mapforce.IMFNode var7_first;
 			private System.Collections.IEnumerable var8_filter_elements_nodename;
 			
-			public seq49_join(Dalnezo.Mapforce.IMFNode var1_first, Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, Dalnezo.Mapforce.IMFNode var7_first, System.Collections.IEnumerable var8_filter_elements_nodename)
+			public seq49_join(Dalnezo.Mapforce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename, Dalnezo.Mapforce.IMFNode var7_first, System.Collections.IEnumerable var8_filter_elements_nodename)
 			{
 				this.var1_first = var1_first;
 				this.var2_create_qname = var2_create_qname;
@@ -264,13 +247,13 @@ namespace Mapping
 		class seq50_join : System.Collections.IEnumerable
 		{
 			private Dalnezo.Mapforce.IMFNode var1_first;
-			private Types.QName var2_create_qname;
+			private Dalnezo.Types.QName var2_create_qname;
 			private System.Collections.IEnumerable var3_filter_elements_nodename;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
 			private System.Collections.IEnumerable var5_filter_elements_nodename;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
 			
-			public seq50_join(Dalnezo.Mapforce.IMFNode var1_first, Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename)
+			public seq50_join(Dalnezo.Mapforce.IMFNode var1_first, Dalnezo.Types.QName var2_create_qname, System.Collections.IEnumerable var3_filter_elements_nodename, System.Collections.IEnumerable var4_filter_elements_nodename, System.Collections.IEnumerable var5_filter_elements_nodename, System.Collections.IEnumerable var6_filter_elements_nodename)
 			{
 				this.var1_first = var1_first;
 				this.var2_create_qname = var2_create_qname;
@@ -392,18 +375,18 @@ namespace Mapping
 		/// </summary>
 		class seq51_join : System.Collections.IEnumerable
 		{
-			private Types.QName var1_create_qname;
+			private Dalnezo.Types.QName var1_create_qname;
 			private Dalnezo.Mapforce.IMFNode var2_first;
-			private Types.QName var3_create_qname;
+			private Dalnezo.Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
-			private Types.QName var5_create_qname;
+			private Dalnezo.Types.QName var5_create_qname;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
-			private Types.QName var7_create_qname;
+			private Dalnezo.Types.QName var7_create_qname;
 			private Dalnezo.Mapforce.IMFNode var8_current;
 			private System.Collections.IEnumerable var9_filter_elements_nodename;
 			private System.Collections.IEnumerable var10_filter_elements_nodename;
 			
-			public seq51_join(Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, Types.QName var5_create_qname, System.Collections.IEnumerable var6_filter_elements_nodename, Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_current, System.Collections.IEnumerable var9_filter_elements_nodename, System.Collections.IEnumerable var10_filter_elements_nodename)
+			public seq51_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, Dalnezo.Types.QName var5_create_qname, System.Collections.IEnumerable var6_filter_elements_nodename, Dalnezo.Types.QName var7_create_qname, Dalnezo.Mapforce.IMFNode var8_current, System.Collections.IEnumerable var9_filter_elements_nodename, System.Collections.IEnumerable var10_filter_elements_nodename)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_first = var2_first;
@@ -507,14 +490,14 @@ namespace Mapping
 		/// </summary>
 		class seq52_join : System.Collections.IEnumerable
 		{
-			private Types.QName var1_create_qname;
+			private Dalnezo.Types.QName var1_create_qname;
 			private Dalnezo.Mapforce.IMFNode var2_first;
-			private Types.QName var3_create_qname;
+			private Dalnezo.Types.QName var3_create_qname;
 			private System.Collections.IEnumerable var4_filter_elements_nodename;
-			private Types.QName var5_create_qname;
+			private Dalnezo.Types.QName var5_create_qname;
 			private System.Collections.IEnumerable var6_filter_elements_nodename;
 			
-			public seq52_join(Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, Types.QName var5_create_qname, System.Collections.IEnumerable var6_filter_elements_nodename)
+			public seq52_join(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_first, Dalnezo.Types.QName var3_create_qname, System.Collections.IEnumerable var4_filter_elements_nodename, Dalnezo.Types.QName var5_create_qname, System.Collections.IEnumerable var6_filter_elements_nodename)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_first = var2_first;
@@ -611,12 +594,12 @@ namespace Mapping
 		/// </summary>
 		class seq53_join : System.Collections.IEnumerable
 		{
-			private Types.QName var1_create_qname;
+			private Dalnezo.Types.QName var1_create_qname;
 			private System.Collections.IEnumerable var2_filter_elements_nodename;
-			private Types.QName var3_create_qname;
-			private Types.QName var4_create_qname;
+			private Dalnezo.Types.QName var3_create_qname;
+			private Dalnezo.Types.QName var4_create_qname;
 			
-			public seq53_join(Types.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, Types.QName var3_create_qname, Types.QName var4_create_qname)
+			public seq53_join(Dalnezo.Types.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -711,12 +694,12 @@ namespace Mapping
 		/// </summary>
 		class seq54_join : System.Collections.IEnumerable
 		{
-			private Types.QName var1_create_qname;
+			private Dalnezo.Types.QName var1_create_qname;
 			private System.Collections.IEnumerable var2_filter_elements_nodename;
-			private Types.QName var3_create_qname;
-			private Types.QName var4_create_qname;
+			private Dalnezo.Types.QName var3_create_qname;
+			private Dalnezo.Types.QName var4_create_qname;
 			
-			public seq54_join(Types.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, Types.QName var3_create_qname, Types.QName var4_create_qname)
+			public seq54_join(Dalnezo.Types.QName var1_create_qname, System.Collections.IEnumerable var2_filter_elements_nodename, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname)
 			{
 				this.var1_create_qname = var1_create_qname;
 				this.var2_filter_elements_nodename = var2_filter_elements_nodename;
@@ -809,9 +792,9 @@ namespace Mapping
 			/// sequence is non-empty.
 			/// </summary>
 			private System.Collections.IEnumerable var1_filter_elements_nodename;
-			private Types.QName var2_create_qname;
+			private Dalnezo.Types.QName var2_create_qname;
 			
-			public seq55_seq_(System.Collections.IEnumerable var1_filter_elements_nodename, Types.QName var2_create_qname)
+			public seq55_seq_(System.Collections.IEnumerable var1_filter_elements_nodename, Dalnezo.Types.QName var2_create_qname)
 			{
 				this.var1_filter_elements_nodename = var1_filter_elements_nodename;
 				this.var2_create_qname = var2_create_qname;

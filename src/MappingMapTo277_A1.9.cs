@@ -6,12 +6,10 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.XPath;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Unification;
 
 namespace Mapping
 {
@@ -37,7 +35,7 @@ namespace Mapping
 						default: continue;
 						case 1: //T8 -> value-map
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq61_seq_(closure.var1_first, closure.var2_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq61_seq_(closure.var1_first, closure.var2_create_qname)));
 
 							pos++;
 							return true;
@@ -59,7 +57,7 @@ namespace Mapping
 								state = 4;
 							else
 							{
-								var5_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_1","http://www.galtarix.com/2014/edixml");
+								var5_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_1","http://www.kofax.com/2014/edixml");
 								// Each sequence is wrapped in a SequenceCache because the child
 								// enumerator may scan it more than once, for example an Exists
 								// test followed by First.
@@ -67,7 +65,7 @@ namespace Mapping
 								var7_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C043_3",(IMFNode)var4_filter_elements_nodename.Current));
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F429",(IMFNode)var4_filter_elements_nodename.Current));
 								var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373_2",(IMFNode)var4_filter_elements_nodename.Current));
-								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_2","http://www.galtarix.com/2014/edixml");
+								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F1271_2","http://www.kofax.com/2014/edixml");
 								var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373_3",(IMFNode)var4_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782_2",(IMFNode)var4_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C043_2",(IMFNode)var4_filter_elements_nodename.Current));
@@ -79,7 +77,7 @@ namespace Mapping
 								// The child values are passed into seq62_join, which reads them
 								// lazily. The element's content is produced only when that
 								// sequence is enumerated.
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq62_join(var5_create_qname, var14_first, var10_create_qname, var16_filter_elements_nodename, closure.var17_create_qname, var15_filter_elements_nodename, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("STC","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq62_join(var5_create_qname, var14_first, var10_create_qname, var16_filter_elements_nodename, closure.var17_create_qname, var15_filter_elements_nodename, (IMFNode)var4_filter_elements_nodename.Current, var6_filter_elements_nodename, var12_filter_elements_nodename, var9_filter_elements_nodename, var11_filter_elements_nodename, var8_filter_elements_nodename, var13_filter_elements_nodename, var7_filter_elements_nodename)));
 								pos++;	return true;
 							}
 							goto case 4;
@@ -96,7 +94,7 @@ namespace Mapping
 								state = 8;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq66_seq_(closure.var18_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq66_seq_(closure.var18_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 8;
@@ -107,7 +105,7 @@ namespace Mapping
 								state = 11;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq67_seq_(closure.var19_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq67_seq_(closure.var19_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 11;
@@ -118,7 +116,7 @@ namespace Mapping
 								state = 14;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq68_seq_(closure.var20_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq68_seq_(closure.var20_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 14;
@@ -129,7 +127,7 @@ namespace Mapping
 								state = 17;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq69_seq_(closure.var21_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq69_seq_(closure.var21_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 17;
@@ -140,7 +138,7 @@ namespace Mapping
 								state = 20;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq70_seq_(closure.var22_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq70_seq_(closure.var22_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 20;
@@ -151,7 +149,7 @@ namespace Mapping
 								state = 23;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq71_seq_(closure.var23_filter_elements_nodename, closure.var2_create_qname)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq71_seq_(closure.var23_filter_elements_nodename, closure.var2_create_qname)));
 								pos++;	return true;
 							}
 							goto case 23;
@@ -162,7 +160,7 @@ namespace Mapping
 								state = 26;
 							else
 							{
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq72_seq_(closure.var24_filter_elements_nodename)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq72_seq_(closure.var24_filter_elements_nodename)));
 								pos++;	return true;
 							}
 							goto case 26;
@@ -180,7 +178,7 @@ namespace Mapping
 								state = 28;
 							else
 							{
-								var26_create_qname = Dalnezo.Functions.Core.CreateQName("F234","http://www.galtarix.com/2014/edixml");
+								var26_create_qname = Dalnezo.Functions.Core.CreateQName("F234","http://www.kofax.com/2014/edixml");
 								var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF",(IMFNode)var25_filter_elements_nodename.Current));
 								// Only the first SVC and the first DTP in each loop are used. Any
 								// later ones in the same loop are ignored.
@@ -194,7 +192,7 @@ namespace Mapping
 								var33_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_4",var31_first));
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_3",var31_first));
 								var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1339_1",var31_first));
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2220E","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq73_join(var31_first, var26_create_qname, var35_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_first, var30_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current, closure.var17_create_qname, closure.var36_create_qname, var27_filter_elements_nodename, closure.var2_create_qname, var29_first)));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2220E","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq73_join(var31_first, var26_create_qname, var35_filter_elements_nodename, var32_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_first, var30_filter_elements_nodename, (IMFNode)var25_filter_elements_nodename.Current, closure.var17_create_qname, closure.var36_create_qname, var27_filter_elements_nodename, closure.var2_create_qname, var29_first)));
 								pos++;	return true;
 							}
 							goto case 28;
@@ -290,7 +288,7 @@ namespace Mapping
 					{
 					case 1: //T6 -> element
 						state = 2;
-						current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481",closure.var1_first))))));
+						current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481",closure.var1_first))))));
 						pos++;
 						return true;
 
@@ -403,7 +401,7 @@ namespace Mapping
 						{
 						case 1: //T6 -> element
 							state = 2;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_1","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq63_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_filter_elements_nodename, closure.var5_create_qname, closure.var6_filter_elements_nodename)));
 							pos++;
 							return true;
 
@@ -412,7 +410,7 @@ namespace Mapping
 							// F373_1 is parsed as a date and written back through DateToString, so
 							// the target holds the runtime's normalised date form rather than the
 							// raw source text.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_1",closure.var7_current))))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_1",closure.var7_current))))))));
 							pos++;
 							return true;
 
@@ -424,7 +422,7 @@ namespace Mapping
 							// Amounts go through ParseDecimal and DecimalToString, which
 							// normalises their text form. Only the first matching node is
 							// converted.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename)))))));
 							pos++;
 							return true;
 
@@ -434,14 +432,14 @@ namespace Mapping
 							// Here the F782_2 element takes its value from var9, which the caller
 							// filled from F373_2. The next case does the reverse with var10,
 							// filled from F782_2.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename)))))));
 							pos++;
 							return true;
 
 						case 9: //T19 -> if
 							state = 12;
 							if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) { state = 12; goto case 12; }
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename)))))));
 							pos++;
 							return true;
 
@@ -450,7 +448,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) { state = 15; goto case 15; }
 							// Here F373_3 takes its value from var11, which the caller filled from
 							// F373_3. That value is still parsed and written as a date.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_3","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_3","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename)))))));
 							pos++;
 							return true;
 
@@ -459,7 +457,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) { state = 18; goto case 18; }
 							// F429 takes its value from var12, which the caller filled from
 							// F782_2. The value is copied as text without reformatting.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F429","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F429","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename)))));
 							pos++;
 							return true;
 
@@ -469,7 +467,7 @@ namespace Mapping
 							// C043_2 and C043_3 are built from the first node of the sequence
 							// only. The three qnames are shared, so their child names match those
 							// in C043_1.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq64_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_2","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq64_join(closure.var1_create_qname, closure.var13_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
 							pos++;
 							return true;
 
@@ -478,7 +476,7 @@ namespace Mapping
 							// This is the last optional child. When it is absent, the enumerator
 							// ends in this same call.
 							if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) { state = 0; return false; }
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.galtarix.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq65_join(closure.var1_create_qname, closure.var14_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C043_3","http://www.kofax.com/2014/edixml"),(IEnumerable)new MappingMapTo277_A1.seq65_join(closure.var1_create_qname, closure.var14_filter_elements_nodename, closure.var3_create_qname, closure.var5_create_qname)));
 							pos++;
 							return true;
 
@@ -589,7 +587,7 @@ namespace Mapping
 							case 6: //T12 -> element
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
+								current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 
@@ -697,7 +695,7 @@ namespace Mapping
 								case 6: //T9 -> element
 									state = 0;
 									if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1270",(IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) { state = 0; return false; }
-									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270",(IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
+									current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270","http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270",(IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 									pos++;
 									return true;
 								}

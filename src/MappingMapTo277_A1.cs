@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 
 namespace Mapping
