@@ -7,8 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.RaptorXML;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 
 namespace Mapping

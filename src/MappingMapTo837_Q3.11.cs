@@ -4,11 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Core;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Kofax.EDI.Format._2014.edixml;
 
 namespace Mapping {
 	public partial class MappingMapTo837_Q3 : Dalnezo.TraceProvider {

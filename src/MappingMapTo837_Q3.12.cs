@@ -4,8 +4,6 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
-using edi = com.dalnezo.edi;
-using kofax = com.kofax.www._2014.edixml;
 
 namespace Mapping
 {

@@ -7,8 +7,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Xml.Xsl;
 
 namespace Mapping
 {

@@ -9,7 +9,6 @@ using Dalnezo.Xml;
 
 namespace Mapping {
 	using Xml = Dalnezo.Xml;
-	using Typelib = Dalnezo.TypeInfo;
 
 	
 	public partial class MappingMapTo837_Q3 : Dalnezo.TraceProvider
@@ -236,7 +235,7 @@ namespace Mapping {
 								// argument list must keep each sequence in the slot seq121_join
 								// expects, or amounts, reason codes and quantities end up in the
 								// wrong elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq121_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var13_filter_elements_nodename, var21_filter_elements_nodename, var17_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename, var10_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var22_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq121_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, var13_filter_elements_nodename, var21_filter_elements_nodename, var17_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var12_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename, var19_filter_elements_nodename, var10_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var22_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							// The CAS enumerator is released and cleared before moving on, so
@@ -256,7 +255,7 @@ namespace Mapping {
 								// All three AMT elements share var27_create_qname for their inner
 								// element name. Only the outer element name and the source
 								// sequence differ between them.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq122_seq_(closure.var26_filter_elements_nodename, closure.var27_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq122_seq_(closure.var26_filter_elements_nodename, closure.var27_create_qname));
 								pos = pos + 1;
 								return true;
 							case 8:
@@ -265,7 +264,7 @@ namespace Mapping {
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq123_seq_(closure.var28_filter_elements_nodename, closure.var27_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq123_seq_(closure.var28_filter_elements_nodename, closure.var27_create_qname));
 								pos = pos + 1;
 								return true;
 							case 11:
@@ -274,14 +273,14 @@ namespace Mapping {
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq124_seq_(closure.var29_filter_elements_nodename, closure.var27_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq124_seq_(closure.var29_filter_elements_nodename, closure.var27_create_qname));
 								pos = pos + 1;
 								return true;
 							// OI is always written, even when its source node is absent. Unlike
 							// the amount elements, it has no existence check.
 							case 14:
 								state = 15;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("OI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq125_seq_(closure.var30_create_qname, closure.var31_first, closure.var32_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("OI", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq125_seq_(closure.var30_create_qname, closure.var31_first, closure.var32_create_qname));
 								pos = pos + 1;
 								return true;
 							case 15:
@@ -290,7 +289,7 @@ namespace Mapping {
 									state = 18;
 									goto case 18;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MIA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq126_join(closure.var33_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MIA", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq126_join(closure.var33_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							case 18:
@@ -299,7 +298,7 @@ namespace Mapping {
 									state = 21;
 									goto case 21;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq127_join(closure.var34_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MOA", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq127_join(closure.var34_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							// Loop2330A and Loop2330B are always written, with no existence check.
@@ -310,7 +309,7 @@ namespace Mapping {
 								// var5_create_qname is also passed to seq120_join for the first
 								// element. Changing that name affects both the first element and
 								// every Loop2330 builder.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330A", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq128_join(closure.var35_create_qname, closure.var36_create_qname, closure.var37_first, closure.var38_create_qname, closure.var39_create_qname, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_create_qname, closure.var44_create_qname, closure.var45_filter_elements_nodename, closure.var46_create_qname, closure.var47_filter_elements_nodename, closure.var48_create_qname, closure.var49_create_qname, closure.var50_first, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330A", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq128_join(closure.var35_create_qname, closure.var36_create_qname, closure.var37_first, closure.var38_create_qname, closure.var39_create_qname, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_create_qname, closure.var44_create_qname, closure.var45_filter_elements_nodename, closure.var46_create_qname, closure.var47_filter_elements_nodename, closure.var48_create_qname, closure.var49_create_qname, closure.var50_first, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 22:
@@ -318,7 +317,7 @@ namespace Mapping {
 								// Loop2330B reads its node from var53_first, while Loop2330A reads
 								// from var37_first. The two loops share most of their name
 								// arguments but take their data from different nodes.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330B", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq133_join(closure.var35_create_qname, closure.var36_create_qname, closure.var53_first, closure.var38_create_qname, closure.var39_create_qname, closure.var43_create_qname, closure.var44_create_qname, closure.var54_filter_elements_nodename, closure.var46_create_qname, closure.var55_filter_elements_nodename, closure.var48_create_qname, closure.var49_create_qname, closure.var56_filter_elements_nodename, closure.var57_create_qname, closure.var58_create_qname, closure.var59_create_qname, closure.var60_first, closure.var52_create_qname, closure.var5_create_qname, closure.var61_filter_elements_nodename, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330B", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq133_join(closure.var35_create_qname, closure.var36_create_qname, closure.var53_first, closure.var38_create_qname, closure.var39_create_qname, closure.var43_create_qname, closure.var44_create_qname, closure.var54_filter_elements_nodename, closure.var46_create_qname, closure.var55_filter_elements_nodename, closure.var48_create_qname, closure.var49_create_qname, closure.var56_filter_elements_nodename, closure.var57_create_qname, closure.var58_create_qname, closure.var59_create_qname, closure.var60_first, closure.var52_create_qname, closure.var5_create_qname, closure.var61_filter_elements_nodename, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename));
 								pos = pos + 1;
 								return true;
 							case 23:
@@ -327,7 +326,7 @@ namespace Mapping {
 									state = 26;
 									goto case 26;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330C", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq143_join(closure.var35_create_qname, closure.var36_create_qname, closure.var65_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330C", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq143_join(closure.var35_create_qname, closure.var36_create_qname, closure.var65_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 26:
@@ -336,7 +335,7 @@ namespace Mapping {
 									state = 29;
 									goto case 29;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330D", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq146_join(closure.var35_create_qname, closure.var36_create_qname, closure.var66_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330D", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq146_join(closure.var35_create_qname, closure.var36_create_qname, closure.var66_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 29:
@@ -345,7 +344,7 @@ namespace Mapping {
 									state = 32;
 									goto case 32;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330E", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq149_join(closure.var35_create_qname, closure.var36_create_qname, closure.var67_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330E", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq149_join(closure.var35_create_qname, closure.var36_create_qname, closure.var67_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 32:
@@ -354,7 +353,7 @@ namespace Mapping {
 									state = 35;
 									goto case 35;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330F", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq152_join(closure.var35_create_qname, closure.var36_create_qname, closure.var68_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330F", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq152_join(closure.var35_create_qname, closure.var36_create_qname, closure.var68_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 35:
@@ -363,7 +362,7 @@ namespace Mapping {
 									state = 38;
 									goto case 38;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330G", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq155_join(closure.var35_create_qname, closure.var36_create_qname, closure.var69_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330G", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq155_join(closure.var35_create_qname, closure.var36_create_qname, closure.var69_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							case 38:
@@ -372,7 +371,7 @@ namespace Mapping {
 									state = 41;
 									goto case 41;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330H", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq158_join(closure.var35_create_qname, closure.var36_create_qname, closure.var70_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330H", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq158_join(closure.var35_create_qname, closure.var36_create_qname, closure.var70_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							// This is the last state. If Loop2330I is not written, enumeration
@@ -383,7 +382,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330I", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq161_join(closure.var35_create_qname, closure.var36_create_qname, closure.var71_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2330I", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq161_join(closure.var35_create_qname, closure.var36_create_qname, closure.var71_filter_elements_nodename, closure.var38_create_qname, closure.var51_create_qname, closure.var52_create_qname, closure.var5_create_qname));
 								pos = pos + 1;
 								return true;
 							default:
@@ -470,7 +469,7 @@ namespace Mapping {
 								state = 3;
 								// Like the element above, this element is yielded without checking
 								// that an F1069 child exists.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1069", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1069", closure.var2_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1069", closure.var2_first)))));
 								pos = pos + 1;
 								return true;
 							case 3:
@@ -490,7 +489,7 @@ namespace Mapping {
 									state = 9;
 									goto case 9;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos = pos + 1;
 								return true;
 							// This is the last optional element. An empty source ends the sequence
@@ -501,7 +500,7 @@ namespace Mapping {
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1032", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1032", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos = pos + 1;
 								return true;
 						}

@@ -96,14 +96,14 @@ namespace Mapping
                                 // F782_1 are emitted every time, each from the first matching
                                 // child of var1_current.
                                 state = 2;
-                                current = Core.CreateElement(Core.CreateQName("F1033", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1033", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1033", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1033", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
                             case 2:
                             {
                                 state = 3;
-                                current = Core.CreateElement(Core.CreateQName("F1034_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1034_1", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1034_1", closure.var1_current)))));
                                 pos++;
                                 return true;
                             }
@@ -114,7 +114,7 @@ namespace Mapping
                                 // the output carries the decimal formatting of CoreTypes rather
                                 // than the input text as it was. The F1033 and F1034_n values are
                                 // copied as text without parsing.
-                                current = Core.CreateElement(Core.CreateQName("F782_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_current)))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782_1", closure.var1_current)))))));
                                 pos++;
                                 return true;
                             }
@@ -129,7 +129,7 @@ namespace Mapping
                                 // (F1034_n, F782_n, F380_n) any subset may appear. Nothing here
                                 // forces a code to be emitted together with its amounts.
                                 if (!Core.Exists(closure.var2_filter_elements_nodename)) { state = 7; break; }
-                                current = Core.CreateElement(Core.CreateQName("F380_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_1", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -139,7 +139,7 @@ namespace Mapping
                                 if (!Core.Exists(closure.var3_filter_elements_nodename)) { state = 10; break; }
                                 // F1034_n values are copied as text; only F782_n and F380_n go
                                 // through decimal parsing.
-                                current = Core.CreateElement(Core.CreateQName("F1034_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -147,7 +147,7 @@ namespace Mapping
                             {
                                 state = 13;
                                 if (!Core.Exists(closure.var4_filter_elements_nodename)) { state = 13; break; }
-                                current = Core.CreateElement(Core.CreateQName("F782_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -155,7 +155,7 @@ namespace Mapping
                             {
                                 state = 16;
                                 if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 16; break; }
-                                current = Core.CreateElement(Core.CreateQName("F380_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_2", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -163,7 +163,7 @@ namespace Mapping
                             {
                                 state = 19;
                                 if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 19; break; }
-                                current = Core.CreateElement(Core.CreateQName("F1034_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -171,7 +171,7 @@ namespace Mapping
                             {
                                 state = 22;
                                 if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 22; break; }
-                                current = Core.CreateElement(Core.CreateQName("F782_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -179,7 +179,7 @@ namespace Mapping
                             {
                                 state = 25;
                                 if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 25; break; }
-                                current = Core.CreateElement(Core.CreateQName("F380_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_3", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -187,7 +187,7 @@ namespace Mapping
                             {
                                 state = 28;
                                 if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 28; break; }
-                                current = Core.CreateElement(Core.CreateQName("F1034_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -195,7 +195,7 @@ namespace Mapping
                             {
                                 state = 31;
                                 if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 31; break; }
-                                current = Core.CreateElement(Core.CreateQName("F782_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -203,7 +203,7 @@ namespace Mapping
                             {
                                 state = 34;
                                 if (!Core.Exists(closure.var11_filter_elements_nodename)) { state = 34; break; }
-                                current = Core.CreateElement(Core.CreateQName("F380_4", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_4", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -211,7 +211,7 @@ namespace Mapping
                             {
                                 state = 37;
                                 if (!Core.Exists(closure.var12_filter_elements_nodename)) { state = 37; break; }
-                                current = Core.CreateElement(Core.CreateQName("F1034_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -219,7 +219,7 @@ namespace Mapping
                             {
                                 state = 40;
                                 if (!Core.Exists(closure.var13_filter_elements_nodename)) { state = 40; break; }
-                                current = Core.CreateElement(Core.CreateQName("F782_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -227,7 +227,7 @@ namespace Mapping
                             {
                                 state = 43;
                                 if (!Core.Exists(closure.var14_filter_elements_nodename)) { state = 43; break; }
-                                current = Core.CreateElement(Core.CreateQName("F380_5", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_5", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -235,7 +235,7 @@ namespace Mapping
                             {
                                 state = 46;
                                 if (!Core.Exists(closure.var15_filter_elements_nodename)) { state = 46; break; }
-                                current = Core.CreateElement(Core.CreateQName("F1034_6", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+                                current = Core.CreateElement(Core.CreateQName("F1034_6", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
                                 pos++;
                                 return true;
                             }
@@ -243,7 +243,7 @@ namespace Mapping
                             {
                                 state = 49;
                                 if (!Core.Exists(closure.var16_filter_elements_nodename)) { state = 49; break; }
-                                current = Core.CreateElement(Core.CreateQName("F782_6", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F782_6", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -254,7 +254,7 @@ namespace Mapping
                                 // the same way as the loop exit below.
                                 state = 0;
                                 if (!Core.Exists(closure.var17_filter_elements_nodename)) { state = 0; return false; }
-                                current = Core.CreateElement(Core.CreateQName("F380_6", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F380_6", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -322,7 +322,7 @@ namespace Mapping
                                 state = 2;
                                 // Only the first node of the sequence is read, here and in case 2;
                                 // any later nodes in var1_filter_elements_nodename are ignored.
-                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -385,7 +385,7 @@ namespace Mapping
                             case 1:
                             {
                                 state = 2;
-                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }
@@ -446,7 +446,7 @@ namespace Mapping
                             case 1:
                             {
                                 state = 2;
-                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+                                current = Core.CreateElement(Core.CreateQName("F522", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F522", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
                                 pos++;
                                 return true;
                             }

@@ -28,49 +28,49 @@ namespace Mapping
 								// Copies the first F479 child of the first node in the filtered
 								// sequence as text. Every case below reads from that same source
 								// node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							case 4:
 								state = 5;
 								// The text is parsed as a date and written back out, so the output
 								// holds the canonical date form rather than the raw input text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							case 5:
 								state = 6;
 								// Same round trip as the date above, but through the time type.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							case 6:
 								state = 7;
 								// Parsing as a decimal and writing it back normalises the number's
 								// text form in the output.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos += 1;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 							case 8:
 								// This is the last case. Setting state 0 makes the next MoveNext
 								// return false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos += 1;
 								return true;
 						}
@@ -226,7 +226,7 @@ namespace Mapping
 								// closure.var2_create_qname is also passed to the SE builder in
 								// case 7. Header and trailer therefore name that child element
 								// with the same QName, and changing it changes both.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos += 1;
 								return true;
 							case 2:
@@ -234,12 +234,12 @@ namespace Mapping
 								// closure.var4_create_qname is reused further down, inside every
 								// Loop2000A, so the BHT child and the provider children share that
 								// element name.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.galtarix.com/2014/edixml"), new seq8_seq_(closure.var3_first, closure.var4_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.kofax.com/2014/edixml"), new seq8_seq_(closure.var3_first, closure.var4_create_qname));
 								pos += 1;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop1000A", "http://www.galtarix.com/2014/edixml"), new seq9_join(closure.var5_create_qname, closure.var6_create_qname, closure.var7_first, closure.var8_create_qname, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname, closure.var14_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop1000A", "http://www.kofax.com/2014/edixml"), new seq9_join(closure.var5_create_qname, closure.var6_create_qname, closure.var7_first, closure.var8_create_qname, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_create_qname, closure.var14_first));
 								pos += 1;
 								return true;
 							case 4:
@@ -247,7 +247,7 @@ namespace Mapping
 								// Loop1000B is wrapped in a single inner element named by
 								// closure.var5_create_qname. Loop1000A uses that same name for its
 								// first child in seq9_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop1000B", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, new seq12_seq_(closure.var6_create_qname, closure.var15_first, closure.var8_create_qname, closure.var9_create_qname, closure.var12_create_qname, closure.var13_create_qname))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop1000B", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var5_create_qname, new seq12_seq_(closure.var6_create_qname, closure.var15_first, closure.var8_create_qname, closure.var9_create_qname, closure.var12_create_qname, closure.var13_create_qname))));
 								pos += 1;
 								return true;
 							case 5:  
@@ -273,22 +273,22 @@ namespace Mapping
                                     // element is filled in lazily, so each one needs its own
                                     // captured values, and these fields are overwritten on the
                                     // next call.
-                                    var18_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml");
+                                    var18_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.kofax.com/2014/edixml");
                                     // The filtered children are wrapped in a SequenceCache so the
                                     // nested builder can enumerate them more than once without
                                     // filtering the provider node again.
                                     var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PRV", (IMFNode)var17_filter_elements_nodename.Current));
-                                    var20_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml");
+                                    var20_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.kofax.com/2014/edixml");
                                     var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2010AC", (IMFNode)var17_filter_elements_nodename.Current));
-                                    var22_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml");
-                                    var23_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml");
+                                    var22_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml");
+                                    var23_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.kofax.com/2014/edixml");
                                     var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2010AB", (IMFNode)var17_filter_elements_nodename.Current));
-                                    var25_create_qname = Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml");
-                                    var26_create_qname = Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml");
+                                    var25_create_qname = Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml");
+                                    var26_create_qname = Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml");
                                     var27_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)var17_filter_elements_nodename.Current));
-                                    var28_create_qname = Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml");
-                                    var29_create_qname = Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml");
-                                    var30_create_qname = Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml");
+                                    var28_create_qname = Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml");
+                                    var29_create_qname = Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml");
+                                    var30_create_qname = Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml");
                                     // Only the first Loop2010AA of the provider is used. Its N4,
                                     // NM1 and REF children are taken from that one node.
                                     var31_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2010AA", (IMFNode)var17_filter_elements_nodename.Current));
@@ -307,7 +307,7 @@ namespace Mapping
                                     var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F26", var33_first));
                                     // The current input provider node is passed last so the nested
                                     // builder can reach fields not extracted here.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.galtarix.com/2014/edixml"), new seq13_join(var22_create_qname, var20_create_qname, var32_first, var23_create_qname, var18_create_qname, var19_filter_elements_nodename, var26_create_qname, closure.var4_create_qname, var27_filter_elements_nodename, closure.var6_create_qname, closure.var5_create_qname, var34_first, closure.var8_create_qname, closure.var9_create_qname, var37_filter_elements_nodename, closure.var12_create_qname, var39_filter_elements_nodename, closure.var13_create_qname, var28_create_qname, var31_first, var29_create_qname, var25_create_qname, var33_first, var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var30_create_qname, var35_first, var24_filter_elements_nodename, var21_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.kofax.com/2014/edixml"), new seq13_join(var22_create_qname, var20_create_qname, var32_first, var23_create_qname, var18_create_qname, var19_filter_elements_nodename, var26_create_qname, closure.var4_create_qname, var27_filter_elements_nodename, closure.var6_create_qname, closure.var5_create_qname, var34_first, closure.var8_create_qname, closure.var9_create_qname, var37_filter_elements_nodename, closure.var12_create_qname, var39_filter_elements_nodename, closure.var13_create_qname, var28_create_qname, var31_first, var29_create_qname, var25_create_qname, var33_first, var38_filter_elements_nodename, var40_filter_elements_nodename, var41_filter_elements_nodename, var36_filter_elements_nodename, var30_create_qname, var35_first, var24_filter_elements_nodename, var21_filter_elements_nodename, (IMFNode)var17_filter_elements_nodename.Current));
 									pos += 1;
 									return true;
 								}
@@ -323,7 +323,7 @@ namespace Mapping
                                 var17_filter_elements_nodename = null;
                                 // The trailer is built from closure.var42_first, a node held apart
                                 // from the provider loops.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq364_seq_(closure.var42_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq364_seq_(closure.var42_first, closure.var2_create_qname));
 								pos += 1;
 								return true;
 						}
@@ -407,7 +407,7 @@ namespace Mapping
 						{
                             case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
 								pos += 1;
 								return true;
 							case 2:
@@ -419,7 +419,7 @@ namespace Mapping
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
 								pos += 1;
 								return true;
 						}
@@ -496,12 +496,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1005", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1005", closure.var1_first)))));
 								pos += 1;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
 								pos += 1;
 								return true;
 							case 3:
@@ -516,17 +516,17 @@ namespace Mapping
 								// Date and time are reparsed and rewritten, as in the other header
 								// builders, so unparseable text here stops the mapping at this
 								// element.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", closure.var1_first)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", closure.var1_first)))))));
 								pos += 1;
 								return true;
 							case 5:
 								state = 6;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", closure.var1_first)))))));
 								pos += 1;
 								return true;
 							case 6:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F640", closure.var1_first)))));
 								pos += 1;
 								return true;
 						}
@@ -661,7 +661,7 @@ namespace Mapping
                                     // The argument order differs from the order the caches are
                                     // built above: F364_2 is passed before F365_3, and F364_3
                                     // comes last. Keep it in step with seq11_join's constructor.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq11_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq11_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
 									pos += 1;
 									return true;
 								}

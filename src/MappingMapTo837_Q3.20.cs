@@ -4,7 +4,6 @@ using System.Linq;
 using Dalnezo.Types;
 
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 
 namespace Mapping
 {
@@ -235,19 +234,19 @@ namespace Mapping
 								// Exists is checked and then First reads the same sequence, so
 								// each optional source is enumerated twice.
 								if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 7;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1036", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1036", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 10;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1037", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1037", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 13;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1039", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1039", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 13:
@@ -326,7 +325,7 @@ namespace Mapping
 								// With no F166 children nothing is yielded, and the element the
 								// caller created stays empty.
 								if (!var2_filter_elements_nodename.MoveNext()) goto case 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -399,19 +398,19 @@ namespace Mapping
 								// Each optional field filters twice, once for Exists and once for
 								// the value.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) goto case 5;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) goto case 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) goto case 11;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 11:
@@ -419,7 +418,7 @@ namespace Mapping
 								// This is the last optional field, with no later case to jump to,
 								// so its absence ends the sequence directly.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(@"F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))) { state = 0; return false; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1715", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"F1715", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 							default:
@@ -607,7 +606,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) goto case 11;
 								// The DTP name is fixed here rather than passed in like the other
 								// element names.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.galtarix.com/2014/edixml"), new seq137_seq_(closure.var14_create_qname, closure.var13_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"DTP", @"http://www.kofax.com/2014/edixml"), new seq137_seq_(closure.var14_create_qname, closure.var13_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname));
 								pos++;
 								return true;
 							case 11:
@@ -619,7 +618,7 @@ namespace Mapping
 							case 12:
 								state = 12;
 								if (!var18_filter_elements_nodename.MoveNext()) goto case 13;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_1", @"http://www.galtarix.com/2014/edixml"), new seq138_seq_(closure.var19_create_qname, ((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current), closure.var20_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_1", @"http://www.kofax.com/2014/edixml"), new seq138_seq_(closure.var19_create_qname, ((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current), closure.var20_create_qname));
 								pos++;
 								return true;
 							// Releases the REF_1 cursor before moving on, then continues into
@@ -631,26 +630,26 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var21_filter_elements_nodename)) goto case 17;
 								// REF_2 through REF_5 share var19 and var20 as inner names; only
 								// the source sequence and the builder class differ.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_2", @"http://www.galtarix.com/2014/edixml"), new seq139_seq_(closure.var19_create_qname, closure.var21_filter_elements_nodename, closure.var20_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_2", @"http://www.kofax.com/2014/edixml"), new seq139_seq_(closure.var19_create_qname, closure.var21_filter_elements_nodename, closure.var20_create_qname));
 								pos++;
 								return true;
 							case 17:
 								state = 20;
 								if (!Dalnezo.Functions.Core.Exists(closure.var22_filter_elements_nodename)) goto case 20;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_3", @"http://www.galtarix.com/2014/edixml"), new seq140_seq_(closure.var19_create_qname, closure.var22_filter_elements_nodename, closure.var20_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_3", @"http://www.kofax.com/2014/edixml"), new seq140_seq_(closure.var19_create_qname, closure.var22_filter_elements_nodename, closure.var20_create_qname));
 								pos++;
 								return true;
 							case 20:
 								state = 23;
 								if (!Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename)) goto case 23;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_4", @"http://www.galtarix.com/2014/edixml"), new seq141_seq_(closure.var19_create_qname, closure.var23_filter_elements_nodename, closure.var20_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_4", @"http://www.kofax.com/2014/edixml"), new seq141_seq_(closure.var19_create_qname, closure.var23_filter_elements_nodename, closure.var20_create_qname));
 								pos++;
 								return true;
 							case 23:
 								state = 0;
 								// An absent REF_5 ends the sequence, since there is no later case.
 								if (!Dalnezo.Functions.Core.Exists(closure.var24_filter_elements_nodename)) { state = 0; return false; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_5", @"http://www.galtarix.com/2014/edixml"), new seq142_seq_(closure.var19_create_qname, closure.var24_filter_elements_nodename, closure.var20_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(@"REF_5", @"http://www.kofax.com/2014/edixml"), new seq142_seq_(closure.var19_create_qname, closure.var24_filter_elements_nodename, closure.var20_create_qname));
 								pos++;
 								return true;
 							default:

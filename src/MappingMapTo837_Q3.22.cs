@@ -5,7 +5,6 @@ using Dalnezo.Types;
 using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.EquivHelpers;
 
 namespace Mapping
 {

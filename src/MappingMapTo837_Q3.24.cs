@@ -4,10 +4,7 @@ using System.Linq;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Xsd;
-using Dalnezo.Mapping;
 using Dalnezo.Mapforce;
-using DalnezoXML;
 
 namespace Mapping
 {
@@ -38,7 +35,7 @@ namespace Mapping
 								// than the raw text. For example, "007" becomes "7". Text that is
 								// not a number cannot get through this step. Only the first LX and
 								// its first F554 are read.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var2_current)))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var2_current)))))))))));
 								pos++;
 								return true;
 							case 2:
@@ -46,7 +43,7 @@ namespace Mapping
 								// The service-detail element is always emitted. Its children are
 								// produced lazily by seq165_join from the values the closure
 								// captured.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SV2", "http://www.galtarix.com/2014/edixml"), new seq165_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SV2", "http://www.kofax.com/2014/edixml"), new seq165_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -72,7 +69,7 @@ namespace Mapping
 									// anew.
 									var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 									var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq167_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, closure.var13_create_qname, var12_filter_elements_nodename, closure.var14_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq167_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, closure.var13_create_qname, var12_filter_elements_nodename, closure.var14_create_qname));
 									pos++;
 									return true;
 								}
@@ -97,7 +94,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq168_seq_(closure.var16_create_qname, closure.var15_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq168_seq_(closure.var16_create_qname, closure.var15_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
 									pos++;
 									return true;
 								}
@@ -111,7 +108,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq169_seq_(closure.var20_create_qname, closure.var19_filter_elements_nodename, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq169_seq_(closure.var20_create_qname, closure.var19_filter_elements_nodename, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -127,7 +124,7 @@ namespace Mapping
 								{
 									// REF_1, REF_2 and REF_3 use the same two name objects (var20
 									// and var21) and differ only in their source nodes.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq170_seq_(closure.var20_create_qname, closure.var22_filter_elements_nodename, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq170_seq_(closure.var20_create_qname, closure.var22_filter_elements_nodename, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -141,7 +138,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new seq171_seq_(closure.var20_create_qname, closure.var23_filter_elements_nodename, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq171_seq_(closure.var20_create_qname, closure.var23_filter_elements_nodename, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -155,7 +152,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1", "http://www.galtarix.com/2014/edixml"), new seq172_seq_(closure.var24_filter_elements_nodename, closure.var25_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_1", "http://www.kofax.com/2014/edixml"), new seq172_seq_(closure.var24_filter_elements_nodename, closure.var25_create_qname));
 									pos++;
 									return true;
 								}
@@ -170,7 +167,7 @@ namespace Mapping
 								else
 								{
 									// AMT_1 and AMT_2 share var25 for their inner name.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2", "http://www.galtarix.com/2014/edixml"), new seq173_seq_(closure.var26_filter_elements_nodename, closure.var25_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT_2", "http://www.kofax.com/2014/edixml"), new seq173_seq_(closure.var26_filter_elements_nodename, closure.var25_create_qname));
 									pos++;
 									return true;
 								}
@@ -184,7 +181,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq174_seq_(closure.var27_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq174_seq_(closure.var27_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -198,7 +195,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new seq175_join(closure.var28_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new seq175_join(closure.var28_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -217,7 +214,7 @@ namespace Mapping
 									// inside a loop is left to its seq*_join class. The four 2420
 									// variants take the same name arguments and differ only in
 									// their source.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2410", "http://www.galtarix.com/2014/edixml"), new seq176_join(closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, closure.var7_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2410", "http://www.kofax.com/2014/edixml"), new seq176_join(closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, closure.var7_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -231,7 +228,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420A", "http://www.galtarix.com/2014/edixml"), new seq180_join(closure.var32_create_qname, closure.var33_create_qname, closure.var31_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420A", "http://www.kofax.com/2014/edixml"), new seq180_join(closure.var32_create_qname, closure.var33_create_qname, closure.var31_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -245,7 +242,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420B", "http://www.galtarix.com/2014/edixml"), new seq184_join(closure.var32_create_qname, closure.var33_create_qname, closure.var36_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420B", "http://www.kofax.com/2014/edixml"), new seq184_join(closure.var32_create_qname, closure.var33_create_qname, closure.var36_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -259,7 +256,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420C", "http://www.galtarix.com/2014/edixml"), new seq188_join(closure.var32_create_qname, closure.var33_create_qname, closure.var37_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420C", "http://www.kofax.com/2014/edixml"), new seq188_join(closure.var32_create_qname, closure.var33_create_qname, closure.var37_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -273,7 +270,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420D", "http://www.galtarix.com/2014/edixml"), new seq192_join(closure.var32_create_qname, closure.var33_create_qname, closure.var38_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2420D", "http://www.kofax.com/2014/edixml"), new seq192_join(closure.var32_create_qname, closure.var33_create_qname, closure.var38_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -304,7 +301,7 @@ namespace Mapping
 									// C003 and F554 are both read from the first SVD only.
 									var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C003", var41_first));
 									var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F554", var41_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2430", "http://www.galtarix.com/2014/edixml"), new seq196_join(closure.var14_create_qname, var41_first, closure.var25_create_qname, var43_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, var44_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var6_create_qname, closure.var16_create_qname, var42_first, closure.var17_create_qname, closure.var18_create_qname, var40_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2430", "http://www.kofax.com/2014/edixml"), new seq196_join(closure.var14_create_qname, var41_first, closure.var25_create_qname, var43_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, var44_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var6_create_qname, closure.var16_create_qname, var42_first, closure.var17_create_qname, closure.var18_create_qname, var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -402,7 +399,7 @@ namespace Mapping
 								// When C003 is absent, control jumps to case 5, so no empty
 								// composite is written.
 								if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 5;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq166_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq166_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							case 5:
@@ -430,7 +427,7 @@ namespace Mapping
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) return false;
 								// Only the first node of the F782_2 source is used.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -491,7 +488,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -506,25 +503,25 @@ namespace Mapping
 								// Each optional field is tested with Exists before it is read, so
 								// a missing one is skipped rather than written empty.
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 6;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 6:
 								state = 9;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 9;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 9:
 								state = 12;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 12;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 12:
 								state = 15;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) goto case 15;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 15:
@@ -532,7 +529,7 @@ namespace Mapping
 								// sequence ends after it whether or not it is present.
 								state = 0;
 								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))) return false;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -598,12 +595,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F755", closure.var1_current)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F755", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F756", closure.var1_current)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F756", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:

@@ -2,7 +2,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using System.Collections.Generic;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 
 namespace Mapping

@@ -3,7 +3,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using CmdLnParams = Dalnezo.Mapforce.CmdLnParams;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -82,7 +82,7 @@ namespace Mapping
 						    state = 7;
 					            goto case 7;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -100,7 +100,7 @@ namespace Mapping
 						    state = 10;
 					            goto case 10;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -284,7 +284,7 @@ namespace Mapping
 
 						case 1:
 						  state = 2;
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F366", closure.var1_current)))));
 						  pos++;
 						  return true;
 						
@@ -302,7 +302,7 @@ namespace Mapping
 						    state = 5;
 					            goto case 5;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -315,7 +315,7 @@ namespace Mapping
 						  state = 6;
 						  // F365_1 and F364_1 have no Exists check, so they are emitted even when
 						  // the optional fields around them are absent.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F365_1", closure.var1_current)))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F365_1", closure.var1_current)))));
 						  pos++;
 						  return true;
 						
@@ -326,7 +326,7 @@ namespace Mapping
 
 						case 6:
 						  state = 7;
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364_1", closure.var1_current)))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F364_1", closure.var1_current)))));
 						  pos++;
 						  return true;
 						
@@ -342,7 +342,7 @@ namespace Mapping
 						    state = 10;
 					            goto case 10;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -358,7 +358,7 @@ namespace Mapping
 						    state = 13;
 					            goto case 13;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -374,7 +374,7 @@ namespace Mapping
 						    state = 16;
 					            goto case 16;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -392,7 +392,7 @@ namespace Mapping
 						    state = 0;
 						    return false;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 						  pos++;
 						  return true;
 						
@@ -856,7 +856,7 @@ namespace Mapping
 						  }
 						  // PRV is emitted only when var6 has at least one node, and the same
 						  // sequence is handed to seq15_seq_ as its content.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq15_seq_(closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_create_qname));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new seq15_seq_(closure.var6_filter_elements_nodename, closure.var7_create_qname, closure.var8_create_qname));
 						  pos++;
 						  return true;
 						
@@ -875,7 +875,7 @@ namespace Mapping
 						  // The var9 sequence both decides whether CUR exists and supplies its
 						  // content. The var10 name is also reused for Loop2010AA and the later
 						  // loops.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq16_seq_(closure.var10_create_qname, closure.var9_filter_elements_nodename));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq16_seq_(closure.var10_create_qname, closure.var9_filter_elements_nodename));
 						  pos++;
 						  return true;
 						
@@ -888,7 +888,7 @@ namespace Mapping
 						  state = 9;
 						  // Loop2010AA has no Exists check, so it is emitted even when its source
 						  // values are missing.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AA", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var11_create_qname, closure.var10_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, closure.var20_first, closure.var21_create_qname, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_create_qname, closure.var7_create_qname, closure.var29_first, closure.var8_create_qname));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AA", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var11_create_qname, closure.var10_create_qname, closure.var12_first, closure.var13_create_qname, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_filter_elements_nodename, closure.var18_create_qname, closure.var19_create_qname, closure.var20_first, closure.var21_create_qname, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_create_qname, closure.var7_create_qname, closure.var29_first, closure.var8_create_qname));
 						  pos++;
 						  return true;
 						
@@ -906,7 +906,7 @@ namespace Mapping
 						  }
 						  // Loop2010AB and Loop2010AC share many qualified names with Loop2010AA.
 						  // A change to one of those names affects all three loops.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AB", "http://www.galtarix.com/2014/edixml"), new seq23_seq_(closure.var11_create_qname, closure.var10_create_qname, closure.var30_filter_elements_nodename, closure.var13_create_qname, closure.var19_create_qname, closure.var21_create_qname, closure.var22_create_qname));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AB", "http://www.kofax.com/2014/edixml"), new seq23_seq_(closure.var11_create_qname, closure.var10_create_qname, closure.var30_filter_elements_nodename, closure.var13_create_qname, closure.var19_create_qname, closure.var21_create_qname, closure.var22_create_qname));
 						  pos++;
 						  return true;
 						
@@ -922,7 +922,7 @@ namespace Mapping
 						    state = 15;
 					            goto case 15;
 						  }
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AC", "http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var11_create_qname, closure.var10_create_qname, closure.var31_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, closure.var16_create_qname, closure.var18_create_qname, closure.var19_create_qname, closure.var21_create_qname, closure.var22_create_qname, closure.var7_create_qname, closure.var8_create_qname));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2010AC", "http://www.kofax.com/2014/edixml"), new seq27_join(closure.var11_create_qname, closure.var10_create_qname, closure.var31_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, closure.var16_create_qname, closure.var18_create_qname, closure.var19_create_qname, closure.var21_create_qname, closure.var22_create_qname, closure.var7_create_qname, closure.var8_create_qname));
 						  pos++;
 						  return true;
 						
@@ -946,9 +946,9 @@ namespace Mapping
 						  }
 						  // These names are recreated on every iteration, unlike the closure
 						  // names, which are built once.
-						  var34_create_qname = Functions.Core.CreateQName("F1138", "http://www.galtarix.com/2014/edixml");
-						  var35_create_qname = Functions.Core.CreateQName("SBR", "http://www.galtarix.com/2014/edixml");
-						  var36_create_qname = Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml");
+						  var34_create_qname = Functions.Core.CreateQName("F1138", "http://www.kofax.com/2014/edixml");
+						  var35_create_qname = Functions.Core.CreateQName("SBR", "http://www.kofax.com/2014/edixml");
+						  var36_create_qname = Functions.Core.CreateQName("F734", "http://www.kofax.com/2014/edixml");
 						  var37_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SBR", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 						  var38_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("Loop2010BA", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 						  var39_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HL", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
@@ -981,7 +981,7 @@ namespace Mapping
 						  state = 16;
 						  // The current source Loop2000B node is passed along too, so seq33_join
 						  // can read fields not precomputed above.
-						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000B", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_create_qname, closure.var2_create_qname, var39_first, var36_create_qname, closure.var4_create_qname, closure.var5_create_qname, var35_create_qname, var34_create_qname, var37_first, var46_filter_elements_nodename, var41_filter_elements_nodename, closure.var8_create_qname, var43_filter_elements_nodename, var45_filter_elements_nodename, closure.var11_create_qname, closure.var10_create_qname, var53_first, closure.var13_create_qname, closure.var14_create_qname, var58_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, closure.var16_create_qname, var55_filter_elements_nodename, closure.var18_create_qname, var50_filter_elements_nodename, closure.var19_create_qname, var51_filter_elements_nodename, closure.var21_create_qname, closure.var22_create_qname, var48_filter_elements_nodename, var52_filter_elements_nodename, closure.var7_create_qname, var44_filter_elements_nodename, var54_first, var42_filter_elements_nodename, var47_filter_elements_nodename, var40_first, var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, closure.var28_create_qname));
+						  current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop2000B", "http://www.kofax.com/2014/edixml"), new seq33_join(closure.var1_create_qname, closure.var2_create_qname, var39_first, var36_create_qname, closure.var4_create_qname, closure.var5_create_qname, var35_create_qname, var34_create_qname, var37_first, var46_filter_elements_nodename, var41_filter_elements_nodename, closure.var8_create_qname, var43_filter_elements_nodename, var45_filter_elements_nodename, closure.var11_create_qname, closure.var10_create_qname, var53_first, closure.var13_create_qname, closure.var14_create_qname, var58_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename, var56_filter_elements_nodename, closure.var16_create_qname, var55_filter_elements_nodename, closure.var18_create_qname, var50_filter_elements_nodename, closure.var19_create_qname, var51_filter_elements_nodename, closure.var21_create_qname, closure.var22_create_qname, var48_filter_elements_nodename, var52_filter_elements_nodename, closure.var7_create_qname, var44_filter_elements_nodename, var54_first, var42_filter_elements_nodename, var47_filter_elements_nodename, var40_first, var49_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, closure.var28_create_qname));
 						  pos++;
 						  return true;
 						 // Reached only when the source Loop2000B elements are exhausted. This

@@ -5,10 +5,8 @@ using System.Xml.Xsl;
 using System.Windows;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UDF;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using Dalnezo.StreamingTransform;
 
 namespace Mapping
 {

@@ -6,17 +6,8 @@ using System.Security.Cryptography;
 using System.Web;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.DateTime;
-using Dalnezo.Functions.Finance;
-using Dalnezo.Functions.FormatNumber;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.Numerics;
-using Dalnezo.Functions.Strings;
-using Dalnezo.Functions.XmlBooleans;
-using Dalnezo.Functions.XPath2;
 
 namespace Mapping
 {
@@ -51,7 +42,7 @@ namespace Mapping
 								// resumes at the following element and does not yield this one a
 								// second time.
 								state = 2;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CLM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq212_join(closure.var1_first, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CLM", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq212_join(closure.var1_first, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -67,7 +58,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq214_seq_(closure.var8_create_qname, closure.var7_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq214_seq_(closure.var8_create_qname, closure.var7_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -80,7 +71,7 @@ namespace Mapping
 							// content is left for seq215_seq_ to handle.
 							case 5:
 								state = 6;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq215_seq_(closure.var8_create_qname, closure.var11_first, closure.var9_create_qname, closure.var10_create_qname));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq215_seq_(closure.var8_create_qname, closure.var11_first, closure.var9_create_qname, closure.var10_create_qname));
 								pos++;
 								return true;
 
@@ -93,7 +84,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq216_seq_(closure.var8_create_qname, closure.var12_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq216_seq_(closure.var8_create_qname, closure.var12_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
 								pos++;
 								return true;
 
@@ -105,7 +96,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq217_seq_(closure.var8_create_qname, closure.var13_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq217_seq_(closure.var8_create_qname, closure.var13_filter_elements_nodename, closure.var9_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -114,7 +105,7 @@ namespace Mapping
 							// CL1 is unconditional, like CLM and DTP_2.
 							case 12:
 								state = 13;
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CL1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq218_join(closure.var14_first, closure.var15_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CL1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq218_join(closure.var14_first, closure.var15_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -142,7 +133,7 @@ namespace Mapping
 									// only its own fields.
 									var18_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 									var19_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq219_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, closure.var20_create_qname, var19_filter_elements_nodename, closure.var21_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq219_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var18_filter_elements_nodename, closure.var20_create_qname, var19_filter_elements_nodename, closure.var21_create_qname));
 									pos++;
 									return true;
 								}
@@ -160,7 +151,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq220_join(closure.var22_filter_elements_nodename, closure.var2_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq220_join(closure.var22_filter_elements_nodename, closure.var2_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -174,7 +165,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq221_seq_(closure.var24_filter_elements_nodename, closure.var2_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq221_seq_(closure.var24_filter_elements_nodename, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -188,7 +179,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq222_seq_(closure.var26_create_qname, closure.var25_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq222_seq_(closure.var26_create_qname, closure.var25_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -202,7 +193,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq223_seq_(closure.var26_create_qname, closure.var27_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq223_seq_(closure.var26_create_qname, closure.var27_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -216,7 +207,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq224_seq_(closure.var26_create_qname, closure.var28_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq224_seq_(closure.var26_create_qname, closure.var28_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -230,7 +221,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq225_seq_(closure.var26_create_qname, closure.var29_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq225_seq_(closure.var26_create_qname, closure.var29_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -244,7 +235,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq226_seq_(closure.var26_create_qname, closure.var30_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq226_seq_(closure.var26_create_qname, closure.var30_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -258,7 +249,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq227_seq_(closure.var26_create_qname, closure.var31_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq227_seq_(closure.var26_create_qname, closure.var31_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -279,7 +270,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq228_seq_(closure.var26_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq228_seq_(closure.var26_create_qname, (Dalnezo.Mapforce.IMFNode)var32_filter_elements_nodename.Current, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -294,7 +285,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq229_seq_(closure.var26_create_qname, closure.var33_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq229_seq_(closure.var26_create_qname, closure.var33_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -308,7 +299,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq230_seq_(closure.var26_create_qname, closure.var34_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_9", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq230_seq_(closure.var26_create_qname, closure.var34_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -322,7 +313,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_10", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq231_seq_(closure.var26_create_qname, closure.var35_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_10", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq231_seq_(closure.var26_create_qname, closure.var35_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -336,7 +327,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_11", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq232_seq_(closure.var26_create_qname, closure.var36_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_11", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq232_seq_(closure.var26_create_qname, closure.var36_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -350,7 +341,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_12", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq233_seq_(closure.var26_create_qname, closure.var37_filter_elements_nodename, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF_12", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq233_seq_(closure.var26_create_qname, closure.var37_filter_elements_nodename, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -370,7 +361,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F449", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)))))));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("K3", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F449", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F449", (Dalnezo.Mapforce.IMFNode)var38_filter_elements_nodename.Current)))))));
 									pos++;
 									return true;
 								}
@@ -391,7 +382,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NTE_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq234_seq_((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NTE_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq234_seq_((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -406,7 +397,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NTE_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq235_seq_(closure.var40_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("NTE_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq235_seq_(closure.var40_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -420,7 +411,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CRC", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq236_join(closure.var41_filter_elements_nodename, closure.var4_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CRC", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq236_join(closure.var41_filter_elements_nodename, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -433,7 +424,7 @@ namespace Mapping
 								// The extra CreateElement puts the mapped content under one named
 								// child of HI_1 rather than directly inside HI_1. HI_2, HI_5 and
 								// HI_7 nest the same way.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_1", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq237_join(closure.var43_create_qname, closure.var44_first, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var4_create_qname))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_1", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq237_join(closure.var43_create_qname, closure.var44_first, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var4_create_qname))));
 								pos++;
 								return true;
 
@@ -444,7 +435,7 @@ namespace Mapping
 									state = 74;
 									goto case 74;
 								}
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_2", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq238_seq_(closure.var43_create_qname, closure.var47_filter_elements_nodename, closure.var45_create_qname))));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_2", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq238_seq_(closure.var43_create_qname, closure.var47_filter_elements_nodename, closure.var45_create_qname))));
 								pos++;
 								return true;
 
@@ -459,7 +450,7 @@ namespace Mapping
 									// HI_3 and HI_4 pass the whole sequence to a seq_map. This
 									// means they produce their children from every matching input
 									// node, but the HI element itself is emitted at most once.
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq239_map(closure.var48_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq239_map(closure.var48_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
 									pos++;
 									return true;
 								}
@@ -473,7 +464,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq241_map(closure.var49_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var4_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq241_map(closure.var49_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -487,7 +478,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_5", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq243_seq_(closure.var43_create_qname, closure.var50_filter_elements_nodename, closure.var45_create_qname))));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_5", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq243_seq_(closure.var43_create_qname, closure.var50_filter_elements_nodename, closure.var45_create_qname))));
 									pos++;
 									return true;
 								}
@@ -508,7 +499,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq244_map((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var4_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq244_map((Dalnezo.Mapforce.IMFNode)var51_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var4_create_qname));
 									pos++;
 									return true;
 								}
@@ -523,7 +514,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_7", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq246_seq_(closure.var43_create_qname, closure.var52_filter_elements_nodename, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname))));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_7", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.Functions.Core.CreateElement(closure.var42_create_qname, new MappingMapTo837_Q3.seq246_seq_(closure.var43_create_qname, closure.var52_filter_elements_nodename, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname))));
 									pos++;
 									return true;
 								}
@@ -540,7 +531,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq247_map((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_8", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq247_map((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -559,7 +550,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq249_map((Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_9", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq249_map((Dalnezo.Mapforce.IMFNode)var54_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -578,7 +569,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_10", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq251_map((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_10", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq251_map((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var9_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -597,7 +588,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_11", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq253_map((Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var2_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_11", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq253_map((Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname, closure.var2_create_qname));
 									pos++;
 									return true;
 								}
@@ -616,7 +607,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_12", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq255_map((Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_12", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq255_map((Dalnezo.Mapforce.IMFNode)var57_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
 									pos++;
 									return true;
 								}
@@ -635,7 +626,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_13", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq257_map((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HI_13", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq257_map((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname, closure.var45_create_qname));
 									pos++;
 									return true;
 								}
@@ -650,7 +641,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq259_join(closure.var59_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq259_join(closure.var59_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -667,7 +658,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq260_join(closure.var61_create_qname, closure.var62_create_qname, closure.var60_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var26_create_qname, closure.var23_create_qname, closure.var65_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq260_join(closure.var61_create_qname, closure.var62_create_qname, closure.var60_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var26_create_qname, closure.var23_create_qname, closure.var65_create_qname));
 									pos++;
 									return true;
 								}
@@ -681,7 +672,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq264_join(closure.var61_create_qname, closure.var62_create_qname, closure.var66_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq264_join(closure.var61_create_qname, closure.var62_create_qname, closure.var66_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -695,7 +686,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq267_join(closure.var61_create_qname, closure.var62_create_qname, closure.var67_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq267_join(closure.var61_create_qname, closure.var62_create_qname, closure.var67_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -709,7 +700,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq270_join(closure.var61_create_qname, closure.var62_create_qname, closure.var68_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq270_join(closure.var61_create_qname, closure.var62_create_qname, closure.var68_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -723,7 +714,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq273_join(closure.var61_create_qname, closure.var62_create_qname, closure.var69_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var70_create_qname, closure.var71_create_qname, closure.var72_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq273_join(closure.var61_create_qname, closure.var62_create_qname, closure.var69_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var70_create_qname, closure.var71_create_qname, closure.var72_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -737,7 +728,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310F", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq278_join(closure.var61_create_qname, closure.var62_create_qname, closure.var73_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2310F", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq278_join(closure.var61_create_qname, closure.var62_create_qname, closure.var73_filter_elements_nodename, closure.var63_create_qname, closure.var64_create_qname, closure.var20_create_qname, closure.var21_create_qname, closure.var65_create_qname, closure.var26_create_qname, closure.var23_create_qname));
 									pos++;
 									return true;
 								}
@@ -797,7 +788,7 @@ namespace Mapping
 									var105_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1037", var104_first));
 									var106_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1039", var104_first));
 									var107_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1036", var104_first));
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq281_join(closure.var108_create_qname, closure.var109_create_qname, var88_first, closure.var110_create_qname, var96_filter_elements_nodename, closure.var23_create_qname, var97_filter_elements_nodename, var94_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_nodename.Current, var77_filter_elements_nodename, closure.var2_create_qname, var86_filter_elements_nodename, var85_filter_elements_nodename, closure.var4_create_qname, var89_first, closure.var5_create_qname, var75_filter_elements_nodename, var80_filter_elements_nodename, closure.var61_create_qname, closure.var62_create_qname, var104_first, closure.var63_create_qname, closure.var64_create_qname, var107_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, closure.var20_create_qname, closure.var21_create_qname, var102_filter_elements_nodename, closure.var70_create_qname, var91_filter_elements_nodename, closure.var71_create_qname, closure.var72_create_qname, var90_first, closure.var65_create_qname, closure.var26_create_qname, var103_first, var101_filter_elements_nodename, var93_filter_elements_nodename, var95_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, closure.var10_create_qname, var87_first, var100_filter_elements_nodename, var99_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq281_join(closure.var108_create_qname, closure.var109_create_qname, var88_first, closure.var110_create_qname, var96_filter_elements_nodename, closure.var23_create_qname, var97_filter_elements_nodename, var94_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var74_filter_elements_nodename.Current, var77_filter_elements_nodename, closure.var2_create_qname, var86_filter_elements_nodename, var85_filter_elements_nodename, closure.var4_create_qname, var89_first, closure.var5_create_qname, var75_filter_elements_nodename, var80_filter_elements_nodename, closure.var61_create_qname, closure.var62_create_qname, var104_first, closure.var63_create_qname, closure.var64_create_qname, var107_filter_elements_nodename, var105_filter_elements_nodename, var106_filter_elements_nodename, closure.var20_create_qname, closure.var21_create_qname, var102_filter_elements_nodename, closure.var70_create_qname, var91_filter_elements_nodename, closure.var71_create_qname, closure.var72_create_qname, var90_first, closure.var65_create_qname, closure.var26_create_qname, var103_first, var101_filter_elements_nodename, var93_filter_elements_nodename, var95_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, closure.var10_create_qname, var87_first, var100_filter_elements_nodename, var99_filter_elements_nodename, var92_filter_elements_nodename, var98_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename, var76_filter_elements_nodename, var78_filter_elements_nodename, var79_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -820,20 +811,20 @@ namespace Mapping
 								{
 									var112_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var113_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("Loop2420C", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
-									var114_create_qname = global::Dalnezo.Functions.Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
+									var114_create_qname = global::Dalnezo.Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml");
 									var115_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("REF_1", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
-									var116_create_qname = global::Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml");
+									var116_create_qname = global::Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml");
 									var117_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("NTE", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var118_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("Loop2420A", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var119_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("REF_2", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var120_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("AMT_2", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var121_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("AMT_1", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
-									var122_create_qname = global::Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+									var122_create_qname = global::Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
 									var123_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("Loop2420B", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var124_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("REF_3", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var125_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("HCP", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
-									var126_create_qname = global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
-									var127_create_qname = global::Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml");
+									var126_create_qname = global::Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+									var127_create_qname = global::Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml");
 									var128_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("Loop2410", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var129_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("Loop2420D", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									// Only the first SV2 of the line is used. F782_2 and C003 are
@@ -841,7 +832,7 @@ namespace Mapping
 									var130_first = (Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("SV2", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
 									var131_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F782_2", var130_first));
 									var132_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("C003", var130_first));
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq326_join(var116_create_qname, (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current, var114_create_qname, var130_first, var132_filter_elements_nodename, var127_create_qname, var126_create_qname, var122_create_qname, var131_filter_elements_nodename, closure.var20_create_qname, closure.var21_create_qname, var112_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, closure.var10_create_qname, var115_filter_elements_nodename, closure.var26_create_qname, closure.var23_create_qname, var119_filter_elements_nodename, var124_filter_elements_nodename, var121_filter_elements_nodename, closure.var2_create_qname, var120_filter_elements_nodename, var117_filter_elements_nodename, var125_filter_elements_nodename, var128_filter_elements_nodename, closure.var65_create_qname, var118_filter_elements_nodename, closure.var61_create_qname, closure.var62_create_qname, closure.var63_create_qname, closure.var64_create_qname, var123_filter_elements_nodename, var113_filter_elements_nodename, var129_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq326_join(var116_create_qname, (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current, var114_create_qname, var130_first, var132_filter_elements_nodename, var127_create_qname, var126_create_qname, var122_create_qname, var131_filter_elements_nodename, closure.var20_create_qname, closure.var21_create_qname, var112_filter_elements_nodename, closure.var8_create_qname, closure.var9_create_qname, closure.var10_create_qname, var115_filter_elements_nodename, closure.var26_create_qname, closure.var23_create_qname, var119_filter_elements_nodename, var124_filter_elements_nodename, var121_filter_elements_nodename, closure.var2_create_qname, var120_filter_elements_nodename, var117_filter_elements_nodename, var125_filter_elements_nodename, var128_filter_elements_nodename, closure.var65_create_qname, var118_filter_elements_nodename, closure.var61_create_qname, closure.var62_create_qname, closure.var63_create_qname, closure.var64_create_qname, var123_filter_elements_nodename, var113_filter_elements_nodename, var129_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -123,7 +123,7 @@ namespace Mapping
 								// State 1 starts the run: the constructor sets state to 1, and
 								// Reset sets it to 0, which makes a reset enumerator yield nothing
 								// rather than restart.
-								this.current = Core.CreateElement(Core.CreateQName("F1028", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1028", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1028", this.closure.var1_first))))));
 								// Position counts only the elements actually yielded, so skipped
 								// optional fields leave no gap in it.
@@ -143,12 +143,12 @@ namespace Mapping
 								// The C023 element takes its children lazily from seq213_seq_ over
 								// a different source node (var3_first), so its three fields are
 								// read only when this element's content is enumerated.
-								this.current = Core.CreateElement(Core.CreateQName("C023", "http://www.galtarix.com/2014/edixml"), new seq213_seq_(this.closure.var3_first));
+								this.current = Core.CreateElement(Core.CreateQName("C023", "http://www.kofax.com/2014/edixml"), new seq213_seq_(this.closure.var3_first));
 								this.pos++;
 								return true;
 							case 4:
 								this.state = 5; 
-								this.current = Core.CreateElement(Core.CreateQName("F1359", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1359", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1359", this.closure.var1_first))))));
 								this.pos++;
 								return true;
@@ -177,7 +177,7 @@ namespace Mapping
 								}
 								// Only the first node of the filtered sequence is written; any
 								// further F1514 matches are ignored.
-								this.current = Core.CreateElement(Core.CreateQName("F1514", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1514", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(this.closure.var6_filter_elements_nodename)))));
 								this.pos++;
 								return true;
@@ -247,19 +247,19 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2; 
-								this.current = Core.CreateElement(Core.CreateQName("F1331", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1331", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1331", this.closure.var1_first))))));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3; 
-								this.current = Core.CreateElement(Core.CreateQName("F1332", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1332", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1332", this.closure.var1_first))))));
 								this.pos++;
 								return true;
 							case 3:
 								this.state = 0; 
-								this.current = Core.CreateElement(Core.CreateQName("F1325", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F1325", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1325", this.closure.var1_first))))));
 								this.pos++;
 								return true;
@@ -687,7 +687,7 @@ namespace Mapping
 					{
 						case 1:
 							this.state = 2; 
-							this.current = Core.CreateElement(Core.CreateQName("F1315", "http://www.galtarix.com/2014/edixml"),
+							this.current = Core.CreateElement(Core.CreateQName("F1315", "http://www.kofax.com/2014/edixml"),
 							Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1315", this.closure.var1_first))))));
 							this.pos++;
 							return true;
@@ -704,13 +704,13 @@ namespace Mapping
 								this.state = 5;
 								break;
 							}
-							this.current = Core.CreateElement(Core.CreateQName("F1314", "http://www.galtarix.com/2014/edixml"),
+							this.current = Core.CreateElement(Core.CreateQName("F1314", "http://www.kofax.com/2014/edixml"),
 							Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(this.closure.var2_filter_elements_nodename)))));
 							this.pos++;
 							return true;
 						case 5:
 							this.state = 0; 
-							this.current = Core.CreateElement(Core.CreateQName("F1352", "http://www.galtarix.com/2014/edixml"),
+							this.current = Core.CreateElement(Core.CreateQName("F1352", "http://www.kofax.com/2014/edixml"),
 							Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F1352", this.closure.var1_first))))));
 							this.pos++;
 							return true;
@@ -792,13 +792,13 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2; 
-								this.current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F755", this.closure.var1_current))))));
 								this.pos++;
 								return true;
 							case 2:
 								this.state = 3; 
-								this.current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"),
+								this.current = Core.CreateElement(Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"),
 								Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Core.First(Core.FilterElements("F756", this.closure.var1_current))))));
 								this.pos++;
 								return true;

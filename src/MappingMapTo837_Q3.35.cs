@@ -26,7 +26,7 @@ namespace Mapping {
                 // field. Only the first node of that sequence is read; later nodes add nothing to
                 // the output. F1166 is emitted with no existence check, unlike every field after
                 // it.
-                current=Core.CreateElement(Core.CreateQName("F1166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1166", Core.First(closure.var1_filter_elements_nodename))))));
+                current=Core.CreateElement(Core.CreateQName("F1166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1166", Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -59,7 +59,7 @@ namespace Mapping {
                 }
                 // F332 goes through the same decimal round trip as F782, under a literal name in
                 // the edixml namespace.
-                current=Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F332", Core.First(closure.var1_filter_elements_nodename))))))));
+                current=Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F332", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -87,7 +87,7 @@ namespace Mapping {
                   break;
                 }
                 // F338 gets the same decimal round trip as F782 and F332.
-                current=Core.CreateElement(Core.CreateQName("F338", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F338", Core.First(closure.var1_filter_elements_nodename))))))));
+                current=Core.CreateElement(Core.CreateQName("F338", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F338", Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               }
@@ -102,7 +102,7 @@ namespace Mapping {
                   // the loop. The loop would exit anyway and reach the same false.
                   return false;
                 }
-                current=Core.CreateElement(Core.CreateQName("F799", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F799", Core.First(closure.var1_filter_elements_nodename))))));
+                current=Core.CreateElement(Core.CreateQName("F799", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F799", Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -176,7 +176,7 @@ namespace Mapping {
                 state=2;
                 // F522 uses a literal name in the edixml namespace. It is emitted even when the
                 // source has no F522.
-                current=Core.CreateElement(Core.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F522", Core.First(closure.var1_filter_elements_nodename))))));
+                current=Core.CreateElement(Core.CreateQName("F522", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F522", Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               }

@@ -1,12 +1,8 @@
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Schema.XSLT;
-using Dalnezo.Exceptions;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.CoreTypes;
-using Dalnezo.Tokenizers;
 
 namespace Mapping
 {

@@ -164,7 +164,7 @@ namespace Mapping
 									}
 									else
 									{
-										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+										current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 										pos++;
 										return true;
 									}
@@ -241,19 +241,19 @@ namespace Mapping
 									// check, so an absent field is skipped and never retried.
 									state = 5;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 5;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 5:
 									state = 8;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 8;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 8:
 									state = 11;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 11;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 11:
@@ -262,7 +262,7 @@ namespace Mapping
 									// sequence. If none of the optional fields are present, only
 									// the F19 element is produced.
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 0; return false; }
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1715", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("N4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 							}
@@ -514,19 +514,19 @@ namespace Mapping
 									// F1036, F1037 and F1039 take names built here in the edixml
 									// namespace. F66 and F67 use the names passed in.
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 7;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 7:
 									state = 10;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 10;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 10:
 									state = 13;
 									if (!Functions.Core.Exists(Functions.Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 13;
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", "http://www.edixml.example/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									 return true;
 								case 13:

@@ -161,7 +161,7 @@ namespace Mapping
 									// that differs from the order of the fields. The constructor
 									// of seq283_join depends on this position, so reordering
 									// either list changes which field lands where.
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CAS", @"http://www.galtarix.com/2014/edixml"), new seq283_join((global::Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var14_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CAS", @"http://www.kofax.com/2014/edixml"), new seq283_join((global::Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var14_filter_elements_nodename, var22_filter_elements_nodename, var18_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename, var12_filter_elements_nodename, var25_filter_elements_nodename, var16_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var11_filter_elements_nodename, var19_filter_elements_nodename, var15_filter_elements_nodename, var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -184,7 +184,7 @@ namespace Mapping
 									// AMT_1, AMT_2 and AMT_3 each appear only if their source
 									// sequence has at least one item. All three share
 									// var28_create_qname for their inner element name.
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_1", @"http://www.galtarix.com/2014/edixml"), new seq284_seq_(closure.var27_filter_elements_nodename, closure.var28_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_1", @"http://www.kofax.com/2014/edixml"), new seq284_seq_(closure.var27_filter_elements_nodename, closure.var28_create_qname));
 									pos++;
 									return true;
 								}
@@ -195,7 +195,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_2", @"http://www.galtarix.com/2014/edixml"), new seq285_seq_(closure.var29_filter_elements_nodename, closure.var28_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_2", @"http://www.kofax.com/2014/edixml"), new seq285_seq_(closure.var29_filter_elements_nodename, closure.var28_create_qname));
 									pos++;
 									return true;
 								}
@@ -206,7 +206,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_3", @"http://www.galtarix.com/2014/edixml"), new seq286_seq_(closure.var30_filter_elements_nodename, closure.var28_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("AMT_3", @"http://www.kofax.com/2014/edixml"), new seq286_seq_(closure.var30_filter_elements_nodename, closure.var28_create_qname));
 									pos++;
 									return true;
 								}
@@ -214,7 +214,7 @@ namespace Mapping
 								state = 15;
 								// OI is always emitted, even when the source holds no
 								// other-insurance data. Its contents are left to seq287_seq_.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("OI", @"http://www.galtarix.com/2014/edixml"), new seq287_seq_(closure.var31_create_qname, closure.var32_first, closure.var33_create_qname));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("OI", @"http://www.kofax.com/2014/edixml"), new seq287_seq_(closure.var31_create_qname, closure.var32_first, closure.var33_create_qname));
 								pos++;
 								return true;
 
@@ -225,7 +225,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MIA", @"http://www.galtarix.com/2014/edixml"), new seq288_join(closure.var34_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MIA", @"http://www.kofax.com/2014/edixml"), new seq288_join(closure.var34_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -236,7 +236,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MOA", @"http://www.galtarix.com/2014/edixml"), new seq289_join(closure.var35_filter_elements_nodename));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MOA", @"http://www.kofax.com/2014/edixml"), new seq289_join(closure.var35_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -245,7 +245,7 @@ namespace Mapping
 								// Loop2330A and Loop2330B are always emitted, with no existence
 								// test. The Loops 2330C to 2330I below each depend on their own
 								// source sequence.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330A", @"http://www.galtarix.com/2014/edixml"), new seq290_join(closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_create_qname, closure.var40_create_qname, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_create_qname, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var47_create_qname, closure.var48_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_first, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330A", @"http://www.kofax.com/2014/edixml"), new seq290_join(closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_create_qname, closure.var40_create_qname, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_create_qname, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var47_create_qname, closure.var48_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_first, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 								pos++;
 								return true;
 							case 22:
@@ -253,7 +253,7 @@ namespace Mapping
 								// Loop2330B reuses many of the QNames given to Loop2330A,
 								// including var6_create_qname, which the first element also uses.
 								// The same name objects are shared across several loops.
-								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330B", @"http://www.galtarix.com/2014/edixml"), new seq295_join(closure.var36_create_qname, closure.var37_create_qname, closure.var54_first, closure.var39_create_qname, closure.var40_create_qname, closure.var44_create_qname, closure.var45_create_qname, closure.var55_filter_elements_nodename, closure.var47_create_qname, closure.var56_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var57_filter_elements_nodename, closure.var58_create_qname, closure.var59_create_qname, closure.var60_create_qname, closure.var61_first, closure.var53_create_qname, closure.var6_create_qname, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename, closure.var65_filter_elements_nodename));
+								current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330B", @"http://www.kofax.com/2014/edixml"), new seq295_join(closure.var36_create_qname, closure.var37_create_qname, closure.var54_first, closure.var39_create_qname, closure.var40_create_qname, closure.var44_create_qname, closure.var45_create_qname, closure.var55_filter_elements_nodename, closure.var47_create_qname, closure.var56_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var57_filter_elements_nodename, closure.var58_create_qname, closure.var59_create_qname, closure.var60_create_qname, closure.var61_first, closure.var53_create_qname, closure.var6_create_qname, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename, closure.var65_filter_elements_nodename));
 								pos++;
 								return true;
 							case 23:
@@ -263,7 +263,7 @@ namespace Mapping
 									state = 26;
 									goto case 26;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330C", @"http://www.galtarix.com/2014/edixml"), new seq305_join(closure.var36_create_qname, closure.var37_create_qname, closure.var66_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330C", @"http://www.kofax.com/2014/edixml"), new seq305_join(closure.var36_create_qname, closure.var37_create_qname, closure.var66_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -274,7 +274,7 @@ namespace Mapping
 									state = 29;
 									goto case 29;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330D", @"http://www.galtarix.com/2014/edixml"), new seq308_join(closure.var36_create_qname, closure.var37_create_qname, closure.var67_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330D", @"http://www.kofax.com/2014/edixml"), new seq308_join(closure.var36_create_qname, closure.var37_create_qname, closure.var67_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -285,7 +285,7 @@ namespace Mapping
 									state = 32;
 									goto case 32;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330E", @"http://www.galtarix.com/2014/edixml"), new seq311_join(closure.var36_create_qname, closure.var37_create_qname, closure.var68_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330E", @"http://www.kofax.com/2014/edixml"), new seq311_join(closure.var36_create_qname, closure.var37_create_qname, closure.var68_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -296,7 +296,7 @@ namespace Mapping
 									state = 35;
 									goto case 35;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330F", @"http://www.galtarix.com/2014/edixml"), new seq314_join(closure.var36_create_qname, closure.var37_create_qname, closure.var69_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330F", @"http://www.kofax.com/2014/edixml"), new seq314_join(closure.var36_create_qname, closure.var37_create_qname, closure.var69_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -307,7 +307,7 @@ namespace Mapping
 									state = 38;
 									goto case 38;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330G", @"http://www.galtarix.com/2014/edixml"), new seq317_join(closure.var36_create_qname, closure.var37_create_qname, closure.var70_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330G", @"http://www.kofax.com/2014/edixml"), new seq317_join(closure.var36_create_qname, closure.var37_create_qname, closure.var70_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -318,7 +318,7 @@ namespace Mapping
 									state = 41;
 									goto case 41;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330H", @"http://www.galtarix.com/2014/edixml"), new seq320_join(closure.var36_create_qname, closure.var37_create_qname, closure.var71_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330H", @"http://www.kofax.com/2014/edixml"), new seq320_join(closure.var36_create_qname, closure.var37_create_qname, closure.var71_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -331,7 +331,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330I", @"http://www.galtarix.com/2014/edixml"), new seq323_join(closure.var36_create_qname, closure.var37_create_qname, closure.var72_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("Loop2330I", @"http://www.kofax.com/2014/edixml"), new seq323_join(closure.var36_create_qname, closure.var37_create_qname, closure.var72_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var53_create_qname, closure.var6_create_qname));
 									pos++;
 									return true;
 								}
@@ -526,7 +526,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", @"http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F93", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 									pos++;
 									return true;
 								}
@@ -539,7 +539,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								} else {
-									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1032", @"http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+									current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("F1032", @"http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString((global::Dalnezo.Mapforce.IMFNode)global::Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 									pos++;
 									return true;
 								}

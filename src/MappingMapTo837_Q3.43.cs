@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using System.Web.UI;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -292,7 +291,7 @@ namespace Mapping
 								// F1036, F1037 and F1039 come from caller-supplied sequences
 								// rather than from var2_first. Their element names are built here
 								// in the edixml namespace instead of being passed in.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 7:
@@ -302,7 +301,7 @@ namespace Mapping
 									goto case 10;
 								}
 								this.state = 10;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 10:
@@ -312,7 +311,7 @@ namespace Mapping
 									goto case 13;
 								}
 								this.state = 13;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								this.pos++;
 								return true;
 							case 13:
@@ -415,7 +414,7 @@ namespace Mapping
 									continue;
 								}
 								this.state = 2;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;
 								return true;
 							case 3:
@@ -514,7 +513,7 @@ namespace Mapping
 									goto case 5;
 								}
 								this.state = 5;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
 								this.pos++;
 								return true;
 							case 5:
@@ -524,7 +523,7 @@ namespace Mapping
 									goto case 8;
 								}
 								this.state = 8;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
 								this.pos++;
 								return true;
 							case 8:
@@ -534,7 +533,7 @@ namespace Mapping
 									goto case 11;
 								}
 								this.state = 11;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))); 
 								this.pos++;
 								return true;
 							case 11:
@@ -547,7 +546,7 @@ namespace Mapping
 									continue;
 								}
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1715", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1715", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 3:
@@ -806,7 +805,7 @@ namespace Mapping
 								this.state = 11;
 								// The DTP name is fixed here, while the other wrappers take their
 								// names from the caller.
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.galtarix.com/2014/edixml"), seq299_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", @"http://www.kofax.com/2014/edixml"), seq299_seq_instance);
 								this.pos++;
 								return true;
 							case 11:
@@ -828,7 +827,7 @@ namespace Mapping
 								seq300_seq_instance = new MappingMapTo837_Q3.seq300_seq_(closure.var19_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter_elements_nodename.Current, closure.var20_create_qname);
 
 								this.state = 12;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", @"http://www.galtarix.com/2014/edixml"), seq300_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", @"http://www.kofax.com/2014/edixml"), seq300_seq_instance);
 								this.pos++;
 								return true;
 							case 13:
@@ -849,7 +848,7 @@ namespace Mapping
 								seq301_seq_instance = new MappingMapTo837_Q3.seq301_seq_(closure.var19_create_qname, closure.var21_filter_elements_nodename, closure.var20_create_qname);
 
 								this.state = 17;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", @"http://www.galtarix.com/2014/edixml"), seq301_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", @"http://www.kofax.com/2014/edixml"), seq301_seq_instance);
 								this.pos++;
 								return true;
 							case 17:
@@ -862,7 +861,7 @@ namespace Mapping
 								seq302_seq_instance = new MappingMapTo837_Q3.seq302_seq_(closure.var19_create_qname, closure.var22_filter_elements_nodename, closure.var20_create_qname);
 
 								this.state = 20;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", @"http://www.galtarix.com/2014/edixml"), seq302_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", @"http://www.kofax.com/2014/edixml"), seq302_seq_instance);
 								this.pos++;
 								return true;
 							case 20:
@@ -875,7 +874,7 @@ namespace Mapping
 								seq303_seq_instance = new MappingMapTo837_Q3.seq303_seq_(closure.var19_create_qname, closure.var23_filter_elements_nodename, closure.var20_create_qname);
 
 								this.state = 23;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", @"http://www.galtarix.com/2014/edixml"), seq303_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", @"http://www.kofax.com/2014/edixml"), seq303_seq_instance);
 								this.pos++;
 								return true;
 							case 23:
@@ -891,7 +890,7 @@ namespace Mapping
 								seq304_seq_instance = new MappingMapTo837_Q3.seq304_seq_(closure.var19_create_qname, closure.var24_filter_elements_nodename, closure.var20_create_qname);
 
 								this.state = 0;
-								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", @"http://www.galtarix.com/2014/edixml"), seq304_seq_instance);
+								this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", @"http://www.kofax.com/2014/edixml"), seq304_seq_instance);
 								this.pos++;
 								return true;
 							default:

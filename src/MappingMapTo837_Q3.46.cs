@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Types;
 using Core = Dalnezo.Functions.Core;
 

@@ -32,7 +32,7 @@ namespace Mapping
 								// round-tripped through a decimal parse. For example, "01" becomes
 								// "1". If the text is not numeric, the parse step decides what
 								// happens.
-								current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var2_current)))))))))));
+								current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var2_current)))))))))));
 								pos++;
 								return true;
 							case 2:
@@ -40,7 +40,7 @@ namespace Mapping
 								// SV2 is always emitted, even if the source SV2 is absent. Its
 								// children are built lazily by seq327_join from values captured in
 								// the closure.
-								current = Core.CreateElement(Core.CreateQName("SV2", "http://www.galtarix.com/2014/edixml"), new seq327_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var9_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SV2", "http://www.kofax.com/2014/edixml"), new seq327_join(closure.var3_create_qname, closure.var4_first, closure.var5_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -66,7 +66,7 @@ namespace Mapping
 								// cache keeps the filter from being evaluated again.
 								var11_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq329_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, closure.var13_create_qname, var12_filter_elements_nodename, closure.var14_create_qname));
+								current = Core.CreateElement(Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq329_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, closure.var13_create_qname, var12_filter_elements_nodename, closure.var14_create_qname));
 								pos++;
 								return true;
 							case 5:
@@ -88,7 +88,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq330_seq_(closure.var16_create_qname, closure.var15_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq330_seq_(closure.var16_create_qname, closure.var15_filter_elements_nodename, closure.var17_create_qname, closure.var18_create_qname));
 								pos++;
 								return true;
 							case 9:
@@ -100,7 +100,7 @@ namespace Mapping
 								}
 								// REF_1, REF_2 and REF_3 share the same two QNames. They differ
 								// only in which filtered source sequence feeds them.
-								current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq331_seq_(closure.var20_create_qname, closure.var19_filter_elements_nodename, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq331_seq_(closure.var20_create_qname, closure.var19_filter_elements_nodename, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 12:
@@ -110,7 +110,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq332_seq_(closure.var20_create_qname, closure.var22_filter_elements_nodename, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq332_seq_(closure.var20_create_qname, closure.var22_filter_elements_nodename, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 15:
@@ -120,7 +120,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new seq333_seq_(closure.var20_create_qname, closure.var23_filter_elements_nodename, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq333_seq_(closure.var20_create_qname, closure.var23_filter_elements_nodename, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 18:
@@ -130,7 +130,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								}
-								current = Core.CreateElement(Core.CreateQName("AMT_1", "http://www.galtarix.com/2014/edixml"), new seq334_seq_(closure.var24_filter_elements_nodename, closure.var25_create_qname));
+								current = Core.CreateElement(Core.CreateQName("AMT_1", "http://www.kofax.com/2014/edixml"), new seq334_seq_(closure.var24_filter_elements_nodename, closure.var25_create_qname));
 								pos++;
 								return true;
 							case 21:
@@ -140,7 +140,7 @@ namespace Mapping
 									state = 24;
 									goto case 24;
 								}
-								current = Core.CreateElement(Core.CreateQName("AMT_2", "http://www.galtarix.com/2014/edixml"), new seq335_seq_(closure.var26_filter_elements_nodename, closure.var25_create_qname));
+								current = Core.CreateElement(Core.CreateQName("AMT_2", "http://www.kofax.com/2014/edixml"), new seq335_seq_(closure.var26_filter_elements_nodename, closure.var25_create_qname));
 								pos++;
 								return true;
 							case 24:
@@ -150,7 +150,7 @@ namespace Mapping
 									state = 27;
 									goto case 27;
 								}
-								current = Core.CreateElement(Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq336_seq_(closure.var27_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq336_seq_(closure.var27_filter_elements_nodename));
 								pos++;
 								return true;
 							case 27:
@@ -160,7 +160,7 @@ namespace Mapping
 									state = 30;
 									goto case 30;
 								}
-								current = Core.CreateElement(Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new seq337_join(closure.var28_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname));
+								current = Core.CreateElement(Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new seq337_join(closure.var28_filter_elements_nodename, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname));
 								pos++;
 								return true;
 							case 30:
@@ -173,7 +173,7 @@ namespace Mapping
 								// Loops 2410 and 2420A-D are each emitted at most once, as a
 								// single element. Repeated source occurrences are handed whole to
 								// the nested builder.
-								current = Core.CreateElement(Core.CreateQName("Loop2410", "http://www.galtarix.com/2014/edixml"), new seq338_join(closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, closure.var7_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2410", "http://www.kofax.com/2014/edixml"), new seq338_join(closure.var29_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, closure.var7_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 33:
@@ -183,7 +183,7 @@ namespace Mapping
 									state = 36;
 									goto case 36;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420A", "http://www.galtarix.com/2014/edixml"), new seq342_join(closure.var32_create_qname, closure.var33_create_qname, closure.var31_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2420A", "http://www.kofax.com/2014/edixml"), new seq342_join(closure.var32_create_qname, closure.var33_create_qname, closure.var31_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 36:
@@ -193,7 +193,7 @@ namespace Mapping
 									state = 39;
 									goto case 39;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420B", "http://www.galtarix.com/2014/edixml"), new seq346_join(closure.var32_create_qname, closure.var33_create_qname, closure.var36_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2420B", "http://www.kofax.com/2014/edixml"), new seq346_join(closure.var32_create_qname, closure.var33_create_qname, closure.var36_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 39:
@@ -203,7 +203,7 @@ namespace Mapping
 									state = 42;
 									goto case 42;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420C", "http://www.galtarix.com/2014/edixml"), new seq350_join(closure.var32_create_qname, closure.var33_create_qname, closure.var37_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2420C", "http://www.kofax.com/2014/edixml"), new seq350_join(closure.var32_create_qname, closure.var33_create_qname, closure.var37_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 42:
@@ -213,7 +213,7 @@ namespace Mapping
 									state = 45;
 									goto case 45;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420D", "http://www.galtarix.com/2014/edixml"), new seq354_join(closure.var32_create_qname, closure.var33_create_qname, closure.var38_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
+								current = Core.CreateElement(Core.CreateQName("Loop2420D", "http://www.kofax.com/2014/edixml"), new seq354_join(closure.var32_create_qname, closure.var33_create_qname, closure.var38_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var30_create_qname, closure.var20_create_qname, closure.var21_create_qname));
 								pos++;
 								return true;
 							case 45:
@@ -240,7 +240,7 @@ namespace Mapping
 								var42_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 								var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C003", var41_first));
 								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F554", var41_first));
-								current = Core.CreateElement(Core.CreateQName("Loop2430", "http://www.galtarix.com/2014/edixml"), new seq358_join(closure.var14_create_qname, var41_first, closure.var25_create_qname, var43_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, var44_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var6_create_qname, closure.var16_create_qname, var42_first, closure.var17_create_qname, closure.var18_create_qname, var40_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Loop2430", "http://www.kofax.com/2014/edixml"), new seq358_join(closure.var14_create_qname, var41_first, closure.var25_create_qname, var43_filter_elements_nodename, closure.var3_create_qname, closure.var8_create_qname, var44_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, closure.var6_create_qname, closure.var16_create_qname, var42_first, closure.var17_create_qname, closure.var18_create_qname, var40_filter_elements_nodename));
 								pos++;
 								return true;
 							case 47:
@@ -345,7 +345,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq328_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
+								current = Core.CreateElement(Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq328_join(closure.var3_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 							case 5:
@@ -378,7 +378,7 @@ namespace Mapping
 								}
 								// Only the first node of the F782_2 sequence is used; any further
 								// nodes are ignored.
-								current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 						}
@@ -447,7 +447,7 @@ namespace Mapping
 								// Every access calls First again on the stored sequence. If that
 								// sequence is not cached, the filter is re-evaluated for each
 								// field.
-								current = Core.CreateElement(Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -464,7 +464,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 							case 6:
@@ -474,7 +474,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 							case 9:
@@ -484,7 +484,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 							case 12:
@@ -494,7 +494,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 							case 15:
@@ -504,7 +504,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))) ));
 								pos++;
 								return true;
 						}
@@ -573,12 +573,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F755", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F756", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F756", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:

@@ -248,7 +248,7 @@ namespace Mapping
 								state = 2;
 								// F522 is copied as text under a fixed F522 QName in the edixml
 								// namespace. Only the second element's name comes from the caller.
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -311,7 +311,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F522", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F522", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -367,12 +367,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F363", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F352", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -432,7 +432,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1473", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1473", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1473", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1473", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -475,7 +475,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -494,7 +494,7 @@ namespace Mapping
 									// F118 goes through ParseDecimal and DecimalToString. Like
 									// F782_2 and F380, it is normalized numerically rather than
 									// copied as text.
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F118", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F118", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F118", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -507,7 +507,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F127_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -520,7 +520,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F782_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -533,7 +533,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -546,7 +546,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F235", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -559,7 +559,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -601,7 +601,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F901", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F901", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -614,7 +614,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1526", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+									current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1526", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1526", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -629,7 +629,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1527", "http://www.galtarix.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("F1527", "http://www.kofax.com/2014/edixml"), DalnezoFunctions.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(DalnezoFunctions.FilterElements("F1527", (Dalnezo.Mapforce.IMFNode)DalnezoFunctions.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -703,12 +703,12 @@ namespace Mapping
 								// The child content is passed as a lazy seq339_seq_, so LIN's
 								// children are produced only when CreateElement or a later
 								// consumer enumerates it.
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq339_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq339_seq_(closure.var1_filter_elements_nodename, closure.var2_create_qname));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q3.seq340_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
+								current = DalnezoFunctions.CreateElement(DalnezoFunctions.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q3.seq340_seq_(closure.var3_create_qname, closure.var1_filter_elements_nodename, closure.var4_create_qname));
 								pos++;
 								return true;
 							// The check looks for a child named REF, but the element it creates

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Dom;
 
 namespace Mapping
 {

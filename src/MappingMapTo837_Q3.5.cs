@@ -8,7 +8,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 
 namespace Mapping
 {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Xml.Xsd;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.DalnezoXML;
 using System.Runtime.CompilerServices;
 namespace Mapping
 {

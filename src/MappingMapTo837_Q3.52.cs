@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -4,27 +4,10 @@ namespace Mapping {
 	using System;
 	using System.Xml.XPath;
 	using System.Collections.Generic;
-	using IF = Dalnezo.Types.SchemaFacet;
-	using CT = Dalnezo.Types.CardinalityType;
-	using ST_0 = Dalnezo.Types.SchemaType;
-	using ST_1 = Dalnezo2014.Types.SchemaType;
 	using ET_1 = Dalnezo.Types;
-	using C = Dalnezo.Types.CardinalityType;
 	using NS = Dalnezo.Functions.Core;
 	using NET = Dalnezo.Mapforce;
-	using NSMFN = Dalnezo2014.Functions.MFunc;
-	using NSDT = Dalnezo.Functions.DateTime;
-	using NSN = Dalnezo2014.Functions.Node;
-	using NSMATH = Dalnezo2014.Functions.Math;
-	using NSFLOW = Dalnezo2014.Functions.Flow;
-	using NT = Dalnezo2014.Functions.Networking;
-	using FR = Dalnezo.Functions.FileReference;
-	using S0 = Kofax_Transforms;
 	using S1 = Mapping;
-	using SR = Dalnezo.Spy;
-	using NSBIZ = Dalnezo.Mapforce.DalnezoCustom;
-	using NSBIZ1 = Dalnezo.Mapforce.DalnezoCustom1;
-	using NSBIZ2 = Dalnezo.Mapforce.Dates;
 	
 	
 	public partial class MappingMapTo837_Q3 : Dalnezo.TraceProvider{

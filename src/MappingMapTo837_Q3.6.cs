@@ -1,7 +1,6 @@
 namespace Mapping
 {
     using System.Collections;
-    using System.Runtime.Remoting.Messaging;
     using System.Web;
     using System.Xml.Schema;
     using System.Xml.Serialization;

@@ -127,7 +127,7 @@ namespace Mapping {
 							} else {
 								// Each source F166 child gives one output F166 carrying its text,
 								// in source order. Zero source children give an empty sequence.
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								++pos; return true;
 							}
 						// When the matches run out, the inner enumerator is released and the state
@@ -205,7 +205,7 @@ namespace Mapping {
 							// Only the first F156 child is copied, and any further F156 children
 							// in the source are ignored. The same holds for F116, F26 and F1715
 							// below.
-							current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							++pos; return true;
 						case 5:
 							state = 8;
@@ -213,7 +213,7 @@ namespace Mapping {
 								state = 8;
 								goto case 8;
 							}
-							current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							++pos; return true;
 						case 8:
 							state = 11;
@@ -221,7 +221,7 @@ namespace Mapping {
 								state = 11;
 								goto case 11;
 							}
-							current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							++pos; return true;
 						case 11:
 							state = 0;
@@ -231,7 +231,7 @@ namespace Mapping {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							++pos; return true;
 						default:
 							return false;
