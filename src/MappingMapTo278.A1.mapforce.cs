@@ -54,7 +54,7 @@ namespace Mapping
 									// Each TRN is rebuilt under the edixml namespace, with its
 									// content taken from the current source TRN node by
 									// seq126_join.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq126_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq126_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -69,7 +69,7 @@ namespace Mapping
 								state = 6;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var7_filter_elements_nodename);
 								var7_filter_elements_nodename = null;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UM", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq127_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("UM", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq127_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -88,7 +88,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq130_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq130_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname));
 								pos++;
 								return true;
 							}
@@ -99,7 +99,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq131_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq131_seq_(closure.var3_filter_elements_nodename, closure.var8_create_qname));
 								pos++;
 								return true;
 							}
@@ -114,7 +114,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq132_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq132_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -125,7 +125,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq133_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq133_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -136,7 +136,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq134_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq134_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -147,7 +147,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq135_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq135_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -158,7 +158,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_5", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq136_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq136_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -169,7 +169,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_6", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq137_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq137_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -180,7 +180,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_7", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq138_seq_(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_7", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq138_seq_(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -193,7 +193,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq139_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq139_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -204,7 +204,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HSD", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq152_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HSD", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq152_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -215,7 +215,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_1", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq153_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq153_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -226,7 +226,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_2", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq154_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq154_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -237,7 +237,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_3", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq155_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_3", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq155_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -248,7 +248,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_4", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq156_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_4", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq156_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -259,7 +259,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_5", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq157_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq157_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -270,7 +270,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_6", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq158_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq158_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -281,7 +281,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_7", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq159_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_7", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq159_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -292,7 +292,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL1", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq160_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CL1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq160_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -303,7 +303,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq161_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq161_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -314,7 +314,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq162_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq162_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -325,7 +325,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR5", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq163_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq163_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -336,7 +336,7 @@ namespace Mapping
 								{
 								break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR6", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq164_join(closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq164_join(closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -354,7 +354,7 @@ namespace Mapping
 								state = 76;
 								if (var9_filter_elements_nodename.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq165_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, closure.var10_create_qname, closure.var11_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq165_join((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current, closure.var10_create_qname, closure.var11_create_qname));
 									pos++;
 									return true;
 								}
@@ -376,7 +376,7 @@ namespace Mapping
 								// and its first F933. The value is copied as text through
 								// NodeToString, so any child structure or attributes of the source
 								// F933 are not preserved.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.edi-schema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933", "http://www.edi-schema.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("MSG", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F933", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("MSG", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							}
@@ -397,7 +397,7 @@ namespace Mapping
 									// The shared QNames built once in the closure are passed down,
 									// so the nested builders reuse them instead of creating new
 									// names for each element.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EA", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq166_join(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, closure.var15_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var8_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EA", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq166_join(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, closure.var15_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -421,7 +421,7 @@ namespace Mapping
 								state = 85;
 								if (var16_filter_elements_nodename.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EB", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq173_seq_(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, closure.var15_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EB", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq173_seq_(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var16_filter_elements_nodename.Current, closure.var15_create_qname));
 									pos++;
 									return true;
 								}
@@ -441,7 +441,7 @@ namespace Mapping
 								state = 88;
 								if (var17_filter_elements_nodename.MoveNext())
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EC", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq177_seq_(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, closure.var15_create_qname, closure.var8_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2010EC", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq177_seq_(closure.var13_create_qname, closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, closure.var15_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -464,7 +464,7 @@ namespace Mapping
 									// Each Loop2000F receives the full set of QNames used at this
 									// level, because seq182_join rebuilds the same kinds of
 									// segments for the service-provider level.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000F", "http://www.edi-schema.example/2014/edixml"), new MappingMapTo278_A1.seq182_join(closure.var1_create_qname, closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var15_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000F", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq182_join(closure.var1_create_qname, closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var13_create_qname, closure.var14_create_qname, closure.var15_create_qname));
 									pos++;
 									return true;
 								}

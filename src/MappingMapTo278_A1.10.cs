@@ -41,13 +41,13 @@ namespace Mapping
 							// F1270 is emitted with no Exists check, so this element is always
 							// produced. The path takes only the first node of the input, its first
 							// HI and its first C022_8.
-							current = CreateElement(CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -59,7 +59,7 @@ namespace Mapping
 							// within this same call, so the caller never sees a gap.
 							if (!Exists(FilterElements("F1250", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								goto case 6;
-							current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -72,7 +72,7 @@ namespace Mapping
 							// it yields F1270, F1271 and F1250, and pos ends at 3.
 							if (!Exists(FilterElements("F1251", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								return false;
-							current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_8", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 					}
@@ -156,13 +156,13 @@ namespace Mapping
 							state = 2; // ensure state change in case of exception
 							// F1270 is always emitted. It is read from the first C022_9 under the
 							// first HI of the first input node.
-							current = CreateElement(CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -172,7 +172,7 @@ namespace Mapping
 							// same call.
 							if (!Exists(FilterElements("F1250", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								goto case 6;
-							current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -182,7 +182,7 @@ namespace Mapping
 							// point.
 							if (!Exists(FilterElements("F1251", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								return false;
-							current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_9", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 					}
@@ -244,13 +244,13 @@ namespace Mapping
 						case 1:
 							state = 2; // ensure state change in case of exception
 							// F1270 is always produced, even before any Exists check on C022_10.
-							current = CreateElement(CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -260,7 +260,7 @@ namespace Mapping
 							// call.
 							if (!Exists(FilterElements("F1250", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								goto case 6;
-							current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -268,7 +268,7 @@ namespace Mapping
 							state = 0; // ensure state change in case of exception
 							if (!Exists(FilterElements("F1251", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								return false;
-							current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_10", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 					}
@@ -329,13 +329,13 @@ namespace Mapping
 						
 						case 1:
 							state = 2; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -345,7 +345,7 @@ namespace Mapping
 							// returning.
 							if (!Exists(FilterElements("F1250", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								goto case 6;
-							current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -353,7 +353,7 @@ namespace Mapping
 							state = 0; // ensure state change in case of exception
 							if (!Exists(FilterElements("F1251", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								return false;
-							current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_11", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 					}
@@ -414,13 +414,13 @@ namespace Mapping
 						
 						case 1:
 							state = 2; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1270", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
 						case 2:
 							state = 3; // ensure state change in case of exception
-							current = CreateElement(CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1271", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -430,7 +430,7 @@ namespace Mapping
 							// F1251.
 							if (!Exists(FilterElements("F1250", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								goto case 6;
-							current = CreateElement(CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1250", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 						
@@ -438,7 +438,7 @@ namespace Mapping
 							state = 0; // ensure state change in case of exception
 							if (!Exists(FilterElements("F1251", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))
 								return false;
-							current = CreateElement(CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							current = CreateElement(CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F1251", (IMFNode) First(FilterElements("C022_12", (IMFNode) First(FilterElements("HI", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
 							++pos;
 							return true;
 					}
@@ -497,6 +497,84 @@ namespace Mapping
 				public int Position { get { return pos; } }
 
 				public object Current { get { return current; } }
+
+				public bool MoveNext()
+				{
+					switch (state)
+					{
+						case 0:
+							break;
+						
+						case 1:
+							state = 4; // ensure state change in case of exception
+							if (!Exists(FilterElements("F673", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 4;
+							current = CreateElement(CreateQName("F673", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F673", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))));
+							++pos;
+							return true;
+						
+						case 4:
+							state = 7; // ensure state change in case of exception
+							if (!Exists(FilterElements("F380", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 7;
+							current = CreateElement(CreateQName("F380", "http://www.edixml-vendor.example/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode) First(FilterElements("F380", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							++pos;
+							return true;
+						
+						case 7:
+							state = 10; // ensure state change in case of exception
+							if (!Exists(FilterElements("F355", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 10;
+							current = CreateElement(CreateQName("F355", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F355", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))));
+							++pos;
+							return true;
+						
+						case 10:
+							state = 13; // ensure state change in case of exception
+							if (!Exists(FilterElements("F1167", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 13;
+							current = CreateElement(CreateQName("F1167", "http://www.edixml-vendor.example/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode) First(FilterElements("F1167", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							++pos;
+							return true;
+						
+						case 13:
+							state = 16; // ensure state change in case of exception
+							if (!Exists(FilterElements("F615", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 16;
+							current = CreateElement(CreateQName("F615", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F615", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))));
+							++pos;
+							return true;
+						
+						case 16:
+							state = 19; // ensure state change in case of exception
+							if (!Exists(FilterElements("F616", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 19;
+							current = CreateElement(CreateQName("F616", "http://www.edixml-vendor.example/2014/edixml"), Box(DecimalToString(ParseDecimal(NodeToString((IMFNode) First(FilterElements("F616", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))))));
+							++pos;
+							return true;
+						
+						case 19:
+							state = 22; // ensure state change in case of exception
+							if (!Exists(FilterElements("F678", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								goto case 22;
+							current = CreateElement(CreateQName("F678", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F678", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))));
+							++pos;
+							return true;
+						
+						case 22:
+							state = 0; // ensure state change in case of exception
+							if (!Exists(FilterElements("F679", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))
+								return false;
+							current = CreateElement(CreateQName("F679", "http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode) First(FilterElements("F679", (IMFNode) First(FilterElements("HSD", (IMFNode) First(closure.var1_filter_elements_nodename))))))));
+							++pos;
+							return true;
+					}
+					return false;
+				}
+
+				public void Dispose()
+				{
+				}
 			}
 		}
 	}

@@ -10,21 +10,333 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Web;
 
-using DalnezoExtensions = Dalnezo.DalnezoXml.Extensions;
 using MFCore = Dalnezo.Functions.Core;
-using MFMath = Dalnezo.Functions.Math;
-using MFString = Dalnezo.Functions.String;
-using MFBoolean = Dalnezo.Functions.Boolean;
-using MFDate_Time = Dalnezo.Functions.Date_Time;
-using MFXML_Schema = Dalnezo.Functions.XML_Schema;
-using MFUser_defined = Dalnezo.Functions.User_defined;
 namespace Mapping {
   /// <summary>
   /// Class representing your mapping.
   /// </summary>
   public partial class MappingMapTo278_A1 : TraceProvider {
+	private class seq59_join : IEnumerable {
+	  private System.Collections.IEnumerable var1_filter_elements_nodename;
+
+	  public seq59_join(System.Collections.IEnumerable var1_filter_elements_nodename) {
+		this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+	  }
+
+	  public IEnumerator GetEnumerator() {
+		return new MappingMapTo278_A1.seq59_join.Enumerator(this);
+	  }
+	  private class Enumerator : IMFEnumerator {
+		private object current;
+		private int pos;
+		private MappingMapTo278_A1.seq59_join closure;
+		private int state = 1;
+
+		public Enumerator(MappingMapTo278_A1.seq59_join closure) {
+		  this.closure = closure;
+		}
+		public void Reset() {
+		  this.state = 0;
+		  this.pos = 0;
+		}
+	  
+		public int Position {
+		  get { return pos; }
+		}
+	  
+		public object Current {
+		  get { return current; }
+		}
+
+		private IMFNode Segment() {
+		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_1", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		}
+
+		private bool HasField(string name) {
+		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		}
+
+		private object CreateField(string name) {
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		}
+
+		public bool MoveNext() {
+		  while (state != 0) {
+			switch (state) {
+			case 1:
+			  state = 2;
+			  current = CreateField("F1136");
+			  pos++;
+			  return true;
+			case 2:
+			  state = 3;
+			  current = CreateField("F1073");
+			  pos++;
+			  return true;
+			case 3:
+			  state = 4;
+			  current = CreateField("F1321_1");
+			  pos++;
+			  return true;
+			case 4:
+			  state = 7;
+			  if (!HasField("F1321_2"))
+				continue;
+			  current = CreateField("F1321_2");
+			  pos++;
+			  return true;
+			case 7:
+			  state = 10;
+			  if (!HasField("F1321_3"))
+				continue;
+			  current = CreateField("F1321_3");
+			  pos++;
+			  return true;
+			case 10:
+			  state = 13;
+			  if (!HasField("F1321_4"))
+				continue;
+			  current = CreateField("F1321_4");
+			  pos++;
+			  return true;
+			case 13:
+			  state = 0;
+			  if (!HasField("F1321_5"))
+				return false;
+			  current = CreateField("F1321_5");
+			  pos++;
+			  return true;
+			}
+		  }
+		  return false;
+		}
+
+		public void Dispose() {
+		}
+	  }
+	}
+	private class seq60_join : IEnumerable {
+	  private System.Collections.IEnumerable var1_filter_elements_nodename;
+
+	  public seq60_join(System.Collections.IEnumerable var1_filter_elements_nodename) {
+		this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+	  }
+
+	  public IEnumerator GetEnumerator() {
+		return new MappingMapTo278_A1.seq60_join.Enumerator(this);
+	  }
+	  private class Enumerator : IMFEnumerator {
+		private object current;
+		private int pos;
+		private MappingMapTo278_A1.seq60_join closure;
+		private int state = 1;
+
+		public Enumerator(MappingMapTo278_A1.seq60_join closure) {
+		  this.closure = closure;
+		}
+		public void Reset() {
+		  this.state = 0;
+		  this.pos = 0;
+		}
+	  
+		public int Position {
+		  get { return pos; }
+		}
+	  
+		public object Current {
+		  get { return current; }
+		}
+
+		private IMFNode Segment() {
+		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_2", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		}
+
+		private bool HasField(string name) {
+		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		}
+
+		private object CreateField(string name) {
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		}
+
+		public bool MoveNext() {
+		  while (state != 0) {
+			switch (state) {
+			case 1:
+			  state = 2;
+			  current = CreateField("F1136");
+			  pos++;
+			  return true;
+			case 2:
+			  state = 3;
+			  current = CreateField("F1073");
+			  pos++;
+			  return true;
+			case 3:
+			  state = 4;
+			  current = CreateField("F1321_1");
+			  pos++;
+			  return true;
+			case 4:
+			  state = 7;
+			  if (!HasField("F1321_2"))
+				continue;
+			  current = CreateField("F1321_2");
+			  pos++;
+			  return true;
+			case 7:
+			  state = 10;
+			  if (!HasField("F1321_3"))
+				continue;
+			  current = CreateField("F1321_3");
+			  pos++;
+			  return true;
+			case 10:
+			  state = 13;
+			  if (!HasField("F1321_4"))
+				continue;
+			  current = CreateField("F1321_4");
+			  pos++;
+			  return true;
+			case 13:
+			  state = 0;
+			  if (!HasField("F1321_5"))
+				return false;
+			  current = CreateField("F1321_5");
+			  pos++;
+			  return true;
+			}
+		  }
+		  return false;
+		}
+
+		public void Dispose() {
+		}
+	  }
+	}
+	private class seq61_join : IEnumerable {
+	  private System.Collections.IEnumerable var1_filter_elements_nodename;
+
+	  public seq61_join(System.Collections.IEnumerable var1_filter_elements_nodename) {
+		this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+	  }
+
+	  public IEnumerator GetEnumerator() {
+		return new MappingMapTo278_A1.seq61_join.Enumerator(this);
+	  }
+	  private class Enumerator : IMFEnumerator {
+		private object current;
+		private int pos;
+		private MappingMapTo278_A1.seq61_join closure;
+		private int state = 1;
+
+		public Enumerator(MappingMapTo278_A1.seq61_join closure) {
+		  this.closure = closure;
+		}
+		public void Reset() {
+		  this.state = 0;
+		  this.pos = 0;
+		}
+	  
+		public int Position {
+		  get { return pos; }
+		}
+	  
+		public object Current {
+		  get { return current; }
+		}
+
+		private IMFNode Segment() {
+		  return (IMFNode)MFCore.First(MFCore.FilterElements("CRC_3", (IMFNode)MFCore.First(closure.var1_filter_elements_nodename)));
+		}
+
+		private bool HasField(string name) {
+		  return MFCore.Exists(MFCore.FilterElements(name, Segment()));
+		}
+
+		private object CreateField(string name) {
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		}
+
+		public bool MoveNext() {
+		  while (state != 0) {
+			switch (state) {
+			case 1:
+			  state = 2;
+			  current = CreateField("F1136");
+			  pos++;
+			  return true;
+			case 2:
+			  state = 3;
+			  current = CreateField("F1073");
+			  pos++;
+			  return true;
+			case 3:
+			  state = 4;
+			  current = CreateField("F1321_1");
+			  pos++;
+			  return true;
+			case 4:
+			  state = 7;
+			  if (!HasField("F1321_2"))
+				continue;
+			  current = CreateField("F1321_2");
+			  pos++;
+			  return true;
+			case 7:
+			  state = 10;
+			  if (!HasField("F1321_3"))
+				continue;
+			  current = CreateField("F1321_3");
+			  pos++;
+			  return true;
+			case 10:
+			  state = 13;
+			  if (!HasField("F1321_4"))
+				continue;
+			  current = CreateField("F1321_4");
+			  pos++;
+			  return true;
+			case 13:
+			  state = 0;
+			  if (!HasField("F1321_5"))
+				return false;
+			  current = CreateField("F1321_5");
+			  pos++;
+			  return true;
+			}
+		  }
+		  return false;
+		}
+
+		public void Dispose() {
+		}
+	  }
+	}
 	private partial class seq62_join : IEnumerable {
+	  private System.Collections.IEnumerable var1_filter_elements_nodename;
+
+	  public seq62_join(System.Collections.IEnumerable var1_filter_elements_nodename) {
+		this.var1_filter_elements_nodename = var1_filter_elements_nodename;
+	  }
+
+	  public IEnumerator GetEnumerator() {
+		return new MappingMapTo278_A1.seq62_join.Enumerator(this);
+	  }
 	  private partial class Enumerator : IMFEnumerator {
+		private object current;
+		private int pos;
+		private MappingMapTo278_A1.seq62_join closure;
+		private int state = 1;
+
+		public Enumerator(MappingMapTo278_A1.seq62_join closure) {
+		  this.closure = closure;
+		}
+		public void Reset() {
+		  this.state = 0;
+		  this.pos = 0;
+		}
+
 		public int Position {
 		  get { return pos; }
 		}
@@ -54,7 +366,7 @@ namespace Mapping {
 		/// comes from the first matching child only.
 		/// </summary>
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.galtarix.com/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -186,7 +498,7 @@ namespace Mapping {
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.galtarix.com/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -297,7 +609,7 @@ namespace Mapping {
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.galtarix.com/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>
@@ -406,7 +718,7 @@ namespace Mapping {
 		}
 
 		private object CreateField(string name) {
-		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.galtarix.com/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
+		  return MFCore.CreateElement(MFCore.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), MFCore.Box(CoreTypes.NodeToString((IMFNode)MFCore.First(MFCore.FilterElements(name, Segment())))));
 		}
 
 		/// <summary>

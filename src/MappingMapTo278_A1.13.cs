@@ -37,7 +37,7 @@ namespace Mapping {
 								// enumerator runs out.
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current = Core.CreateElement(Core.CreateQName("F1348_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+									current = Core.CreateElement(Core.CreateQName("F1348_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -51,7 +51,7 @@ namespace Mapping {
 								// empty, so the output holds no element for them.
 								if(!Core.Exists(Core.FilterElements("F352_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 7;
-								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 7:
@@ -59,21 +59,21 @@ namespace Mapping {
 								// F380_1 and F1382 have no existence check and are always emitted;
 								// their values are taken from Core.First of a possibly empty
 								// selection, so a CR5 missing either field is not skipped here.
-								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 8:
 								state = 11; 
 								if(!Core.Exists(Core.FilterElements("F380_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 11;
-								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 11:
 								state = 14; 
 								if(!Core.Exists(Core.FilterElements("F380_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 14;
-								current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 14:
@@ -82,61 +82,61 @@ namespace Mapping {
 									goto case 17;
 								// Code fields such as F352_x, F1349, F1350_x and F1348_x are
 								// copied as text without any parsing.
-								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 17:
 								state = 20; 
 								if(!Core.Exists(Core.FilterElements("F380_4", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 20;
-								current = Core.CreateElement(Core.CreateQName("F380_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_4", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_4", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_4", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 20:
 								state = 23; 
 								if(!Core.Exists(Core.FilterElements("F380_5", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 23;
-								current = Core.CreateElement(Core.CreateQName("F380_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_5", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_5", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_5", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 23:
 								state = 26; 
 								if(!Core.Exists(Core.FilterElements("F1349", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 26;
-								current = Core.CreateElement(Core.CreateQName("F1349", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1349", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1349", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1349", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 26:
 								state = 29; 
 								if(!Core.Exists(Core.FilterElements("F1350_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 29;
-								current = Core.CreateElement(Core.CreateQName("F1350_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1350_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_1", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 29:
 								state = 32; 
 								if(!Core.Exists(Core.FilterElements("F1350_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 32;
-								current = Core.CreateElement(Core.CreateQName("F1350_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1350_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 32:
 								state = 35; 
 								if(!Core.Exists(Core.FilterElements("F1350_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 35;
-								current = Core.CreateElement(Core.CreateQName("F1350_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1350_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1350_3", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 35:
 								state = 38; 
 								if(!Core.Exists(Core.FilterElements("F380_6", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									goto case 38;
-								current = Core.CreateElement(Core.CreateQName("F380_6", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_6", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F380_6", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380_6", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true; 
 							case 38:
 								state = 39; 
-								current = Core.CreateElement(Core.CreateQName("F1382", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1382", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1382", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1382", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 							case 39:
@@ -146,7 +146,7 @@ namespace Mapping {
 								state = 0; 
 								if(!Core.Exists(Core.FilterElements("F1348_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
 									return false;
-								current = Core.CreateElement(Core.CreateQName("F1348_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1348_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1348_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1348_2", (IMFNode)Core.First(Core.FilterElements("CR5", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true; 
 						}
@@ -200,7 +200,7 @@ namespace Mapping {
 				}
 
 				/// <summary>
-				/// Starts at 1 so the first MoveNext opens the F1348_1 selection; 0 means finished.
+				/// Starts at 1 so the first MoveNext yields F923; 0 means finished.
 				/// </summary>
 				private int state = 1;
 				private object current;
@@ -225,6 +225,118 @@ namespace Mapping {
 				public object Current 
 				{
 					get { return current; }
+				}
+
+				public bool MoveNext()
+				{
+					while(state > 0)
+					{
+						switch(state)
+						{
+							case 1:
+								state = 2; 
+								current = Core.CreateElement(Core.CreateQName("F923", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F923", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 2:
+								state = 5; 
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_1", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								pos++;
+								return true; 
+							case 5:
+								state = 8; 
+								if(!Core.Exists(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 8;
+								current = Core.CreateElement(Core.CreateQName("F1250_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_1", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 8:
+								state = 9; 
+								if(!Core.Exists(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 9;
+								current = Core.CreateElement(Core.CreateQName("F1251_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_1", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 9:
+								state = 10; 
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 10:
+								state = 13; 
+								current = Core.CreateElement(Core.CreateQName("F1322", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1322", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 13:
+								state = 16; 
+								if(!Core.Exists(Core.FilterElements("F373_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 16;
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								pos++;
+								return true; 
+							case 16:
+								state = 19; 
+								if(!Core.Exists(Core.FilterElements("F235", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 19;
+								current = Core.CreateElement(Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F235", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 19:
+								state = 22; 
+								if(!Core.Exists(Core.FilterElements("F1137", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 22;
+								current = Core.CreateElement(Core.CreateQName("F1137", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1137", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 22:
+								state = 25; 
+								if(!Core.Exists(Core.FilterElements("F373_3", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 25;
+								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_3", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								pos++;
+								return true; 
+							case 25:
+								state = 28; 
+								if(!Core.Exists(Core.FilterElements("F373_4", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 28;
+								current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_4", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								pos++;
+								return true; 
+							case 28:
+								state = 31; 
+								if(!Core.Exists(Core.FilterElements("F373_5", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 31;
+								current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F373_5", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								pos++;
+								return true; 
+							case 31:
+								state = 34; 
+								if(!Core.Exists(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 34;
+								current = Core.CreateElement(Core.CreateQName("F1250_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1250_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 34:
+								state = 37; 
+								if(!Core.Exists(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									goto case 37;
+								current = Core.CreateElement(Core.CreateQName("F1251_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1251_2", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+							case 37:
+								state = 0; 
+								if(!Core.Exists(Core.FilterElements("F1384", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))
+									return false;
+								current = Core.CreateElement(Core.CreateQName("F1384", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1384", (IMFNode)Core.First(Core.FilterElements("CR6", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								pos++;
+								return true; 
+						}
+					}
+					return false;
+				}
+
+				public void Dispose()
+				{
 				}
 				
 			} // end of nested class, seq70_join.Enumerator

@@ -9,10 +9,238 @@ namespace Mapping
 {
 	public partial class MappingMapTo278_A1 : TraceProvider
 	{
+		private class seq71_join : IEnumerable
+		{
+			private IMFNode var1_current;
+			private QName var2_create_qname;
+			private QName var3_create_qname;
+			public seq71_join(IMFNode var1_current, QName var2_create_qname, QName var3_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+				this.var3_create_qname = var3_create_qname;
+			}
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq71_join closure;
+				private int state = 1;
+				public Enumerator(seq71_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
+				public bool MoveNext()
+				{
+					while(state != 0)
+					{
+						switch(state)
+						{
+							case 1:
+								state = 2;
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F755", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 2:
+								state = 3;
+								current = Core.CreateElement(Core.CreateQName("F756", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F756", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 3:
+								state = 6;
+								if (!Core.Exists((Core.FilterElements("F66", (IMFNode)closure.var1_current)))) {
+									state = 6;
+									continue;
+								}
+								current = Core.CreateElement(closure.var2_create_qname, Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 6:
+								state = 9;
+								if (!Core.Exists((Core.FilterElements("F67", (IMFNode)closure.var1_current)))) {
+									state = 9;
+									continue;
+								}
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+							case 9:
+								state = 0;
+								if (!Core.Exists((Core.FilterElements("F352", (IMFNode)closure.var1_current)))) {
+									state = 0;
+									return false;
+								}
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose() { }
+			}
+		}
+		private class seq72_join : IEnumerable
+		{
+			private QName var1_create_qname;
+			private QName var2_create_qname;
+			private IMFNode var3_current;
+			private QName var4_create_qname;
+			private QName var5_create_qname;
+			private QName var6_create_qname;
+			private QName var7_create_qname;
+			public seq72_join(QName var1_create_qname, QName var2_create_qname, IMFNode var3_current, QName var4_create_qname, QName var5_create_qname, QName var6_create_qname, QName var7_create_qname)
+			{
+				this.var1_create_qname = var1_create_qname;
+				this.var2_create_qname = var2_create_qname;
+				this.var3_current = var3_current;
+				this.var4_create_qname = var4_create_qname;
+				this.var5_create_qname = var5_create_qname;
+				this.var6_create_qname = var6_create_qname;
+				this.var7_create_qname = var7_create_qname;
+			}
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq72_join closure;
+				private int state = 1;
+				private IEnumerator var8_filter_elements_nodename;
+				public Enumerator(seq72_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
+				public bool MoveNext()
+				{
+					while(state != 0)
+					{
+						switch(state)
+						{
+							case 1:
+								state = 2;
+								current = Core.CreateElement(closure.var1_create_qname, new seq73_join(closure.var2_create_qname, closure.var3_current, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname));
+								pos++;
+								return true;
+							case 2:
+								state = 3;
+								var8_filter_elements_nodename = Core.FilterElements("REF", (IMFNode)closure.var3_current).GetEnumerator();
+								continue;
+							case 3:
+								if (var8_filter_elements_nodename.MoveNext()) {
+									state = 3;
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.edixml-vendor.example/2014/edixml"), new seq74_join((IMFNode)var8_filter_elements_nodename.Current, closure.var7_create_qname));
+									pos++;
+									return true;
+								}
+								state = 4;
+								continue;
+							case 4:
+								state = 8;
+								MFEnumerator.Dispose(var8_filter_elements_nodename);
+								var8_filter_elements_nodename = null;
+								if (!Core.Exists((Core.FilterElements("N3", (IMFNode)closure.var3_current)))) {
+									state = 8;
+									continue;
+								}
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.edixml-vendor.example/2014/edixml"), new seq75_map(closure.var3_current));
+								pos++;
+								return true;
+							case 8:
+								state = 11;
+								if (!Core.Exists((Core.FilterElements("N4", (IMFNode)closure.var3_current)))) {
+									state = 11;
+									continue;
+								}
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.edixml-vendor.example/2014/edixml"), new seq76_join(closure.var3_current));
+								pos++;
+								return true;
+							case 11:
+								state = 14;
+								if (!Core.Exists((Core.FilterElements("PER", (IMFNode)closure.var3_current)))) {
+									state = 14;
+									continue;
+								}
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.edixml-vendor.example/2014/edixml"), new seq77_join(closure.var3_current));
+								pos++;
+								return true;
+							case 14:
+								state = 0;
+								if (!Core.Exists((Core.FilterElements("PRV", (IMFNode)closure.var3_current)))) {
+									state = 0;
+									return false;
+								}
+								current = Core.CreateElement(Core.CreateQName("PRV", "http://www.edixml-vendor.example/2014/edixml"), new seq78_seq_(closure.var3_current, closure.var7_create_qname));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+					MFEnumerator.Dispose(var8_filter_elements_nodename);
+					var8_filter_elements_nodename = null;
+				}
+			}
+		}
 		private partial class seq73_join : IEnumerable
 		{
+			private QName var1_create_qname;
+			private IMFNode var2_current;
+			private QName var3_create_qname;
+			private QName var4_create_qname;
+			private QName var5_create_qname;
+			public seq73_join(QName var1_create_qname, IMFNode var2_current, QName var3_create_qname, QName var4_create_qname, QName var5_create_qname)
+			{
+				this.var1_create_qname = var1_create_qname;
+				this.var2_current = var2_current;
+				this.var3_create_qname = var3_create_qname;
+				this.var4_create_qname = var4_create_qname;
+				this.var5_create_qname = var5_create_qname;
+			}
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
 			private partial class Enumerator : IMFEnumerator
 			{
+				private object current;
+				private int pos;
+				private seq73_join closure;
+				private int state = 1;
+				public Enumerator(seq73_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position { get { return pos; } }
+				public object Current { get { return current; } }
 				/// <summary>
 				/// Each call yields at most one element and then parks in the next state, so the
 				/// order of the cases is the order of the children in the output. Moving a case
@@ -50,7 +278,7 @@ namespace Mapping
 									state = 6;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
 								pos++;
 								return true;
 							case 6:
@@ -59,7 +287,7 @@ namespace Mapping
 									state = 9;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
 								pos++;
 								return true;
 							case 9:
@@ -68,7 +296,7 @@ namespace Mapping
 									state = 12;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
 								pos++;
 								return true;
 							case 12:
@@ -77,7 +305,7 @@ namespace Mapping
 									state = 15;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
 								pos++;
 								return true;
 							case 15:
@@ -86,7 +314,7 @@ namespace Mapping
 									state = 18;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", (IMFNode)closure.var2_current)))))))));
 								pos++;
 								return true;
 							case 18:
@@ -167,7 +395,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -182,7 +410,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -248,7 +476,7 @@ namespace Mapping
 									state = 3;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 								pos++;
 								return true;
 							// The inner enumerator is disposed and cleared here, so a later
@@ -315,7 +543,7 @@ namespace Mapping
 							// follow it.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 2:
@@ -324,7 +552,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 5:
@@ -333,7 +561,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 8:
@@ -342,7 +570,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 11:
@@ -351,7 +579,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1715", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -402,7 +630,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							// Each optional field skips only itself, and the order below is kept
@@ -413,7 +641,7 @@ namespace Mapping
 									state = 5;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 5:
@@ -422,7 +650,7 @@ namespace Mapping
 									state = 8;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 8:
@@ -431,7 +659,7 @@ namespace Mapping
 									state = 11;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 11:
@@ -440,7 +668,7 @@ namespace Mapping
 									state = 14;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 14:
@@ -449,7 +677,7 @@ namespace Mapping
 									state = 17;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 17:
@@ -458,7 +686,7 @@ namespace Mapping
 									state = 20;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 20:
@@ -467,7 +695,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_3", (IMFNode)Core.First(Core.FilterElements("PER", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -519,12 +747,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1221", (IMFNode)Core.First(Core.FilterElements("PRV", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1221", (IMFNode)Core.First(Core.FilterElements("PRV", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(Core.FilterElements("PRV", (IMFNode)closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(((CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(Core.FilterElements("PRV", (IMFNode)closure.var1_current)))))))));
 								pos++;
 								return true;
 							// This is the final element, so the state goes straight to 0 and the
@@ -594,12 +822,12 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq81_map(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.edixml-vendor.example/2014/edixml"), new seq81_map(closure.var3_current));
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq82_join(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.edixml-vendor.example/2014/edixml"), new seq82_join(closure.var3_current));
 								pos++;
 								return true;
 						}

@@ -64,7 +64,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F1035","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1035","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -164,7 +164,7 @@ namespace Mapping
 								// When there are no F166 children at all, this path goes straight
 								// to state 3, and the sequence ends with zero elements.
 								if ( ! (var2_filter_elements_nodename.MoveNext()) ) { state = 3; break; }
-								current = Core.CreateElement(Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 								pos += 1;
 								return true;
 							}
@@ -261,7 +261,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F19","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -276,7 +276,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F156","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -289,7 +289,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F116","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -372,7 +372,7 @@ namespace Mapping
 								state = 3;
 								// REF always gets an element here, even if its own optional
 								// children are all absent. Only its C040 composite is conditional.
-								current = Core.CreateElement(Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"),new seq85_join(closure.var3_current,closure.var5_create_qname));
+								current = Core.CreateElement(Core.CreateQName("REF","http://www.edixml-vendor.example/2014/edixml"),new seq85_join(closure.var3_current,closure.var5_create_qname));
 								pos += 1;
 								return true;
 							}
@@ -384,7 +384,7 @@ namespace Mapping
 								state = 0;
 								// DTP is emitted unconditionally, and seq87_seq_ fills it with
 								// three required fields.
-								current = Core.CreateElement(Core.CreateQName("DTP","http://www.galtarix.com/2014/edixml"),new seq87_seq_(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("DTP","http://www.edixml-vendor.example/2014/edixml"),new seq87_seq_(closure.var3_current));
 								pos += 1;
 								return true;
 							}
@@ -514,7 +514,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F1035","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1035","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -595,7 +595,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F128","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))));
 								pos += 1;
 								return true;
 							}
@@ -620,7 +620,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("C040","http://www.galtarix.com/2014/edixml"),new seq86_join(closure.var1_current));
+								current = Core.CreateElement(Core.CreateQName("C040","http://www.edixml-vendor.example/2014/edixml"),new seq86_join(closure.var1_current));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -703,7 +703,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F128_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F128_1","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 							}
@@ -713,7 +713,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F127_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F127_1","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 							}
@@ -725,7 +725,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F128_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F128_2","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -738,7 +738,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F127_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F127_2","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -751,7 +751,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F128_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F128_3","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -766,7 +766,7 @@ namespace Mapping
 								// <xsl:element name="{$create_qname}">
 								//   <xsl:apply-templates/>
 								// </xsl:element>
-								current = Core.CreateElement(Core.CreateQName("F127_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F127_3","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos += 1;
 								return true;
 								// </xsl:if>
@@ -837,7 +837,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F374","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F374","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos += 1;
 								return true;
 							}
@@ -847,7 +847,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F1250","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1250","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos += 1;
 								return true;
 							}
@@ -857,7 +857,7 @@ namespace Mapping
 								//   <xsl:apply-templates/>
 								// </xsl:element>
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName("F1251","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1251","http://www.edixml-vendor.example/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos += 1;
 								return true;
 							}

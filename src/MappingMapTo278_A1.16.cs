@@ -65,7 +65,7 @@ namespace Mapping
 									// Each output TRN is built from its own source node, not from
 									// the first TRN, so values from different repetitions are
 									// never mixed.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq90_join((IMFNode)var7_filter_elements_nodename.Current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), new seq90_join((IMFNode)var7_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -85,7 +85,7 @@ namespace Mapping
 										state = 8;
 										goto case 8;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("UM", "http://www.galtarix.com/2014/edixml"), new seq91_join(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("UM", "http://www.edixml-vendor.example/2014/edixml"), new seq91_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -99,7 +99,7 @@ namespace Mapping
 										state = 11;
 										goto case 11;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq93_seq_(closure.var3_current, closure.var8_create_qname));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_1", "http://www.edixml-vendor.example/2014/edixml"), new seq93_seq_(closure.var3_current, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -111,7 +111,7 @@ namespace Mapping
 										state = 14;
 										goto case 14;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq94_seq_(closure.var3_current, closure.var8_create_qname));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("REF_2", "http://www.edixml-vendor.example/2014/edixml"), new seq94_seq_(closure.var3_current, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -123,7 +123,7 @@ namespace Mapping
 										state = 17;
 										goto case 17;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new seq95_seq_(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("DTP", "http://www.edixml-vendor.example/2014/edixml"), new seq95_seq_(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -135,7 +135,7 @@ namespace Mapping
 										state = 20;
 										goto case 20;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV1", "http://www.galtarix.com/2014/edixml"), new seq96_join(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV1", "http://www.edixml-vendor.example/2014/edixml"), new seq96_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -147,7 +147,7 @@ namespace Mapping
 										state = 23;
 										goto case 23;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV2", "http://www.galtarix.com/2014/edixml"), new seq99_join(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV2", "http://www.edixml-vendor.example/2014/edixml"), new seq99_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -159,7 +159,7 @@ namespace Mapping
 										state = 26;
 										goto case 26;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV3", "http://www.galtarix.com/2014/edixml"), new seq101_join(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("SV3", "http://www.edixml-vendor.example/2014/edixml"), new seq101_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -180,7 +180,7 @@ namespace Mapping
 										state = 28;
 										goto case 28;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TOO", "http://www.galtarix.com/2014/edixml"), new seq104_join((IMFNode)var9_filter_elements_nodename.Current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("TOO", "http://www.edixml-vendor.example/2014/edixml"), new seq104_join((IMFNode)var9_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -194,7 +194,7 @@ namespace Mapping
 										state = 32;
 										goto case 32;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HSD", "http://www.galtarix.com/2014/edixml"), new seq106_join(closure.var3_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("HSD", "http://www.edixml-vendor.example/2014/edixml"), new seq106_join(closure.var3_current));
 									pos++;
 									return true;
 								}
@@ -212,7 +212,7 @@ namespace Mapping
 										state = 34;
 										goto case 34;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq107_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("PWK", "http://www.edixml-vendor.example/2014/edixml"), new seq107_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
 									pos++;
 									return true;
 								}
@@ -229,7 +229,7 @@ namespace Mapping
 									// MSG is built inline with its single F933 child taken from
 									// the first MSG. A MSG without F933 still produces the
 									// element, with text from a missing node.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreFunctions.CreateElement(CoreFunctions.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F933", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("MSG", closure.var3_current)))))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("MSG", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreFunctions.CreateElement(CoreFunctions.CreateQName("F933", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F933", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("MSG", closure.var3_current)))))))))));
 									pos++;
 									return true;
 								}
@@ -249,7 +249,7 @@ namespace Mapping
 									}
 									// Each provider loop gets the current Loop2010F node along
 									// with the qualified names it shares with PWK and REF.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2010F", "http://www.galtarix.com/2014/edixml"), new seq108_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("Loop2010F", "http://www.edixml-vendor.example/2014/edixml"), new seq108_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -431,21 +431,21 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F481", closure.var1_current))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F481", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F481", closure.var1_current))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_1", closure.var1_current))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_1", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_1", closure.var1_current))))));
 									pos++;
 									return true;
 								}
 							case 3:
 								{
 									state = 4;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F509", closure.var1_current))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F509", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F509", closure.var1_current))))));
 									pos++;
 									return true;
 								}
@@ -459,7 +459,7 @@ namespace Mapping
 										state = 0;
 										break;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_2", closure.var1_current))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F127_2", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F127_2", closure.var1_current))))));
 									pos++;
 									return true;
 								}
@@ -522,7 +522,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1525", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1525", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1525", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1525", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -537,7 +537,7 @@ namespace Mapping
 										state = 5;
 										goto case 5;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1322", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1322", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1322", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -549,7 +549,7 @@ namespace Mapping
 										state = 8;
 										goto case 8;
 									}
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1365", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1365", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1365", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -563,7 +563,7 @@ namespace Mapping
 									}
 									// The composite's builder gets the parent node, not the C023
 									// node, and finds UM and C023 again itself.
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C023", "http://www.galtarix.com/2014/edixml"), new seq92_seq_(closure.var1_current));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("C023", "http://www.edixml-vendor.example/2014/edixml"), new seq92_seq_(closure.var1_current));
 									pos++;
 									return true;
 								}
@@ -626,14 +626,14 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1331", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1331", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1331", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1331", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1332", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1332", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1332", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1332", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("C023", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("UM", closure.var1_current))))))))))));
 									pos++;
 									return true;
 								}
@@ -698,7 +698,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_1", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_1", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -770,7 +770,7 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_2", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F128", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("REF_2", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
@@ -839,21 +839,21 @@ namespace Mapping
 							case 1:
 								{
 									state = 2;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F374", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F374", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 2:
 								{
 									state = 3;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1250", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1250", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}
 							case 3:
 								{
 									state = 0;
-									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1251", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
+									current = CoreFunctions.CreateElement(CoreFunctions.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), CoreFunctions.Box(CoreTypes.NodeToString((IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("F1251", (IMFNode)(CoreFunctions.First(CoreFunctions.FilterElements("DTP", closure.var1_current)))))))));
 									pos++;
 									return true;
 								}

@@ -36,7 +36,7 @@ namespace Mapping
 							// is whatever NodeToString gives for the missing node.
 							case 1:
 								state = 2;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -44,7 +44,7 @@ namespace Mapping
 	
 							case 2:
 								state = 3;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_1", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -63,7 +63,7 @@ namespace Mapping
 									// element.
 									goto case 6;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_1", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -76,7 +76,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_2", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -89,7 +89,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_3", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -102,7 +102,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_4", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -115,7 +115,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -129,7 +129,7 @@ namespace Mapping
 								state = 0;
 								if(!Functions.Core.Exists(Functions.Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current)))))))
 									return false;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_2", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								pos++;
@@ -202,7 +202,7 @@ namespace Mapping
 								// The C003 element wraps a lazy seq102_join over the same source
 								// node. Its content is read when that sequence is enumerated, not
 								// when this element is created.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C003", "http://www.edixml-vendor.example/2014/edixml"),
 									new MappingMapTo278_A1.seq102_join(closure.var1_current)
 								);
 								pos++;
@@ -219,7 +219,7 @@ namespace Mapping
 								// so its textual form is normalised. Text that does not parse as a
 								// decimal fails inside ParseDecimal rather than being copied as it
 								// is.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -234,7 +234,7 @@ namespace Mapping
 								}
 								// C006 is emitted only when the source SV3 has a C006. Its content
 								// comes from seq103_map, which copies every F1361 child.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C006", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C006", "http://www.edixml-vendor.example/2014/edixml"),
 									new MappingMapTo278_A1.seq103_map(closure.var1_current)
 								);
 								pos++;
@@ -247,7 +247,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1358", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1358", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1358", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))
 								);
 								pos++;
@@ -258,7 +258,7 @@ namespace Mapping
 							// ParseDecimal with whatever NodeToString returns for a missing node.
 							case 11:
 								state = 12;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -268,7 +268,7 @@ namespace Mapping
 								state = 0;
 								if(!Functions.Core.Exists(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current)))))
 									return false;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))
 								);
 								pos++;
@@ -333,7 +333,7 @@ namespace Mapping
 							// the source composite.
 							case 1:
 								state = 2;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -341,7 +341,7 @@ namespace Mapping
 	
 							case 2:
 								state = 3;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_1", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -356,7 +356,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_1", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -369,7 +369,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_2", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -382,7 +382,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_3", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -395,7 +395,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1339_4", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -408,7 +408,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -420,7 +420,7 @@ namespace Mapping
 								state = 0;
 								if(!Functions.Core.Exists(Functions.Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current)))))))
 									return false;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F234_2", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("SV3", closure.var1_current))))))))
 								);
 								pos++;
@@ -514,7 +514,7 @@ namespace Mapping
 								}
 								else
 								{
-									this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1361", "http://www.kofax.com/2014/edixml"),
+									this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1361", "http://www.edixml-vendor.example/2014/edixml"),
 										Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 									);
 									pos++;
@@ -595,7 +595,7 @@ namespace Mapping
 								state = 2;
 								// There is no existence check here, so F1270 is emitted even when
 								// the source node lacks it.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1270", closure.var1_current))))
 								);
 								pos++;
@@ -603,7 +603,7 @@ namespace Mapping
 	
 							case 2:
 								state = 3;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"),
 									Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1271", closure.var1_current))))
 								);
 								pos++;
@@ -616,7 +616,7 @@ namespace Mapping
 									return false;
 								// The C005 content is produced lazily by seq105_join from the same
 								// source node.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C005", "http://www.kofax.com/2014/edixml"),
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("C005", "http://www.edixml-vendor.example/2014/edixml"),
 									new MappingMapTo278_A1.seq105_join(closure.var1_current)
 								);
 								pos++;

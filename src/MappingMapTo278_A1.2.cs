@@ -9,10 +9,7 @@ namespace Mapping
    using Dalnezo;
    using Dalnezo.Types;
    using Dalnezo.Xml;
-   using Dalnezo.XmlSec;
-   using Dalnezo.Xsd;
    using Dalnezo.Mapforce;
-   using Dalnezo.Mapforce.Ast;
    using Dalnezo.Functions;
 
    using MapForceFunctions = Dalnezo.Functions.Core;
@@ -41,13 +38,13 @@ namespace Mapping
                         // sets the next state before returning, so the following MoveNext call
                         // resumes at the next field. Reordering the cases reorders the elements in
                         // the output.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1005", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F1005", closure.var1_first))))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1005", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F1005", closure.var1_first))))));
                         pos++;
                         return true;
 
                      case 2:
                         state = 3;
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F353", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F353", closure.var1_first))))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F353", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F353", closure.var1_first))))));
                         pos++;
                         return true;
 
@@ -66,7 +63,7 @@ namespace Mapping
                         // output uses the runtime's date form rather than the source text as it
                         // stands. Editing this into a plain copy would pass the source formatting
                         // through unchanged.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F373", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F373", closure.var1_first))))))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F373", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F373", closure.var1_first))))))));
                         pos++;
                         return true;
 
@@ -74,7 +71,7 @@ namespace Mapping
                         state = 6;
                         // F337 goes through the same parse-and-render path as the date above, but
                         // as a time, so the output uses the runtime's time form.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F337", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F337", closure.var1_first))))))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F337", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(MapForceFunctions.FilterElements("F337", closure.var1_first))))))));
                         pos++;
                         return true;
 
@@ -91,7 +88,7 @@ namespace Mapping
                            state = 0;
                            return false;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F640", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var3_filter_elements_nodename)))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F640", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var3_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -182,7 +179,7 @@ namespace Mapping
                         // Loop2010A wraps exactly one inner element, named by var6. Box turns that
                         // single element into content. The inner seq11 reads from var8_first, and
                         // its four optional-field filters are var10 to var13.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010A", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(MapForceFunctions.CreateElement(closure.var6_create_qname, new seq11_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010A", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(MapForceFunctions.CreateElement(closure.var6_create_qname, new seq11_join(closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname))));
                         pos++;
                         return true;
 
@@ -195,7 +192,7 @@ namespace Mapping
                         // header's data from var16_first instead of var3_first. The arguments are
                         // positional: seq12 maps them onto its own var1 to var36 in this exact
                         // order, so inserting or dropping one shifts every later field.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000B", @"http://www.kofax.com/2014/edixml"), new seq12_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var16_first, closure.var17_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var18_first, closure.var9_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_first, closure.var30_first, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_first, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000B", @"http://www.edixml-vendor.example/2014/edixml"), new seq12_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var16_first, closure.var17_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var18_first, closure.var9_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname, closure.var23_first, closure.var24_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_first, closure.var30_first, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_first, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_filter_elements_nodename, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename));
                         pos++;
                         return true;
 
@@ -457,7 +454,7 @@ namespace Mapping
                         // names from inline CreateQName calls, and their source comes from a
                         // filter the caller has already applied rather than one applied to
                         // var2_first here.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1035", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var4_filter_elements_nodename)))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var4_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -471,7 +468,7 @@ namespace Mapping
                            state = 9;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1036", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var5_filter_elements_nodename)))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var5_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -482,7 +479,7 @@ namespace Mapping
                            state = 12;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1037", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var6_filter_elements_nodename)))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var6_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -493,7 +490,7 @@ namespace Mapping
                            state = 15;
                            continue;
                         }
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1039", @"http://www.kofax.com/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var7_filter_elements_nodename)))));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), MapForceFunctions.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)(MapForceFunctions.First(closure.var7_filter_elements_nodename)))));
                         pos++;
                         return true;
 
@@ -694,7 +691,7 @@ namespace Mapping
                         // Loop2010B is given two QName/node sets: var7 to var14 and var15 to
                         // var22. Each set has four optional-field filters, matching the layout
                         // used for Loop2010A above.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010B", @"http://www.kofax.com/2014/edixml"), new seq14_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var17_first, closure.var18_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2010B", @"http://www.edixml-vendor.example/2014/edixml"), new seq14_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var17_first, closure.var18_create_qname, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename));
                         pos++;
                         return true;
 
@@ -706,7 +703,7 @@ namespace Mapping
                         // var23_first for the header and var24_first and var30_first for the name
                         // groups. Its five-filter blocks (var25 to var29 and var31 to var36) carry
                         // one more filter than the four-filter blocks used here.
-                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000C", @"http://www.kofax.com/2014/edixml"), new seq21_join(closure.var1_create_qname, closure.var2_create_qname, closure.var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var24_first, closure.var10_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var30_first, closure.var18_create_qname, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
+                        current = MapForceFunctions.CreateElement(MapForceFunctions.CreateQName("Loop2000C", @"http://www.edixml-vendor.example/2014/edixml"), new seq21_join(closure.var1_create_qname, closure.var2_create_qname, closure.var23_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var24_first, closure.var10_create_qname, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var15_create_qname, closure.var16_create_qname, closure.var30_first, closure.var18_create_qname, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename, closure.var34_filter_elements_nodename, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename));
                         pos++;
                         return true;
 

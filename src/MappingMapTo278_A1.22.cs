@@ -25,13 +25,13 @@ namespace Mapping
 								state = 2;
 								// F1073 and F1069 are emitted even when the source field is
 								// missing, using whatever NodeToString gives for the empty result.
-								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1073", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1073", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1073", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))));
 								// pos counts yielded items and backs Position.
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F1069", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1069", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1069", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1069", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 3:
@@ -47,7 +47,7 @@ namespace Mapping
 								// The text is parsed as a decimal and written back out, which
 								// normalises its form. Text that does not parse as a decimal makes
 								// ParseDecimal fail here rather than yield an element.
-								current = Core.CreateElement(Core.CreateQName("F1470", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1470", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName("F1470", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Core.First(Core.FilterElements("F1470", Core.First(Core.FilterElements("INS", Core.First(Core.FilterElements("Loop2010D", Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 						}

@@ -133,17 +133,17 @@ namespace Mapping
 							// for each of them whatever the source holds.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName(@"F481", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F481", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F481", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F481", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName(@"F127_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F127_1", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F127_1", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F127_1", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName(@"F509", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F509", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F509", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F509", closure.var1_current)))));
 								pos++;
 								return true;
 							case 4:
@@ -155,7 +155,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F127_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F127_2", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName(@"F127_2", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F127_2", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -231,12 +231,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName(@"F1525", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1525", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1525", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1525", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName(@"F1322", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1322", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1322", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1322", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 3:
@@ -253,7 +253,7 @@ namespace Mapping
 									// absent fields before it yields or ends.
 									goto case 6;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1365", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1365", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1365", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1365", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 6:
@@ -266,7 +266,7 @@ namespace Mapping
 								// The composite's content is built by seq128_seq_ from the same
 								// root enumerable. The Exists check above is the only thing that
 								// keeps an empty C023 from being written.
-								current = Core.CreateElement(Core.CreateQName(@"C023", @"http://www.galtarix.com/2014/edixml"), new seq128_seq_(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C023", @"http://www.edixml-vendor.example/2014/edixml"), new seq128_seq_(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 9:
@@ -278,7 +278,7 @@ namespace Mapping
 								}
 								// Same pattern as C023. Its children come from seq129_join, which
 								// re-navigates from the root.
-								current = Core.CreateElement(Core.CreateQName(@"C024", @"http://www.galtarix.com/2014/edixml"), new seq129_join(closure.var1_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName(@"C024", @"http://www.edixml-vendor.example/2014/edixml"), new seq129_join(closure.var1_filter_elements_nodename));
 								pos++;
 								return true;
 							case 12:
@@ -288,7 +288,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1338", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1338", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1338", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1338", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 15:
@@ -298,7 +298,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1213", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1213", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1213", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1213", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 18:
@@ -308,7 +308,7 @@ namespace Mapping
 									state = 21;
 									goto case 21;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F923", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F923", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F923", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F923", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 21:
@@ -318,7 +318,7 @@ namespace Mapping
 									state = 24;
 									goto case 24;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1363", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1363", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1363", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1363", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 24:
@@ -330,7 +330,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1514", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1514", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1514", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1514", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}
@@ -405,12 +405,12 @@ namespace Mapping
 								// The path reads the first Loop2000E, then the first UM, then the
 								// first C023. This must stay the same path the caller's Exists
 								// check tested.
-								current = Core.CreateElement(Core.CreateQName(@"F1331", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1331", (IMFNode) Core.First(Core.FilterElements(@"C023", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1331", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1331", (IMFNode) Core.First(Core.FilterElements(@"C023", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
-								current = Core.CreateElement(Core.CreateQName(@"F1332", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1332", (IMFNode) Core.First(Core.FilterElements(@"C023", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1332", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1332", (IMFNode) Core.First(Core.FilterElements(@"C023", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 						}
@@ -482,7 +482,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName(@"F1362_1", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_1", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1362_1", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_1", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							case 2:
@@ -495,7 +495,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1362_2", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_2", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1362_2", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_2", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							case 5:
@@ -505,7 +505,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F1362_3", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_3", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F1362_3", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F1362_3", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							case 8:
@@ -515,7 +515,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F156", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F156", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F156", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 							case 11:
@@ -527,7 +527,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F26", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
+								current = Core.CreateElement(Core.CreateQName(@"F26", @"http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(@"F26", (IMFNode) Core.First(Core.FilterElements(@"C024", (IMFNode) Core.First(Core.FilterElements(@"UM", (IMFNode) Core.First(Core.FilterElements(@"Loop2000E", (IMFNode) Core.First(closure.var1_filter_elements_nodename))))))))))));
 								pos++;
 								return true;
 						}

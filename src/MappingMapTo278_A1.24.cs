@@ -10,7 +10,6 @@ namespace Mapping
 	
 	using Dalnezo;
 	using Dalnezo.Types;
-	using Dalnezo.XmlDom;
 
 	public partial class MappingMapTo278_A1 : Dalnezo.TraceProvider
 	{
@@ -46,7 +45,7 @@ namespace Mapping
 							// output children.
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "REF_1", "F128");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "REF_1", "F128");
 								pos++;
 								return true;
 							case 2:
@@ -146,7 +145,7 @@ namespace Mapping
 							// tree is searched again for every field.
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "REF_2", "F128");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "REF_2", "F128");
 								pos++;
 								return true;
 							case 2:
@@ -224,19 +223,19 @@ namespace Mapping
 								state = 2;
 								// Each state looks up the Loop2000E and DTP_1 again, so all three
 								// values come from the first DTP_1 of the first loop.
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F1250");
 								pos++;
 								return true;
 							case 3:
 								// The last field ends the sequence; adding a fourth field needs a
 								// new state between this one and 0.
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_1", "F1251");
 								pos++;
 								return true;
 						}
@@ -303,17 +302,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_2", "F1251");
 								pos++;
 								return true;
 						}
@@ -380,17 +379,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_3", "F1251");
 								pos++;
 								return true;
 						}
@@ -457,17 +456,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_4", "F1251");
 								pos++;
 								return true;
 						}
@@ -534,17 +533,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_5", "F1251");
 								pos++;
 								return true;
 						}
@@ -611,17 +610,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_6", "F1251");
 								pos++;
 								return true;
 						}
@@ -688,17 +687,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F374");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F374");
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F1250");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F1250");
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F1251");
+								current = CreateLoop2000EElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), closure.var1_filter_elements_nodename, "DTP_7", "F1251");
 								pos++;
 								return true;
 						}

@@ -336,7 +336,7 @@ namespace Mapping
 								// Each source REF becomes one output REF element, in source order,
 								// whose children come from seq16_seq_ built on that single REF
 								// node.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), 
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF","http://www.edixml-vendor.example/2014/edixml"), 
 										new seq16_seq_(
 										(Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_nodename.Current
                         ,         var13_create_qname
@@ -364,7 +364,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"), 
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3","http://www.edixml-vendor.example/2014/edixml"), 
 										new seq17_map(
 										var14_filter_elements_nodename
 										)
@@ -384,7 +384,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4","http://www.galtarix.com/2014/edixml"), 
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4","http://www.edixml-vendor.example/2014/edixml"), 
 										new seq18_join(
 										var15_filter_elements_nodename
 										)
@@ -401,7 +401,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), 
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER","http://www.edixml-vendor.example/2014/edixml"), 
 										new seq19_join(
 										var16_filter_elements_nodename
 										)
@@ -423,7 +423,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV","http://www.galtarix.com/2014/edixml"), 
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV","http://www.edixml-vendor.example/2014/edixml"), 
 										new seq20_join(
 										var17_filter_elements_nodename
                         ,         var13_create_qname
@@ -626,7 +626,7 @@ namespace Mapping
 								{
 								// Only the first node of the var4 sequence is used, so extra nodes
 								// never add a second F1035.
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var4_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var4_filter_elements_nodename))));
 								this.pos++;;
 								return true;
 								}
@@ -639,7 +639,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var5_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var5_filter_elements_nodename))));
 								this.pos++;;
 								return true;
 								}
@@ -652,7 +652,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var6_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var6_filter_elements_nodename))));
 								this.pos++;;
 								return true;
 								}
@@ -665,7 +665,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var7_filter_elements_nodename))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(var7_filter_elements_nodename))));
 								this.pos++;;
 								return true;
 								}
@@ -795,7 +795,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", var1_current)))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", var1_current)))));
 								this.pos++;
 								return true;
 							case 2:
@@ -911,7 +911,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F166","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)this.var2_filter_elements_nodename.Current)));
 								this.pos++;;
 								return true;
 								}
@@ -1018,7 +1018,7 @@ namespace Mapping
 						{
 							case 1:
 								this.state = 2;
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F19","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
 								this.pos++;
 								return true;
 							case 2:
@@ -1033,7 +1033,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F156","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
 								this.pos++;;
 								return true;
 								}
@@ -1046,7 +1046,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F116","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
 								this.pos++;;
 								return true;
 								}
@@ -1059,7 +1059,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F26","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
 								this.pos++;;
 								return true;
 								}
@@ -1075,7 +1075,7 @@ namespace Mapping
 								}
 								else
 								{
-								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1715","http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
+								this.current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1715","http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1715", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(var1_filter_elements_nodename))))));
 								this.pos++;;
 								return true;
 								}

@@ -41,7 +41,7 @@ namespace Mapping
 								// resumes at the following step even if the caller stops after
 								// this one.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								// Position counts only the elements actually yielded. When all
 								// four optional fields are missing it ends at 3, not at the number
 								// of steps.
@@ -49,12 +49,12 @@ namespace Mapping
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_1", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							// The state numbers jump (4, 7, 10, 13) but follow a strict order. Any
@@ -73,7 +73,7 @@ namespace Mapping
 									// F1321_3 and later fields be emitted in this same call.
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_2", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 7:
@@ -84,7 +84,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_3", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 10:
@@ -95,7 +95,7 @@ namespace Mapping
 									state = 13;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_4", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							// This is the last step, so state is set to 0 first. After this, every
@@ -110,7 +110,7 @@ namespace Mapping
 									// false leaves Current holding the previous element.
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_5", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_6", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 						}
@@ -212,17 +212,17 @@ namespace Mapping
 								// in the build step does not cause this step to repeat on the next
 								// call.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1136", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1136", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_1", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 4:
@@ -235,7 +235,7 @@ namespace Mapping
 									// call, so callers never see a gap for a missing field.
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_2", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 7:
@@ -246,7 +246,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_3", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 10:
@@ -257,7 +257,7 @@ namespace Mapping
 									state = 13;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_4", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 13:
@@ -270,7 +270,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1321_5", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CRC_7", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 						}
@@ -360,7 +360,7 @@ namespace Mapping
 									state = 4;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1315", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1315", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1315", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1315", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 4:
@@ -371,7 +371,7 @@ namespace Mapping
 									state = 7;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1314", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1314", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1314", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1314", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 7:
@@ -382,7 +382,7 @@ namespace Mapping
 									state = 10;
 									continue;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1352", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 							case 10:
@@ -399,7 +399,7 @@ namespace Mapping
 									// at 1.
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1345", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1345", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1345", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1345", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CL1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("Loop2000E", (IMFNode) Dalnezo.Functions.Core.First(this.closure.var1_filter_elements_nodename))))))))));
 								pos += 1;
 								return true;
 						}

@@ -170,7 +170,7 @@ namespace Mapping
 
 				private static object MakeElement(string name, string text)
 				{
-					return Core.CreateElement(Core.CreateQName(name, "http://www.kofax.com/2014/edixml"), Core.Box(text));
+					return Core.CreateElement(Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Core.Box(text));
 				}
 
 				private bool Emit(object element)

@@ -31,14 +31,14 @@ namespace Mapping
 				
 				private object TextElement(string name)
 				{
-					return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CR6Text(name)));
+					return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(CR6Text(name)));
 				}
 				
 				private object DateElement(string name)
 				{
 					// The field text is parsed as a date and written back through DateToString, so
 					// the output takes the library's date format rather than the raw input text.
-					return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(CR6Text(name)))));
+					return Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(name, "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(CR6Text(name)))));
 				}
 				
 				#region IEnumerator Members
@@ -225,13 +225,13 @@ namespace Mapping
 						case 1:
 							state = 2;
 							// F755 and F756 are always emitted, even when the source lacks them.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F755", closure.sourceNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F755", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F755", closure.sourceNode)))));
 							pos++;
 							return true;
 							
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F756", closure.sourceNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F756", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F756", closure.sourceNode)))));
 							pos++;
 							return true;
 							
@@ -257,7 +257,7 @@ namespace Mapping
 							state = 0;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F352", closure.sourceNode)))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", closure.sourceNode)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", closure.sourceNode)))));
 							pos++;
 							return true;
 							
@@ -365,7 +365,7 @@ namespace Mapping
 								state = 4;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq168_join((Dalnezo.Mapforce.IMFNode)refEnumerator.Current, closure.refQName));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.edixml-vendor.example/2014/edixml"), new seq168_join((Dalnezo.Mapforce.IMFNode)refEnumerator.Current, closure.refQName));
 							pos++;
 							return true;
 							
@@ -377,7 +377,7 @@ namespace Mapping
 							refEnumerator = null;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("N3", closure.sourceNode)))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq169_map(closure.sourceNode));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.edixml-vendor.example/2014/edixml"), new seq169_map(closure.sourceNode));
 							pos++;
 							return true;
 							
@@ -385,7 +385,7 @@ namespace Mapping
 							state = 11;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("N4", closure.sourceNode)))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq170_join(closure.sourceNode));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.edixml-vendor.example/2014/edixml"), new seq170_join(closure.sourceNode));
 							pos++;
 							return true;
 							
@@ -393,7 +393,7 @@ namespace Mapping
 							state = 14;
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("PER", closure.sourceNode)))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq171_join(closure.sourceNode));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.edixml-vendor.example/2014/edixml"), new seq171_join(closure.sourceNode));
 							pos++;
 							return true;
 							
@@ -402,7 +402,7 @@ namespace Mapping
 							if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("PRV", closure.sourceNode)))
 								return false;
 							// PRV is given the same name that was passed for REF.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq172_seq_(closure.sourceNode, closure.refQName));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.edixml-vendor.example/2014/edixml"), new seq172_seq_(closure.sourceNode, closure.refQName));
 							pos++;
 							return true;
 							

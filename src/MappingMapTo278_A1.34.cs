@@ -59,7 +59,7 @@ namespace Mapping
 							}
 							// Only the first F1035 under the first NM1 is copied. Any further
 							// repeats in the source are not mapped.
-							current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1035", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
@@ -71,7 +71,7 @@ namespace Mapping
 								state = 9;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1036", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
@@ -83,7 +83,7 @@ namespace Mapping
 								state = 12;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1037", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
@@ -95,7 +95,7 @@ namespace Mapping
 								state = 15;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1038", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
@@ -107,7 +107,7 @@ namespace Mapping
 								state = 18;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1039", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
@@ -211,7 +211,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 							pos++;
 							return true;
@@ -232,7 +232,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", closure.var1_current)))));
 							pos++;
 							return true;
@@ -310,7 +310,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.edixml-vendor.example/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
@@ -389,7 +389,7 @@ namespace Mapping
 						// the source lacks the field.
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F19", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -401,7 +401,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F156", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -413,7 +413,7 @@ namespace Mapping
 								state = 8;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F116", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -425,7 +425,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F26", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -439,7 +439,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1715", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1715", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -501,7 +501,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -513,7 +513,7 @@ namespace Mapping
 								state = 5;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -527,7 +527,7 @@ namespace Mapping
 								state = 8;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_1", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -539,7 +539,7 @@ namespace Mapping
 								state = 11;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_1", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -551,7 +551,7 @@ namespace Mapping
 								state = 14;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_2", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -563,7 +563,7 @@ namespace Mapping
 								state = 17;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_2", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -575,7 +575,7 @@ namespace Mapping
 								state = 20;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F365_3", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -588,7 +588,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F364_3", (IMFNode)Core.First(Core.FilterElements("PER", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -651,14 +651,14 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F1221", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F1221", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1221", (IMFNode)Core.First(Core.FilterElements("PRV", closure.var1_current)))))));
 							pos++;
 							return true;
 		
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"),
 								Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", (IMFNode)Core.First(Core.FilterElements("PRV", closure.var1_current)))))));
 							pos++;
 							return true;
@@ -747,14 +747,14 @@ namespace Mapping
 						// over the same source node as the first element.
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("N3", "http://www.edixml-vendor.example/2014/edixml"),
 								new seq175_map(closure.var3_current));
 							pos++;
 							return true;
 		
 						case 3:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
+							current = Core.CreateElement(Core.CreateQName("N4", "http://www.edixml-vendor.example/2014/edixml"),
 								new seq176_join(closure.var3_current));
 							pos++;
 							return true;

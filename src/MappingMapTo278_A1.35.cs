@@ -7,7 +7,6 @@ namespace Mapping {
 	using global::System.IO;
 	using global::Dalnezo.Xml;
 	using global::Dalnezo.Types;
-	using global::Dalnezo.Mapping;
 	using MF = global::Dalnezo.Mapforce;
 	using Core = global::Dalnezo.Functions.Core;
 
@@ -49,7 +48,7 @@ namespace Mapping {
 									state=0;
 									return false;
 								}
-								current=Core.CreateElement(Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F1035", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
 								pos++;
 								return true;
 						}
@@ -128,7 +127,7 @@ namespace Mapping {
 							case 2:
 								if (var2_filter_elements_nodename.MoveNext())
 								{
-									current=Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+									current=Core.CreateElement(Core.CreateQName("F166", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 									pos++;
 									return true;
 								}
@@ -214,7 +213,7 @@ namespace Mapping {
 									state=4;
 									break;
 								}
-								current=Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F19", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F19",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos++;
 								return true;
                             // The same skip pattern applies here. A missing F156 falls through to
@@ -226,7 +225,7 @@ namespace Mapping {
 									state=7;
 									break;
 								}
-								current=Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F156", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F156",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos++;
 								return true;
                             // F116 is last, so a missing F116 ends the sequence.
@@ -237,7 +236,7 @@ namespace Mapping {
 									state=0;
 									return false;
 								}
-								current=Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F116", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F116",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("N4",closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -325,14 +324,14 @@ namespace Mapping {
 								// REF is always emitted, even though its contents come from only
 								// the first REF under the loop node. var5_create_qname names the
 								// F127 child.
-								current=Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq179_join(closure.var3_current, closure.var5_create_qname));
+								current=Core.CreateElement(Core.CreateQName("REF", "http://www.edixml-vendor.example/2014/edixml"), new seq179_join(closure.var3_current, closure.var5_create_qname));
 								pos++;
 								return true;
                             case 3:
 								state = 0;
 								// DTP is the last child and is always emitted. state is set to 0
 								// so the next call ends the sequence.
-								current=Core.CreateElement(Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new seq181_seq_(closure.var3_current));
+								current=Core.CreateElement(Core.CreateQName("DTP", "http://www.edixml-vendor.example/2014/edixml"), new seq181_seq_(closure.var3_current));
 								pos++;
 								return true;
                         }
@@ -417,7 +416,7 @@ namespace Mapping {
 									state=0;
 									return false;
 								}
-								current=Core.CreateElement(Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F1035", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1035",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("NM1",closure.var2_current)))))));
 								pos++;
 								return true;
 						}
@@ -484,7 +483,7 @@ namespace Mapping {
 						{
                             case 1:
                                 state = 2;
-								current=Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))));
 								pos++;
 								return true;
                             case 2:
@@ -504,7 +503,7 @@ namespace Mapping {
 								// The C040 children are produced by seq180_join from the same REF
 								// node, so this existence check is the only thing that guards that
 								// composite.
-								current=Core.CreateElement(Core.CreateQName("C040", "http://www.kofax.com/2014/edixml"), new seq180_join(closure.var1_current));
+								current=Core.CreateElement(Core.CreateQName("C040", "http://www.edixml-vendor.example/2014/edixml"), new seq180_join(closure.var1_current));
 								pos++;
 								return true;
 						}
@@ -571,12 +570,12 @@ namespace Mapping {
 						{
                             case 1:
                                 state = 2;
-								current=Core.CreateElement(Core.CreateQName("F128_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F128_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
                             case 2:
                                 state = 3;
-								current=Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F127_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
                             // Every optional field here moves state on before its check. A missing
@@ -589,7 +588,7 @@ namespace Mapping {
 									state=6;
 									break;
 								}
-								current=Core.CreateElement(Core.CreateQName("F128_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F128_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
                             case 6:
@@ -599,7 +598,7 @@ namespace Mapping {
 									state=9;
 									break;
 								}
-								current=Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F127_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
                             case 9:
@@ -609,7 +608,7 @@ namespace Mapping {
 									state=12;
 									break;
 								}
-								current=Core.CreateElement(Core.CreateQName("F128_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F128_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F128_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
                             // F127_3 is the last field, so its absence ends the sequence rather
@@ -621,7 +620,7 @@ namespace Mapping {
 									state=0;
 									return false;
 								}
-								current=Core.CreateElement(Core.CreateQName("F127_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
+								current=Core.CreateElement(Core.CreateQName("F127_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_3",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C040",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("REF",closure.var1_current)))))))));
 								pos++;
 								return true;
 						}
@@ -687,19 +686,19 @@ namespace Mapping {
 						{
                             case 1:
                                 state = 2;
-								current=Core.CreateElement(Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F374", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F374",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos++;
 								return true;
                             case 2:
                                 state = 3;
-								current=Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1250",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos++;
 								return true;
                             // This is the final element. state 0 makes the next MoveNext return
                             // false.
                             case 3:
                                 state = 0;
-								current=Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
+								current=Core.CreateElement(Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1251",(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("DTP",closure.var1_current)))))));
 								pos++;
 								return true;
 						}

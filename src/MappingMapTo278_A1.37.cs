@@ -3,11 +3,7 @@ using Mapforce = Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 
-using xsString = Dalnezo.Types.String;
 
-using xsBoolean = Dalnezo.Types.Boolean;
-using xsDecimal = Dalnezo.Types.Decimal;
-using xsInteger = Dalnezo.Types.Integer;
 
 using System;
 using System.Collections;
@@ -46,7 +42,7 @@ namespace Mapping
 								// continues with F782 instead of emitting C003 again.
 								state = 2;
 												current = 
-												 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq191_join(
+												 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.edixml-vendor.example/2014/edixml"), new seq191_join(
 													
 													closure.var1_current
 												   )
@@ -69,7 +65,7 @@ namespace Mapping
 								// source spelling. Text that does not parse as a decimal fails
 								// here rather than being copied through.
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -82,7 +78,7 @@ namespace Mapping
 								}
 								// F355 is copied as text without numeric conversion.
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -95,7 +91,7 @@ namespace Mapping
 								}
 								// F380 goes through the same decimal round trip as F782.
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -110,7 +106,7 @@ namespace Mapping
 									goto case 14;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C004", "http://www.kofax.com/2014/edixml"), new seq192_map(
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C004", "http://www.edixml-vendor.example/2014/edixml"), new seq192_map(
 													
 													closure.var1_current
 												   )
@@ -126,7 +122,7 @@ namespace Mapping
 									goto case 17;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -142,7 +138,7 @@ namespace Mapping
 									return false;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1337", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1337", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1337", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -218,14 +214,14 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
 							case 2:	
 								state = 3;
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -240,7 +236,7 @@ namespace Mapping
 									goto case 6;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -252,7 +248,7 @@ namespace Mapping
 									goto case 9;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -264,7 +260,7 @@ namespace Mapping
 									goto case 12;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -276,7 +272,7 @@ namespace Mapping
 									goto case 15;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -288,7 +284,7 @@ namespace Mapping
 									goto case 18;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -303,7 +299,7 @@ namespace Mapping
 									return false;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV1", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -392,7 +388,7 @@ namespace Mapping
 								// Each F1328 gets the same decimal round trip as the amounts in
 								// SV1.
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1328", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)var2_filter_elements_nodename.Current)))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1328", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Mapforce.IMFNode)var2_filter_elements_nodename.Current)))))
 								;
 								++pos;
 								return true;
@@ -479,7 +475,7 @@ namespace Mapping
 									goto case 4;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -493,7 +489,7 @@ namespace Mapping
 									goto case 7;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq194_join(
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.edixml-vendor.example/2014/edixml"), new seq194_join(
 													
 													closure.var1_current
 												   )
@@ -509,7 +505,7 @@ namespace Mapping
 									goto case 10;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -521,7 +517,7 @@ namespace Mapping
 									goto case 13;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -533,7 +529,7 @@ namespace Mapping
 									goto case 16;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -545,7 +541,7 @@ namespace Mapping
 									goto case 19;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1371", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1371", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1371", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1371", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current))))))))
 								);
 								++pos;
 								return true;
@@ -557,7 +553,7 @@ namespace Mapping
 									goto case 22;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1345", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1345", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1345", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1345", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
 								;
 								++pos;
 								return true;
@@ -572,7 +568,7 @@ namespace Mapping
 									return false;
 								}
 								current = 
-								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1337", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
+								 Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1337", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1337", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))
 								;
 								++pos;
 								return true;

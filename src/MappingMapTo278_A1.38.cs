@@ -46,12 +46,12 @@ namespace Mapping
 					// value passed on comes from a missing node rather than being skipped.
 					step_1:
 						this.state = 2;
-						this.current = Core.CreateElement(Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_2:
 						this.state = 3;
-						this.current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_3:
@@ -61,7 +61,7 @@ namespace Mapping
 						// fields before yielding.
 						if (!Core.Exists(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							goto step_6;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					// The steps keep the source field order: F235, F234_1, F1339_1 to F1339_4,
@@ -70,28 +70,28 @@ namespace Mapping
 						this.state = 9;
 						if (!Core.Exists(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							goto step_9;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_9:
 						this.state = 12;
 						if (!Core.Exists(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							goto step_12;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_12:
 						this.state = 15;
 						if (!Core.Exists(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							goto step_15;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_15:
 						this.state = 18;
 						if (!Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							goto step_18;
-						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					// This is the last step, so the state is set to 0 first, and a missing F234_2
@@ -100,7 +100,7 @@ namespace Mapping
 						this.state = 0;
 						if (!Core.Exists(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))
 							return false;
-						this.current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV2", closure.var1_current)))))))));
 						++pos;
 						return true;
 					}
@@ -171,7 +171,7 @@ namespace Mapping
 					// the same source node.
 					step_1:
 						this.state = 2;
-						this.current = Core.CreateElement(Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq196_join(closure.var1_current));
+						this.current = Core.CreateElement(Core.CreateQName("C003", "http://www.edixml-vendor.example/2014/edixml"), new seq196_join(closure.var1_current));
 						++pos;
 						return true;
 					step_2:
@@ -181,7 +181,7 @@ namespace Mapping
 						// as "012.50" may come out in a different form.
 						if (!Core.Exists(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))
 							goto step_5;
-						this.current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F782", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_5:
@@ -190,21 +190,21 @@ namespace Mapping
 							goto step_8;
 						// C006 is emitted only when the source SV3 has a C006. Its repeated F1361
 						// children come from seq197_map.
-						this.current = Core.CreateElement(Core.CreateQName("C006", "http://www.kofax.com/2014/edixml"), new seq197_map(closure.var1_current));
+						this.current = Core.CreateElement(Core.CreateQName("C006", "http://www.edixml-vendor.example/2014/edixml"), new seq197_map(closure.var1_current));
 						++pos;
 						return true;
 					step_8:
 						this.state = 11;
 						if (!Core.Exists(Core.FilterElements("F1358", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))
 							goto step_11;
-						this.current = Core.CreateElement(Core.CreateQName("F1358", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1358", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1358", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1358", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))));
 						++pos;
 						return true;
 					// F380 has no existence check, unlike its neighbours. It is always parsed as a
 					// decimal, so a missing or non-numeric value reaches ParseDecimal as is.
 					step_11:
 						this.state = 12;
-						this.current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F380", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					// This is the final step: the state goes to 0, and a missing F352 ends the
@@ -213,7 +213,7 @@ namespace Mapping
 						this.state = 0;
 						if (!Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))
 							return false;
-						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))));
+						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))));
 						++pos;
 						return true;
 					}
@@ -280,54 +280,54 @@ namespace Mapping
 					// only when present.
 					step_1:
 						this.state = 2;
-						this.current = Core.CreateElement(Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F235", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F235", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_2:
 						this.state = 3;
-						this.current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F234_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_3:
 						this.state = 6;
 						if (!Core.Exists(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							goto step_6;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_1", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_6:
 						this.state = 9;
 						if (!Core.Exists(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							goto step_9;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_9:
 						this.state = 12;
 						if (!Core.Exists(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							goto step_12;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_3", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_12:
 						this.state = 15;
 						if (!Core.Exists(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							goto step_15;
-						this.current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F1339_4", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1339_4", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_15:
 						this.state = 18;
 						if (!Core.Exists(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							goto step_18;
-						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F352", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					step_18:
 						this.state = 0;
 						if (!Core.Exists(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))
 							return false;
-						this.current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
+						this.current = Core.CreateElement(Core.CreateQName("F234_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F234_2", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("C003", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("SV3", closure.var1_current)))))))));
 						++pos;
 						return true;
 					}
@@ -392,7 +392,7 @@ namespace Mapping
 						state = 2;
 						if (!var2_filter_elements_nodename.MoveNext())
 							goto step_3;
-						this.current = Core.CreateElement(Core.CreateQName("F1361", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+						this.current = Core.CreateElement(Core.CreateQName("F1361", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 						++pos;
 						return true;
 					// The inner enumerator is released when it is exhausted. Dispose repeats this
@@ -457,12 +457,12 @@ namespace Mapping
 					// existence check. A missing child still produces an element.
 					step_1:
 						this.state = 2;
-						this.current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1270", closure.var1_current)))));
+						this.current = Core.CreateElement(Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1270", closure.var1_current)))));
 						++pos;
 						return true;
 					step_2:
 						this.state = 3;
-						this.current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1271", closure.var1_current)))));
+						this.current = Core.CreateElement(Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F1271", closure.var1_current)))));
 						++pos;
 						return true;
 					step_3:
@@ -471,7 +471,7 @@ namespace Mapping
 							return false;
 						// The C005 content is built lazily by seq199_join from the same current
 						// node.
-						this.current = Core.CreateElement(Core.CreateQName("C005", "http://www.kofax.com/2014/edixml"), new seq199_join(closure.var1_current));
+						this.current = Core.CreateElement(Core.CreateQName("C005", "http://www.edixml-vendor.example/2014/edixml"), new seq199_join(closure.var1_current));
 						++pos;
 						return true;
 					}

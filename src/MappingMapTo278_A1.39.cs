@@ -8,7 +8,6 @@ using Dalnezo.Types;
 
 using Dalnezo.Functions;
 
-using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
 
   public partial class MappingMapTo278_A1: Dalnezo.TraceProvider
   {
@@ -32,7 +31,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			state = 2;
           			// First takes only the first matching F128 child, so a repeated field in the
           			// source contributes one value. Later repetitions are dropped.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F128", (IMFNode)(closure.var1_current))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F128", (IMFNode)(closure.var1_current))))))));
           			pos++;
           			return true;
           		
@@ -60,7 +59,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				return false;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F352", (IMFNode)(closure.var1_current))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F352", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F352", (IMFNode)(closure.var1_current))))))));
           			pos++;
           			return true;
           		
@@ -161,7 +160,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				state = 3;
           			else
           			{
-          				current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current)))));
+          				current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F166", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(var2_filter_elements_nodename.Current)))));
           				pos++;
           				return true;
           			}
@@ -264,7 +263,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			state = 2;
           			// F19 is always produced. If N4 or F19 is missing, it is still emitted, with
           			// whatever string NodeToString gives for the empty result.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F19", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F19", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F19", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -283,7 +282,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 5;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F156", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F156", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -298,7 +297,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 8;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F116", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F116", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -313,7 +312,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 11;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F26", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F26", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -330,7 +329,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				return false;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F1715", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1715", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F1715", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1715", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"N4", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -408,7 +407,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			state = 2;
           			// Only the first PER child of the current node is read. Any further PER
           			// segments are ignored by this sequence.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F366", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F366", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F366", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F366", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -423,7 +422,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 5;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F93", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F93", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F93", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -438,7 +437,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 8;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_1", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_1", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_1", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_1", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -453,7 +452,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 11;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_1", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_1", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_1", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_1", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -468,7 +467,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 14;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_2", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_2", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_2", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_2", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -483,7 +482,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 17;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_2", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_2", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_2", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_2", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -498,7 +497,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				goto case 20;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_3", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_3", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F365_3", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F365_3", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -514,7 +513,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           				return false;
           			}
           			
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_3", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_3", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F364_3", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F364_3", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PER", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -592,14 +591,14 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           		
           		case 1:
           			state = 2;
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F1221", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1221", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PRV", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F1221", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F1221", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PRV", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
           		
           		case 2:
           			state = 3;
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F128", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PRV", (IMFNode)(closure.var1_current)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F128", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F128", (IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"PRV", (IMFNode)(closure.var1_current)))))))))));
           			pos++;
           			return true;
           		
@@ -689,7 +688,7 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			// The value is parsed as a decimal and written back as a string, which
           			// normalises its text form. A value that does not parse makes ParseDecimal
           			// fail, and that error reaches the consumer at this MoveNext.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F96", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F96", (IMFNode)(closure.var1_first))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F96", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F96", (IMFNode)(closure.var1_first))))))))));
           			pos++;
           			return true;
           		
@@ -776,14 +775,14 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			state = 2;
           			// This uses the same decimal round trip as F96. Non-numeric or empty text
           			// fails here, not later.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F97", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F97", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F97", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F97", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
           			pos++;
           			return true;
           		
           		
           		case 2:
           			state = 0;
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F28", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F28", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"F28", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"F28", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
           			pos++;
           			return true;
           		
@@ -861,14 +860,14 @@ using SCHEMAASEDI_Functions = Dalnezo.Functions.SCHEMAASEDI;
           			state = 2;
           			// A value that does not parse as a decimal stops the whole stream at this
           			// element. Earlier elements have already been handed out.
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"FI16", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"FI16", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"FI16", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"FI16", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
           			pos++;
           			return true;
           		
           		
           		case 2:
           			state = 0;
-          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"FI12", @"http://www.galtarix.com/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"FI12", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
+          			current = Dalnezo.Functions.Core.CreateElement((Dalnezo.Functions.Core.CreateQName(@"FI12", @"http://www.edixml-vendor.example/2014/edixml")), (Object)(Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(@"FI12", (IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))));
           			pos++;
           			return true;
           		

@@ -10,8 +10,6 @@ using Dalnezo.Types;
 using Mapforce = Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 using Node = Dalnezo.CoreTypes;
-using Conv = Dalnezo.Types.Convert;
-using Helper = Dalnezo.Types.SimpleTypeHelper;
 
 using Dalnezo;
 
@@ -38,7 +36,7 @@ namespace Mapping
 								// F364 elements after it are optional and follow in the fixed
 								// order of the cases.
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F366", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F366", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								// pos counts only the elements actually yielded, so skipped
 								// optional steps do not advance Position.
 								pos++;
@@ -51,7 +49,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F93", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F93", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -61,7 +59,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -71,7 +69,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_1", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -81,7 +79,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -91,7 +89,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_2", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -101,7 +99,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F365_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F365_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -113,7 +111,7 @@ namespace Mapping
 									return false;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F364_3", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F364_3", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -201,7 +199,7 @@ namespace Mapping
 							// when the source lacks F1221.
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F1221", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1221", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F1221", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
@@ -216,7 +214,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+									current = Core.CreateElement(Core.CreateQName("F128", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Node.NodeToString((Mapforce.IMFNode)Core.First(Core.FilterElements("F128", (Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 									pos++;
 									return true;
 								}
@@ -363,7 +361,7 @@ namespace Mapping
 								state = 3;
 								// Loop2010C is emitted without any existence check. Most of the
 								// captured fields are passed on to seq23_join unchanged.
-								current = Core.CreateElement(Core.CreateQName("Loop2010C", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var18_first, closure.var19_create_qname, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("Loop2010C", "http://www.edixml-vendor.example/2014/edixml"), new seq23_join(closure.var7_create_qname, closure.var8_create_qname, closure.var9_first, closure.var10_create_qname, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_create_qname, closure.var17_create_qname, closure.var18_first, closure.var19_create_qname, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -375,7 +373,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("Loop2000E", "http://www.galtarix.com/2014/edixml"), new seq30_join(closure.var1_create_qname, closure.var2_create_qname, closure.var24_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var19_create_qname, closure.var16_create_qname, closure.var17_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2000E", "http://www.edixml-vendor.example/2014/edixml"), new seq30_join(closure.var1_create_qname, closure.var2_create_qname, closure.var24_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var19_create_qname, closure.var16_create_qname, closure.var17_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname));
 									pos++;
 									return true;
 								}
@@ -390,7 +388,7 @@ namespace Mapping
 									// Loop2000D takes var25 as its source, while Loop2000E takes
 									// var24. Swapping these would attach the data to the wrong
 									// loop.
-									current = Core.CreateElement(Core.CreateQName("Loop2000D", "http://www.galtarix.com/2014/edixml"), new seq115_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var25_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var19_create_qname, closure.var16_create_qname, closure.var17_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2000D", "http://www.edixml-vendor.example/2014/edixml"), new seq115_seq_(closure.var1_create_qname, closure.var2_create_qname, closure.var25_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_create_qname, closure.var10_create_qname, closure.var19_create_qname, closure.var16_create_qname, closure.var17_create_qname));
 									pos++;
 									return true;
 								}
@@ -628,7 +626,7 @@ namespace Mapping
 								{
 									// The REF node is passed to seq25_seq_ as the source of its
 									// child values.
-									current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq25_seq_((Mapforce.IMFNode)var13_filter_elements_nodename.Current, closure.var14_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF", "http://www.edixml-vendor.example/2014/edixml"), new seq25_seq_((Mapforce.IMFNode)var13_filter_elements_nodename.Current, closure.var14_create_qname));
 									pos++;
 									return true;
 								}
@@ -644,7 +642,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq26_map(closure.var15_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N3", "http://www.edixml-vendor.example/2014/edixml"), new seq26_map(closure.var15_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -654,7 +652,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var16_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("N4", "http://www.edixml-vendor.example/2014/edixml"), new seq27_join(closure.var16_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -664,7 +662,7 @@ namespace Mapping
 									continue;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("DMG", "http://www.galtarix.com/2014/edixml"), new seq28_join(closure.var17_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DMG", "http://www.edixml-vendor.example/2014/edixml"), new seq28_join(closure.var17_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -676,7 +674,7 @@ namespace Mapping
 									return false;
 								else
 								{
-									current = Core.CreateElement(Core.CreateQName("INS", "http://www.galtarix.com/2014/edixml"), new seq29_seq_(closure.var18_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("INS", "http://www.edixml-vendor.example/2014/edixml"), new seq29_seq_(closure.var18_filter_elements_nodename));
 									pos++;
 									return true;
 								}

@@ -5,7 +5,6 @@ using System.Web;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using Dalnezo.CoreTypes;
 
 
 namespace Mapping
@@ -40,7 +39,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1035" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var4_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1035" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var4_filter_elements_nodename ) ) ) );
 								pos++;
 								return true;
 							case 6:
@@ -49,7 +48,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1036" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var5_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1036" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var5_filter_elements_nodename ) ) ) );
 								pos++;
 								return true;
 							case 9:
@@ -58,7 +57,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1037" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var6_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1037" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var6_filter_elements_nodename ) ) ) );
 								pos++;
 								return true;
 							case 12:
@@ -67,7 +66,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1038" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var7_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1038" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var7_filter_elements_nodename ) ) ) );
 								pos++;
 								return true;
 							case 15:
@@ -76,7 +75,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1039" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var8_filter_elements_nodename ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1039" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var8_filter_elements_nodename ) ) ) );
 								pos++;
 								return true;
 							case 18:
@@ -151,7 +150,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F128" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F128" , closure.var1_current ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F128" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F128" , closure.var1_current ) ) ) ) );
 								pos++;
 								return true;
 							case 2:
@@ -229,7 +228,7 @@ namespace Mapping
 									state = 3;
 									continue ;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F166" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename . Current ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F166" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename . Current ) ) );
 								pos++;
 								return true;
 							case 3:
@@ -301,7 +300,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F19" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F19" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F19" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F19" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 2:
@@ -310,7 +309,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F156" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F156" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F156" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F156" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 5:
@@ -319,7 +318,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F116" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F116" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F116" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F116" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 8:
@@ -328,7 +327,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F26" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F26" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F26" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F26" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 11:
@@ -337,7 +336,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1715" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1715" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1715" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1715" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -400,12 +399,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1250" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1250" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1251" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1251" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 3:
@@ -414,7 +413,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1068" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1068" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1068" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1068" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 						}
@@ -477,17 +476,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1073" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1073" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1073" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1073" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1069" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1069" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F1069" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1069" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 							case 3:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F584" , "http://www.galtarix.com/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F584" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
+								current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName("F584" , "http://www.edixml-vendor.example/2014/edixml") , Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F584" , (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) );
 								pos++;
 								return true;
 						}

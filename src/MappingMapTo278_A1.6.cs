@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using Dalnezo.DalnezoXML;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
@@ -48,7 +47,7 @@ namespace Mapping
 								if(this.var7_filter_elements_nodename.MoveNext())
 								{
 									state = 3;
-									current = Core.CreateElement(Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A1.seq32_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("TRN", "http://www.edixml-vendor.example/2014/edixml"), (System.Collections.IEnumerable)new MappingMapTo278_A1.seq32_join((Dalnezo.Mapforce.IMFNode)this.var7_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -67,7 +66,7 @@ namespace Mapping
 								// UM is emitted without an existence check. It always appears,
 								// even when the source has no UM, in which case its content is
 								// built from empty lookups.
-								current = Core.CreateElement(Core.CreateQName("UM", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq33_join(this.closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("UM", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq33_join(this.closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 6:
@@ -82,7 +81,7 @@ namespace Mapping
 									// REF_1, REF_2 and the 2010EA and 2010EC loops share the qname
 									// in var8 from the closure. It is passed down so that nested
 									// builders can name their child elements with it.
-									current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq36_seq_(this.closure.var3_filter_elements_nodename, this.closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq36_seq_(this.closure.var3_filter_elements_nodename, this.closure.var8_create_qname));
 									pos++;
 									return true;
 								};
@@ -92,7 +91,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("REF_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 12;
-									current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq37_seq_(this.closure.var3_filter_elements_nodename, this.closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq37_seq_(this.closure.var3_filter_elements_nodename, this.closure.var8_create_qname));
 									pos++;
 									return true;
 								};
@@ -102,7 +101,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 15;
-									current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq38_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq38_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -112,7 +111,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 18;
-									current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq39_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq39_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -122,7 +121,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_3", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 21;
-									current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq40_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq40_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -132,7 +131,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_4", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 24;
-									current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq41_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq41_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -142,7 +141,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_5", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 27;
-									current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq42_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq42_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -152,7 +151,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_6", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 30;
-									current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq43_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq43_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -162,7 +161,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("DTP_7", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 33;
-									current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq44_seq_(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq44_seq_(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -175,7 +174,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("HI", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 36;
-									current = Core.CreateElement(Core.CreateQName("HI", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq45_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("HI", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq45_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -185,7 +184,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("HSD", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 39;
-									current = Core.CreateElement(Core.CreateQName("HSD", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq58_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("HSD", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq58_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -195,7 +194,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 42;
-									current = Core.CreateElement(Core.CreateQName("CRC_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq59_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq59_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -205,7 +204,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 45;
-									current = Core.CreateElement(Core.CreateQName("CRC_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq60_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq60_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -215,7 +214,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_3", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 48;
-									current = Core.CreateElement(Core.CreateQName("CRC_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq61_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_3", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq61_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -225,7 +224,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_4", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 51;
-									current = Core.CreateElement(Core.CreateQName("CRC_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq62_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_4", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq62_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -235,7 +234,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_5", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 54;
-									current = Core.CreateElement(Core.CreateQName("CRC_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq63_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq63_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -245,7 +244,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_6", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 57;
-									current = Core.CreateElement(Core.CreateQName("CRC_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq64_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq64_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -255,7 +254,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CRC_7", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 60;
-									current = Core.CreateElement(Core.CreateQName("CRC_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq65_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CRC_7", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq65_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -265,7 +264,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CL1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 63;
-									current = Core.CreateElement(Core.CreateQName("CL1", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq66_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CL1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq66_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -275,7 +274,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CR1", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 66;
-									current = Core.CreateElement(Core.CreateQName("CR1", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq67_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CR1", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq67_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -285,7 +284,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CR2", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 69;
-									current = Core.CreateElement(Core.CreateQName("CR2", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq68_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CR2", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq68_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -295,7 +294,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CR5", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 72;
-									current = Core.CreateElement(Core.CreateQName("CR5", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq69_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CR5", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq69_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -305,7 +304,7 @@ namespace Mapping
 								if (Core.Exists(Core.FilterElements("CR6", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))
 								{
 									state = 75;
-									current = Core.CreateElement(Core.CreateQName("CR6", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq70_join(this.closure.var3_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("CR6", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq70_join(this.closure.var3_filter_elements_nodename));
 									pos++;
 									return true;
 								};
@@ -321,7 +320,7 @@ namespace Mapping
 								if(this.var9_filter_elements_nodename.MoveNext())
 								{
 									state = 76;
-									current = Core.CreateElement(Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq71_join((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current, this.closure.var10_create_qname, this.closure.var11_create_qname));
+									current = Core.CreateElement(Core.CreateQName("PWK", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq71_join((Dalnezo.Mapforce.IMFNode)this.var9_filter_elements_nodename.Current, this.closure.var10_create_qname, this.closure.var11_create_qname));
 									pos++;
 									return true;
 								}
@@ -343,7 +342,7 @@ namespace Mapping
 									// children of the source MSG are not copied. If F933 is
 									// absent, NodeToString receives the result of First on an
 									// empty sequence.
-									current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("MSG", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))))))));
+									current = Core.CreateElement(Core.CreateQName("MSG", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F933", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("MSG", (Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))))))))));
 									pos++;
 									return true;
 								};
@@ -359,7 +358,7 @@ namespace Mapping
 								if(this.var12_filter_elements_nodename.MoveNext())
 								{
 									state = 82;
-									current = Core.CreateElement(Core.CreateQName("Loop2010EA", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq72_join(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_nodename.Current, this.closure.var15_create_qname, this.closure.var10_create_qname, this.closure.var11_create_qname, this.closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2010EA", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq72_join(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var12_filter_elements_nodename.Current, this.closure.var15_create_qname, this.closure.var10_create_qname, this.closure.var11_create_qname, this.closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -378,7 +377,7 @@ namespace Mapping
 								if(this.var16_filter_elements_nodename.MoveNext())
 								{
 									state = 85;
-									current = Core.CreateElement(Core.CreateQName("Loop2010EB", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq79_seq_(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter_elements_nodename.Current, this.closure.var15_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2010EB", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq79_seq_(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var16_filter_elements_nodename.Current, this.closure.var15_create_qname));
 									pos++;
 									return true;
 								}
@@ -397,7 +396,7 @@ namespace Mapping
 								if(this.var17_filter_elements_nodename.MoveNext())
 								{
 									state = 88;
-									current = Core.CreateElement(Core.CreateQName("Loop2010EC", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq83_seq_(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var17_filter_elements_nodename.Current, this.closure.var15_create_qname, this.closure.var8_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2010EC", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq83_seq_(this.closure.var13_create_qname, this.closure.var14_create_qname, (Dalnezo.Mapforce.IMFNode)this.var17_filter_elements_nodename.Current, this.closure.var15_create_qname, this.closure.var8_create_qname));
 									pos++;
 									return true;
 								}
@@ -420,7 +419,7 @@ namespace Mapping
 									// var1 through var6, which this element also uses for its own
 									// HL content. Each nested 2000F can therefore repeat the same
 									// layout.
-									current = Core.CreateElement(Core.CreateQName("Loop2000F", "http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq88_join(this.closure.var1_create_qname, this.closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter_elements_nodename.Current, this.closure.var4_create_qname, this.closure.var5_create_qname, this.closure.var6_create_qname, this.closure.var8_create_qname, this.closure.var10_create_qname, this.closure.var11_create_qname, this.closure.var13_create_qname, this.closure.var14_create_qname, this.closure.var15_create_qname));
+									current = Core.CreateElement(Core.CreateQName("Loop2000F", "http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq88_join(this.closure.var1_create_qname, this.closure.var2_create_qname, (Dalnezo.Mapforce.IMFNode)this.var18_filter_elements_nodename.Current, this.closure.var4_create_qname, this.closure.var5_create_qname, this.closure.var6_create_qname, this.closure.var8_create_qname, this.closure.var10_create_qname, this.closure.var11_create_qname, this.closure.var13_create_qname, this.closure.var14_create_qname, this.closure.var15_create_qname));
 									pos++;
 									return true;
 								}
@@ -629,17 +628,17 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F481", this.closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F481", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F481", this.closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1", this.closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_1", this.closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Core.CreateElement(Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F509", this.closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F509", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F509", this.closure.var1_current)))));
 								pos++;
 								return true;
 							case 4:
@@ -651,7 +650,7 @@ namespace Mapping
 								{
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2", this.closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.edixml-vendor.example/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F127_2", this.closure.var1_current)))));
 								pos++;
 								return true;
 							default:

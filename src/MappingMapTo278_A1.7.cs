@@ -31,7 +31,7 @@ namespace Mapping
 								// Each case sets the next state before it yields, so the following
 								// MoveNext call resumes at the next output field. The case order
 								// here fixes the order of the child elements in the output.
-								this.current = CreateElement(CreateQName("F1525", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1525", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1525", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1525", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -40,7 +40,7 @@ namespace Mapping
 								state = 3;
 								// F1322 is required as well and is emitted with no existence
 								// check, always directly after F1525.
-								this.current = CreateElement(CreateQName("F1322", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1322", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1322", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1322", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -57,7 +57,7 @@ namespace Mapping
 									state = 6; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1365", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1365", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1365", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1365", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -71,7 +71,7 @@ namespace Mapping
 								// C023 is a composite. Its children come lazily from seq34_seq_,
 								// which is given the same source sequence and walks again from UM
 								// down to C023 when it is enumerated.
-								this.current = CreateElement(CreateQName("C023", @"http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq34_seq_(this.closure.var1_filter_elements_nodename));
+								this.current = CreateElement(CreateQName("C023", @"http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq34_seq_(this.closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 							}
@@ -84,7 +84,7 @@ namespace Mapping
 								}
 								// C024 is also a composite. seq35_join builds its children from
 								// the same source sequence.
-								this.current = CreateElement(CreateQName("C024", @"http://www.kofax.com/2014/edixml"), new MappingMapTo278_A1.seq35_join(this.closure.var1_filter_elements_nodename));
+								this.current = CreateElement(CreateQName("C024", @"http://www.edixml-vendor.example/2014/edixml"), new MappingMapTo278_A1.seq35_join(this.closure.var1_filter_elements_nodename));
 							pos++;
 							return true;
 							}
@@ -95,7 +95,7 @@ namespace Mapping
 									state = 15; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1338", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1338", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1338", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1338", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -106,7 +106,7 @@ namespace Mapping
 									state = 18; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1213", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1213", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1213", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1213", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -117,7 +117,7 @@ namespace Mapping
 									state = 21; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F923", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F923", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F923", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F923", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -128,7 +128,7 @@ namespace Mapping
 									state = 24; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1363", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1363", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1363", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1363", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -143,7 +143,7 @@ namespace Mapping
 									// ends here rather than looping again.
 									return false;
 								}
-								this.current = CreateElement(CreateQName("F1514", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1514", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1514", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1514", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -217,7 +217,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								this.current = CreateElement(CreateQName("F1331", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1331", (IMFNode)First(FilterElements("C023", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F1331", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1331", (IMFNode)First(FilterElements("C023", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -226,7 +226,7 @@ namespace Mapping
 								// This is the last element of the composite, so the next call
 								// returns false.
 								state = 0;
-								this.current = CreateElement(CreateQName("F1332", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1332", (IMFNode)First(FilterElements("C023", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F1332", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1332", (IMFNode)First(FilterElements("C023", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -292,7 +292,7 @@ namespace Mapping
 								state = 2;
 								// The first sub-element is copied without a check because C024 is
 								// only built when the source C024 exists.
-								this.current = CreateElement(CreateQName("F1362_1", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_1", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F1362_1", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_1", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -305,7 +305,7 @@ namespace Mapping
 									state = 5; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1362_2", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_2", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F1362_2", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_2", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -316,7 +316,7 @@ namespace Mapping
 									state = 8; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F1362_3", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_3", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F1362_3", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1362_3", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -327,7 +327,7 @@ namespace Mapping
 									state = 11; 
 									break;
 								}
-								this.current = CreateElement(CreateQName("F156", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F156", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F156", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F156", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -341,7 +341,7 @@ namespace Mapping
 									state = 0; 
 									return false;
 								}
-								this.current = CreateElement(CreateQName("F26", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F26", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
+								this.current = CreateElement(CreateQName("F26", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F26", (IMFNode)First(FilterElements("C024", (IMFNode)First(FilterElements("UM", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))))));
 							pos++;
 							return true;
 							}
@@ -413,7 +413,7 @@ namespace Mapping
 								state = 2;
 								// F128 comes first and F127 second, whatever their order in the
 								// source.
-								this.current = CreateElement(CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F128", (IMFNode)First(FilterElements("REF_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F128", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F128", (IMFNode)First(FilterElements("REF_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -488,7 +488,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								this.current = CreateElement(CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F128", (IMFNode)First(FilterElements("REF_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F128", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F128", (IMFNode)First(FilterElements("REF_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -563,21 +563,21 @@ namespace Mapping
 								state = 2;
 								// None of the three DTP_1 fields is checked for existence before
 								// it is copied.
-								this.current = CreateElement(CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F374", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
 							case 2:
 							{
 								state = 3;
-								this.current = CreateElement(CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1250", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
 							case 3:
 							{
 								state = 0;
-								this.current = CreateElement(CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1251", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", (IMFNode)First(FilterElements("DTP_1", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
@@ -643,21 +643,21 @@ namespace Mapping
 								state = 2;
 								// Only the first DTP_2 is read, and any later DTP_2 elements in
 								// the source are not used.
-								this.current = CreateElement(CreateQName("F374", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F374", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F374", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
 							case 2:
 							{
 								state = 3;
-								this.current = CreateElement(CreateQName("F1250", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1250", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1250", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}
 							case 3:
 							{
 								state = 0;
-								this.current = CreateElement(CreateQName("F1251", @"http://www.kofax.com/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
+								this.current = CreateElement(CreateQName("F1251", @"http://www.edixml-vendor.example/2014/edixml"), Box(NodeToString((IMFNode)First(FilterElements("F1251", (IMFNode)First(FilterElements("DTP_2", (IMFNode)First(this.closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 							}

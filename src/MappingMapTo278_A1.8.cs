@@ -19,17 +19,17 @@ namespace Mapping
 							// Each state yields one item and sets the next state before returning,
 							// so the following call continues at the next field. State 0 ends the
 							// sequence.
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 0;
 							pos++;
 							return true;
@@ -91,17 +91,17 @@ namespace Mapping
 					while (true) {
 						switch (state) {
 						case 1:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 0;
 							pos++;
 							return true;
@@ -145,17 +145,17 @@ namespace Mapping
 					while (true) {
 						switch (state) {
 						case 1:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 0;
 							pos++;
 							return true;
@@ -199,17 +199,17 @@ namespace Mapping
 					while (true) {
 						switch (state) {
 						case 1:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 0;
 							pos++;
 							return true;
@@ -253,17 +253,17 @@ namespace Mapping
 					while (true) {
 						switch (state) {
 						case 1:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F374", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F374", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "DTP_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) );
 							state = 0;
 							pos++;
 							return true;
@@ -312,7 +312,7 @@ namespace Mapping
 							// C022_1 is written without an existence check, so it appears even
 							// when the source HI has no C022_1. Its fields then come from an empty
 							// lookup in seq46_join.
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_1", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq46_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_1", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq46_join ( closure.var1_filter_elements_nodename ) );
 							state = 2;
 							pos++;
 							return true;
@@ -325,7 +325,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_2", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 3 : 5;
 							continue;
 						case 3:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_2", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq47_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_2", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq47_join ( closure.var1_filter_elements_nodename ) );
 							state = 4;
 							pos++;
 							return true;
@@ -341,7 +341,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_3", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 6 : 8;
 							continue;
 						case 6:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_3", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq48_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_3", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq48_join ( closure.var1_filter_elements_nodename ) );
 							state = 7;
 							pos++;
 							return true;
@@ -352,7 +352,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_4", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 9 : 11;
 							continue;
 						case 9:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_4", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq49_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_4", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq49_join ( closure.var1_filter_elements_nodename ) );
 							state = 10;
 							pos++;
 							return true;
@@ -363,7 +363,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_5", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 12 : 14;
 							continue;
 						case 12:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_5", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq50_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_5", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq50_join ( closure.var1_filter_elements_nodename ) );
 							state = 13;
 							pos++;
 							return true;
@@ -374,7 +374,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_6", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 15 : 17;
 							continue;
 						case 15:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_6", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq51_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_6", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq51_join ( closure.var1_filter_elements_nodename ) );
 							state = 16;
 							pos++;
 							return true;
@@ -385,7 +385,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_7", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 18 : 20;
 							continue;
 						case 18:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_7", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq52_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_7", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq52_join ( closure.var1_filter_elements_nodename ) );
 							state = 19;
 							pos++;
 							return true;
@@ -396,7 +396,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_8", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 21 : 23;
 							continue;
 						case 21:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_8", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq53_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_8", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq53_join ( closure.var1_filter_elements_nodename ) );
 							state = 22;
 							pos++;
 							return true;
@@ -407,7 +407,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_9", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 24 : 26;
 							continue;
 						case 24:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_9", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq54_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_9", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq54_join ( closure.var1_filter_elements_nodename ) );
 							state = 25;
 							pos++;
 							return true;
@@ -418,7 +418,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_10", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 27 : 29;
 							continue;
 						case 27:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_10", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq55_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_10", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq55_join ( closure.var1_filter_elements_nodename ) );
 							state = 28;
 							pos++;
 							return true;
@@ -429,7 +429,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "C022_11", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ? 30 : 32;
 							continue;
 						case 30:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_11", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq56_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_11", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq56_join ( closure.var1_filter_elements_nodename ) );
 							state = 31;
 							pos++;
 							return true;
@@ -443,7 +443,7 @@ namespace Mapping
 								state = 0;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_12", "http://www.kofax.com/2014/edixml" ), new MappingMapTo278_A1.seq57_join ( closure.var1_filter_elements_nodename ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "C022_12", "http://www.edixml-vendor.example/2014/edixml" ), new MappingMapTo278_A1.seq57_join ( closure.var1_filter_elements_nodename ) );
 							state = 33;
 							pos++;
 							return true;
@@ -499,12 +499,12 @@ namespace Mapping
 							// The value is the string form of the first matching source element.
 							// This is copied into a new element of the same name in the edixml
 							// namespace.
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1270", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1270", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1270", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1270", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
 							state = 2;
 							pos++;
 							return true;
 						case 2:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1271", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1271", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1271", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1271", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
 							state = 3;
 							pos++;
 							return true;
@@ -514,7 +514,7 @@ namespace Mapping
 							state = ( Dalnezo.Functions.Core.Exists ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ? 4 : 5;
 							continue;
 						case 4:
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1250", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1250", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
 							state = 5;
 							pos++;
 							return true;
@@ -525,7 +525,7 @@ namespace Mapping
 								state = 0;
 								continue;
 							}
-							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
+							current = Dalnezo.Functions.Core.CreateElement ( Dalnezo.Functions.Core.CreateQName ( "F1251", "http://www.edixml-vendor.example/2014/edixml" ), Dalnezo.Functions.Core.Box ( Dalnezo.CoreTypes.NodeToString ( (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "F1251", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "C022_1", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( Dalnezo.Functions.Core.FilterElements ( "HI", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First ( closure.var1_filter_elements_nodename ) ) ) ) ) ) ) ) ) );
 							state = 6;
 							pos++;
 							return true;

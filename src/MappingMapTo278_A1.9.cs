@@ -5,10 +5,10 @@ namespace Mapping
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
-	using System.Xml.Xsl.Runtime;
 	using System.Xml.Schema;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
+	using Functions = Dalnezo.Functions;
 	
 	
 	/// <summary>
@@ -34,7 +34,7 @@ namespace Mapping
 							// always carries this field.
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -43,7 +43,7 @@ namespace Mapping
 							// items, F1270 then F1271, in that fixed order.
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -63,7 +63,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -82,7 +82,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_2", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -157,14 +157,14 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -179,7 +179,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -193,7 +193,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_3", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -271,14 +271,14 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -292,7 +292,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -306,7 +306,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_4", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -376,14 +376,14 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -396,7 +396,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -410,7 +410,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_5", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -480,14 +480,14 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -500,7 +500,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -513,7 +513,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_6", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -583,14 +583,14 @@ namespace Mapping
 						{
 							case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1270", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1270", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
 							
 							case 2:
 							state = 3;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1271", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1271", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -603,7 +603,7 @@ namespace Mapping
 								break;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1250", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;
@@ -616,7 +616,7 @@ namespace Mapping
 								return false;
 							}
 							
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString(Functions.Core.First(Functions.Core.FilterElements("F1251", Functions.Core.First(Functions.Core.FilterElements("C022_7", Functions.Core.First(Functions.Core.FilterElements("HI", Functions.Core.First(closure.var1_filter_elements_nodename))))))))));
 							
 							pos++;
 							return true;

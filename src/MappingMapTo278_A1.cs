@@ -29,7 +29,7 @@ namespace Mapping
 									// sequence; seq5_seq_ reads only the first item of that
 									// sequence, so any further header nodes in the source are
 									// ignored.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.edixml-vendor.example/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -57,18 +57,18 @@ namespace Mapping
 								// the same name objects. They all share one namespace, so a change
 								// to the namespace has to be made in every CreateQName call in
 								// this file.
-								var4_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.galtarix.com/2014/edixml");
-								var5_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.galtarix.com/2014/edixml");
-								var6_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
-								var7_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.galtarix.com/2014/edixml");
-								var8_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml");
-								var9_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml");
-								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml");
-								var11_create_qname = Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml");
-								var12_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml");
-								var13_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.galtarix.com/2014/edixml");
-								var14_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.galtarix.com/2014/edixml");
-								var15_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml");
+								var4_create_qname = Dalnezo.Functions.Core.CreateQName("F1065", "http://www.edixml-vendor.example/2014/edixml");
+								var5_create_qname = Dalnezo.Functions.Core.CreateQName("F736", "http://www.edixml-vendor.example/2014/edixml");
+								var6_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.edixml-vendor.example/2014/edixml");
+								var7_create_qname = Dalnezo.Functions.Core.CreateQName("NM1", "http://www.edixml-vendor.example/2014/edixml");
+								var8_create_qname = Dalnezo.Functions.Core.CreateQName("HL", "http://www.edixml-vendor.example/2014/edixml");
+								var9_create_qname = Dalnezo.Functions.Core.CreateQName("F98", "http://www.edixml-vendor.example/2014/edixml");
+								var10_create_qname = Dalnezo.Functions.Core.CreateQName("F67", "http://www.edixml-vendor.example/2014/edixml");
+								var11_create_qname = Dalnezo.Functions.Core.CreateQName("F127", "http://www.edixml-vendor.example/2014/edixml");
+								var12_create_qname = Dalnezo.Functions.Core.CreateQName("F734", "http://www.edixml-vendor.example/2014/edixml");
+								var13_create_qname = Dalnezo.Functions.Core.CreateQName("F735", "http://www.edixml-vendor.example/2014/edixml");
+								var14_create_qname = Dalnezo.Functions.Core.CreateQName("F628", "http://www.edixml-vendor.example/2014/edixml");
+								var15_create_qname = Dalnezo.Functions.Core.CreateQName("F66", "http://www.edixml-vendor.example/2014/edixml");
 								// Each First call takes only the first matching child. If a
 								// message holds several of these loops or segments, only the first
 								// is copied; if none is present, the result is passed on as-is,
@@ -125,7 +125,7 @@ namespace Mapping
 								// constructor exactly. Many of them share a type, so a swapped
 								// pair would still compile but would copy data into the wrong
 								// output fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_278-A1", "http://www.galtarix.com/2014/edixml"), new seq6_seq_(var19_first, var6_create_qname, var17_first, var11_create_qname, var20_filter_elements_nodename, var8_create_qname, var14_create_qname, var22_first, var13_create_qname, var5_create_qname, var7_create_qname, var9_create_qname, var25_first, var4_create_qname, var27_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var15_create_qname, var10_create_qname, var23_first, var12_create_qname, var37_first, var41_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var24_first, var36_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var38_first, var48_first, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var39_first, var45_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var18_first));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_278-A1", "http://www.edixml-vendor.example/2014/edixml"), new seq6_seq_(var19_first, var6_create_qname, var17_first, var11_create_qname, var20_filter_elements_nodename, var8_create_qname, var14_create_qname, var22_first, var13_create_qname, var5_create_qname, var7_create_qname, var9_create_qname, var25_first, var4_create_qname, var27_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var15_create_qname, var10_create_qname, var23_first, var12_create_qname, var37_first, var41_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var47_filter_elements_nodename, var24_first, var36_filter_elements_nodename, var34_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var38_first, var48_first, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var52_filter_elements_nodename, var53_filter_elements_nodename, var39_first, var45_filter_elements_nodename, var42_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var18_first));
 								pos++;
 								return true;
 							case 6:
@@ -143,7 +143,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq210_seq_(closure.var54_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.edixml-vendor.example/2014/edixml"), new seq210_seq_(closure.var54_filter_elements_nodename));
 								pos++;
 								return true;
 						}
@@ -220,17 +220,17 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 4:
@@ -238,14 +238,14 @@ namespace Mapping
 							// The date field is parsed and written back out in the runtime's date
 							// format, so the stored form can differ from the input text. Input
 							// that cannot be parsed as a date is not caught here.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 5:
 							state = 6;
 							// The time field is reformatted in the same way as the date field
 							// above, through the runtime's time parse and format.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 6:
@@ -253,19 +253,19 @@ namespace Mapping
 							// The amount field is round-tripped through a decimal, so the text is
 							// normalized by the decimal formatter rather than copied as it appears
 							// in the input.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 							pos++;
 							return true;
 						case 7:
 							state = 8;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							// This is the last field, so the state goes straight to 0 and the next
 							// call returns false.
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -421,7 +421,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.edixml-vendor.example/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						case 2:
@@ -429,7 +429,7 @@ namespace Mapping
 							// The beginning segment receives the shared F127 name together with
 							// the cached F640 sequence; seq8_join combines them into that
 							// segment's children.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BHT", "http://www.edixml-vendor.example/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename));
 							pos++;
 							return true;
 						case 3:
@@ -437,14 +437,14 @@ namespace Mapping
 							// The F127 name, var4, is passed again here, in the middle of the
 							// argument list. It is reused inside the loop tree, so it has to stay
 							// at this position in the seq9_seq_ call.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.galtarix.com/2014/edixml"), new seq9_seq_(closure.var6_create_qname, closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_create_qname, closure.var20_create_qname, closure.var21_first, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_first, closure.var4_create_qname, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_first, closure.var34_first, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_first, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2000A", "http://www.edixml-vendor.example/2014/edixml"), new seq9_seq_(closure.var6_create_qname, closure.var7_create_qname, closure.var8_first, closure.var9_create_qname, closure.var10_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_create_qname, closure.var20_create_qname, closure.var21_first, closure.var22_create_qname, closure.var23_first, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_first, closure.var4_create_qname, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_first, closure.var34_first, closure.var35_filter_elements_nodename, closure.var36_filter_elements_nodename, closure.var37_filter_elements_nodename, closure.var38_filter_elements_nodename, closure.var39_filter_elements_nodename, closure.var40_first, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_filter_elements_nodename, closure.var45_filter_elements_nodename, closure.var46_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
 							state = 0;
 							// The trailer is passed the same F329 name object as the header in
 							// state 1, so both elements use one name instance.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq209_seq_(closure.var47_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.edixml-vendor.example/2014/edixml"), new seq209_seq_(closure.var47_first, closure.var2_create_qname));
 							pos++;
 							return true;
 					}
@@ -509,7 +509,7 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -523,7 +523,7 @@ namespace Mapping
 							return true;
 						case 3:
 							state = 0;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1705", "http://www.edixml-vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1705", closure.var1_first)))));
 							pos++;
 							return true;
 					}

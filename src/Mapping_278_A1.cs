@@ -34,7 +34,7 @@ namespace Mapping
 								// order.
 								state=2; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_1", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_1", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_1", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_1", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -47,7 +47,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 5;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_2", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_2", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_2", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -57,7 +57,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 8;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_3", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_3", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_3", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -67,7 +67,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto case 11;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_4", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_4", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_4", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -80,7 +80,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current)))))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_5", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1369_5", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1369_5", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("C005", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -159,7 +159,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 4;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F673", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F673", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -173,7 +173,7 @@ namespace Mapping
 								// number is rewritten in canonical decimal form rather than copied
 								// as text; a value that cannot be parsed as a decimal fails here
 								// instead of being copied.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F380", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -183,7 +183,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 10;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F355", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F355", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -195,7 +195,7 @@ namespace Mapping
 								
 								// F1167 is normalised through a decimal round trip in the same way
 								// as F380.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1167", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1167", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1167", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1167", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -205,7 +205,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 16;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F615", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F615", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F615", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -217,7 +217,7 @@ namespace Mapping
 								
 								// F616 is normalised through a decimal round trip; the code fields
 								// around it are copied as text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F616", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F616", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F616", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.DecimalToString(CT.ParseDecimal(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F616", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))))));
 								pos++;
 								return true;
 								
@@ -227,7 +227,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto case 22;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F678", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F678", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F678", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -239,7 +239,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current)))))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F679", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F679", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F679", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("HSD", closure.var1_current))))))));
 								pos++;
 								return true;
 								
@@ -310,7 +310,7 @@ namespace Mapping
 								// input must carry both.
 								state=2; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F755", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -318,7 +318,7 @@ namespace Mapping
 							case 2:
 								state=3; 
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F756", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F756", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -351,7 +351,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F352", closure.var1_current)))) goto default;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", closure.var1_current))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F352", closure.var1_current))))));
 								pos++;
 								return true;
 								
@@ -454,7 +454,7 @@ namespace Mapping
 								
 								// Current is only valid until the next MoveNext, so the REF node
 								// is handed to seq204_join here.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq204_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.@var8_create_qname)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq204_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, closure.@var8_create_qname)));
 								pos++;
 								return true;
 								
@@ -469,7 +469,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("N3", closure.@var3_current)))) goto case 8;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq205_map(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq205_map(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -479,7 +479,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("N4", closure.@var3_current)))) goto case 11;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq206_join(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq206_join(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -489,7 +489,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("PER", closure.@var3_current)))) goto case 14;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq207_join(closure.@var3_current)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq207_join(closure.@var3_current)));
 								pos++;
 								return true;
 								
@@ -501,7 +501,7 @@ namespace Mapping
 								
 								// PRV reuses the QName that is also passed to seq204_join for REF,
 								// so the caller decides that output name once for both.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", @"http://www.kofax.com/2014/edixml"), ((IEnumerable)new seq208_seq_(closure.@var3_current, closure.@var8_create_qname)));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", @"http://www.edixml-vendor.example/2014/edixml"), ((IEnumerable)new seq208_seq_(closure.@var3_current, closure.@var8_create_qname)));
 								pos++;
 								return true;
 								
@@ -599,7 +599,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 6;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1035", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1035", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -609,7 +609,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 9;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1036", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1036", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -619,7 +619,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 12;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1037", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1037", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -629,7 +629,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 15;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1038", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1038", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1038", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
@@ -639,7 +639,7 @@ namespace Mapping
 								
 								if (!(Functions.Core.Exists(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current)))))) goto case 18;
 								
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.kofax.com/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1039", @"http://www.edixml-vendor.example/2014/edixml"), Functions.Core.Box(CT.NodeToString(((Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F1039", (Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("NM1", closure.var2_current))))))));
 								pos++;
 								return true;
 								
