@@ -109,6 +109,14 @@ namespace Mapping.Tests
 				Seg("SE", 1, 1, El("F96", 1, 1), El("F329", 1, 1)));
 			Select select = new Select("Select", new Particle[] { message });
 			select.Add(variant);
+			// Two more share type and ST03 and are told apart by BEG01.
+			foreach (string beg01 in new[] { "01", "00" })
+			{
+				select.Add(Grp("Message_TST-" + beg01, 1, 1,
+					SegIf("ST", 1, 1, "F1705", "V3", El("F143", 1, 1), El("F329", 1, 1), El("F1705", 1, 1)),
+					SegIf("BEG", 1, 1, "F353", beg01, El("F353", 1, 1), El("F587", 1, 1)),
+					Seg("SE", 1, 1, El("F96", 1, 1), El("F329", 1, 1))));
+			}
 
 			Particle group = Grp("Group", 1, int.MaxValue,
 				Seg("GS", 0, 1, El("F479", 1, 1), El("F142", 1, 1), El("F124", 1, 1), El("F373", 1, 1),
@@ -327,6 +335,16 @@ namespace Mapping.Tests
 
 			ITextNode group = Find(document.Generator, "Envelope/Interchange/Group");
 			Assert.Equal(new[] { "GS", "Message_TST-A", "Message_TST", "GE" }, Names(group));
+			Assert.Empty(document.Errors);
+		}
+
+		[Fact]
+		public void SelectTellsMessagesOfOneTypeAndSt03ApartByALaterHeaderSegment()
+		{
+			TestDocument document = ParseX12(X12("ST*TST*0003*V3~BEG*00*SA~SE*3*0003~"));
+
+			ITextNode group = Find(document.Generator, "Envelope/Interchange/Group");
+			Assert.Equal(new[] { "GS", "Message_TST-00", "GE" }, Names(group));
 			Assert.Empty(document.Errors);
 		}
 

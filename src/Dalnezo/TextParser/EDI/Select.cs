@@ -69,7 +69,7 @@ namespace Dalnezo.TextParser.EDI
 			{
 				foreach (EDIMessage message in mMessages)
 				{
-					if (message.MessageType != type || HasHeaderCondition(message) != conditioned)
+					if (message.MessageType != type || HasHeaderCondition(message) != conditioned || !IsHeaderMet(context, message))
 						continue;
 					EDIMessage previous = parser.CurrentMessage;
 					parser.CurrentMessage = message;
@@ -141,6 +141,41 @@ namespace Dalnezo.TextParser.EDI
 					return particle.Item.ConditionValue.Length > 0;
 			}
 			return false;
+		}
+
+		/// <summary>
+		/// False when, among the segments that open the message (those before its first group), the
+		/// first required one that does not start at its place carries a condition value: two
+		/// grammars of one type and one ST03 are told apart by a later header segment (BHT02 of
+		/// 278-A1 and 278-A3). The cursor is kept.
+		/// </summary>
+		private static bool IsHeaderMet(Parser.Context context, EDIMessage message)
+		{
+			Scanner scanner = context.Scanner;
+			Scanner.State start = scanner.CurrentState;
+			Parser.Context messageContext = new Parser.Context(context, message.Particle);
+			bool met = true;
+			foreach (Particle particle in message.Particle.Item.ChildParticles)
+			{
+				if (particle == null || particle.MaxOccurs <= 0)
+					continue;
+				if (!(particle.Item is Segment))
+					break;
+				int count = 0;
+				while (count < particle.MaxOccurs && StartsHere(particle.Item, messageContext))
+				{
+					scanner.ForwardToSegmentTerminator();
+					scanner.RawConsumeChar();
+					count++;
+				}
+				if (count == 0 && particle.MinOccurs > 0)
+				{
+					met = particle.Item.ConditionValue.Length == 0;
+					break;
+				}
+			}
+			scanner.CurrentState = start;
+			return met;
 		}
 
 		/// <summary>
