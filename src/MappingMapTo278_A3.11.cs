@@ -8,7 +8,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Web;
 using System.Xml;
-using xpath = Dalnezo.Xml.XPath;
 
 namespace Mapping {
 public partial class MappingMapTo278_A3 : TraceProvider {
@@ -80,11 +79,11 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 							// for each on every pass, even when the source composite lacks them.
 							// Only the first HI segment and the first C022_10 inside it are read,
 							// and later ones are ignored.
-							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), 			// F1270
+							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), 			// F1270
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1270", Core.First(Core.FilterElements("C022_10", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 			// F1271
+							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 			// F1271
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1271", Core.First(Core.FilterElements("C022_10", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 3:
 							state = 6;
@@ -96,7 +95,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 6;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1250", Core.First(Core.FilterElements("C022_10", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 6:
 							state = 0;
@@ -107,7 +106,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1251", Core.First(Core.FilterElements("C022_10", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 					}
 				} while (state != 0);
@@ -167,11 +166,11 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), 			// F1270
+							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), 			// F1270
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1270", Core.First(Core.FilterElements("C022_11", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 			// F1271
+							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 			// F1271
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1271", Core.First(Core.FilterElements("C022_11", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 3:
 							state = 6;
@@ -180,7 +179,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 6;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1250", Core.First(Core.FilterElements("C022_11", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 6:
 							state = 0;
@@ -189,7 +188,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1251", Core.First(Core.FilterElements("C022_11", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 					}
 				} while (state != 0);
@@ -247,11 +246,11 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), 			// F1270
+							current = Core.CreateElement(Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), 			// F1270
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1270", Core.First(Core.FilterElements("C022_12", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), 			// F1271
+							current = Core.CreateElement(Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), 			// F1271
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1271", Core.First(Core.FilterElements("C022_12", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 3:
 							state = 6;
@@ -260,7 +259,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 6;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1250", Core.First(Core.FilterElements("C022_12", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 						case 6:
 							state = 0;
@@ -269,7 +268,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1251", Core.First(Core.FilterElements("C022_12", Core.First(Core.FilterElements("HI", closure.var1_current))))))))); pos++; return true; 
 					}
 				} while (state != 0);
@@ -334,7 +333,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 4;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F673", Core.First(Core.FilterElements("HSD", closure.var1_current))))))); pos++; return true; 
 						case 4:
 							state = 7;
@@ -347,7 +346,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 							// output holds the decimal's text, not the source text. For example,
 							// 007 parses to the decimal 7, and 7 is what gets written. F1167 and
 							// F616 below get the same treatment, as does F380 in CR1.
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F380", Core.First(Core.FilterElements("HSD", closure.var1_current))))))))); pos++; return true; 
 						case 7:
 							state = 10;
@@ -356,7 +355,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 10;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355", Core.First(Core.FilterElements("HSD", closure.var1_current))))))); pos++; return true; 
 						case 10:
 							state = 13;
@@ -365,7 +364,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 13;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1167", Core.First(Core.FilterElements("HSD", closure.var1_current))))))))); pos++; return true; 
 						case 13:
 							state = 16;
@@ -374,7 +373,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 16;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F615", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F615", Core.First(Core.FilterElements("HSD", closure.var1_current))))))); pos++; return true; 
 						case 16:
 							state = 19;
@@ -383,7 +382,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 19;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F616", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F616", Core.First(Core.FilterElements("HSD", closure.var1_current))))))))); pos++; return true; 
 						case 19:
 							state = 22;
@@ -392,7 +391,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 22;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F678", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F678", Core.First(Core.FilterElements("HSD", closure.var1_current))))))); pos++; return true; 
 						case 22:
 							state = 0;
@@ -403,7 +402,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								// directly.
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F679", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F679", Core.First(Core.FilterElements("HSD", closure.var1_current))))))); pos++; return true; 
 					}
 				} while (state != 0);
@@ -466,7 +465,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 4;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1315", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1315", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1315", Core.First(Core.FilterElements("CL1", closure.var1_current))))))); pos++; return true; 
 						case 4:
 							state = 7;
@@ -475,7 +474,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 7;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1314", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1314", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1314", Core.First(Core.FilterElements("CL1", closure.var1_current))))))); pos++; return true; 
 						case 7:
 							state = 0;
@@ -486,7 +485,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								// directly.
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F1352", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F1352", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1352", Core.First(Core.FilterElements("CL1", closure.var1_current))))))); pos++; return true; 
 					}
 				} while (state != 0);
@@ -546,7 +545,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 							state = 2;
 							// There is no existence check, so an F1316 element is produced on
 							// every pass even when the CR1 segment lacks it.
-							current = Core.CreateElement(Core.CreateQName("F1316", "http://www.kofax.com/2014/edixml"), 			// F1316
+							current = Core.CreateElement(Core.CreateQName("F1316", "http://www.galtarix.com/2014/edixml"), 			// F1316
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F1316", Core.First(Core.FilterElements("CR1", closure.var1_current))))))); pos++; return true; 
 						case 2:
 							state = 5;
@@ -555,7 +554,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 								state = 5;
 								continue;
 							}
-							current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.NodeToString(Core.First(Core.FilterElements("F355", Core.First(Core.FilterElements("CR1", closure.var1_current))))))); pos++; return true; 
 						case 5:
 							state = 0;
@@ -566,7 +565,7 @@ public partial class MappingMapTo278_A3 : TraceProvider {
 							}
 							// This uses the same decimal round trip as HSD F380, so the written
 							// text comes from the parsed value.
-							current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), 
+							current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), 
 							Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString(Core.First(Core.FilterElements("F380", Core.First(Core.FilterElements("CR1", closure.var1_current))))))))); pos++; return true; 
 					}
 				} while (state != 0);

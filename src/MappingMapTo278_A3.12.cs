@@ -42,7 +42,7 @@ namespace Mapping
 								// text. A value the parser rejects fails here rather than being
 								// copied through.
 								this.current = Core.CreateElement(Core.CreateQName("F609", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F609", 
 												((IMFNode) (Core.First(Core.FilterElements("CR2", 
 													closure.var1_current))))))))))))))));
@@ -54,7 +54,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR2", 
 											closure.var1_current))))))))) { state = 7; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F380", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F380", 
 												((IMFNode) (Core.First(Core.FilterElements("CR2", 
 													closure.var1_current))))))))))))))));
@@ -68,7 +68,7 @@ namespace Mapping
 								// F1367_1 and F1367_2 are copied as text with no numeric
 								// normalisation.
 								this.current = Core.CreateElement(Core.CreateQName("F1367_1", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1367_1", 
 												((IMFNode) (Core.First(Core.FilterElements("CR2", 
 													closure.var1_current))))))))))));
@@ -80,7 +80,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR2", 
 											closure.var1_current))))))))) { state = 0; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1367_2", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1367_2", 
 												((IMFNode) (Core.First(Core.FilterElements("CR2", 
 													closure.var1_current))))))))))));
@@ -176,7 +176,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 4; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1348_1", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1348_1", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))));
@@ -188,7 +188,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 7; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1348_2", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1348_2", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))));
@@ -201,7 +201,7 @@ namespace Mapping
 								// so a CR5 without that field still yields an element, built from
 								// whatever the parse makes of the missing text.
 								this.current = Core.CreateElement(Core.CreateQName("F380_1", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F380_1", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))))))));
@@ -213,7 +213,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 11; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F380_2", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F380_2", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))))))));
@@ -225,7 +225,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 14; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F380_3", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F380_3", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))))))));
@@ -237,7 +237,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 17; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F352", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F352", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))));
@@ -249,7 +249,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 20; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F380_4", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.DecimalToString((CoreTypes.ParseDecimal((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F380_4", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))))))));
@@ -260,7 +260,7 @@ namespace Mapping
 								// F1382 is mandatory here: it is emitted without an Exists check,
 								// unlike the optional fields before and after it.
 								this.current = Core.CreateElement(Core.CreateQName("F1382", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1382", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))));
@@ -272,7 +272,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR5", 
 											closure.var1_current))))))))) { state = 0; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1348_3", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1348_3", 
 												((IMFNode) (Core.First(Core.FilterElements("CR5", 
 													closure.var1_current))))))))))));
@@ -363,7 +363,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								this.current = Core.CreateElement(Core.CreateQName("F923", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F923", 
 												((IMFNode) (Core.First(Core.FilterElements("CR6", 
 													closure.var1_current))))))))))));
@@ -386,7 +386,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR6", 
 											closure.var1_current))))))))) { state = 6; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1250", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1250", 
 												((IMFNode) (Core.First(Core.FilterElements("CR6", 
 													closure.var1_current))))))))))));
@@ -398,7 +398,7 @@ namespace Mapping
 										((IMFNode) (Core.First(Core.FilterElements("CR6", 
 											closure.var1_current))))))))) { state = 9; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F1251", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1251", 
 												((IMFNode) (Core.First(Core.FilterElements("CR6", 
 													closure.var1_current))))))))))));
@@ -407,7 +407,7 @@ namespace Mapping
 							case 9:
 								state = 10;
 								this.current = Core.CreateElement(Core.CreateQName("F1073", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1073", 
 												((IMFNode) (Core.First(Core.FilterElements("CR6", 
 													closure.var1_current))))))))))));
@@ -416,7 +416,7 @@ namespace Mapping
 							case 10:
 								state = 0;
 								this.current = Core.CreateElement(Core.CreateQName("F1322", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F1322", 
 												((IMFNode) (Core.First(Core.FilterElements("CR6", 
 													closure.var1_current))))))))))));
@@ -508,7 +508,7 @@ namespace Mapping
 								// F755 and F756 are required; F66, F67 and F352 follow in that
 								// order, each only when present.
 								this.current = Core.CreateElement(Core.CreateQName("F755", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F755", 
 												closure.var1_current))))))));
 								this.pos++;
@@ -516,7 +516,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								this.current = Core.CreateElement(Core.CreateQName("F756", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F756", 
 												closure.var1_current))))))));
 								this.pos++;
@@ -544,7 +544,7 @@ namespace Mapping
 								if (!Core.Exists(((Core.FilterElements("F352", 
 										closure.var1_current))))) { state = 0; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("F352", 
-									"http://www.kofax.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
+									"http://www.galtarix.com/2014/edixml"), Core.Box((CoreTypes.NodeToString(((IMFNode) 
 										(Core.First(Core.FilterElements("F352", 
 												closure.var1_current))))))));
 								this.pos++;
@@ -671,7 +671,7 @@ namespace Mapping
 								}
 								// child element belongs to repeating sequence
 								this.current = Core.CreateElement(Core.CreateQName("REF", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq74_join(((IMFNode) (this.var7_filter_elements_nodename.Current)), closure.var8_create_qname))));
 								this.pos++;
 								return true;
@@ -688,7 +688,7 @@ namespace Mapping
 								// has one. Each wraps its own nested sequence over the whole
 								// segment node.
 								this.current = Core.CreateElement(Core.CreateQName("N3", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq75_map(closure.var3_current))));
 								this.pos++;
 								return true;
@@ -697,7 +697,7 @@ namespace Mapping
 								if (!Core.Exists(((Core.FilterElements("N4", 
 										closure.var3_current))))) { state = 11; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("N4", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq76_join(closure.var3_current))));
 								this.pos++;
 								return true;
@@ -706,7 +706,7 @@ namespace Mapping
 								if (!Core.Exists(((Core.FilterElements("PER", 
 										closure.var3_current))))) { state = 14; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("PER", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq77_join(closure.var3_current))));
 								this.pos++;
 								return true;
@@ -726,7 +726,7 @@ namespace Mapping
 								}
 								// child element belongs to repeating sequence
 								this.current = Core.CreateElement(Core.CreateQName("AAA", 
-										"http://www.kofax.com/2014/edixml"), 
+										"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq78_seq_(((IMFNode) (this.var9_filter_elements_nodename.Current))))));
 								this.pos++;
 								return true;
@@ -739,7 +739,7 @@ namespace Mapping
 								if (!Core.Exists(((Core.FilterElements("PRV", 
 										closure.var3_current))))) { state = 0; continue; }
 								this.current = Core.CreateElement(Core.CreateQName("PRV", 
-									"http://www.kofax.com/2014/edixml"), 
+									"http://www.galtarix.com/2014/edixml"), 
 									((IEnumerable) (new MappingMapTo278_A3.seq79_seq_(closure.var3_current, closure.var8_create_qname))));
 								this.pos++;
 								return true;

@@ -3,7 +3,6 @@ namespace Mapping {
 	using System.Collections;
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.XmlSchema;
 	using Dalnezo.Mapforce;
 	using DalnezoXML = Dalnezo.Xml;
 	
@@ -979,8 +978,769 @@ namespace Mapping {
 				object current;
 				int pos;
 				seq91_seq_ closure;
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var1_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F628", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", closure.var2_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F734", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", closure.var2_current)))))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 4;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F735", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", closure.var2_current)))))));
+								pos++;
+								return true;
+
+							case 4:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var4_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F736", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HL", closure.var2_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
 			}
 
+		}
+		private class seq92_join : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq92_join(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq92_join.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq92_join closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq92_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F481", closure.var1_current)))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_current)))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 4;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F509", closure.var1_current)))));
+								pos++;
+								return true;
+
+							case 4:
+								state = 0;
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F127_2", closure.var1_current)))
+								{
+									state = 0;
+									return false;
+								}
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_2", closure.var1_current)))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq93_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq93_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq93_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq93_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq93_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", closure.var1_current)))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F901", closure.var1_current)))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F889", closure.var1_current)))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq94_join : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq94_join(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq94_join.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq94_join closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq94_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1525", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1525", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 5;
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1322", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))
+								{
+									state = 5;
+									goto case 5;
+								}
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1322", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 5:
+								state = 8;
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1365", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))
+								{
+									state = 8;
+									goto case 8;
+								}
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1365", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1365", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 8:
+								state = 0;
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("C023", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))
+								{
+									state = 0;
+									return false;
+								}
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C023", "http://www.galtarix.com/2014/edixml"), new MappingMapTo278_A3.seq95_seq_(closure.var1_current));
+								pos++;
+								return true;
+
+							case 3:
+							case 4:
+								break;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq95_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq95_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq95_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq95_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq95_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1331", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1331", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C023", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1332", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1332", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C023", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("UM", closure.var1_current)))))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq96_join : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			private Dalnezo.Types.QName var2_create_qname;
+			public seq96_join(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var2_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq96_join.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq96_join closure;
+				private System.Collections.IEnumerator var3_filter_elements_nodename;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq96_join closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F306", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F306", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 5;
+								if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F127", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current)))))
+								{
+									state = 5;
+								}
+								else
+								{
+									current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current)))))));
+									pos++;
+									return true;
+								}
+								break;
+
+							case 5:
+								break;
+
+							case 6:
+								goto label0;
+							case 7:
+								goto label1;
+							default:
+								continue;
+						}
+						state = 6;
+						var3_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("F1271", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current))).GetEnumerator();
+label0:
+						state = 6;
+						if (!var3_filter_elements_nodename.MoveNext())
+						{
+							state = 7;
+						}
+						else
+						{
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(var3_filter_elements_nodename.Current)));
+							pos++;
+							return true;
+						}
+label1:
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var3_filter_elements_nodename);
+						var3_filter_elements_nodename = null;
+						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current)))))
+						{
+							state = 0;
+							return false;
+						}
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("HCR", closure.var1_current)))))));
+						pos++;
+						return true;
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var3_filter_elements_nodename);
+					var3_filter_elements_nodename = null;
+				}
+			}
+		}
+		private class seq97_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			private Dalnezo.Types.QName var2_create_qname;
+			public seq97_seq_(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var2_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq97_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq97_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq97_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("REF_1", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("REF_1", closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq98_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			private Dalnezo.Types.QName var2_create_qname;
+			public seq98_seq_(Dalnezo.Mapforce.IMFNode var1_current, Dalnezo.Types.QName var2_create_qname)
+			{
+				this.var1_current = var1_current;
+				this.var2_create_qname = var2_create_qname;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq98_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq98_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq98_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("REF_2", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(closure.var2_create_qname, Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("REF_2", closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq99_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq99_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq99_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq99_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq99_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_1", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_1", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_1", closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq100_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq100_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq100_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq100_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq100_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_2", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_2", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_2", closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
+		}
+		private class seq101_seq_ : System.Collections.IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+			public seq101_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new MappingMapTo278_A3.seq101_seq_.Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.IDisposable
+			{
+				private object current;
+				private int pos;
+				MappingMapTo278_A3.seq101_seq_ closure;
+				private int state = 1;
+				public Enumerator(MappingMapTo278_A3.seq101_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				public int Position
+				{
+					get { return pos; }
+				}
+				public object Current
+				{
+					get { return current; }
+				}
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+								state = 2;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_3", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 2:
+								state = 3;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1250", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_3", closure.var1_current)))))));
+								pos++;
+								return true;
+
+							case 3:
+								state = 0;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1251", Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("DTP_3", closure.var1_current)))))));
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				public void Dispose()
+				{
+				}
+			}
 		}
 	}
 }

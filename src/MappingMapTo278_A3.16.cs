@@ -10,6 +10,13 @@ namespace Mapping
 	{
 		private partial class seq102_seq_ : System.Collections.IEnumerable
 		{
+			private Dalnezo.Mapforce.IMFNode var1_current;
+
+			public seq102_seq_(Dalnezo.Mapforce.IMFNode var1_current)
+			{
+				this.var1_current = var1_current;
+			}
+
 			/// <summary>
 			/// Each call returns a fresh enumerator starting at state 1. Two consumers walking the
 			/// same sequence do not share a position.

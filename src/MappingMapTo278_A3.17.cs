@@ -29,7 +29,7 @@ namespace Mapping
 								// first SV2 and its first C003 are read; later repeats are
 								// ignored.
 								current = Core.CreateElement(Core.CreateQName(
-									"F235", "http://www.kofax.com/2014/edixml"
+									"F235", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F235",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -43,7 +43,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Core.CreateElement(Core.CreateQName(
-									"F234_1", "http://www.kofax.com/2014/edixml"
+									"F234_1", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F234_1",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -72,7 +72,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_1", "http://www.kofax.com/2014/edixml"
+									"F1339_1", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_1",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -96,7 +96,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_2", "http://www.kofax.com/2014/edixml"
+									"F1339_2", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_2",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -120,7 +120,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_3", "http://www.kofax.com/2014/edixml"
+									"F1339_3", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_3",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -144,7 +144,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_4", "http://www.kofax.com/2014/edixml"
+									"F1339_4", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_4",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -168,7 +168,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F352", "http://www.kofax.com/2014/edixml"
+									"F352", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F352",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -196,7 +196,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F234_2", "http://www.kofax.com/2014/edixml"
+									"F234_2", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F234_2",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -279,7 +279,7 @@ namespace Mapping
 								// read from var1_current only when the created element's children
 								// are enumerated.
 								current = Core.CreateElement(Core.CreateQName(
-									"C003", "http://www.kofax.com/2014/edixml"
+									"C003", "http://www.galtarix.com/2014/edixml"
 								), new seq110_join(closure.var1_current));
 								pos++;
 								return true;
@@ -297,7 +297,7 @@ namespace Mapping
 								// is the normalized decimal form, not a verbatim copy of the
 								// source text.
 								current = Core.CreateElement(Core.CreateQName(
-									"F782", "http://www.kofax.com/2014/edixml"
+									"F782", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(
 									CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 										"F782",
@@ -322,7 +322,7 @@ namespace Mapping
 								// C006 is written only when the source SV3 has one. Its F1361
 								// children are produced by seq111_map.
 								current = Core.CreateElement(Core.CreateQName(
-									"C006", "http://www.kofax.com/2014/edixml"
+									"C006", "http://www.galtarix.com/2014/edixml"
 								), new seq111_map(closure.var1_current));
 								pos++;
 								return true;
@@ -339,7 +339,7 @@ namespace Mapping
 								// F1358 is copied as text with no numeric conversion, unlike F782
 								// and F380.
 								current = Core.CreateElement(Core.CreateQName(
-									"F1358", "http://www.kofax.com/2014/edixml"
+									"F1358", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1358",
 									(IMFNode) Core.First(Core.FilterElements("SV3", closure.var1_current))
@@ -353,7 +353,7 @@ namespace Mapping
 								state = 0;
 								// F380 is normalized through decimal parsing like F782.
 								current = Core.CreateElement(Core.CreateQName(
-									"F380", "http://www.kofax.com/2014/edixml"
+									"F380", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(
 									CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 										"F380",
@@ -420,7 +420,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(Core.CreateQName(
-									"F235", "http://www.kofax.com/2014/edixml"
+									"F235", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F235",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -437,7 +437,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Core.CreateElement(Core.CreateQName(
-									"F234_1", "http://www.kofax.com/2014/edixml"
+									"F234_1", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F234_1",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -467,7 +467,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_1", "http://www.kofax.com/2014/edixml"
+									"F1339_1", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_1",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -497,7 +497,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_2", "http://www.kofax.com/2014/edixml"
+									"F1339_2", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_2",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -527,7 +527,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_3", "http://www.kofax.com/2014/edixml"
+									"F1339_3", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_3",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -557,7 +557,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1339_4", "http://www.kofax.com/2014/edixml"
+									"F1339_4", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F1339_4",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -587,7 +587,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F352", "http://www.kofax.com/2014/edixml"
+									"F352", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F352",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -617,7 +617,7 @@ namespace Mapping
 									return false;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F234_2", "http://www.kofax.com/2014/edixml"
+									"F234_2", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements(
 									"F234_2",
 									(IMFNode) Core.First(Core.FilterElements(
@@ -709,7 +709,7 @@ namespace Mapping
 									break;
 								}
 								current = Core.CreateElement(Core.CreateQName(
-									"F1361", "http://www.kofax.com/2014/edixml"
+									"F1361", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
@@ -785,7 +785,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(Core.CreateQName(
-									"F1270", "http://www.kofax.com/2014/edixml"
+									"F1270", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1270", closure.var1_current)))));
 								pos++;
 								return true;
@@ -793,7 +793,7 @@ namespace Mapping
 							case 2:
 								state = 3;
 								current = Core.CreateElement(Core.CreateQName(
-									"F1271", "http://www.kofax.com/2014/edixml"
+									"F1271", "http://www.galtarix.com/2014/edixml"
 								), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1271", closure.var1_current)))));
 								pos++;
 								return true;
@@ -809,7 +809,7 @@ namespace Mapping
 								// The C005 content is produced lazily by seq113_join from the same
 								// var1_current.
 								current = Core.CreateElement(Core.CreateQName(
-									"C005", "http://www.kofax.com/2014/edixml"
+									"C005", "http://www.galtarix.com/2014/edixml"
 								), new seq113_join(closure.var1_current));
 								pos++;
 								return true;

@@ -8,7 +8,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.IO;
-using Dalnezo.Util;
 using Dalnezo;
 
 namespace Mapping
@@ -38,7 +37,7 @@ namespace Mapping
 								state = 2;
 								// Only the first C005 under the current node is read, here and in
 								// every later case. Any further C005 occurrences are ignored.
-								current = Core.CreateElement(Core.CreateQName("F1369_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_1", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1369_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_1", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 2:
@@ -52,7 +51,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1369_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_2", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1369_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_2", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 5:
@@ -62,7 +61,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1369_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_3", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1369_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_3", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 8:
@@ -72,7 +71,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1369_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_4", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1369_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_4", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 11:
@@ -82,7 +81,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1369_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_5", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1369_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1369_5", (IMFNode)Core.First(Core.FilterElements("C005", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -180,7 +179,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Core.CreateElement(Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
@@ -194,7 +193,7 @@ namespace Mapping
 								// being copied. The output therefore carries the normalized
 								// number, not the source spelling. F1167 and F616 are handled the
 								// same way, and the other HSD fields are copied as text.
-								current = Core.CreateElement(Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 7:
@@ -204,7 +203,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
@@ -214,7 +213,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1167", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F1167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1167", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 13:
@@ -224,7 +223,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("F615", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F615", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F615", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F615", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 16:
@@ -234,7 +233,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Core.CreateElement(Core.CreateQName("F616", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F616", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
+								current = Core.CreateElement(Core.CreateQName("F616", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F616", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 19:
@@ -244,7 +243,7 @@ namespace Mapping
 									state = 22;
 									goto case 22;
 								}
-								current = Core.CreateElement(Core.CreateQName("F678", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F678", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F678", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F678", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 22:
@@ -254,7 +253,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F679", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F679", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F679", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F679", (IMFNode)Core.First(Core.FilterElements("HSD", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -336,12 +335,12 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F755", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F755", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F756", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F756", closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
@@ -373,7 +372,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -485,7 +484,7 @@ namespace Mapping
 								}
 								// One REF element is written per source REF, each built from that
 								// occurrence rather than from the first.
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq118_join((IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq118_join((IMFNode)var7_filter_elements_nodename.Current, closure.var8_create_qname));
 								pos++;
 								return true;
 							case 4:
@@ -502,7 +501,7 @@ namespace Mapping
 								// N3, N4 and PER are each written once when at least one such
 								// segment exists. Their content is built from the parent node, not
 								// from a particular occurrence.
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq119_map(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq119_map(closure.var3_current));
 								pos++;
 								return true;
 							case 8:
@@ -512,7 +511,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq120_join(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq120_join(closure.var3_current));
 								pos++;
 								return true;
 							case 11:
@@ -522,7 +521,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq121_join(closure.var3_current));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq121_join(closure.var3_current));
 								pos++;
 								return true;
 							case 14:
@@ -538,7 +537,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Core.CreateElement(Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq122_seq_((IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq122_seq_((IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 16:
@@ -552,7 +551,7 @@ namespace Mapping
 								}
 								// PRV is the last element. When it is absent, the sequence ends
 								// here with false.
-								current = Core.CreateElement(Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), new seq123_seq_(closure.var3_current, closure.var8_create_qname));
+								current = Core.CreateElement(Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), new seq123_seq_(closure.var3_current, closure.var8_create_qname));
 								pos++;
 								return true;
 						}
@@ -663,7 +662,7 @@ namespace Mapping
 									state = 6;
 									goto case 6;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1035", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 								pos++;
 								return true;
 							case 6:
@@ -673,7 +672,7 @@ namespace Mapping
 									state = 9;
 									goto case 9;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1036", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 								pos++;
 								return true;
 							case 9:
@@ -683,7 +682,7 @@ namespace Mapping
 									state = 12;
 									goto case 12;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1037", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 								pos++;
 								return true;
 							case 12:
@@ -693,7 +692,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1038", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1038", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 								pos++;
 								return true;
 							case 15:
@@ -703,7 +702,7 @@ namespace Mapping
 									state = 18;
 									goto case 18;
 								}
-								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1039", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 								pos++;
 								return true;
 							case 18:

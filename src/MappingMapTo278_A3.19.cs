@@ -4,8 +4,6 @@ namespace Mapping {
   using System.Collections;
   using System.Collections.Generic;
   using Dalnezo.Xml;
-  using Dalnezo.Xml.XPath;
-  using Dalnezo.Xml.Xsl;
   using Dalnezo.Types;
   
   public partial class MappingMapTo278_A3 : Dalnezo.TraceProvider {

@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema.Xsd;
 using Dalnezo.Mapforce;
 using System.Xml.Schema;
 using System.Collections;

@@ -7,16 +7,9 @@ using Dalnezo.Types;
 using Dalnezo;
 using A = Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.RaptorXML.Xml.Xslt;
 using Dalnezo.Mapforce;
-using E = Dalnezo.Mapforce.Error;
-using G = Dalnezo.Mapforce.ForcedGlobal;
-using M = Dalnezo.Mapforce.Messaging;
-using P = Dalnezo.Mapforce.Permute;
 using F = Dalnezo.Functions.Core;
 using C = Dalnezo.CoreTypes;
-using L = Dalnezo.Lexical;
 
 namespace Mapping
 {

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 
 namespace Mapping
 {

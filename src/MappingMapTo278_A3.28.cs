@@ -3,6 +3,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -36,7 +37,7 @@ namespace Mapping
 								// holds the number rather than the source spelling. For example,
 								// source text 007 is parsed to the number 7 before being written
 								// out.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F609", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F609", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F609", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F609", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))))));
 								// pos counts only the elements actually yielded, so Position stays
 								// below the number of cases when optional fields are skipped.
 								pos++;
@@ -48,7 +49,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 7:
@@ -60,7 +61,7 @@ namespace Mapping
 								}
 								// Code values are copied as text without numeric conversion, so
 								// leading zeros and letters pass through unchanged.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1367_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1367_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1367_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1367_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
@@ -70,7 +71,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1367_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1367_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1367_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1367_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR2", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -135,7 +136,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 4:
@@ -145,7 +146,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
 								pos++;
 								return true;
 							// There is no existence check here, so an F380_1 element is always
@@ -154,7 +155,7 @@ namespace Mapping
 								state = 8;
 								// The value goes through the same decimal round trip as the other
 								// F380 amounts.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_1", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_1", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_1", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 8:
@@ -164,7 +165,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_2", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_2", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_2", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 11:
@@ -174,7 +175,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_3", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_3", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
 								pos++;
 								return true;
 							case 14:
@@ -184,7 +185,7 @@ namespace Mapping
 									state = 17;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F352", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F352", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 17:
@@ -194,14 +195,14 @@ namespace Mapping
 									state = 20;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_4", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_4", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F380_4", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F380_4", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))))));
 								pos++;
 								return true;
 							// F1382 has no existence check either, so it is always yielded once
 							// the optional fields before it are done.
 							case 20:
 								state = 21;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1382", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1382", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1382", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1382", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 21:
@@ -211,7 +212,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_3", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1348_3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1348_3", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR5", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -263,7 +264,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F923", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F923", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F923", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F923", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
 								pos++;
 								return true;
 							// The element name comes from the caller's QName, not from a local
@@ -281,7 +282,7 @@ namespace Mapping
 									state = 6;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1250", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 6:
@@ -291,19 +292,19 @@ namespace Mapping
 									state = 9;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1251", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
 								pos++;
 								return true;
 							// From this state on, F1073 and F1322 are yielded with no existence
 							// check, so every CR6 produces both.
 							case 9:
 								state = 10;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1073", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1073", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
 								pos++;
 								return true;
 							case 10:
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1322", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1322", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1322", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F1322", (IMFNode) Functions.Core.First(Functions.Core.FilterElements("CR6", closure.var1_current)))))));
 								pos++;
 								return true;
 						}
@@ -359,12 +360,12 @@ namespace Mapping
 							// F352 after them are optional.
 							case 1:
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F755", (IMFNode) closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F755", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F755", (IMFNode) closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F756", (IMFNode) closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F756", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F756", (IMFNode) closure.var1_current)))));
 								pos++;
 								return true;
 							case 3:
@@ -396,7 +397,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F352", (IMFNode) closure.var1_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Functions.Core.First(Functions.Core.FilterElements("F352", (IMFNode) closure.var1_current)))));
 								pos++;
 								return true;
 						}
@@ -487,7 +488,7 @@ namespace Mapping
 								}
 								// The REF sequence receives the caller's QName var44_create_qname.
 								// PRV receives the same QName further on.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq180_join((IMFNode) var33_filter_elements_nodename.Current, closure.var44_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq180_join((IMFNode) var33_filter_elements_nodename.Current, closure.var44_create_qname));
 								pos++;
 								return true;
 							// The REF enumerator is disposed and set to null before moving on, so
@@ -504,7 +505,7 @@ namespace Mapping
 								// N3 is yielded at most once, because only the node's existence is
 								// tested. seq181_map then picks the fields from the current node
 								// itself.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq181_map(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq181_map(closure.var3_current));
 								pos++;
 								return true;
 							case 8:
@@ -514,7 +515,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq182_join(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq182_join(closure.var3_current));
 								pos++;
 								return true;
 							case 11:
@@ -524,7 +525,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq183_join(closure.var3_current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq183_join(closure.var3_current));
 								pos++;
 								return true;
 							// Same pattern as REF: open the enumerator, loop in state 15 yielding
@@ -540,7 +541,7 @@ namespace Mapping
 									state = 16;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq184_seq_((IMFNode) var38_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq184_seq_((IMFNode) var38_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							// PRV is the last element in the group, so state 0 is set before its
@@ -554,7 +555,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable) new seq185_seq_(closure.var3_current, closure.var44_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable) new seq185_seq_(closure.var3_current, closure.var44_create_qname));
 								pos++;
 								return true;
 						}

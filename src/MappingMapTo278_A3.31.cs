@@ -5,8 +5,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Xml.UserDefinedFunctions;
-using Dalnezo.CollectionExtensions;
 
 using Dalnezo.Functions;
 
@@ -32,12 +30,12 @@ namespace Mapping
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("N3","http://www.kofax.com/2014/edixml"), new seq193_map(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("N3","http://www.galtarix.com/2014/edixml"), new seq193_map(closure.var3_current));
 							pos++;
 							return true;
 						case 3:
 							state = 4;
-							current = Core.CreateElement(Core.CreateQName("N4","http://www.kofax.com/2014/edixml"), new seq194_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("N4","http://www.galtarix.com/2014/edixml"), new seq194_join(closure.var3_current));
 							pos++;
 							return true;
 						case 4:
@@ -58,7 +56,7 @@ namespace Mapping
 								// call, so the caller sees false without an extra round trip.
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("AAA","http://www.kofax.com/2014/edixml"), new seq195_seq_((IMFNode)var5_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("AAA","http://www.galtarix.com/2014/edixml"), new seq195_seq_((IMFNode)var5_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 6:
@@ -143,7 +141,7 @@ namespace Mapping
 							// State 0 is set before the last yield so the next MoveNext falls
 							// through the switch and returns false.
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F1035","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F1035","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1035", (IMFNode)Core.First(Core.FilterElements("NM1", closure.var2_current)))))));
 							pos++;
 							return true;
 					}
@@ -207,7 +205,7 @@ namespace Mapping
 								state = 3;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("F166","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F166","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:
@@ -273,7 +271,7 @@ namespace Mapping
 								state = 4;
 								goto case 4;
 							}
-							current = Core.CreateElement(Core.CreateQName("F19","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F19","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 4:
@@ -283,7 +281,7 @@ namespace Mapping
 								state = 7;
 								goto case 7;
 							}
-							current = Core.CreateElement(Core.CreateQName("F156","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F156","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
 						case 7:
@@ -295,7 +293,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("F116","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
+							current = Core.CreateElement(Core.CreateQName("F116","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(Core.FilterElements("N4", closure.var1_current)))))));
 							pos++;
 							return true;
 					}
@@ -349,17 +347,17 @@ namespace Mapping
 					{
 						case 1:
 							state = 2;
-							current = Core.CreateElement(Core.CreateQName("F1073","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F1073","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F901","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F901", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F901","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F901", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
 							state = 0;
-							current = Core.CreateElement(Core.CreateQName("F889","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F889", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F889","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F889", closure.var1_current)))));
 							pos++;
 							return true;
 					}
@@ -461,7 +459,7 @@ namespace Mapping
 								state = 4;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("TRN","http://www.kofax.com/2014/edixml"), new seq198_join((IMFNode)var6_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("TRN","http://www.galtarix.com/2014/edixml"), new seq198_join((IMFNode)var6_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 4:
@@ -479,7 +477,7 @@ namespace Mapping
 								state = 7;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("AAA","http://www.kofax.com/2014/edixml"), new seq199_seq_((IMFNode)var7_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("AAA","http://www.galtarix.com/2014/edixml"), new seq199_seq_((IMFNode)var7_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -492,7 +490,7 @@ namespace Mapping
 								state = 11;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("UM","http://www.kofax.com/2014/edixml"), new seq200_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("UM","http://www.galtarix.com/2014/edixml"), new seq200_join(closure.var3_current));
 							pos++;
 							return true;
 						case 11:
@@ -502,7 +500,7 @@ namespace Mapping
 								state = 14;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("HCR","http://www.kofax.com/2014/edixml"), new seq202_join(closure.var3_current, closure.var8_create_qname));
+							current = Core.CreateElement(Core.CreateQName("HCR","http://www.galtarix.com/2014/edixml"), new seq202_join(closure.var3_current, closure.var8_create_qname));
 							pos++;
 							return true;
 						case 14:
@@ -512,7 +510,7 @@ namespace Mapping
 								state = 17;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("REF_1","http://www.kofax.com/2014/edixml"), new seq203_seq_(closure.var3_current, closure.var8_create_qname));
+							current = Core.CreateElement(Core.CreateQName("REF_1","http://www.galtarix.com/2014/edixml"), new seq203_seq_(closure.var3_current, closure.var8_create_qname));
 							pos++;
 							return true;
 						case 17:
@@ -522,7 +520,7 @@ namespace Mapping
 								state = 20;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("REF_2","http://www.kofax.com/2014/edixml"), new seq204_seq_(closure.var3_current, closure.var8_create_qname));
+							current = Core.CreateElement(Core.CreateQName("REF_2","http://www.galtarix.com/2014/edixml"), new seq204_seq_(closure.var3_current, closure.var8_create_qname));
 							pos++;
 							return true;
 						case 20:
@@ -532,7 +530,7 @@ namespace Mapping
 								state = 23;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("DTP_1","http://www.kofax.com/2014/edixml"), new seq205_seq_(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("DTP_1","http://www.galtarix.com/2014/edixml"), new seq205_seq_(closure.var3_current));
 							pos++;
 							return true;
 						case 23:
@@ -542,7 +540,7 @@ namespace Mapping
 								state = 26;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("DTP_2","http://www.kofax.com/2014/edixml"), new seq206_seq_(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("DTP_2","http://www.galtarix.com/2014/edixml"), new seq206_seq_(closure.var3_current));
 							pos++;
 							return true;
 						case 26:
@@ -552,7 +550,7 @@ namespace Mapping
 								state = 29;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("DTP_3","http://www.kofax.com/2014/edixml"), new seq207_seq_(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("DTP_3","http://www.galtarix.com/2014/edixml"), new seq207_seq_(closure.var3_current));
 							pos++;
 							return true;
 						case 29:
@@ -562,7 +560,7 @@ namespace Mapping
 								state = 32;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("DTP_4","http://www.kofax.com/2014/edixml"), new seq208_seq_(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("DTP_4","http://www.galtarix.com/2014/edixml"), new seq208_seq_(closure.var3_current));
 							pos++;
 							return true;
 						case 32:
@@ -572,7 +570,7 @@ namespace Mapping
 								state = 35;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("HI","http://www.kofax.com/2014/edixml"), new seq209_map(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("HI","http://www.galtarix.com/2014/edixml"), new seq209_map(closure.var3_current));
 							pos++;
 							return true;
 						case 35:
@@ -582,7 +580,7 @@ namespace Mapping
 								state = 38;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("SV1","http://www.kofax.com/2014/edixml"), new seq211_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("SV1","http://www.galtarix.com/2014/edixml"), new seq211_join(closure.var3_current));
 							pos++;
 							return true;
 						case 38:
@@ -592,7 +590,7 @@ namespace Mapping
 								state = 41;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("SV2","http://www.kofax.com/2014/edixml"), new seq213_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("SV2","http://www.galtarix.com/2014/edixml"), new seq213_join(closure.var3_current));
 							pos++;
 							return true;
 						case 41:
@@ -602,7 +600,7 @@ namespace Mapping
 								state = 44;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("SV3","http://www.kofax.com/2014/edixml"), new seq215_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("SV3","http://www.galtarix.com/2014/edixml"), new seq215_join(closure.var3_current));
 							pos++;
 							return true;
 						case 44:
@@ -616,7 +614,7 @@ namespace Mapping
 								state = 46;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("TOO","http://www.kofax.com/2014/edixml"), new seq218_join((IMFNode)var9_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("TOO","http://www.galtarix.com/2014/edixml"), new seq218_join((IMFNode)var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 46:
@@ -627,7 +625,7 @@ namespace Mapping
 								state = 50;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("HSD","http://www.kofax.com/2014/edixml"), new seq220_join(closure.var3_current));
+							current = Core.CreateElement(Core.CreateQName("HSD","http://www.galtarix.com/2014/edixml"), new seq220_join(closure.var3_current));
 							pos++;
 							return true;
 						case 50:
@@ -641,7 +639,7 @@ namespace Mapping
 								state = 52;
 								goto strt;
 							}
-							current = Core.CreateElement(Core.CreateQName("PWK","http://www.kofax.com/2014/edixml"), new seq221_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
+							current = Core.CreateElement(Core.CreateQName("PWK","http://www.galtarix.com/2014/edixml"), new seq221_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
 							pos++;
 							return true;
 						case 52:
@@ -654,7 +652,7 @@ namespace Mapping
 							}
 							// MSG is built inline with a single F933 child taken from the first
 							// MSG segment, with no separate sequence class.
-							current = Core.CreateElement(Core.CreateQName("MSG","http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933","http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", (IMFNode)Core.First(Core.FilterElements("MSG", closure.var3_current)))))))));
+							current = Core.CreateElement(Core.CreateQName("MSG","http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933","http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", (IMFNode)Core.First(Core.FilterElements("MSG", closure.var3_current)))))))));
 							pos++;
 							return true;
 						case 56:
@@ -671,7 +669,7 @@ namespace Mapping
 							// Each Loop2010FA occurrence gets its own child builder over that
 							// occurrence. Loop2010FB, below, is given the whole parent node and is
 							// emitted at most once.
-							current = Core.CreateElement(Core.CreateQName("Loop2010FA","http://www.kofax.com/2014/edixml"), new seq222_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
+							current = Core.CreateElement(Core.CreateQName("Loop2010FA","http://www.galtarix.com/2014/edixml"), new seq222_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
 							pos++;
 							return true;
 						case 58:
@@ -684,7 +682,7 @@ namespace Mapping
 								state = 0;
 								return false;
 							}
-							current = Core.CreateElement(Core.CreateQName("Loop2010FB","http://www.kofax.com/2014/edixml"), new seq230_join(closure.var14_create_qname, closure.var15_create_qname, closure.var3_current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname));
+							current = Core.CreateElement(Core.CreateQName("Loop2010FB","http://www.galtarix.com/2014/edixml"), new seq230_join(closure.var14_create_qname, closure.var15_create_qname, closure.var3_current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname));
 							pos++;
 							return true;
 					}

@@ -1,8 +1,6 @@
 using Dalnezo;
-using Dalnezo.Exceptions;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System.Linq;
@@ -33,12 +31,12 @@ public partial class MappingMapTo278_A3
 						case 1: state = 2;
 							// All target elements use the same namespace URI. An element given a
 							// different URI would no longer match the target schema's names.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
 						case 2: state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -50,7 +48,7 @@ public partial class MappingMapTo278_A3
 								state = 6;
 								goto case 6;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -60,7 +58,7 @@ public partial class MappingMapTo278_A3
 								state = 9;
 								goto case 9;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -70,7 +68,7 @@ public partial class MappingMapTo278_A3
 								state = 12;
 								goto case 12;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -80,7 +78,7 @@ public partial class MappingMapTo278_A3
 								state = 15;
 								goto case 15;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -90,7 +88,7 @@ public partial class MappingMapTo278_A3
 								state = 18;
 								goto case 18;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -100,7 +98,7 @@ public partial class MappingMapTo278_A3
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV2", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 					}
@@ -177,7 +175,7 @@ public partial class MappingMapTo278_A3
 							// C003 is always written, without a presence check. Its content is a
 							// lazy seq216_join over the same source node rather than a finished
 							// list.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml"), new seq216_join(closure.var1_current))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml"), new seq216_join(closure.var1_current))); 
 							pos++;
 							return true;
 
@@ -192,7 +190,7 @@ public partial class MappingMapTo278_A3
 							// The amount passes through ParseDecimal and DecimalToString, so the
 							// output holds the decimal's own text form rather than the source
 							// characters.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F782", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -204,7 +202,7 @@ public partial class MappingMapTo278_A3
 							}
 							// C006 is created only when the source has one, so seq217_map never
 							// runs against a missing C006.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C006", "http://www.kofax.com/2014/edixml"), new seq217_map(closure.var1_current))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C006", "http://www.galtarix.com/2014/edixml"), new seq217_map(closure.var1_current))); 
 							pos++;
 							return true;
 
@@ -214,14 +212,14 @@ public partial class MappingMapTo278_A3
 								state = 11;
 								goto case 11;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1358", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1358", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1358", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1358", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))); 
 							pos++;
 							return true;
 
 						case 11: state = 0;
 							// F380 is the last step and is written without a presence check. It
 							// gets the same decimal round trip as F782.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 					}
@@ -292,12 +290,12 @@ public partial class MappingMapTo278_A3
 						case 1: state = 2;
 							// Each step walks SV3, then C003, afresh from var1_current instead of
 							// caching the composite.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F235", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
 						case 2: state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -307,7 +305,7 @@ public partial class MappingMapTo278_A3
 								state = 6;
 								goto case 6;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_1", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -317,7 +315,7 @@ public partial class MappingMapTo278_A3
 								state = 9;
 								goto case 9;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -327,7 +325,7 @@ public partial class MappingMapTo278_A3
 								state = 12;
 								goto case 12;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_3", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -337,7 +335,7 @@ public partial class MappingMapTo278_A3
 								state = 15;
 								goto case 15;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1339_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1339_4", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -347,7 +345,7 @@ public partial class MappingMapTo278_A3
 								state = 18;
 								goto case 18;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 
@@ -359,7 +357,7 @@ public partial class MappingMapTo278_A3
 								state = 0;
 								return false;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F234_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F234_2", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("C003", (IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SV3", closure.var1_current)))))))))); 
 							pos++;
 							return true;
 					}
@@ -441,7 +439,7 @@ public partial class MappingMapTo278_A3
 								state = 3;
 								goto case 3;
 							}
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1361", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1361", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) var2_filter_elements_nodename.Current)))); 
 							pos++;
 							return true;
 
@@ -523,12 +521,12 @@ public partial class MappingMapTo278_A3
 						case 1: state = 2;
 							// F1270 and F1271 are written without a presence check, every time the
 							// enumeration reaches them.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270", closure.var1_current)))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270", closure.var1_current)))))); 
 							pos++;
 							return true;
 
 						case 2: state = 3;
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271", closure.var1_current)))))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(CoreTypes.NodeToString((IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271", closure.var1_current)))))); 
 							pos++;
 							return true;
 
@@ -539,7 +537,7 @@ public partial class MappingMapTo278_A3
 								return false;
 							}
 							// The C005 content is a lazy seq219_join over the same source node.
-							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C005", "http://www.kofax.com/2014/edixml"), new seq219_join(closure.var1_current))); 
+							current = (Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("C005", "http://www.galtarix.com/2014/edixml"), new seq219_join(closure.var1_current))); 
 							pos++;
 							return true;
 					}

@@ -5,14 +5,10 @@ namespace Mapping
 	using System.Collections.Generic;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using dalnezo = global::Dalnezo;
-	using xs = global::Dalnezo.Types.SchemaTypes;
-	using xsi = global::Dalnezo.Types.XmlSchemaInstanceAttributes;
 	using xf = global::Dalnezo.Functions.Core;
 	using fn = global::Dalnezo.Functions;
-	using computed = global::Dalnezo.Mapforce.Computed;
 	using mf = global::Dalnezo.Mapforce;
 	using qt = global::Dalnezo.Types.QName;
-	using xp = global::Dalnezo.Mapforce.XPath;
 
 	public partial class MappingMapTo278_A3 : Dalnezo.TraceProvider
 	{

@@ -45,14 +45,14 @@ namespace Mapping
 								// is parsed as a decimal and written back as text, so the output
 								// carries the decimal form rather than the raw source text. FI16
 								// always comes before FI12.
-								current = (Core.CreateElement(Core.CreateQName(@"FI16", @"http://www.kofax.com/2014/edixml"),Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = (Core.CreateElement(Core.CreateQName(@"FI16", @"http://www.galtarix.com/2014/edixml"),Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"FI16", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 2:
 								state = 0;
 								// This is the second and last item. State 0 makes every later
 								// MoveNext return false.
-								current = (Core.CreateElement(Core.CreateQName(@"FI12", @"http://www.kofax.com/2014/edixml"),Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = (Core.CreateElement(Core.CreateQName(@"FI12", @"http://www.galtarix.com/2014/edixml"),Core.Box((CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements(@"FI12", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						}

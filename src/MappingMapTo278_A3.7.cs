@@ -64,7 +64,7 @@ namespace Mapping
                                         // enumerator for the following TRN. Each input TRN gives
                                         // one output TRN, in input order.
                                         state = 3;
-                                        current = Core.CreateElement(Core.CreateQName("TRN", "http://www.kofax.com/2014/edixml"), new seq35_join((IMFNode)var6_filter_elements_nodename.Current));
+                                        current = Core.CreateElement(Core.CreateQName("TRN", "http://www.galtarix.com/2014/edixml"), new seq35_join((IMFNode)var6_filter_elements_nodename.Current));
 
                                         pos++;
                                         return true;
@@ -93,7 +93,7 @@ namespace Mapping
                                         // As with TRN, each input AAA gives one output AAA, and
                                         // the state stays put until the enumerator is exhausted.
                                         state = 6;
-                                        current = Core.CreateElement(Core.CreateQName("AAA", "http://www.kofax.com/2014/edixml"), new seq36_seq_((IMFNode)var7_filter_elements_nodename.Current));
+                                        current = Core.CreateElement(Core.CreateQName("AAA", "http://www.galtarix.com/2014/edixml"), new seq36_seq_((IMFNode)var7_filter_elements_nodename.Current));
 
                                         pos++;
                                         return true;
@@ -109,7 +109,7 @@ namespace Mapping
                                     MFEnumerator.Dispose(var7_filter_elements_nodename);
                                     var7_filter_elements_nodename = null;
 
-                                    current = Core.CreateElement(Core.CreateQName("UM", "http://www.kofax.com/2014/edixml"), new seq37_join(closure.var3_current));
+                                    current = Core.CreateElement(Core.CreateQName("UM", "http://www.galtarix.com/2014/edixml"), new seq37_join(closure.var3_current));
 
                                     pos++;
                                     return true;
@@ -125,7 +125,7 @@ namespace Mapping
                                         // The state moves on before returning, so the next call
                                         // continues with REF_1 whether or not HCR was written.
                                         state = 12;
-                                        current = Core.CreateElement(Core.CreateQName("HCR", "http://www.kofax.com/2014/edixml"), new seq39_join(closure.var3_current, closure.var8_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("HCR", "http://www.galtarix.com/2014/edixml"), new seq39_join(closure.var3_current, closure.var8_create_qname));
 
                                         pos++;
                                         return true;
@@ -139,7 +139,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("REF_1", closure.var3_current)))
                                     {
                                         state = 15;
-                                        current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.kofax.com/2014/edixml"), new seq40_seq_(closure.var3_current, closure.var8_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("REF_1", "http://www.galtarix.com/2014/edixml"), new seq40_seq_(closure.var3_current, closure.var8_create_qname));
 
                                         pos++;
                                         return true;
@@ -151,7 +151,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("REF_2", closure.var3_current)))
                                     {
                                         state = 18;
-                                        current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq41_seq_(closure.var3_current, closure.var8_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq41_seq_(closure.var3_current, closure.var8_create_qname));
 
                                         pos++;
                                         return true;
@@ -166,7 +166,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_1", closure.var3_current)))
                                     {
                                         state = 21;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new seq42_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.galtarix.com/2014/edixml"), new seq42_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -178,7 +178,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_2", closure.var3_current)))
                                     {
                                         state = 24;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new seq43_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.galtarix.com/2014/edixml"), new seq43_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -190,7 +190,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_3", closure.var3_current)))
                                     {
                                         state = 27;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new seq44_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.galtarix.com/2014/edixml"), new seq44_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -202,7 +202,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_4", closure.var3_current)))
                                     {
                                         state = 30;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new seq45_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.galtarix.com/2014/edixml"), new seq45_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -214,7 +214,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_5", closure.var3_current)))
                                     {
                                         state = 33;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.kofax.com/2014/edixml"), new seq46_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.galtarix.com/2014/edixml"), new seq46_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -226,7 +226,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_6", closure.var3_current)))
                                     {
                                         state = 36;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.kofax.com/2014/edixml"), new seq47_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.galtarix.com/2014/edixml"), new seq47_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -238,7 +238,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_7", closure.var3_current)))
                                     {
                                         state = 39;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.kofax.com/2014/edixml"), new seq48_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.galtarix.com/2014/edixml"), new seq48_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -250,7 +250,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_8", closure.var3_current)))
                                     {
                                         state = 42;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_8", "http://www.kofax.com/2014/edixml"), new seq49_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_8", "http://www.galtarix.com/2014/edixml"), new seq49_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -262,7 +262,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_9", closure.var3_current)))
                                     {
                                         state = 45;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_9", "http://www.kofax.com/2014/edixml"), new seq50_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_9", "http://www.galtarix.com/2014/edixml"), new seq50_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -274,7 +274,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("DTP_10", closure.var3_current)))
                                     {
                                         state = 48;
-                                        current = Core.CreateElement(Core.CreateQName("DTP_10", "http://www.kofax.com/2014/edixml"), new seq51_seq_(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("DTP_10", "http://www.galtarix.com/2014/edixml"), new seq51_seq_(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -289,7 +289,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("HI", closure.var3_current)))
                                     {
                                         state = 51;
-                                        current = Core.CreateElement(Core.CreateQName("HI", "http://www.kofax.com/2014/edixml"), new seq52_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("HI", "http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -301,7 +301,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("HSD", closure.var3_current)))
                                     {
                                         state = 54;
-                                        current = Core.CreateElement(Core.CreateQName("HSD", "http://www.kofax.com/2014/edixml"), new seq65_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("HSD", "http://www.galtarix.com/2014/edixml"), new seq65_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -313,7 +313,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("CL1", closure.var3_current)))
                                     {
                                         state = 57;
-                                        current = Core.CreateElement(Core.CreateQName("CL1", "http://www.kofax.com/2014/edixml"), new seq66_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("CL1", "http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -325,7 +325,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("CR1", closure.var3_current)))
                                     {
                                         state = 60;
-                                        current = Core.CreateElement(Core.CreateQName("CR1", "http://www.kofax.com/2014/edixml"), new seq67_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("CR1", "http://www.galtarix.com/2014/edixml"), new seq67_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -337,7 +337,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("CR2", closure.var3_current)))
                                     {
                                         state = 63;
-                                        current = Core.CreateElement(Core.CreateQName("CR2", "http://www.kofax.com/2014/edixml"), new seq68_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("CR2", "http://www.galtarix.com/2014/edixml"), new seq68_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -349,7 +349,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("CR5", closure.var3_current)))
                                     {
                                         state = 66;
-                                        current = Core.CreateElement(Core.CreateQName("CR5", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var3_current));
+                                        current = Core.CreateElement(Core.CreateQName("CR5", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var3_current));
 
                                         pos++;
                                         return true;
@@ -363,7 +363,7 @@ namespace Mapping
                                     if (Core.Exists(Core.FilterElements("CR6", closure.var3_current)))
                                     {
                                         state = 69;
-                                        current = Core.CreateElement(Core.CreateQName("CR6", "http://www.kofax.com/2014/edixml"), new seq70_join(closure.var3_current, closure.var9_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("CR6", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var3_current, closure.var9_create_qname));
 
                                         pos++;
                                         return true;
@@ -384,7 +384,7 @@ namespace Mapping
                                     if (var10_filter_elements_nodename.MoveNext())
                                     {
                                         state = 70;
-                                        current = Core.CreateElement(Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq71_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq71_join((IMFNode)var10_filter_elements_nodename.Current, closure.var11_create_qname, closure.var12_create_qname));
 
                                         pos++;
                                         return true;
@@ -403,7 +403,7 @@ namespace Mapping
                                     {
                                         // Only the F933 of the first MSG is copied. Any further
                                         // MSG segments in the input are dropped.
-                                        current = Core.CreateElement(Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", (IMFNode)Core.First(Core.FilterElements("MSG", closure.var3_current)))))))));
+                                        current = Core.CreateElement(Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F933", (IMFNode)Core.First(Core.FilterElements("MSG", closure.var3_current)))))))));
 
                                         pos++;
                                         return true;
@@ -424,7 +424,7 @@ namespace Mapping
                                     if (var13_filter_elements_nodename.MoveNext())
                                     {
                                         state = 76;
-                                        current = Core.CreateElement(Core.CreateQName("Loop2010EA", "http://www.kofax.com/2014/edixml"), new seq72_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("Loop2010EA", "http://www.galtarix.com/2014/edixml"), new seq72_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var13_filter_elements_nodename.Current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var8_create_qname));
 
                                         pos++;
                                         return true;
@@ -441,7 +441,7 @@ namespace Mapping
                                     // among several EB occurrences happens inside seq80_join.
                                     if (Core.Exists(Core.FilterElements("Loop2010EB", closure.var3_current)))
                                     {
-                                        current = Core.CreateElement(Core.CreateQName("Loop2010EB", "http://www.kofax.com/2014/edixml"), new seq80_join(closure.var14_create_qname, closure.var15_create_qname, closure.var3_current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("Loop2010EB", "http://www.galtarix.com/2014/edixml"), new seq80_join(closure.var14_create_qname, closure.var15_create_qname, closure.var3_current, closure.var16_create_qname, closure.var11_create_qname, closure.var12_create_qname));
 
                                         pos++;
                                         return true;
@@ -461,7 +461,7 @@ namespace Mapping
                                     if (var17_filter_elements_nodename.MoveNext())
                                     {
                                         state = 82;
-                                        current = Core.CreateElement(Core.CreateQName("Loop2010EC", "http://www.kofax.com/2014/edixml"), new seq85_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var17_filter_elements_nodename.Current, closure.var16_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("Loop2010EC", "http://www.galtarix.com/2014/edixml"), new seq85_join(closure.var14_create_qname, closure.var15_create_qname, (IMFNode)var17_filter_elements_nodename.Current, closure.var16_create_qname));
 
                                         pos++;
                                         return true;
@@ -485,7 +485,7 @@ namespace Mapping
                                     if (var18_filter_elements_nodename.MoveNext())
                                     {
                                         state = 85;
-                                        current = Core.CreateElement(Core.CreateQName("Loop2000F", "http://www.kofax.com/2014/edixml"), new seq90_join(closure.var1_create_qname, closure.var2_create_qname, (IMFNode)var18_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var14_create_qname, closure.var15_create_qname, closure.var16_create_qname));
+                                        current = Core.CreateElement(Core.CreateQName("Loop2000F", "http://www.galtarix.com/2014/edixml"), new seq90_join(closure.var1_create_qname, closure.var2_create_qname, (IMFNode)var18_filter_elements_nodename.Current, closure.var4_create_qname, closure.var5_create_qname, closure.var8_create_qname, closure.var11_create_qname, closure.var12_create_qname, closure.var14_create_qname, closure.var15_create_qname, closure.var16_create_qname));
 
                                         pos++;
                                         return true;
@@ -598,7 +598,7 @@ namespace Mapping
 
                             case 2:
                                 state = 3;
-                                current = Core.CreateElement(Core.CreateQName("F734", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F734", (IMFNode)Core.First(Core.FilterElements("HL", closure.var2_current)))))));
+                                current = Core.CreateElement(Core.CreateQName("F734", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F734", (IMFNode)Core.First(Core.FilterElements("HL", closure.var2_current)))))));
                                 pos++;
                                 return true;
 
@@ -676,19 +676,19 @@ namespace Mapping
                                 state = 2;
                                 // Only the first match of each field is used, so a duplicated
                                 // field in the input yields a single output value.
-                                current = Core.CreateElement(Core.CreateQName("F481", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F481", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F481", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F481", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 3;
-                                current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_1", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_1", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 3:
                                 state = 4;
-                                current = Core.CreateElement(Core.CreateQName("F509", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F509", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F509", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F509", closure.var1_current)))));
                                 pos++;
                                 return true;
 
@@ -699,7 +699,7 @@ namespace Mapping
                                 // When F127_2 is absent, the sequence ends with three children
                                 // instead of emitting an empty element.
                                 if (!Core.Exists(Core.FilterElements("F127_2", closure.var1_current))) { state = 0; return false; }
-                                current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_2", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F127_2", closure.var1_current)))));
                                 pos++;
                                 return true;
                         }
@@ -759,13 +759,13 @@ namespace Mapping
                         {
                             case 1:
                                 state = 2;
-                                current = Core.CreateElement(Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F1073", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", closure.var1_current)))));
                                 pos++;
                                 return true;
 
                             case 2:
                                 state = 3;
-                                current = Core.CreateElement(Core.CreateQName("F901", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F901", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F901", closure.var1_current)))));
                                 pos++;
                                 return true;
 
@@ -773,7 +773,7 @@ namespace Mapping
                                 // This is the last of three steps. Unlike the TRN sequence, it has
                                 // no optional trailing field.
                                 state = 0;
-                                current = Core.CreateElement(Core.CreateQName("F889", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F889", closure.var1_current)))));
+                                current = Core.CreateElement(Core.CreateQName("F889", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F889", closure.var1_current)))));
                                 pos++;
                                 return true;
                         }

@@ -5,26 +5,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Linq;
 using Dalnezo.Types;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.Database;
-using Dalnezo.Functions.Diagnostics;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.NodeSet;
-using Dalnezo.Functions.String;
-using Dalnezo.Functions.Conversion;
-using Dalnezo.Functions.Tracing;
-using Dalnezo.Functions.Utilities;
-using Dalnezo.Functions.Web;
-using Dalnezo.Functions.XbrlCoreVB;
-using Dalnezo.Functions.XbrlCoreCS;
-using Dalnezo.Functions.XbrlFilingIndexVB;
-using Dalnezo.Functions.XbrlFilingIndexCS;
-using Dalnezo.Functions.XbrlInlineXbrlVB;
-using Dalnezo.Functions.XbrlInlineXbrlCS;
-using Dalnezo.Functions.XbrlTaxonomyCompilerVB;
-using Dalnezo.Functions.XbrlTaxonomyCompilerCS;
-using Dalnezo.Functions.XbrlDpmGeneratedTypesVB;
-using Dalnezo.Functions.XbrlDpmGeneratedTypesCS;
+using Dalnezo.Functions;
 
 namespace Mapping
 {

@@ -27,5 +27,26 @@ namespace Mapping.Tests
 			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(dependentEvent, "CR6"), "F373_1").Single());
 			Assert.Equal("1800", Jobs.Values(Jobs.Child(Jobs.Child(dependentEvent, "Loop2000F"), "SV2"), "F782").Single());
 		}
+
+		[Fact]
+		public void MapTo278_A3CopiesServicesReviewResponse()
+		{
+			XElement[] messages = Jobs.Run("MapTo278_A3", "278-A3.edi", "Message_278-A3");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "11", "2024-03-13", "09:05:00" }, new[] { "F353", "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BHT"), n).Single()));
+			XElement patientEvent = Jobs.Child(Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "Loop2000A"), "Loop2000B"), "Loop2000C"), "Loop2000E");
+			Assert.Equal(new[] { "REF278001", "UMO4102-01" }, Jobs.Children(patientEvent, "TRN").Select(t => Jobs.Values(t, "F127_1").Single()));
+			Assert.Equal(new[] { "A1", "AUTH7781" }, new[] { "F306", "F127" }.Select(n => Jobs.Values(Jobs.Child(patientEvent, "HCR"), n).Single()));
+			Assert.Equal(new[] { "20240313", "20240630" }, new[] { "DTP_8", "DTP_9" }.Select(n => Jobs.Values(Jobs.Child(patientEvent, n), "F1251").Single()));
+			Assert.Equal("12.5", Jobs.Values(Jobs.Child(patientEvent, "CR1"), "F380").Single());
+			Assert.Equal("C", Jobs.Values(Jobs.Child(Jobs.Children(patientEvent, "Loop2010EA")[1], "AAA"), "F889").Single());
+			XElement service = Jobs.Child(patientEvent, "Loop2000F");
+			Assert.Equal("AUTH7781-01", Jobs.Values(Jobs.Child(service, "HCR"), "F127").Single());
+			Assert.Equal("20240318", Jobs.Values(Jobs.Child(service, "DTP_4"), "F1251").Single());
+			Assert.Equal(new[] { "27758", "01996" }, Jobs.Children(Jobs.Child(service, "HI"), "C022").Select(c => Jobs.Values(c, "F1271").Single()));
+			XElement dependentEvent = Jobs.Child(Jobs.Child(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "Loop2000A"), "Loop2000B"), "Loop2000C"), "Loop2000D"), "Loop2000E");
+			Assert.Equal("2024-03-20", Jobs.Values(Jobs.Child(dependentEvent, "CR6"), "F373").Single());
+			Assert.Equal("0U", Jobs.Values(Jobs.Child(Jobs.Child(dependentEvent, "Loop2000F"), "HCR"), "F1271").Single());
+		}
 	}
 }
