@@ -4,12 +4,7 @@ using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
-using Dalnezo.Schema;
 using Dalnezo.Types;
-using Mapping.MapTo857;
-using Mapping.MapFrom856;
-using Mapping.Transform857;
-using Mapping.Transform856;
 
 namespace Mapping
 {

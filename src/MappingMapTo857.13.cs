@@ -4,9 +4,7 @@ using System.Net.Cache;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
-using Dalnezo.Sps;
 
 namespace Mapping
 {

@@ -14,8 +14,6 @@ namespace Mapping
     using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using Dalnezo.Json;
-    using Dalnezo.Json.JsonX;
     using RTTypes = Dalnezo.CoreTypes;
 
     public partial class MappingMapTo857 : Dalnezo.TraceProvider

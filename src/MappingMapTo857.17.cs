@@ -5,12 +5,8 @@ using System.Linq;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
-using ISO = Dalnezo.Functions.ISO;
 using Core = Dalnezo.Functions.Core;
-using Math = Dalnezo.Functions.Math;
-using Xs = Dalnezo.Functions.XSLT;
 using tns = Dalnezo.CoreTypes;
 
 namespace Mapping

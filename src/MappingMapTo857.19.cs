@@ -5,7 +5,6 @@ using System.Linq;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.CoreExtensions;
 using Dalnezo.Functions;
 
 namespace Mapping

@@ -5,7 +5,6 @@ namespace Mapping {
     using System.Xml.XPath;
     using Dalnezo;
     using Dalnezo.Xml;
-    using Dalnezo.Xsd;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using sc = System.Collections;

@@ -6,12 +6,7 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
-using Dalnezo.Functions.Core;
-using Dalnezo.CoreTypes;
-using Dalnezo.Xsd;
-using Dalnezo.Xsd.Dt;
 
 namespace Mapping
 {

@@ -30,12 +30,12 @@ namespace Mapping {
 								state = 2;
 								// F98_1 and F100_1 are written without an Exists check, unlike
 								// every field after them, so they are treated as always present.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F98_1
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F98_1
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F100_1
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F100_1
 								pos++;
 								return true;
 							case 3:
@@ -47,7 +47,7 @@ namespace Mapping {
 								// F280 is parsed as a decimal and written back out from the parsed
 								// value, so the output carries the re-formatted decimal rather
 								// than the source text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F280", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F280
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F280", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F280
 								pos++;
 								return true;
 							case 6:
@@ -56,7 +56,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F98_2
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F98_2
 								pos++;
 								return true;
 							case 9:
@@ -65,7 +65,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F100_2
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F100_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F100_2
 								pos++;
 								return true;
 							case 12:
@@ -74,7 +74,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F669", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F669
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F669", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F669
 								pos++;
 								return true;
 							case 15:
@@ -83,7 +83,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_1
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_1
 								pos++;
 								return true;
 							case 18:
@@ -96,7 +96,7 @@ namespace Mapping {
 								// values through ParseTime and TimeToString, so the output holds
 								// the re-formatted date or time rather than the raw string. F374_n
 								// values are copied as text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_1
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_1
 								pos++;
 								return true;
 							case 21:
@@ -105,7 +105,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_1
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_1", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_1
 								pos++;
 								return true;
 							case 24:
@@ -114,7 +114,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_2
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_2
 								pos++;
 								return true;
 							case 27:
@@ -123,7 +123,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_2
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_2
 								pos++;
 								return true;
 							case 30:
@@ -132,7 +132,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_2
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_2", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_2
 								pos++;
 								return true;
 							case 33:
@@ -141,7 +141,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_3
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_3
 								pos++;
 								return true;
 							case 36:
@@ -150,7 +150,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_3
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_3
 								pos++;
 								return true;
 							case 39:
@@ -159,7 +159,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_3
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_3", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_3
 								pos++;
 								return true;
 							case 42:
@@ -168,7 +168,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_4
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_4
 								pos++;
 								return true;
 							case 45:
@@ -177,7 +177,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_4
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_4
 								pos++;
 								return true;
 							case 48:
@@ -186,7 +186,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_4
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_4", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_4
 								pos++;
 								return true;
 							case 51:
@@ -195,7 +195,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_5
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))); //F374_5
 								pos++;
 								return true;
 							case 54:
@@ -204,7 +204,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_5
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F373_5
 								pos++;
 								return true;
 							case 57:
@@ -215,7 +215,7 @@ namespace Mapping {
 									return false;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_5
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337_5", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))); //F337_5
 								pos++;
 								return true;
 						}
@@ -293,7 +293,7 @@ namespace Mapping {
 								state = 2;
 								// N1 is always emitted, with its children produced by seq23_join
 								// over the same current node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var1_current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var1_current));
 								pos++;
 								return true;
 							case 2:
@@ -310,7 +310,7 @@ namespace Mapping {
 
 								// Each output N2 takes its matching source N2 as the context node
 								// for seq24_map. N3 below does the same with seq25_map.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq24_map((IMFNode)var2_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq24_map((IMFNode)var2_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 4:
@@ -328,7 +328,7 @@ namespace Mapping {
 									break;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq25_map((IMFNode)var3_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq25_map((IMFNode)var3_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 7:
@@ -347,7 +347,7 @@ namespace Mapping {
 								// Only one N4 is written however many source N4 nodes exist, and
 								// its content is built from the whole current node rather than
 								// from an N4 node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var1_current));
 								pos++;
 								return true;
 						}

@@ -31,7 +31,7 @@ namespace Mapping {
                                 // F98_1 has no Exists check, unlike every later field, so this
                                 // case always produces an element. Only the first N1 child of the
                                 // current node and the first F98_1 inside it are read.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 // pos counts elements emitted so far, which Position reports.
                                 pos++;
                                 return true;
@@ -48,7 +48,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F93", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -61,7 +61,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F66", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F66", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -74,7 +74,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F67", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F67", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -87,7 +87,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F706", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F706", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -103,7 +103,7 @@ namespace Mapping {
                                     return false;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_2", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N1", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -193,7 +193,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var2_filter_elements_nodename.Current)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var2_filter_elements_nodename.Current)))));
                                 pos++;
                                 return true;
                             
@@ -290,7 +290,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var2_filter_elements_nodename.Current)))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(var2_filter_elements_nodename.Current)))));
                                 pos++;
                                 return true;
                             
@@ -382,7 +382,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -395,7 +395,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -408,7 +408,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -421,7 +421,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -434,7 +434,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                             
@@ -448,7 +448,7 @@ namespace Mapping {
                                     return false;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4", closure.var1_current)))))))))));
                                 pos++;
                                 return true;
                         }
@@ -547,7 +547,7 @@ namespace Mapping {
                                 // TDS is always emitted, even when the input has no TDS. Its
                                 // fields are read lazily through seq28_join when the element
                                 // content is enumerated.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDS", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq28_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TDS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq28_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -561,7 +561,7 @@ namespace Mapping {
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq29_join(closure.var1_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq29_join(closure.var1_filter_elements_nodename));
                                     pos++;
                                     return true;
                                 }
@@ -583,7 +583,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq30_join(((IMFNode)(var2_filter_elements_nodename.Current)), closure.var3_create_qname, closure.var4_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq30_join(((IMFNode)(var2_filter_elements_nodename.Current)), closure.var3_create_qname, closure.var4_create_qname));
                                 pos++;
                                 return true;
                             
@@ -606,7 +606,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq31_join(((IMFNode)(var5_filter_elements_nodename.Current)), closure.var4_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq31_join(((IMFNode)(var5_filter_elements_nodename.Current)), closure.var4_create_qname));
                                 pos++;
                                 return true;
                             
@@ -628,7 +628,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq32_join(((IMFNode)(var6_filter_elements_nodename.Current))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq32_join(((IMFNode)(var6_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             
@@ -650,7 +650,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq33_join(((IMFNode)(var7_filter_elements_nodename.Current))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq33_join(((IMFNode)(var7_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             
@@ -669,7 +669,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SN1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq34_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SN1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq34_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -683,7 +683,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISS", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq35_join(closure.var1_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ISS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq35_join(closure.var1_filter_elements_nodename));
                                 pos++;
                                 return true;
                             
@@ -702,7 +702,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSAC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq36_join(((IMFNode)(var8_filter_elements_nodename.Current)), closure.var3_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSAC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq36_join(((IMFNode)(var8_filter_elements_nodename.Current)), closure.var3_create_qname));
                                 pos++;
                                 return true;
                             
@@ -722,7 +722,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo857.seq39_join(((IMFNode)(var9_filter_elements_nodename.Current))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo857.seq39_join(((IMFNode)(var9_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             
@@ -824,7 +824,7 @@ namespace Mapping {
                                 state = 2;
                                 // The value is parsed and reformatted as a decimal, not copied as
                                 // the raw text.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F361", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F361", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F361", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F361", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos++;
                                 return true;
                             
@@ -839,7 +839,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F390", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F390", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F390", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F390", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos++;
                                 return true;
                             
@@ -852,7 +852,7 @@ namespace Mapping {
                                     continue;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F391", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F391", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F391", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F391", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos++;
                                 return true;
                             
@@ -866,7 +866,7 @@ namespace Mapping {
                                     return false;
                                 }
                                 
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F362", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F362", ((IMFNode)(Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("TDS", ((IMFNode)(Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))))))))))));
                                 pos++;
                                 return true;
                         }

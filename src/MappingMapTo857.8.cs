@@ -2,7 +2,6 @@ using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Linq;
 using System.Collections.Generic;
-using xs = Dalnezo.Xsd;
 using sc = System.Configuration;
 
 namespace Mapping

@@ -34,26 +34,26 @@ namespace Mapping
 									// F248 is emitted with no existence check, so every SAC record
 									// always yields an F248 element, even when the source field is
 									// absent.
-									current = Core.CreateElement(Core.CreateQName("F248", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+									current = Core.CreateElement(Core.CreateQName("F248", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F248", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 									pos++;
 									return true;
 							case 2: state = 5;
 									if (Core.Exists(Core.FilterElements("F1300", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F1300", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1300", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F1300", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1300", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 5: state = 8;
 									if (Core.Exists(Core.FilterElements("F559", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F559", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F559", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F559", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 8: state = 11;
 									if (Core.Exists(Core.FilterElements("F1301", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F1301", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1301", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F1301", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1301", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -64,35 +64,35 @@ namespace Mapping
 										// numeric text is normalised instead of copied verbatim.
 										// Text that does not parse fails here rather than being
 										// passed through.
-										current = Core.CreateElement(Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F610", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
+										current = Core.CreateElement(Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F610", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 14: state = 17;
 									if (Core.Exists(Core.FilterElements("F378", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F378", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F378", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F378", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F378", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 17: state = 20;
 									if (Core.Exists(Core.FilterElements("F332", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F332", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F332", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
+										current = Core.CreateElement(Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F332", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 20: state = 23;
 									if (Core.Exists(Core.FilterElements("F359", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F359", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F359", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
+										current = Core.CreateElement(Core.CreateQName("F359", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F359", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))))));
 										pos++;
 										return true;
 									}
 									break;
 							case 23: state = 26;
 									if (Core.Exists(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -107,7 +107,7 @@ namespace Mapping
 							// and moves to state 28 only once the enumerator runs dry.
 							case 27: state = 27;
 									if ((var2_filter_elements_nodename.MoveNext())) {
-										current = Core.CreateElement(Core.CreateQName("F339", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
+										current = Core.CreateElement(Core.CreateQName("F339", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)))));
 										pos++;
 										return true;
 									}
@@ -120,7 +120,7 @@ namespace Mapping
 									MFEnumerator.Dispose(var2_filter_elements_nodename);
 								var2_filter_elements_nodename = null;
 									if (Core.Exists(Core.FilterElements("F331", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F331", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F331", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F331", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -136,7 +136,7 @@ namespace Mapping
 									break;
 							case 35: state = 38;
 									if (Core.Exists(Core.FilterElements("F770", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F770", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F770", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F770", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F770", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -145,7 +145,7 @@ namespace Mapping
 							// check, so the sequence ends whether or not F352 is present.
 							case 38: state = 0;
 									if (Core.Exists(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current))))) {
-										current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F352", (IMFNode)Core.First(Core.FilterElements("SAC", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -228,7 +228,7 @@ namespace Mapping
 							case 1: state = 2;
 									// F963 is written unconditionally, so the output always has an
 									// F963 element even when the source lacks one.
-									current = Core.CreateElement(Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F963", closure.var1_current)))));
+									current = Core.CreateElement(Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F963", closure.var1_current)))));
 									pos++;
 									return true;
 							case 2: state = 5;
@@ -237,7 +237,7 @@ namespace Mapping
 										// F782, F954 and F828 go through ParseDecimal and
 										// DecimalToString, so their output is normalised decimal
 										// text. Non-numeric input fails at the parse.
-										current = Core.CreateElement(Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F782", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -245,7 +245,7 @@ namespace Mapping
 							case 5: state = 8;
 									if (Core.Exists(Core.FilterElements("F954", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F954", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -253,7 +253,7 @@ namespace Mapping
 							case 8: state = 11;
 									if (Core.Exists(Core.FilterElements("F955", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F955", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F955", closure.var1_current)))));
 										pos++;
 										return true;
 									}
@@ -261,7 +261,7 @@ namespace Mapping
 							case 11: state = 14;
 									if (Core.Exists(Core.FilterElements("F956", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F956", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F956", closure.var1_current)))));
 										pos++;
 										return true;
 									}
@@ -269,7 +269,7 @@ namespace Mapping
 							case 14: state = 17;
 									if (Core.Exists(Core.FilterElements("F441", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F441", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F441", closure.var1_current)))));
 										pos++;
 										return true;
 									}
@@ -277,7 +277,7 @@ namespace Mapping
 							case 17: state = 20;
 									if (Core.Exists(Core.FilterElements("F662", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F662", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F662", closure.var1_current)))));
 										pos++;
 										return true;
 									}
@@ -285,7 +285,7 @@ namespace Mapping
 							case 20: state = 23;
 									if (Core.Exists(Core.FilterElements("F828", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F828", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F828", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -295,7 +295,7 @@ namespace Mapping
 							case 23: state = 0;
 									if (Core.Exists(Core.FilterElements("F325", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F325", closure.var1_current)))));
+										current = Core.CreateElement(Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F325", closure.var1_current)))));
 										pos++;
 										return true;
 									}
@@ -372,7 +372,7 @@ namespace Mapping
 									// N1 is created without an existence check, so its content
 									// sequence always runs and reads N1's fields from the source
 									// node.
-									current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var1_current));
+									current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var1_current));
 									pos++;
 									return true;
 							case 2: state = 3;
@@ -385,7 +385,7 @@ namespace Mapping
 										// Each N2 element gets its own seq41_map over that N2
 										// source node, so the children come from the matching
 										// source node.
-										current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq41_map((IMFNode)var2_filter_elements_nodename.Current));
+										current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq41_map((IMFNode)var2_filter_elements_nodename.Current));
 										pos++;
 										return true;
 									}
@@ -401,7 +401,7 @@ namespace Mapping
 									break;
 							case 6: state = 6;
 									if ((var3_filter_elements_nodename.MoveNext())) {
-										current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq42_map((IMFNode)var3_filter_elements_nodename.Current));
+										current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq42_map((IMFNode)var3_filter_elements_nodename.Current));
 										pos++;
 										return true;
 									}
@@ -415,7 +415,7 @@ namespace Mapping
 									// here.
 									if (Core.Exists(Core.FilterElements("N4", closure.var1_current)))
 									{
-										current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq43_join(closure.var1_current));
+										current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq43_join(closure.var1_current));
 										pos++;
 										return true;
 									}
@@ -496,13 +496,13 @@ namespace Mapping
 							case 1: state = 2;
 									// F98_1 is mandatory in the output. Every other field in this
 									// group is guarded by an Exists check.
-									current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+									current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 									pos++;
 									return true;
 							case 2: state = 5;
 									if (Core.Exists(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))
 									{
-										current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F93", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -510,7 +510,7 @@ namespace Mapping
 							case 5: state = 8;
 									if (Core.Exists(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))
 									{
-										current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F66", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -518,7 +518,7 @@ namespace Mapping
 							case 8: state = 11;
 									if (Core.Exists(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))
 									{
-										current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F67", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -526,7 +526,7 @@ namespace Mapping
 							case 11: state = 14;
 									if (Core.Exists(Core.FilterElements("F706", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))
 									{
-										current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F706", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -536,7 +536,7 @@ namespace Mapping
 							case 14: state = 0;
 									if (Core.Exists(Core.FilterElements("F98_2", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))
 									{
-										current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
+										current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_2", (IMFNode)Core.First(Core.FilterElements("N1", closure.var1_current)))))));
 										pos++;
 										return true;
 									}
@@ -614,7 +614,7 @@ namespace Mapping
 									break;
 							case 2: state = 2;
 									if ((var2_filter_elements_nodename.MoveNext())) {
-										current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+										current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 										pos++;
 										return true;
 									}

@@ -7,7 +7,6 @@ using System.Xml.XPath;
 
 using Dalnezo;
 using Dalnezo.Types;
-using TP = Dalnezo.TreeParser;
 
 namespace Mapping
 {
