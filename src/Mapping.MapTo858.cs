@@ -94,7 +94,7 @@ namespace Mapping
                 // field are ignored. The text is parsed as a decimal and written back, so it must
                 // be a valid decimal, and it leaves in the runtime's decimal text form rather than
                 // as typed.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F213", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))) );
                 // pos counts yielded elements only, so skipped fields leave no gap. With only the
                 // first and third fields present, F213 has Position 1 and F171 has Position 2.
                 pos++;
@@ -103,56 +103,56 @@ namespace Mapping
               case 4:
                 state = 7;
                 if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F168", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F168", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 7:
                 state = 10;
                 if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F171", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F171", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 10:
                 state = 13;
                 if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 13;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F172", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F172", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 13:
                 state = 16;
                 if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 16;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F169", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F169", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 16:
                 state = 19;
                 if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 19;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F170", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F170", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 19:
                 state = 22;
                 if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 22;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F59", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F59", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 22:
                 state = 25;
                 if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 25;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F173", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F173", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 25:
                 state = 28;
                 if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto case 28;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F46", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F46", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -161,42 +161,42 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 31;
                 // Dates are parsed and written back in the same way, so the source text must be a
                 // date the runtime can parse.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 31:
                 state = 34;
                 if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) goto case 34;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F119", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F119", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 34:
                 state = 37;
                 if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) goto case 37;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F227", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F227", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 37:
                 state = 40;
                 if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) goto case 40;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F294", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F294", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 40:
                 state = 43;
                 if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) goto case 43;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F295", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F295", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 43:
                 state = 46;
                 if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) goto case 46;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -207,7 +207,7 @@ namespace Mapping
                 // An absent final field ends the sequence here instead of jumping on. The state =
                 // 0 inside the braces repeats the assignment above.
                 if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename)) { state = 0; return false; }
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var16_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -295,21 +295,21 @@ namespace Mapping
                 // F128 has no existence check and is read directly from var1_current. It is
                 // therefore always emitted and always the first element. Every other field in this
                 // sequence is optional.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current)))) );
                 pos++;
                 
                 return true;
               case 2:
                 state = 5;
                 if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 5:
                 state = 8;
                 if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -318,7 +318,7 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
                 // The date is round-tripped as in the other sequences, so the same parse rule
                 // applies.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
@@ -327,7 +327,7 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
                 // Times go through ParseTime and TimeToString, so the source text must parse as a
                 // time.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
@@ -335,7 +335,7 @@ namespace Mapping
                 state = 0;
                 // An absent last field ends the sequence here, as in the other joins.
                 if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) { state = 0; return false; }
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -435,21 +435,21 @@ namespace Mapping
               case 1:
                 state = 4;
                 if (!Dalnezo.Functions.Core.Exists(closure.var1_filter_elements_nodename)) goto case 4;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F83", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F83", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 4:
                 state = 7;
                 if (!Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 7;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F50", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F50", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 7:
                 state = 10;
                 if (!Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 10;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F51", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F51", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -457,42 +457,42 @@ namespace Mapping
                 state = 13;
                 if (!Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 13;
                 // F373 is the date field in this sequence too, so its text must parse as a date.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 13:
                 state = 16;
                 if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 16;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F52", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F52", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 16:
                 state = 19;
                 if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 19;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F48", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F48", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 19:
                 state = 22;
                 if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 22;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 22:
                 state = 25;
                 if (!Dalnezo.Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 25;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F141", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F141", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var8_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 25:
                 state = 28;
                 if (!Dalnezo.Functions.Core.Exists(closure.var9_filter_elements_nodename)) goto case 28;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F210", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F210", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var9_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
@@ -501,35 +501,35 @@ namespace Mapping
                 if (!Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)) goto case 31;
                 // F80, F148 and F212 are the decimal fields of this sequence. Each one is
                 // round-tripped through a decimal before output.
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F80", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var10_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 31:
                 state = 34;
                 if (!Dalnezo.Functions.Core.Exists(closure.var11_filter_elements_nodename)) goto case 34;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F148", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F148", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var11_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
               case 34:
                 state = 37;
                 if (!Dalnezo.Functions.Core.Exists(closure.var12_filter_elements_nodename)) goto case 37;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F47", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F47", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var12_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 37:
                 state = 40;
                 if (!Dalnezo.Functions.Core.Exists(closure.var13_filter_elements_nodename)) goto case 40;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var13_filter_elements_nodename))) );
                 pos++;
                 
                 return true;
               case 40:
                 state = 43;
                 if (!Dalnezo.Functions.Core.Exists(closure.var14_filter_elements_nodename)) goto case 43;
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var14_filter_elements_nodename))))) );
                 pos++;
                 
                 return true;
@@ -538,7 +538,7 @@ namespace Mapping
                 // The last field either ends the sequence here or is yielded once, after which the
                 // while loop no longer runs.
                 if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename)) { state = 0; return false; }
-                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1306", "http://www.kofax.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))) );
+                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName("F1306", "http://www.galtarix.com/2014/edixml" ) , Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var15_filter_elements_nodename))) );
                 pos++;
                 
                 return true;

@@ -32,7 +32,7 @@ namespace Mapping
 									state = 4; 
 									goto case 4; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
@@ -53,7 +53,7 @@ namespace Mapping
 								// Decimal fields are parsed and re-formatted, so the output
 								// carries the standard decimal text rather than the source text as
 								// written, and text that does not parse as a decimal fails here.
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var4_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 8:
@@ -63,7 +63,7 @@ namespace Mapping
 									state = 11; 
 									goto case 11; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 11:
@@ -73,7 +73,7 @@ namespace Mapping
 									state = 14; 
 									goto case 14; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 14:
@@ -83,7 +83,7 @@ namespace Mapping
 									state = 17; 
 									goto case 17; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var7_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 17:
@@ -93,7 +93,7 @@ namespace Mapping
 									state = 20; 
 									goto case 20; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 20:
@@ -103,7 +103,7 @@ namespace Mapping
 									state = 23; 
 									goto case 23; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var9_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var9_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 23:
@@ -113,7 +113,7 @@ namespace Mapping
 									state = 26; 
 									goto case 26; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 26:
@@ -123,7 +123,7 @@ namespace Mapping
 									state = 29; 
 									goto case 29; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var11_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 29:
@@ -133,7 +133,7 @@ namespace Mapping
 									state = 32; 
 									goto case 32; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var12_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var12_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 32:
@@ -143,7 +143,7 @@ namespace Mapping
 									state = 35; 
 									goto case 35; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var13_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var13_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 35:
@@ -153,7 +153,7 @@ namespace Mapping
 									state = 38; 
 									goto case 38; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var14_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var14_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 38:
@@ -163,7 +163,7 @@ namespace Mapping
 									state = 41; 
 									goto case 41; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var15_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var15_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 41:
@@ -173,7 +173,7 @@ namespace Mapping
 									state = 44; 
 									goto case 44; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var16_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var16_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 44:
@@ -183,7 +183,7 @@ namespace Mapping
 									state = 47; 
 									goto case 47; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var17_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var17_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 47:
@@ -193,7 +193,7 @@ namespace Mapping
 									state = 50; 
 									goto case 50; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var18_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var18_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 50:
@@ -203,7 +203,7 @@ namespace Mapping
 									state = 53; 
 									goto case 53; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var19_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var19_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 53:
@@ -213,7 +213,7 @@ namespace Mapping
 									state = 56; 
 									goto case 56; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var20_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var20_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 56:
@@ -223,7 +223,7 @@ namespace Mapping
 									state = 59; 
 									goto case 59; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var21_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var21_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 59:
@@ -233,7 +233,7 @@ namespace Mapping
 									state = 62; 
 									goto case 62; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var22_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var22_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 62:
@@ -243,7 +243,7 @@ namespace Mapping
 									state = 65; 
 									goto case 65; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var23_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var23_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 65:
@@ -255,7 +255,7 @@ namespace Mapping
 									state = 0; 
 									return false; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var24_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var24_filter_elements_nodename)))));
 								pos++;
 								return true;
 						} 
@@ -337,7 +337,7 @@ namespace Mapping
 									state = 4; 
 									goto case 4; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F188", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 4:
@@ -347,7 +347,7 @@ namespace Mapping
 									state = 7; 
 									goto case 7; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F81", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 7:
@@ -357,7 +357,7 @@ namespace Mapping
 									state = 10; 
 									goto case 10; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F184", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F184", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 10:
@@ -367,7 +367,7 @@ namespace Mapping
 									state = 13; 
 									goto case 13; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F183", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F183", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 							case 13:
@@ -377,7 +377,7 @@ namespace Mapping
 									state = 16; 
 									goto case 16; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 16:
@@ -387,7 +387,7 @@ namespace Mapping
 									state = 19; 
 									goto case 19; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F1429", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F1429", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F1429", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F1429", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 19:
@@ -403,7 +403,7 @@ namespace Mapping
 								// F373 is the only date field here: the text is parsed as a date
 								// and written back in standard date form, so text that does not
 								// parse as a date fails here rather than being copied through.
-								current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
+								current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F373", (IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename))))))))));
 								pos++;
 								return true;
 						} 
@@ -489,7 +489,7 @@ namespace Mapping
 									state = 4; 
 									goto case 4; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
@@ -499,14 +499,14 @@ namespace Mapping
 									state = 7; 
 									goto case 7; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							// F206 and F207 are emitted with no existence check, both read from
 							// var3_current; F207's element name comes from var4_create_qname.
 							case 7:
 								state = 8;
-								current = Core.CreateElement(Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F206", closure.var3_current))))));
+								current = Core.CreateElement(Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(Core.FilterElements("F206", closure.var3_current))))));
 								pos++;
 								return true;
 							case 8:
@@ -521,7 +521,7 @@ namespace Mapping
 									state = 12; 
 									goto case 12; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F231", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F231", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 12:
@@ -531,7 +531,7 @@ namespace Mapping
 									state = 15; 
 									goto case 15; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 15:
@@ -541,7 +541,7 @@ namespace Mapping
 									state = 18; 
 									goto case 18; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 18:
@@ -553,7 +553,7 @@ namespace Mapping
 								} 
 								// F567 is the only decimal field in this sequence and is
 								// normalised through a parse and re-format.
-								current = Core.CreateElement(Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
+								current = Core.CreateElement(Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var8_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 21:
@@ -563,7 +563,7 @@ namespace Mapping
 									state = 24; 
 									goto case 24; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 24:
@@ -573,7 +573,7 @@ namespace Mapping
 									state = 0; 
 									return false; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F845", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F845", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 						} 
@@ -651,7 +651,7 @@ namespace Mapping
 									state = 3;
 									goto L1;
 								}
-								current = Core.CreateElement(Core.CreateQName("F225", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)var2_filter_elements_nodename.Current))));
+								current = Core.CreateElement(Core.CreateQName("F225", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)var2_filter_elements_nodename.Current))));
 								pos++;
 								return true;
 							case 3:
@@ -666,7 +666,7 @@ namespace Mapping
 									state = 0; 
 									return false; 
 								} 
-								current = Core.CreateElement(Core.CreateQName("F98", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F98", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 						} 

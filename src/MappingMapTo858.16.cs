@@ -27,7 +27,7 @@ namespace Mapping {
                         // number rather than copying the string verbatim; for example "007" would
                         // come out as "7". If the source value is not numeric, ParseDecimal is
                         // where the failure surfaces, and the whole enumeration stops there.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
                         ++pos;
                         return true;
                     case 2:
@@ -38,7 +38,7 @@ namespace Mapping {
                         state = 5;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var2_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N7", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.var2_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N7", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var2_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 5:
@@ -47,7 +47,7 @@ namespace Mapping {
                         state = 8;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var3_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NA", "http://www.kofax.com/2014/edixml"), new seq74_join(closure.var3_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NA", "http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var3_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 8:
@@ -71,7 +71,7 @@ namespace Mapping {
                         // are captured fresh for each matched segment, so one M7 never sees
                         // another's F98.
                         var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M7", "http://www.kofax.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("M7", "http://www.galtarix.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var4_filter_elements_nodename.Current, var5_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 10:
@@ -83,7 +83,7 @@ namespace Mapping {
                         var4_filter_elements_nodename = null;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N5", "http://www.kofax.com/2014/edixml"), new seq76_join(closure.var6_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N5", "http://www.galtarix.com/2014/edixml"), new seq76_join(closure.var6_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 14:
@@ -101,7 +101,7 @@ namespace Mapping {
                         }
                         var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
                         var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq77_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq77_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 16:
@@ -112,7 +112,7 @@ namespace Mapping {
                         var7_filter_elements_nodename = null;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var10_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IC", "http://www.kofax.com/2014/edixml"), new seq78_join(closure.var10_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IC", "http://www.galtarix.com/2014/edixml"), new seq78_join(closure.var10_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 20:
@@ -138,7 +138,7 @@ namespace Mapping {
                         var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F583", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                         var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F308", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                         var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F838", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VC", "http://www.kofax.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var13_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("VC", "http://www.galtarix.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var16_filter_elements_nodename, var15_filter_elements_nodename, var21_filter_elements_nodename, var18_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, var20_filter_elements_nodename, var13_filter_elements_nodename, var19_filter_elements_nodename, var17_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 22:
@@ -176,7 +176,7 @@ namespace Mapping {
                         var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F169", (Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current));
                         // The constructor argument order follows seq80_join's parameters, not the
                         // capture order above; for example, F213 (var34) comes first.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.kofax.com/2014/edixml"), new seq80_join(var34_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var27_filter_elements_nodename, var36_filter_elements_nodename, var25_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L7", "http://www.galtarix.com/2014/edixml"), new seq80_join(var34_filter_elements_nodename, var29_filter_elements_nodename, var26_filter_elements_nodename, var33_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var37_filter_elements_nodename, var27_filter_elements_nodename, var36_filter_elements_nodename, var25_filter_elements_nodename, var31_filter_elements_nodename, var35_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 25:
@@ -199,7 +199,7 @@ namespace Mapping {
                         var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
                         // F127 appears here too, but it is filtered from the N9 node, so it is
                         // independent of the F127 read for REF.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq81_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq81_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 28:
@@ -232,7 +232,7 @@ namespace Mapping {
                         var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F48", (Dalnezo.Mapforce.IMFNode)var45_filter_elements_nodename.Current));
                         // seq82_join receives fifteen cached X1 fields in its own parameter order
                         // and, like L7, not the X1 node.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X1", "http://www.kofax.com/2014/edixml"), new seq82_join(var54_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var56_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var46_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X1", "http://www.galtarix.com/2014/edixml"), new seq82_join(var54_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename, var47_filter_elements_nodename, var56_filter_elements_nodename, var49_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var46_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 31:
@@ -243,7 +243,7 @@ namespace Mapping {
                         var45_filter_elements_nodename = null;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var61_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X2", "http://www.kofax.com/2014/edixml"), new seq83_join(closure.var61_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("X2", "http://www.galtarix.com/2014/edixml"), new seq83_join(closure.var61_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 35:
@@ -268,7 +268,7 @@ namespace Mapping {
                         var70_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
                         var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F23_2", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
                         var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F23_1", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.kofax.com/2014/edixml"), new seq84_join(var63_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, var67_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("L5", "http://www.galtarix.com/2014/edixml"), new seq84_join(var63_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, var67_filter_elements_nodename, var64_filter_elements_nodename, var71_filter_elements_nodename, var69_filter_elements_nodename, var66_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 37:
@@ -291,7 +291,7 @@ namespace Mapping {
                         var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
                         var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
                         var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current, var74_filter_elements_nodename, var75_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current, var74_filter_elements_nodename, var75_filter_elements_nodename, var76_filter_elements_nodename, var77_filter_elements_nodename, var78_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 40:
@@ -313,7 +313,7 @@ namespace Mapping {
                         var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F983", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
                         var85_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F215", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
                         var86_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F408", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.kofax.com/2014/edixml"), new seq86_join(var85_filter_elements_nodename, var84_filter_elements_nodename, var82_filter_elements_nodename, var80_filter_elements_nodename, var83_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH2", "http://www.galtarix.com/2014/edixml"), new seq86_join(var85_filter_elements_nodename, var84_filter_elements_nodename, var82_filter_elements_nodename, var80_filter_elements_nodename, var83_filter_elements_nodename, var81_filter_elements_nodename, var86_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 43:
@@ -324,7 +324,7 @@ namespace Mapping {
                         var79_filter_elements_nodename = null;
                         if (!(Dalnezo.Functions.Core.Exists(closure.var87_filter_elements_nodename)))
                             continue;
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.kofax.com/2014/edixml"), new seq87_seq_(closure.var87_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LHR", "http://www.galtarix.com/2014/edixml"), new seq87_seq_(closure.var87_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 47:
@@ -341,7 +341,7 @@ namespace Mapping {
                         var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
                         // Here the LH6 node is passed last rather than first, so the node's
                         // position in the arguments is not uniform across join types.
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH6", "http://www.kofax.com/2014/edixml"), new seq88_join(var90_filter_elements_nodename, var89_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LH6", "http://www.galtarix.com/2014/edixml"), new seq88_join(var90_filter_elements_nodename, var89_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var88_filter_elements_nodename.Current));
                         ++pos;
                         return true;
                     case 49:
@@ -373,7 +373,7 @@ namespace Mapping {
                         var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F458", var92_first));
                         var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F184", var92_first));
                         var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F220", var92_first));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopL0", "http://www.kofax.com/2014/edixml"), new seq89_join(var96_filter_elements_nodename, var104_filter_elements_nodename, var95_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, var94_filter_elements_nodename, var103_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var102_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopL0", "http://www.galtarix.com/2014/edixml"), new seq89_join(var96_filter_elements_nodename, var104_filter_elements_nodename, var95_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, var94_filter_elements_nodename, var103_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var102_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current));
                         ++pos;
                         return true;
                     case 52:
@@ -404,7 +404,7 @@ namespace Mapping {
                         var115_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F254", var108_first));
                         var116_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", var108_first));
                         var117_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F277", var108_first));
-                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1", "http://www.kofax.com/2014/edixml"), new seq94_join(var108_first, var117_filter_elements_nodename, var114_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var116_filter_elements_nodename, var109_filter_elements_nodename, var112_filter_elements_nodename, var115_filter_elements_nodename, var111_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current, var107_filter_elements_nodename, var106_filter_elements_nodename));
+                        current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLH1", "http://www.galtarix.com/2014/edixml"), new seq94_join(var108_first, var117_filter_elements_nodename, var114_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var116_filter_elements_nodename, var109_filter_elements_nodename, var112_filter_elements_nodename, var115_filter_elements_nodename, var111_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current, var107_filter_elements_nodename, var106_filter_elements_nodename));
                         ++pos;
                         return true;
                     case 55:

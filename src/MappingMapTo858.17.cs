@@ -1,19 +1,13 @@
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using UnixMaps;
-using Actions;
 using System;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.TypeInterfaces;
 using Dalnezo.Functions;
-using Dalnezo.ComponentModel;
-using DocumentStates;
-using _23EDIDocuments;
 
 using Mapping;
 namespace Mapping
@@ -133,7 +127,7 @@ Dalnezo.Mapforce.MFEnumerator.Dispose(var105_filter_elements_nodename);var105_fi
 		// child element, and its content is the text of the first matching child. When a field
 		// repeats, only its first occurrence is copied.
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -150,7 +144,7 @@ Dalnezo.Mapforce.MFEnumerator.Dispose(var105_filter_elements_nodename);var105_fi
 // comes from NodeToString on whatever First returns for the empty selection.
 case 4:	state = 5;
 	this.current = Dalnezo.Functions.Core.CreateElement(
-		Dalnezo.Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"),
+		Dalnezo.Functions.Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"),
 		Dalnezo.Functions.Core.Box(
 			Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 					Dalnezo.Functions.Core.First(
@@ -168,7 +162,7 @@ case 5:	state = 8;
 		// "007.50" would be written as "7.5". A value that does not parse as a decimal fails here
 		// while the enumeration is running, not when the sequence is built.
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -183,7 +177,7 @@ case 8:	state = 11;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 11; goto case 11;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -197,7 +191,7 @@ case 11:	state = 14;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F167", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 14; goto case 14;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F167", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F167", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -212,7 +206,7 @@ case 14:	state = 17;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F232", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 17; goto case 17;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F232", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F232", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -227,7 +221,7 @@ case 17:	state = 20;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F205", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 20; goto case 20;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F205", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F205", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -242,7 +236,7 @@ case 20:	state = 23;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F183", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 23; goto case 23;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -257,7 +251,7 @@ case 23:	state = 26;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F184", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 26; goto case 26;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -271,7 +265,7 @@ case 26:	state = 29;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F102", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 29; goto case 29;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F102", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F102", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -285,7 +279,7 @@ case 29:	state = 32;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F40", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 32; goto case 32;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F40", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F40", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -299,7 +293,7 @@ case 32:	state = 35;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F140_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 35; goto case 35;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -313,7 +307,7 @@ case 35:	state = 38;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F319", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 38; goto case 38;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F319", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F319", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -327,7 +321,7 @@ case 38:	state = 41;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F219", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 41; goto case 41;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -341,7 +335,7 @@ case 41:	state = 44;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F567", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 44; goto case 44;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -356,7 +350,7 @@ case 44:	state = 47;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F571", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 47; goto case 47;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F571", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F571", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -370,7 +364,7 @@ case 47:	state = 50;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F188", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 50; goto case 50;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -384,7 +378,7 @@ case 50:	state = 53;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F761", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 53; goto case 53;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F761", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F761", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -399,7 +393,7 @@ case 53:	state = 56;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F56", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 56; goto case 56;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -413,7 +407,7 @@ case 56:	state = 59;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F65", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 59; goto case 59;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F65", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F65", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -428,7 +422,7 @@ case 59:	state = 62;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F189", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 62; goto case 62;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F189", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F189", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -443,7 +437,7 @@ case 62:	state = 65;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F24", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 65; goto case 65;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F24", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F24", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -460,7 +454,7 @@ case 65:	state = 0;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F140_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  return false;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -557,7 +551,7 @@ case 65:	state = 0;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F128", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 4; goto case 4;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -571,7 +565,7 @@ case 4:	state = 7;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 7; goto case 7;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -585,7 +579,7 @@ case 4:	state = 7;
 // even when the source field is missing.
 case 7:	state = 8;
 	this.current = Dalnezo.Functions.Core.CreateElement(
-		Dalnezo.Functions.Core.CreateQName("F206", "http://www.kofax.com/2014/edixml"),
+		Dalnezo.Functions.Core.CreateQName("F206", "http://www.galtarix.com/2014/edixml"),
 		Dalnezo.Functions.Core.Box(
 			Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 					Dalnezo.Functions.Core.First(
@@ -598,7 +592,7 @@ case 7:	state = 8;
 // F207 is also yielded unconditionally, for the same reason as F206 above.
 case 8:	state = 9;
 	this.current = Dalnezo.Functions.Core.CreateElement(
-		Dalnezo.Functions.Core.CreateQName("F207", "http://www.kofax.com/2014/edixml"),
+		Dalnezo.Functions.Core.CreateQName("F207", "http://www.galtarix.com/2014/edixml"),
 		Dalnezo.Functions.Core.Box(
 			Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 					Dalnezo.Functions.Core.First(
@@ -612,7 +606,7 @@ case 9:	state = 12;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F231", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 12; goto case 12;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F231", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F231", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -626,7 +620,7 @@ case 12:	state = 15;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F219", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 15; goto case 15;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F219", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F219", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -640,7 +634,7 @@ case 15:	state = 18;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F140_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 18; goto case 18;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F140_1", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -656,7 +650,7 @@ case 18:	state = 21;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F567", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 21; goto case 21;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F567", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F567", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.DecimalToString(
 					Dalnezo.CoreTypes.ParseDecimal(
@@ -671,7 +665,7 @@ case 21:	state = 24;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F140_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  state = 24; goto case 24;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F140_2", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(
@@ -687,7 +681,7 @@ case 24:	state = 0;
 		if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements("F845", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 				closure.var1_filter_elements_nodename)))){  return false;}
 		this.current = Dalnezo.Functions.Core.CreateElement(
-			Dalnezo.Functions.Core.CreateQName("F845", "http://www.kofax.com/2014/edixml"),
+			Dalnezo.Functions.Core.CreateQName("F845", "http://www.galtarix.com/2014/edixml"),
 			Dalnezo.Functions.Core.Box(
 				Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)
 						Dalnezo.Functions.Core.First(

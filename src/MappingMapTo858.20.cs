@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using xs = Dalnezo.Xml.XmlSchema;
 
 namespace Mapping
 {
@@ -157,7 +156,7 @@ namespace Mapping
 								// seq90_join binds them by position to F213, F220, F221 and the
 								// rest, so reordering them changes which source field fills which
 								// target field.
-								current = Core.CreateElement(Core.CreateQName("L0", "http://www.kofax.com/2014/edixml"), new seq90_join(this.closure.var1_filter_elements_nodename, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L0", "http://www.galtarix.com/2014/edixml"), new seq90_join(this.closure.var1_filter_elements_nodename, this.closure.var2_filter_elements_nodename, this.closure.var3_filter_elements_nodename, this.closure.var4_filter_elements_nodename, this.closure.var5_filter_elements_nodename, this.closure.var6_filter_elements_nodename, this.closure.var7_filter_elements_nodename, this.closure.var8_filter_elements_nodename, this.closure.var9_filter_elements_nodename, this.closure.var10_filter_elements_nodename, this.closure.var11_filter_elements_nodename, this.closure.var12_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -224,7 +223,7 @@ namespace Mapping
 								// in which the fields were built above, and it must match the
 								// order in which seq91_join consumes its var1 to var18. Matching
 								// by variable name is not enough.
-								current = Core.CreateElement(Core.CreateQName("L1", "http://www.kofax.com/2014/edixml"), new seq91_join(var26_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename, var31_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var30_filter_elements_nodename, var15_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("L1", "http://www.galtarix.com/2014/edixml"), new seq91_join(var26_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var18_filter_elements_nodename, var23_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var17_filter_elements_nodename, var22_filter_elements_nodename, var31_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var30_filter_elements_nodename, var15_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -283,7 +282,7 @@ namespace Mapping
 								// seq92_join takes these ten sequences by position. The argument
 								// order, not the order of construction above, decides which field
 								// each one becomes.
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq92_join(var39_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var43_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq92_join(var39_filter_elements_nodename, var35_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var43_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -430,7 +429,7 @@ namespace Mapping
 								// further ones are ignored. Its text is parsed as a decimal and
 								// written back as text, so the target holds the normalised decimal
 								// form rather than the source spelling.
-								current = Core.CreateElement(Core.CreateQName("F213", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -443,7 +442,7 @@ namespace Mapping
 									goto case 7;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F220", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var2_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -458,7 +457,7 @@ namespace Mapping
 
 								// Text field. The string value of the first source node is copied
 								// unchanged, with no decimal parsing.
-								current = Core.CreateElement(Core.CreateQName("F221", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -471,7 +470,7 @@ namespace Mapping
 									goto case 13;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F81", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F81", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -484,7 +483,7 @@ namespace Mapping
 									goto case 16;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F187", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F187", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -497,7 +496,7 @@ namespace Mapping
 									goto case 19;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F183", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F183", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var6_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -510,7 +509,7 @@ namespace Mapping
 									goto case 22;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F184", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F184", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -523,7 +522,7 @@ namespace Mapping
 									goto case 25;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F80", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F80", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var8_filter_elements_nodename))))));
 								pos++;
 								return true;
 
@@ -536,7 +535,7 @@ namespace Mapping
 									goto case 28;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F211", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F211", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -549,7 +548,7 @@ namespace Mapping
 									goto case 31;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F458", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F458", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -562,7 +561,7 @@ namespace Mapping
 									goto case 34;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F188", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F188", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 
@@ -577,7 +576,7 @@ namespace Mapping
 									goto case 0;
 								}
 
-								current = Core.CreateElement(Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(this.closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 

@@ -3,7 +3,6 @@ using cs = System.Collections.Generic;
 using System.Linq; // [Extension] System.Xml.Linq.Extensions, System.Xml, System.Xml.Linq
 using dalnezo = Dalnezo;
 using ff = Dalnezo.Functions.Core; // file://internal.mapforce/dalnezo_functionlibrary/core_functionsBuiltIn.cs
-using go = Dalnezo.Mapforce.GlobalObjects;
 
 namespace Mapping
 {
@@ -45,7 +44,7 @@ namespace Mapping
                 // Only the first node of the source is used, and any further nodes are ignored.
                 // The text is parsed as a decimal and written back as decimal text, so F213 holds
                 // the normalised number rather than the raw source text.
-                current = ff.CreateElement(ff.CreateQName("F213", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F213", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))))));
                 // The count of yielded elements is raised before returning, so Position is 1 after
                 // the first element.
                 ++pos; return true;
@@ -56,7 +55,7 @@ namespace Mapping
                   state = 7;
                   goto case 7;
                 }
-                current = ff.CreateElement(ff.CreateQName("F60", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F60", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))))));
                 ++pos; return true;
               case 7:
                 state = 10;
@@ -67,7 +66,7 @@ namespace Mapping
                 }
                 // F122_1 is copied as plain text with no decimal parse, unlike F213, F60 and F58
                 // around it.
-                current = ff.CreateElement(ff.CreateQName("F122_1", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F122_1", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))));
                 ++pos; return true;
               case 10:
                 state = 13;
@@ -76,7 +75,7 @@ namespace Mapping
                   state = 13;
                   goto case 13;
                 }
-                current = ff.CreateElement(ff.CreateQName("F58", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var4_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F58", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var4_filter_elements_nodename))))));
                 ++pos; return true;
               case 13:
                 state = 16;
@@ -85,7 +84,7 @@ namespace Mapping
                   state = 16;
                   goto case 16;
                 }
-                current = ff.CreateElement(ff.CreateQName("F191", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F191", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
                 ++pos; return true;
               case 16:
                 state = 19;
@@ -94,7 +93,7 @@ namespace Mapping
                   state = 19;
                   goto case 19;
                 }
-                current = ff.CreateElement(ff.CreateQName("F117", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F117", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
                 ++pos; return true;
               case 19:
                 state = 22;
@@ -103,7 +102,7 @@ namespace Mapping
                   state = 22;
                   goto case 22;
                 }
-                current = ff.CreateElement(ff.CreateQName("F120", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F120", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
                 ++pos; return true;
               case 22:
                 state = 25;
@@ -112,7 +111,7 @@ namespace Mapping
                   state = 25;
                   goto case 25;
                 }
-                current = ff.CreateElement(ff.CreateQName("F150", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F150", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
                 ++pos; return true;
               case 25:
                 state = 28;
@@ -121,7 +120,7 @@ namespace Mapping
                   state = 28;
                   goto case 28;
                 }
-                current = ff.CreateElement(ff.CreateQName("F121", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F121", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
                 ++pos; return true;
               case 28:
                 state = 31;
@@ -130,7 +129,7 @@ namespace Mapping
                   state = 31;
                   goto case 31;
                 }
-                current = ff.CreateElement(ff.CreateQName("F39", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F39", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
                 ++pos; return true;
               case 31:
                 state = 34;
@@ -139,7 +138,7 @@ namespace Mapping
                   state = 34;
                   goto case 34;
                 }
-                current = ff.CreateElement(ff.CreateQName("F16", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var11_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F16", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var11_filter_elements_nodename))));
                 ++pos; return true;
               case 34:
                 state = 37;
@@ -148,7 +147,7 @@ namespace Mapping
                   state = 37;
                   goto case 37;
                 }
-                current = ff.CreateElement(ff.CreateQName("F276", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var12_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F276", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var12_filter_elements_nodename))));
                 ++pos; return true;
               case 37:
                 state = 40;
@@ -157,7 +156,7 @@ namespace Mapping
                   state = 40;
                   goto case 40;
                 }
-                current = ff.CreateElement(ff.CreateQName("F257", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var13_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F257", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var13_filter_elements_nodename))));
                 ++pos; return true;
               case 40:
                 state = 43;
@@ -166,7 +165,7 @@ namespace Mapping
                   state = 43;
                   goto case 43;
                 }
-                current = ff.CreateElement(ff.CreateQName("F74", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var14_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F74", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var14_filter_elements_nodename))))));
                 ++pos; return true;
               case 43:
                 state = 46;
@@ -175,7 +174,7 @@ namespace Mapping
                   state = 46;
                   goto case 46;
                 }
-                current = ff.CreateElement(ff.CreateQName("F122_2", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var15_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F122_2", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var15_filter_elements_nodename))));
                 ++pos; return true;
               case 46:
                 state = 49;
@@ -184,7 +183,7 @@ namespace Mapping
                   state = 49;
                   goto case 49;
                 }
-                current = ff.CreateElement(ff.CreateQName("F372", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var16_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F372", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var16_filter_elements_nodename))));
                 ++pos; return true;
               case 49:
                 state = 52;
@@ -193,7 +192,7 @@ namespace Mapping
                   state = 52;
                   goto case 52;
                 }
-                current = ff.CreateElement(ff.CreateQName("F220", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var17_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F220", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var17_filter_elements_nodename))))));
                 ++pos; return true;
               case 52:
                 // This is the 18th and last field: 1 + 3 × 17 = 52. Setting state to 0 here ends
@@ -206,7 +205,7 @@ namespace Mapping
                 // at once.
                 return false;
                 }
-                current = ff.CreateElement(ff.CreateQName("F221", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var18_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F221", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var18_filter_elements_nodename))));
                 ++pos; return true;
             }
           }
@@ -317,7 +316,7 @@ namespace Mapping
                   state = 4;
                   goto case 4;
                 }
-                current = ff.CreateElement(ff.CreateQName("F737", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F737", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var1_filter_elements_nodename))));
                 ++pos; return true;
               case 4:
                 state = 7;
@@ -326,7 +325,7 @@ namespace Mapping
                   state = 7;
                   goto case 7;
                 }
-                current = ff.CreateElement(ff.CreateQName("F738", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F738", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var2_filter_elements_nodename))));
                 ++pos; return true;
               case 7:
                 state = 10;
@@ -337,7 +336,7 @@ namespace Mapping
                 }
                 // F739, F740 and F741 are written as normalised decimal text. The other values in
                 // this group are copied as text.
-                current = ff.CreateElement(ff.CreateQName("F739", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F739", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var3_filter_elements_nodename))))));
                 ++pos; return true;
               case 10:
                 state = 13;
@@ -349,7 +348,7 @@ namespace Mapping
                 // C001 gets the whole source sequence rather than its first node. Its children
                 // come from seq93_join built over that sequence, so C001 is only created when that
                 // sequence has at least one item.
-                current = ff.CreateElement(ff.CreateQName("C001", "http://www.kofax.com/2014/edixml"), new seq93_join(closure.var4_filter_elements_nodename));
+                current = ff.CreateElement(ff.CreateQName("C001", "http://www.galtarix.com/2014/edixml"), new seq93_join(closure.var4_filter_elements_nodename));
                 ++pos; return true;
               case 13:
                 state = 16;
@@ -358,7 +357,7 @@ namespace Mapping
                   state = 16;
                   goto case 16;
                 }
-                current = ff.CreateElement(ff.CreateQName("F740", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F740", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var5_filter_elements_nodename))))));
                 ++pos; return true;
               case 16:
                 state = 19;
@@ -367,7 +366,7 @@ namespace Mapping
                   state = 19;
                   goto case 19;
                 }
-                current = ff.CreateElement(ff.CreateQName("F741", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
+                current = ff.CreateElement(ff.CreateQName("F741", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.DecimalToString(dalnezo.CoreTypes.ParseDecimal(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var6_filter_elements_nodename))))));
                 ++pos; return true;
               case 19:
                 state = 22;
@@ -376,7 +375,7 @@ namespace Mapping
                   state = 22;
                   goto case 22;
                 }
-                current = ff.CreateElement(ff.CreateQName("F935", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F935", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var7_filter_elements_nodename))));
                 ++pos; return true;
               case 22:
                 state = 25;
@@ -385,7 +384,7 @@ namespace Mapping
                   state = 25;
                   goto case 25;
                 }
-                current = ff.CreateElement(ff.CreateQName("F936", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F936", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var8_filter_elements_nodename))));
                 ++pos; return true;
               case 25:
                 state = 28;
@@ -394,7 +393,7 @@ namespace Mapping
                   state = 28;
                   goto case 28;
                 }
-                current = ff.CreateElement(ff.CreateQName("F752", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F752", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var9_filter_elements_nodename))));
                 ++pos; return true;
               case 28:
                 // This is the last field, so the sequence ends after this call whether or not
@@ -405,7 +404,7 @@ namespace Mapping
                   state = 0;
                 return false;
                 }
-                current = ff.CreateElement(ff.CreateQName("F1373", "http://www.kofax.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
+                current = ff.CreateElement(ff.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"), ff.Box(dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)ff.First((sys.Collections.IEnumerable)closure.var10_filter_elements_nodename))));
                 ++pos; return true;
             }
           }

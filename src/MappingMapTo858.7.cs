@@ -3,9 +3,6 @@ using System.Linq;
 
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Mapping.Extensions.CSharp;
-using Dalnezo.Mapping;
-using CustomCode;
 using Dalnezo.Functions;
 
 using Dalnezo;
@@ -42,14 +39,14 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F140", closure.var1_current)))));
 								pos++; return true;
 
 							case 2:
 								state = 3;
 								current = Core.CreateElement(
-									Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F133", closure.var1_current)))));
 								pos++; return true;
 
@@ -62,7 +59,7 @@ namespace Mapping
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -75,7 +72,7 @@ namespace Mapping
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -88,7 +85,7 @@ namespace Mapping
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F177", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F177", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -126,7 +123,7 @@ namespace Mapping
 								if (var7_filter_elements_nodename.MoveNext())
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F296", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F296", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)var7_filter_elements_nodename.Current)));
 									pos++; return true;
 								}
@@ -143,7 +140,7 @@ namespace Mapping
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F76", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -158,7 +155,7 @@ namespace Mapping
 									// The date text is parsed and written back in the runtime's
 									// date form, so F373 is normalised rather than copied.
 									current = Core.CreateElement(
-										Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -171,7 +168,7 @@ namespace Mapping
 								if (Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -184,7 +181,7 @@ namespace Mapping
 								if (Core.Exists(closure.var11_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F56", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F56", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -199,7 +196,7 @@ namespace Mapping
 								if (Core.Exists(closure.var12_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F742", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F742", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -300,14 +297,14 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F140", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F140", closure.var1_current)))));
 								pos++; return true;
 
 							case 2:
 								state = 3;
 								current = Core.CreateElement(
-									Core.CreateQName("F133", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F133", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F133", closure.var1_current)))));
 								pos++; return true;
 
@@ -316,7 +313,7 @@ namespace Mapping
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -348,7 +345,7 @@ namespace Mapping
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F154", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F154", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -362,7 +359,7 @@ namespace Mapping
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F76", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -378,7 +375,7 @@ namespace Mapping
 									// The date is parsed and re-serialised, so F373 is written in
 									// normalised form.
 									current = Core.CreateElement(
-										Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -394,7 +391,7 @@ namespace Mapping
 									// The decimal text is parsed and re-serialised, so F610 is
 									// written as a normalised decimal.
 									current = Core.CreateElement(
-										Core.CreateQName("F610", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F610", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -408,7 +405,7 @@ namespace Mapping
 								if (Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -493,7 +490,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								current = Core.CreateElement(
-									Core.CreateQName("F115", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F115", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F115", closure.var1_current)))));
 								pos++; return true;
 
@@ -502,7 +499,7 @@ namespace Mapping
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -516,7 +513,7 @@ namespace Mapping
 								if (Core.Exists(closure.var3_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -530,7 +527,7 @@ namespace Mapping
 								if (Core.Exists(closure.var4_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F114", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F114", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -544,7 +541,7 @@ namespace Mapping
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -558,7 +555,7 @@ namespace Mapping
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F174", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F174", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -572,7 +569,7 @@ namespace Mapping
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F113", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F113", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -586,7 +583,7 @@ namespace Mapping
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -673,7 +670,7 @@ namespace Mapping
 								if (Core.Exists(closure.var1_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F737", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F737", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -687,7 +684,7 @@ namespace Mapping
 								if (Core.Exists(closure.var2_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F738", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F738", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -703,7 +700,7 @@ namespace Mapping
 									// F739, F740 and F741 are parsed as decimals and written back,
 									// so their text is normalised.
 									current = Core.CreateElement(
-										Core.CreateQName("F739", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F739", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -720,7 +717,7 @@ namespace Mapping
 									// seq28_join built over the same source, and they are
 									// evaluated lazily when the element is enumerated.
 									current = Core.CreateElement(
-										Core.CreateQName("C001", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("C001", "http://www.galtarix.com/2014/edixml"),
 										new seq28_join( closure.var4_filter_elements_nodename ));
 									pos++; return true;
 								}
@@ -733,7 +730,7 @@ namespace Mapping
 								if (Core.Exists(closure.var5_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F740", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F740", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -747,7 +744,7 @@ namespace Mapping
 								if (Core.Exists(closure.var6_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F741", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F741", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 									pos++; return true;
 								}
@@ -761,7 +758,7 @@ namespace Mapping
 								if (Core.Exists(closure.var7_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F935", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F935", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -775,7 +772,7 @@ namespace Mapping
 								if (Core.Exists(closure.var8_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F936", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F936", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -789,7 +786,7 @@ namespace Mapping
 								if (Core.Exists(closure.var9_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F752", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F752", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 									pos++; return true;
 								}
@@ -803,7 +800,7 @@ namespace Mapping
 								if (Core.Exists(closure.var10_filter_elements_nodename))
 								{
 									current = Core.CreateElement(
-										Core.CreateQName("F1373", "http://www.kofax.com/2014/edixml"),
+										Core.CreateQName("F1373", "http://www.galtarix.com/2014/edixml"),
 										Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 									pos++; return true;
 								}

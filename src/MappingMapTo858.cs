@@ -5,7 +5,6 @@ using System.Web;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
 using DalnezoXML = Dalnezo.Xml;
 
@@ -37,7 +36,7 @@ namespace Mapping
                   break;
                 // All output elements are created in the same namespace as the input. The child
                 // fields come lazily from seq5_seq_, which reads only the first GS source item.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new MappingMapTo858.seq5_seq_(closure.var1_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo858.seq5_seq_(closure.var1_filter_elements_nodename));
                 // pos counts the items produced so far, so Position is 1 after the first
                 // successful MoveNext.
                 pos++;
@@ -66,10 +65,10 @@ namespace Mapping
                 var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C3", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                 var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Y7", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                 var6_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("E4", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-                var7_create_qname = (Dalnezo.Functions.Core.CreateQName("F91", "http://www.kofax.com/2014/edixml"));
+                var7_create_qname = (Dalnezo.Functions.Core.CreateQName("F91", "http://www.galtarix.com/2014/edixml"));
                 var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("D9", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                 var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ITD", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
-                var10_create_qname = (Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml"));
+                var10_create_qname = (Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml"));
                 var11_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ZC1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                 var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("M1", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
                 var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("BNX", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
@@ -103,7 +102,7 @@ namespace Mapping
                 // parameters. That order differs from the local numbering, and the constructor
                 // matches arguments only by position and type. A swap between two lists of the
                 // same type would still compile but would map the wrong segments.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_858", "http://www.kofax.com/2014/edixml"), new MappingMapTo858.seq6_join(var23_first, var10_create_qname, var11_filter_elements_nodename, var7_create_qname, var22_first, var25_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var5_filter_elements_nodename, var4_filter_elements_nodename, var9_filter_elements_nodename, var15_filter_elements_nodename, var8_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var12_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var21_filter_elements_nodename, var24_first));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_858", "http://www.galtarix.com/2014/edixml"), new MappingMapTo858.seq6_join(var23_first, var10_create_qname, var11_filter_elements_nodename, var7_create_qname, var22_first, var25_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var32_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var13_filter_elements_nodename, var16_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var5_filter_elements_nodename, var4_filter_elements_nodename, var9_filter_elements_nodename, var15_filter_elements_nodename, var8_filter_elements_nodename, var17_filter_elements_nodename, var20_filter_elements_nodename, var6_filter_elements_nodename, var12_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename, var14_filter_elements_nodename, var21_filter_elements_nodename, var24_first));
                 pos++;
                 return true;
               case 6:
@@ -121,7 +120,7 @@ namespace Mapping
                   state = 0;
                   return false;
                 }
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new MappingMapTo858.seq107_seq_(closure.var36_filter_elements_nodename));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo858.seq107_seq_(closure.var36_filter_elements_nodename));
                 pos++;
                 return true;
             }
@@ -218,50 +217,50 @@ namespace Mapping
                 state = 2;
                 // Each field copies the first element of that name inside the first source item,
                 // converted to its string value.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 2:
                 state = 3;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 3:
                 state = 4;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 4:
                 state = 5;
                 // F373 is parsed as a date and then written back out, so a value that does not
                 // parse as a date fails at this point instead of being copied as it stands.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 5:
                 state = 6;
                 // F337 goes through the same parse and rewrite as the date, but as a time value.
                 // An unreadable time stops the header here.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 6:
                 state = 7;
                 // F28 is parsed as a decimal and written back out. This makes it the only numeric
                 // field in the header that is checked rather than copied as text.
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
                 pos++;
                 return true;
               case 7:
                 state = 8;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
               case 8:
                 // F480 is the last field. The state is set to 0 before it is returned, so the next
                 // call ends the sequence.
                 state = 0;
-                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
                 pos++;
                 return true;
             }

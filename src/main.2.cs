@@ -3,10 +3,8 @@ using System.Xml;
 using System.Collections;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.StringFunctions;
 
 namespace Mapping
 {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Mapping.Tests
 {
 	/// <summary>
-	/// The job MapTo857 on its input in tests/data.
+	/// The jobs MapTo857 and MapTo858 on their inputs in tests/data.
 	/// </summary>
 	public class JobsL3cTests
 	{
@@ -30,6 +30,34 @@ namespace Mapping.Tests
 			Assert.Equal("12.5", Jobs.Values(Jobs.Child(Jobs.Child(levels[2], "LoopBS5"), "IT1"), "F212").Single());
 			Assert.Equal(new[] { "00012345678901234", "00012345678901235" }, Jobs.Values(Jobs.Child(Jobs.Child(levels[3], "LoopBS3"), "MAN"), "F87_1"));
 			Assert.Equal("6250", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Children(messages[1], "LoopHL")[1], "LoopBS2"), "TDS"), "F361").Single());
+		}
+
+		[Fact]
+		public void MapTo858CopiesShipmentInformation()
+		{
+			XElement[] messages = Jobs.Run("MapTo858", "858.edi", "Message_858");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-06-05", Jobs.Values(Jobs.Children(messages[0], "N9")[1], "F373").Single());
+			Assert.Equal("15:30:00", Jobs.Values(Jobs.Child(messages[0], "M3"), "F337").Single());
+			Assert.Equal(new[] { "OMAHA", "CHICAGO" }, Jobs.Children(messages[0], "R2").Select(r => Jobs.Values(r, "F19").Single()));
+			Assert.Equal("LB", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "MEA"), "C001"), "F355_1").Single());
+			Assert.Equal("KEEP AWAY FROM HEAT", Jobs.Values(Jobs.Child(messages[0], "H3"), "F153").Single());
+			Assert.Equal(new[] { "01", "IT", "FA", "35" }, new[] { "F746", "F241", "F355", "F408" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "PS"), n).Single()));
+			XElement hazard = Jobs.Child(messages[0], "H6");
+			Assert.Equal(new[] { "TR", "ST" }, Jobs.Values(hazard, "F560"));
+			Assert.Equal("5.5", Jobs.Values(hazard, "F406").Single());
+			Assert.Equal("JOHN SMITH", Jobs.Values(Jobs.Child(messages[0], "E1"), "F459").Single());
+			XElement car = Jobs.Child(messages[0], "LoopN7");
+			Assert.Equal(new[] { "SEAL001", "SEAL002" }, Jobs.Values(Jobs.Child(car, "M7"), "F225"));
+			Assert.Equal(new[] { "60", "2000", "5000" }, new[] { "F567", "F233", "F203" }.Select(n => Jobs.Values(Jobs.Child(car, "N5"), n).Single()));
+			Assert.Equal(new[] { "BOL-88412", "CN-7712" }, Jobs.Children(car, "REF").Select(r => Jobs.Values(r, "F127").Single()));
+			Assert.Equal(new[] { "TTXZ", "998877" }, new[] { "F206", "F207" }.Select(n => Jobs.Values(Jobs.Child(car, "IC"), n).Single()));
+			Assert.Equal("BR", Jobs.Values(Jobs.Child(car, "VC"), "F836").Single());
+			Assert.Equal("AR100", Jobs.Values(Jobs.Child(car, "E1"), "F67").Single());
+			Assert.Equal(new[] { "TOLEDO", "OH", "43604" }, new[] { "F19", "F156", "F116" }.Select(n => Jobs.Values(Jobs.Child(car, "E4"), n).Single()));
+			Assert.Equal(new[] { "2300 INDUSTRIAL RD", "DOOR 12" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N3"), "F166"));
+			Assert.Equal("180000", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopL0"), "L0"), "F81").Single());
+			Assert.Equal("220011", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopN7"), "N7"), "F207").Single());
 		}
 	}
 }
