@@ -7,7 +7,6 @@ using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 
-using Anything = Dalnezo.Xml.Node;
 
 namespace Mapping {
 	public partial class MappingMapTo866: Dalnezo.TraceProvider {

@@ -1,7 +1,6 @@
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSchema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

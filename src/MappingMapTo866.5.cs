@@ -2,10 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo.Types;
-using Dalnezo.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.XmlDom;
 
 namespace Mapping
 {
@@ -42,7 +40,7 @@ namespace Mapping
 										// Every element in these classes is created in the same
 										// namespace string. Moving to another namespace means
 										// changing every CreateQName call.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F374",closure.var1_first ))))));
 																												pos++;
 																												return true; 
@@ -59,7 +57,7 @@ namespace Mapping
 										// carries the runtime's date form rather than the source
 										// characters. Only the first matching node is read, and
 										// any later ones are ignored.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))));
 																												pos++;
 																												return true; 
@@ -70,7 +68,7 @@ namespace Mapping
 																												}
 										// F337 takes the same parse-and-write path as F373, but
 										// with the runtime's time type.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))))));
 																												pos++;
 																												return true; 
@@ -79,7 +77,7 @@ namespace Mapping
 																																state = 11;
 																																break;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))
 						);
 																												pos++;
@@ -92,7 +90,7 @@ namespace Mapping
 										// F624 is written as the runtime's decimal text, not the
 										// source text, so its formatting can differ from the
 										// source, for example in the number of digits.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F624", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))))));
 																												pos++;
 																												return true; 
@@ -101,7 +99,7 @@ namespace Mapping
 																																state = 17;
 																																break;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1250", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))))
 						);
 																												pos++;
@@ -115,7 +113,7 @@ namespace Mapping
 																																state = 0;
 																																return false;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1251", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))))
 						);
 																												pos++;
@@ -222,7 +220,7 @@ namespace Mapping
 																								// F355 is yielded without a presence check, so it
 																								// always comes first.
 																								case 1 : state = 2;
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 						);
 																												pos++;
@@ -236,7 +234,7 @@ namespace Mapping
 																												}
 										// F212 is parsed as a decimal and written back, so its
 										// text may differ from the source.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F212", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F212",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))
 						);
 																												pos++;
@@ -246,7 +244,7 @@ namespace Mapping
 																																state = 0;
 																																return false;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F639", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F639", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F639",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 																												pos++;
 																												return true; 
@@ -322,7 +320,7 @@ namespace Mapping
 																				switch (state)
 																				{	
 																								case 1 : state = 2;
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F673", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F673",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 						);
 																												pos++;
@@ -332,7 +330,7 @@ namespace Mapping
 																								// path, which differs from the plain text copy used
 																								// for F673.
 																								case 2 : state = 3;
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F380",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))))
 						);
 																												pos++;
@@ -344,7 +342,7 @@ namespace Mapping
 																																state = 0;
 																																return false;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F355",((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 																												pos++;
 																												return true; 
@@ -427,7 +425,7 @@ namespace Mapping
 																								// F128 is always yielded first, whether or not the
 																								// node has an F128 child.
 																								case 1 : state = 2;
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128",closure.var1_current )))))
 						);
 																												pos++;
@@ -440,7 +438,7 @@ namespace Mapping
 																																state = 5;
 																																break;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))
 						);
 																												pos++;
@@ -450,7 +448,7 @@ namespace Mapping
 																																state = 0;
 																																return false;
 																												}
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), 
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), 
 						Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
 						);
 																												pos++;

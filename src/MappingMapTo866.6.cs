@@ -4,7 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.IO.Compression;
 using System.Net.Sockets;
 using System.Net.Security;
-using MFModuleMapping_Variable_destFile;
 using Dalnezo.Types;
 using System.Xml;
 
@@ -45,7 +44,7 @@ namespace Mapping {
 								state = 2;
 								// LIN is always the first element yielded, ahead of every REF. Its
 								// content comes from seq24_join, built from the closure values.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", @"http://www.kofax.com/2014/edixml"), new seq24_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", @"http://www.galtarix.com/2014/edixml"), new seq24_join(closure.var1_filter_elements_nodename, closure.var2_create_qname, closure.var3_first, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename));
 								// pos counts the items yielded so far.
 								this.pos++;
 								return true;
@@ -70,7 +69,7 @@ namespace Mapping {
 								 // element content.
 								 var35_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
 								 var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var35_filter_elements_nodename, var36_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 4 :
@@ -84,7 +83,7 @@ namespace Mapping {
 								 // one element: at most one QTY per line item, and none when the
 								 // sequence is empty.
 								 if (!Dalnezo.Functions.Core.Exists(closure.var37_filter_elements_nodename)) { state = 8 ; break; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", @"http://www.kofax.com/2014/edixml"), new seq26_join(closure.var37_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", @"http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var37_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 8 :
@@ -92,7 +91,7 @@ namespace Mapping {
 								 // PID appears only when its source sequence is non-empty, and the
 								 // state moves on to 11 either way.
 								 if (!Dalnezo.Functions.Core.Exists(closure.var38_filter_elements_nodename)) { state = 11 ; break; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", @"http://www.kofax.com/2014/edixml"), new seq27_join(closure.var38_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", @"http://www.galtarix.com/2014/edixml"), new seq27_join(closure.var38_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 11 :
@@ -100,7 +99,7 @@ namespace Mapping {
 								 // The same rule applies to OQS, whose content is built by
 								 // seq28_seq_ rather than a join sequence.
 								 if (!Dalnezo.Functions.Core.Exists(closure.var39_filter_elements_nodename)) { state = 14 ; break; }
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("OQS", @"http://www.kofax.com/2014/edixml"), new seq28_seq_(closure.var39_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("OQS", @"http://www.galtarix.com/2014/edixml"), new seq28_seq_(closure.var39_filter_elements_nodename));
 								this.pos++;
 								return true;
 							case 14 :
@@ -120,8 +119,8 @@ namespace Mapping {
 								 // These two names are created anew for each LoopSLN. The names in
 								 // closure.var2_create_qname and closure.var4_create_qname are
 								 // shared with the LIN content.
-								 var42_create_qname = Dalnezo.Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml");
-								 var43_create_qname = Dalnezo.Functions.Core.CreateQName("F355", @"http://www.kofax.com/2014/edixml");
+								 var42_create_qname = Dalnezo.Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml");
+								 var43_create_qname = Dalnezo.Functions.Core.CreateQName("F355", @"http://www.galtarix.com/2014/edixml");
 								// Only the first SLN inside each LoopSLN is read. Any further SLN
 								// siblings in the same loop add nothing to the output.
 								var44_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SLN", (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current)) ;
@@ -153,7 +152,7 @@ namespace Mapping {
 								// SequenceCache type. A reordering here would still compile and
 								// silently swap fields. The order follows the seq29_join
 								// constructor, not the variable numbers.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", @"http://www.kofax.com/2014/edixml"), new seq29_join(var44_first, var49_filter_elements_nodename, var42_create_qname, var43_create_qname, var55_filter_elements_nodename, var63_filter_elements_nodename, var53_filter_elements_nodename, var48_filter_elements_nodename, closure.var2_create_qname, var58_filter_elements_nodename, closure.var4_create_qname, var62_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var51_filter_elements_nodename, var45_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename, var56_filter_elements_nodename, var65_filter_elements_nodename, var54_filter_elements_nodename, var46_filter_elements_nodename, var68_filter_elements_nodename, var64_filter_elements_nodename, var50_filter_elements_nodename, var41_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", @"http://www.galtarix.com/2014/edixml"), new seq29_join(var44_first, var49_filter_elements_nodename, var42_create_qname, var43_create_qname, var55_filter_elements_nodename, var63_filter_elements_nodename, var53_filter_elements_nodename, var48_filter_elements_nodename, closure.var2_create_qname, var58_filter_elements_nodename, closure.var4_create_qname, var62_filter_elements_nodename, var52_filter_elements_nodename, var47_filter_elements_nodename, var57_filter_elements_nodename, var60_filter_elements_nodename, var51_filter_elements_nodename, var45_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename, var56_filter_elements_nodename, var65_filter_elements_nodename, var54_filter_elements_nodename, var46_filter_elements_nodename, var68_filter_elements_nodename, var64_filter_elements_nodename, var50_filter_elements_nodename, var41_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var40_filter_elements_nodename.Current));
 								this.pos++;
 								return true;
 							case 16 :

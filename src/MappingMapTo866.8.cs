@@ -2,10 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
-using DalnezoXL = Dalnezo.Excel;
-using DatabaseLook;
 using Functions = Dalnezo.Functions;
 using CoreTypes = Dalnezo.CoreTypes;
 
@@ -37,7 +34,7 @@ namespace Mapping
 							// as a decimal string, so the output is normalized rather than copied.
 							// A missing or non-numeric source value reaches ParseDecimal
 							// unchanged.
-							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("F1041", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(/*%ifor%*/CoreTypes.DecimalToString(/*%ifor%*/CoreTypes.ParseDecimal(/*%ifor%*/CoreTypes.NodeToString(/*%ifor%*/
+							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("F1041", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(/*%ifor%*/CoreTypes.DecimalToString(/*%ifor%*/CoreTypes.ParseDecimal(/*%ifor%*/CoreTypes.NodeToString(/*%ifor%*/
 																					/*%ifor%*/(Dalnezo.Mapforce.IMFNode)Functions.Core.First(/*%ifor%*/Functions.Core.FilterElements(/*%ifor%*/"F1041"/*%efor%*/, /*%ifor%*/(Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 																							/*%ifor%*/closure.var1_filter_elements_nodename/*%ifor%*/))/*%efor%*/)
 																					/*%efor%*/))/*%efor%*/)));
@@ -49,7 +46,7 @@ namespace Mapping
 							state = 0;
 							// F330 uses the same parse-then-format round trip as F1041 and reads
 							// from the same first node of the closure sequence.
-							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("F330", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(/*%ifor%*/CoreTypes.DecimalToString(/*%ifor%*/CoreTypes.ParseDecimal(/*%ifor%*/CoreTypes.NodeToString(/*%ifor%*/
+							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("F330", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(/*%ifor%*/CoreTypes.DecimalToString(/*%ifor%*/CoreTypes.ParseDecimal(/*%ifor%*/CoreTypes.NodeToString(/*%ifor%*/
 																					/*%ifor%*/(Dalnezo.Mapforce.IMFNode)Functions.Core.First(/*%ifor%*/Functions.Core.FilterElements(/*%ifor%*/"F330"/*%efor%*/, /*%ifor%*/(Dalnezo.Mapforce.IMFNode)Functions.Core.First(
 																							/*%ifor%*/closure.var1_filter_elements_nodename/*%ifor%*/))/*%efor%*/)
 																					/*%efor%*/))/*%efor%*/)));
@@ -207,7 +204,7 @@ namespace Mapping
 							state = 2;
 							// The SLN content is built by seq30_join from every closure value
 							// except var30 and var31, which belong to the N1 and LoopPID stages.
-							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"),
+							current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"),
 											/*%ifor%*/new /*%ifor%*/MappingMapTo866.seq30_join(/*%ifor%*/closure.var1_first, 
 												/*%ifor%*/closure.var2_filter_elements_nodename, 
 												/*%ifor%*/closure.var3_create_qname, 
@@ -250,7 +247,7 @@ namespace Mapping
 							/*%ifor%*/}
 							else
 							/*%ifor%*/{
-								current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+								current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
 												/*%ifor%*/new /*%ifor%*/MappingMapTo866.seq31_join(/*%ifor%*/closure.var30_filter_elements_nodename/*%ifor%*/));
 								pos++;
 								return true;
@@ -297,7 +294,7 @@ namespace Mapping
 								// which the caches were built (F750, F559, F751, F352, F752, F822,
 								// F1073, then QTY), so keep this order in line with seq32_join's
 								// constructor when editing either side.
-								current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("LoopPID", "http://www.kofax.com/2014/edixml"),
+								current = /*%ifor%*/Functions.Core.CreateElement(Functions.Core.CreateQName("LoopPID", "http://www.galtarix.com/2014/edixml"),
 												/*%ifor%*/new /*%ifor%*/MappingMapTo866.seq32_join(/*%ifor%*/var34_first, 
 													/*%ifor%*/var39_filter_elements_nodename, 
 													/*%ifor%*/var36_filter_elements_nodename, 

@@ -5,8 +5,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
-using Dalnezo.Xsl;
 using MFCore = Dalnezo.Functions.Core;
 using MFCoreTypes = Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
@@ -38,7 +36,7 @@ namespace Mapping
 							// The next state is stored before returning, so the following call
 							// resumes after this element instead of yielding it again.
 							state = 2;
-							current = MFCore.CreateElement(MFCore.CreateQName("F350_1", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F350_1", closure.var1_first)))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F350_1", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F350_1", closure.var1_first)))));
 							pos++;
 							return true;
 							case 2:
@@ -49,12 +47,12 @@ namespace Mapping
 							break;
 							case 3:
 							state = 5;
-							current = MFCore.CreateElement(MFCore.CreateQName("F350_2", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var2_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F350_2", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 5:
 							state = 6;
-							current = MFCore.CreateElement(MFCore.CreateQName("F661", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F661", closure.var1_first)))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F661", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F661", closure.var1_first)))));
 							pos++;
 							return true;
 							case 6:
@@ -77,7 +75,7 @@ namespace Mapping
 							state = 11;
 							// F212 is also normalised through a decimal round trip, unlike the
 							// other optional fields, which are copied as text.
-							current = MFCore.CreateElement(MFCore.CreateQName("F212", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.DecimalToString(MFCoreTypes.ParseDecimal(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var5_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F212", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.DecimalToString(MFCoreTypes.ParseDecimal(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 11:
@@ -85,7 +83,7 @@ namespace Mapping
 							break;
 							case 12:
 							state = 14;
-							current = MFCore.CreateElement(MFCore.CreateQName("F639", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var6_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F639", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 14:
@@ -93,7 +91,7 @@ namespace Mapping
 							break;
 							case 15:
 							state = 17;
-							current = MFCore.CreateElement(MFCore.CreateQName("F662", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var7_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 17:
@@ -120,7 +118,7 @@ namespace Mapping
 							break;
 							case 24:
 							state = 26;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_02", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var12_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_02", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var12_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 26:
@@ -128,7 +126,7 @@ namespace Mapping
 							break;
 							case 27:
 							state = 29;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_02", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var13_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_02", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var13_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 29:
@@ -136,7 +134,7 @@ namespace Mapping
 							break;
 							case 30:
 							state = 32;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_03", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var14_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_03", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 32:
@@ -144,7 +142,7 @@ namespace Mapping
 							break;
 							case 33:
 							state = 35;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_03", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var15_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_03", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var15_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 35:
@@ -152,7 +150,7 @@ namespace Mapping
 							break;
 							case 36:
 							state = 38;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_04", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var16_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_04", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var16_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 38:
@@ -160,7 +158,7 @@ namespace Mapping
 							break;
 							case 39:
 							state = 41;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_04", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var17_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_04", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var17_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 41:
@@ -168,7 +166,7 @@ namespace Mapping
 							break;
 							case 42:
 							state = 44;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_05", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var18_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_05", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var18_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 44:
@@ -176,7 +174,7 @@ namespace Mapping
 							break;
 							case 45:
 							state = 47;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_05", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var19_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_05", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var19_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 47:
@@ -184,7 +182,7 @@ namespace Mapping
 							break;
 							case 48:
 							state = 50;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_06", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var20_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_06", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var20_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 50:
@@ -192,7 +190,7 @@ namespace Mapping
 							break;
 							case 51:
 							state = 53;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_06", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var21_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_06", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var21_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 53:
@@ -200,7 +198,7 @@ namespace Mapping
 							break;
 							case 54:
 							state = 56;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_07", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var22_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_07", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var22_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 56:
@@ -208,7 +206,7 @@ namespace Mapping
 							break;
 							case 57:
 							state = 59;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_07", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var23_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_07", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var23_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 59:
@@ -216,7 +214,7 @@ namespace Mapping
 							break;
 							case 60:
 							state = 62;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_08", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var24_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_08", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var24_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 62:
@@ -224,7 +222,7 @@ namespace Mapping
 							break;
 							case 63:
 							state = 65;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_08", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var25_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_08", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var25_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 65:
@@ -232,7 +230,7 @@ namespace Mapping
 							break;
 							case 66:
 							state = 68;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_09", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var26_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_09", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var26_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 68:
@@ -240,7 +238,7 @@ namespace Mapping
 							break;
 							case 69:
 							state = 71;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_09", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var27_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_09", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var27_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 71:
@@ -248,7 +246,7 @@ namespace Mapping
 							break;
 							case 72:
 							state = 74;
-							current = MFCore.CreateElement(MFCore.CreateQName("F235_10", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var28_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F235_10", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var28_filter_elements_nodename))));
 							pos++;
 							return true;
 							case 74:
@@ -258,7 +256,7 @@ namespace Mapping
 							break;
 							case 75:
 							state = 0;
-							current = MFCore.CreateElement(MFCore.CreateQName("F234_10", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var29_filter_elements_nodename))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F234_10", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(closure.var29_filter_elements_nodename))));
 							pos++;
 							return true;
 							// A state with no case of its own lands here and leaves the state
@@ -333,7 +331,7 @@ namespace Mapping
 							state = 2;
 							// Every state repeats FilterElements and First on the closure
 							// sequence, so that sequence is enumerated again for each field.
-							current = MFCore.CreateElement(MFCore.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F98_1", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F98_1", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 2:
@@ -343,7 +341,7 @@ namespace Mapping
 							break;
 							case 3:
 							state = 5;
-							current = MFCore.CreateElement(MFCore.CreateQName("F93", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F93", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F93", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 5:
@@ -351,7 +349,7 @@ namespace Mapping
 							break;
 							case 6:
 							state = 8;
-							current = MFCore.CreateElement(MFCore.CreateQName("F66", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F66", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F66", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 8:
@@ -359,7 +357,7 @@ namespace Mapping
 							break;
 							case 9:
 							state = 11;
-							current = MFCore.CreateElement(MFCore.CreateQName("F67", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F67", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F67", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 11:
@@ -367,7 +365,7 @@ namespace Mapping
 							break;
 							case 12:
 							state = 14;
-							current = MFCore.CreateElement(MFCore.CreateQName("F706", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F706", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F706", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							case 14:
@@ -377,7 +375,7 @@ namespace Mapping
 							break;
 							case 15:
 							state = 0;
-							current = MFCore.CreateElement(MFCore.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F98_2", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
+							current = MFCore.CreateElement(MFCore.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), MFCore.Box(MFCoreTypes.NodeToString((IMFNode) MFCore.First(MFCore.FilterElements("F98_2", (IMFNode) MFCore.First(closure.var1_filter_elements_nodename))))));
 							pos++;
 							return true;
 							default:
@@ -466,7 +464,7 @@ namespace Mapping
 							state = 2;
 							// PID is always the first child. Its content comes from seq33_join,
 							// built from sequences held by this closure.
-							current = MFCore.CreateElement(MFCore.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+							current = MFCore.CreateElement(MFCore.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 							pos++;
 							return true;
 							case 2:
@@ -476,7 +474,7 @@ namespace Mapping
 							state = 5;
 							// The same sequence that was tested for existence also feeds the QTY
 							// content, with the two names passed through from the closure.
-							current = MFCore.CreateElement(MFCore.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq34_join(closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_create_qname));
+							current = MFCore.CreateElement(MFCore.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq34_join(closure.var9_filter_elements_nodename, closure.var10_create_qname, closure.var11_create_qname));
 							pos++;
 							return true;
 							case 5:
@@ -510,7 +508,7 @@ namespace Mapping
 							// differs from the numbering of the fields (F737, F738, F739, C001,
 							// F740, F741, F935, F936, F752, F1373). Reordering them changes which
 							// source field feeds which output field.
-							current = MFCore.CreateElement(MFCore.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq35_join(var21_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename));
+							current = MFCore.CreateElement(MFCore.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq35_join(var21_filter_elements_nodename, var17_filter_elements_nodename, var14_filter_elements_nodename, var22_filter_elements_nodename, var20_filter_elements_nodename, var16_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var15_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 							// The sequence ends only after every MEA node has been consumed.

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Web;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.CoreExtensions;
 
 using Core = Dalnezo.Functions.Core;
 
@@ -716,18 +715,18 @@ namespace Mapping
 			        this.closure = closure;
 			    }
 
-                public object Current {get { return _current; }}
-                public void Reset() {_state = 0; _pos = 0;}
-                public int Position { get { return _pos; }}
+                public object Current {get { return current; }}
+                public void Reset() {state = 0; pos = 0;}
+                public int Position { get { return pos; }}
 
-			    private object _current;
+			    private object current;
 			    private seq5_seq_ closure;
 			    /// <summary>
 			    /// Starts at state 1, like the other field sequences. State 0 means the sequence is
 			    /// finished.
 			    /// </summary>
-			    private int _state = 1;
-			    private int _pos;
+			    private int state = 1;
+			    private int pos;
             }
         }
 	}

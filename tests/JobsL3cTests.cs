@@ -5,7 +5,7 @@ using Xunit;
 namespace Mapping.Tests
 {
 	/// <summary>
-	/// The jobs MapTo857 and MapTo858 on their inputs in tests/data.
+	/// The jobs MapTo857, MapTo858 and MapTo866 on their inputs in tests/data.
 	/// </summary>
 	public class JobsL3cTests
 	{
@@ -58,6 +58,26 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "2300 INDUSTRIAL RD", "DOOR 12" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N3"), "F166"));
 			Assert.Equal("180000", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[0], "LoopLX"), "LoopL0"), "L0"), "F81").Single());
 			Assert.Equal("220011", Jobs.Values(Jobs.Child(Jobs.Child(messages[1], "LoopN7"), "N7"), "F207").Single());
+		}
+
+		[Fact]
+		public void MapTo866CopiesProductionSequence()
+		{
+			XElement[] messages = Jobs.Run("MapTo866", "866.edi", "Message_866");
+			Assert.Equal(2, messages.Length);
+			XElement schedule = Jobs.Child(messages[0], "BSS");
+			Assert.Equal(new[] { "2024-06-12", "2024-06-13", "2024-06-20" }, new[] { "F373_1", "F373_2", "F373_3" }.Select(n => Jobs.Values(schedule, n).Single()));
+			Assert.Equal("12.75", Jobs.Values(Jobs.Child(messages[0], "UIT"), "F212").Single());
+			Assert.Equal(new[] { "1000 ASSEMBLY WAY", "GATE B" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopN1"), "N3"), "F166"));
+			XElement[] days = Jobs.Children(messages[0], "LoopDTM");
+			Assert.Equal(new[] { "06:00:00", "06:00:00" }, days.Select(d => Jobs.Values(Jobs.Child(d, "DTM"), "F337").Single()));
+			XElement[] items = Jobs.Children(days[0], "LoopLIN");
+			Assert.Equal(new[] { "PN-4410", "PN-4420" }, items.Select(i => Jobs.Values(Jobs.Child(i, "LIN"), "F234_01").Single()));
+			XElement line = Jobs.Child(items[0], "LoopSLN");
+			Assert.Equal("12.75", Jobs.Values(Jobs.Child(line, "SLN"), "F212").Single());
+			Assert.Equal("14.2", Jobs.Values(Jobs.Child(Jobs.Child(line, "LoopPID"), "MEA"), "F739").Single());
+			Assert.Equal("1080", Jobs.Values(Jobs.Child(messages[0], "CTT"), "F347").Single());
+			Assert.Equal("PN-5500", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopDTM"), "LoopLIN"), "LIN"), "F234_01").Single());
 		}
 	}
 }
