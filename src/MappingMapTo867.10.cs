@@ -36,7 +36,7 @@ namespace Mapping
 								// QTY is the only group written without an existence check, so
 								// every item detail starts with a QTY element even when the source
 								// holds no matching data.
-								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var1_first, closure.var2_create_qname, closure.var3_filter_elements_nodename));
 								// pos goes up once for each element yielded, including skipped
 								// optional groups never yielded, which leave it unchanged.
 								++pos;
@@ -53,7 +53,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq41_join(closure.var4_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq41_join(closure.var4_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -64,7 +64,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("PO4", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var5_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PO4", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var5_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -96,7 +96,7 @@ namespace Mapping
 								// The arguments are passed in the order the nested sequence's
 								// constructor expects, not in variable number order. Do not
 								// reorder them by name.
-								current = Core.CreateElement(Core.CreateQName("UIT", "http://www.kofax.com/2014/edixml"), new seq43_join((IMFNode) var7_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("UIT", "http://www.galtarix.com/2014/edixml"), new seq43_join((IMFNode) var7_filter_elements_nodename.Current, var9_filter_elements_nodename, var8_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -116,7 +116,7 @@ namespace Mapping
 									state = 13;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq44_seq_((IMFNode) var10_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq44_seq_((IMFNode) var10_filter_elements_nodename.Current));
 								++pos;
 								return true;
 
@@ -153,7 +153,7 @@ namespace Mapping
 								var25_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F359", (IMFNode) var11_filter_elements_nodename.Current));
 								// closure.var2_create_qname comes from the enclosing closure, so
 								// every ITA in this group shares the same qualified name value.
-								current = Core.CreateElement(Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq45_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename, closure.var2_create_qname, var23_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq45_join((IMFNode) var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var19_filter_elements_nodename, var14_filter_elements_nodename, closure.var2_create_qname, var23_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var21_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -178,7 +178,7 @@ namespace Mapping
 								var31_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1073", (IMFNode) var26_filter_elements_nodename.Current));
 								var32_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F559", (IMFNode) var26_filter_elements_nodename.Current));
 								var33_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var26_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq46_join((IMFNode) var26_filter_elements_nodename.Current, var28_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq46_join((IMFNode) var26_filter_elements_nodename.Current, var28_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -208,7 +208,7 @@ namespace Mapping
 								// C001 is a composite element, not a simple field. It is handed to
 								// the MEA sequence alongside the plain fields.
 								var44_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C001", (IMFNode) var34_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq47_join(var42_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq47_join(var42_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -235,7 +235,7 @@ namespace Mapping
 								// MEA.
 								var51_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C002", (IMFNode) var45_filter_elements_nodename.Current));
 								var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var45_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq49_join((IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq49_join((IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename, var48_filter_elements_nodename, var50_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename, var51_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -259,7 +259,7 @@ namespace Mapping
 								var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var53_filter_elements_nodename.Current));
 								var58_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F754", (IMFNode) var53_filter_elements_nodename.Current));
 								var59_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F400", (IMFNode) var53_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq51_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq51_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var58_filter_elements_nodename, var57_filter_elements_nodename, var59_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -279,7 +279,7 @@ namespace Mapping
 								}
 								var61_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (IMFNode) var60_filter_elements_nodename.Current));
 								var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (IMFNode) var60_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq52_join((IMFNode) var60_filter_elements_nodename.Current, var61_filter_elements_nodename, var62_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq52_join((IMFNode) var60_filter_elements_nodename.Current, var61_filter_elements_nodename, var62_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -305,7 +305,7 @@ namespace Mapping
 								var66_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (IMFNode) var63_filter_elements_nodename.Current));
 								var67_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (IMFNode) var63_filter_elements_nodename.Current));
 								var68_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (IMFNode) var63_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq53_join((IMFNode) var63_filter_elements_nodename.Current, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq53_join((IMFNode) var63_filter_elements_nodename.Current, var64_filter_elements_nodename, var65_filter_elements_nodename, var68_filter_elements_nodename, var66_filter_elements_nodename, var67_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -331,7 +331,7 @@ namespace Mapping
 								var75_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F623", (IMFNode) var69_filter_elements_nodename.Current));
 								// closure.var76_create_qname is shared with DTM, LDT and LoopLX,
 								// so all three receive the same qualified name value.
-								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq54_join((IMFNode) var69_filter_elements_nodename.Current, var70_filter_elements_nodename, closure.var76_create_qname, var73_filter_elements_nodename, var75_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq54_join((IMFNode) var69_filter_elements_nodename.Current, var70_filter_elements_nodename, closure.var76_create_qname, var73_filter_elements_nodename, var75_filter_elements_nodename, var71_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -347,7 +347,7 @@ namespace Mapping
 									state = 41;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var77_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var77_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -358,7 +358,7 @@ namespace Mapping
 									state = 44;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), new seq56_join(closure.var78_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new seq56_join(closure.var78_filter_elements_nodename));
 								++pos;
 								return true;
 
@@ -369,7 +369,7 @@ namespace Mapping
 									state = 47;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("DD", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var79_filter_elements_nodename, closure.var2_create_qname));
+								current = Core.CreateElement(Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var79_filter_elements_nodename, closure.var2_create_qname));
 								++pos;
 								return true;
 
@@ -380,7 +380,7 @@ namespace Mapping
 									state = 50;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new seq58_join(closure.var80_filter_elements_nodename, closure.var2_create_qname, closure.var76_create_qname));
+								current = Core.CreateElement(Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new seq58_join(closure.var80_filter_elements_nodename, closure.var2_create_qname, closure.var76_create_qname));
 								++pos;
 								return true;
 
@@ -403,7 +403,7 @@ namespace Mapping
 								// siblings in the same loop are not read here.
 								var82_first = (IMFNode) Core.First(Core.FilterElements("LM", (IMFNode) var81_filter_elements_nodename.Current));
 								var83_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F822", var82_first));
-								current = Core.CreateElement(Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq59_join(var82_first, var83_filter_elements_nodename, (IMFNode) var81_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq59_join(var82_first, var83_filter_elements_nodename, (IMFNode) var81_filter_elements_nodename.Current));
 								++pos;
 								return true;
 
@@ -425,7 +425,7 @@ namespace Mapping
 								// output LoopLX holds only its own names and dates.
 								var85_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("N1", (IMFNode) var84_filter_elements_nodename.Current));
 								var86_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("DTM", (IMFNode) var84_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.kofax.com/2014/edixml"), new seq62_join((IMFNode) var84_filter_elements_nodename.Current, var86_filter_elements_nodename, closure.var76_create_qname, var85_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("LoopLX", "http://www.galtarix.com/2014/edixml"), new seq62_join((IMFNode) var84_filter_elements_nodename.Current, var86_filter_elements_nodename, closure.var76_create_qname, var85_filter_elements_nodename));
 								++pos;
 								return true;
 

@@ -5,13 +5,7 @@ using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Core;
-using Dalnezo.Xslt;
-using Dalnezo.Xsdt;
-using Dalnezo.Dom;
-using Dalnezo.Core.Xpath;
 using Dalnezo.Functions;
-using Dalnezo.Math;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -46,14 +40,14 @@ namespace Mapping
 								// F98_1 and F100_1 are written without an existence check, unlike
 								// every field after them. Each lookup reads only the first node of
 								// var1_filter_elements_nodename and its first matching child.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 							}
 							pos++;
 							return true;
 						case 2:
 							state = 3;
 							{
-								current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F100_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 							}
 							pos++;
 							return true;
@@ -66,7 +60,7 @@ namespace Mapping
 								// F280 is parsed as a decimal and formatted again, so the output
 								// holds the normalised decimal text rather than the input text
 								// unchanged.
-								current = Core.CreateElement(Core.CreateQName("F280", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F280", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F280", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F280", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -78,7 +72,7 @@ namespace Mapping
 							state = 9;
 							if(Core.Exists(Core.FilterElements("F98_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F98_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -90,7 +84,7 @@ namespace Mapping
 							state = 12;
 							if(Core.Exists(Core.FilterElements("F100_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F100_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F100_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -102,7 +96,7 @@ namespace Mapping
 							state = 15;
 							if(Core.Exists(Core.FilterElements("F669", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F669", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F669", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F669", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F669", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -114,7 +108,7 @@ namespace Mapping
 							state = 18;
 							if(Core.Exists(Core.FilterElements("F374_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -128,7 +122,7 @@ namespace Mapping
 							{
 								// Dates in F373_1 to F373_5 are parsed and written back through
 								// DateToString, so the output always uses the library's date form.
-								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -142,7 +136,7 @@ namespace Mapping
 							{
 								// Times in F337_1 to F337_5 are parsed and written back through
 								// TimeToString, in the same way as the dates.
-								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_1", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -154,7 +148,7 @@ namespace Mapping
 							state = 27;
 							if(Core.Exists(Core.FilterElements("F374_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -166,7 +160,7 @@ namespace Mapping
 							state = 30;
 							if(Core.Exists(Core.FilterElements("F373_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -178,7 +172,7 @@ namespace Mapping
 							state = 33;
 							if(Core.Exists(Core.FilterElements("F337_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_2", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -190,7 +184,7 @@ namespace Mapping
 							state = 36;
 							if(Core.Exists(Core.FilterElements("F374_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -202,7 +196,7 @@ namespace Mapping
 							state = 39;
 							if(Core.Exists(Core.FilterElements("F373_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -214,7 +208,7 @@ namespace Mapping
 							state = 42;
 							if(Core.Exists(Core.FilterElements("F337_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_3", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -226,7 +220,7 @@ namespace Mapping
 							state = 45;
 							if(Core.Exists(Core.FilterElements("F374_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -238,7 +232,7 @@ namespace Mapping
 							state = 48;
 							if(Core.Exists(Core.FilterElements("F373_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -250,7 +244,7 @@ namespace Mapping
 							state = 51;
 							if(Core.Exists(Core.FilterElements("F337_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_4", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_4", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -262,7 +256,7 @@ namespace Mapping
 							state = 54;
 							if(Core.Exists(Core.FilterElements("F374_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F374_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F374_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -274,7 +268,7 @@ namespace Mapping
 							state = 57;
 							if(Core.Exists(Core.FilterElements("F373_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F373_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F373_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -288,7 +282,7 @@ namespace Mapping
 							state = 0;
 							if(Core.Exists(Core.FilterElements("F337_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
+								current = Core.CreateElement(Core.CreateQName("F337_5", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F337_5", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}
@@ -380,7 +374,7 @@ namespace Mapping
 							state = 4;
 							if(Core.Exists(Core.FilterElements("F1281", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1281", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1281", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1281", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1281", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -392,7 +386,7 @@ namespace Mapping
 							state = 7;
 							if(Core.Exists(Core.FilterElements("F1282", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1282", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1282", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1282", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1282", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -404,7 +398,7 @@ namespace Mapping
 							state = 10;
 							if(Core.Exists(Core.FilterElements("F1283", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1283", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1283", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1283", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1283", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -416,7 +410,7 @@ namespace Mapping
 							state = 13;
 							if(Core.Exists(Core.FilterElements("F1284", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1284", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1284", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1284", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1284", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -428,7 +422,7 @@ namespace Mapping
 							state = 16;
 							if(Core.Exists(Core.FilterElements("F1285", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1285", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1285", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1285", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1285", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -440,7 +434,7 @@ namespace Mapping
 							state = 19;
 							if(Core.Exists(Core.FilterElements("F1286", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1286", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1286", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1286", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1286", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -452,7 +446,7 @@ namespace Mapping
 							state = 22;
 							if(Core.Exists(Core.FilterElements("F1287", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1287", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1287", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1287", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1287", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -464,7 +458,7 @@ namespace Mapping
 							state = 25;
 							if(Core.Exists(Core.FilterElements("F1288", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F1288", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1288", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1288", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F1288", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -478,7 +472,7 @@ namespace Mapping
 							state = 0;
 							if(Core.Exists(Core.FilterElements("F352", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))
 							{
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode) Core.First(Core.FilterElements("F352", (IMFNode) Core.First(this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}

@@ -4,7 +4,6 @@ namespace Mapping
 	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
-	using Dalnezo.Tasks.Serialization;
 	
 	
 	public partial class MappingMapTo867 : Dalnezo.TraceProvider
@@ -38,7 +37,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_1" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_1" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_1" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_1" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -49,7 +48,7 @@ namespace Mapping
 									state = 7;
 									goto case 7;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_1" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_1" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_1" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_1" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -60,7 +59,7 @@ namespace Mapping
 									state = 10;
 									goto case 10;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -71,7 +70,7 @@ namespace Mapping
 									state = 13;
 									goto case 13;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -82,7 +81,7 @@ namespace Mapping
 									state = 16;
 									goto case 16;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_2" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_2" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_2" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_2" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -93,7 +92,7 @@ namespace Mapping
 									state = 19;
 									goto case 19;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_2" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_2" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_2" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_2" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -118,7 +117,7 @@ namespace Mapping
 									state = 25;
 									goto case 25;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1073" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -129,7 +128,7 @@ namespace Mapping
 									state = 28;
 									goto case 28;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_3" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_3" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271_3" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1271_3" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -142,7 +141,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_3" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_3" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270_3" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1270_3" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 						
@@ -214,7 +213,7 @@ namespace Mapping
 							// source segment must carry them.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F345" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F345" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F345" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F345" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -228,7 +227,7 @@ namespace Mapping
 							
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F344" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F344" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F344" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));	// element
 								pos++;
 								return true;
 							
@@ -320,7 +319,7 @@ namespace Mapping
 								// The LM children come from seq60_join over var1_first and its
 								// cached F822 sequence. They are produced lazily when the
 								// element's content is read.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq60_join(closure.var1_first, closure.var2_filter_elements_nodename));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq60_join(closure.var1_first, closure.var2_filter_elements_nodename));	// element
 								pos++;
 								return true;
 							
@@ -351,7 +350,7 @@ namespace Mapping
 										// The arguments go in as F1270 first and F1271 second.
 										// seq61_join emits its first argument first, so F1270
 										// precedes F1271 in the output.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq61_join(var6_filter_elements_nodename, var5_filter_elements_nodename));	// element
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq61_join(var6_filter_elements_nodename, var5_filter_elements_nodename));	// element
 										pos++;
 										return true;
 									}
@@ -442,7 +441,7 @@ namespace Mapping
 							case 1:
 								state = 2;
 								// F559 has no presence check, so the LM node must contain it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559" /* qname */, closure.var1_first)))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559" /* qname */, closure.var1_first)))));	// element
 								pos++;
 								return true;
 							
@@ -454,7 +453,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
 								pos++;
 								return true;
 						
@@ -532,7 +531,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));	// element
 								pos++;
 								return true;
 							
@@ -543,7 +542,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
 								pos++;
 								return true;
 						
@@ -619,7 +618,7 @@ namespace Mapping
 								// LX is emitted with a single F554 child taken from the first LX
 								// of var1_current, normalised as a decimal. There is no presence
 								// check, so the loop must contain LX.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX" /* qname */, closure.var1_current)))))))))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LX" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F554" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString (Dalnezo.CoreTypes.ParseDecimal (Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F554" /* qname */, (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX" /* qname */, closure.var1_current)))))))))));	// element
 								pos++;
 								return true;
 							
@@ -644,7 +643,7 @@ namespace Mapping
 										// so seq63_join can test them and then read them.
 										var3_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements("F127" /* qname */, (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)));
 										var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements("F352" /* qname */, (Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current)));
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq63_join((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current), var3_filter_elements_nodename, var4_filter_elements_nodename));	// element
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq63_join((Dalnezo.Mapforce.IMFNode)(var2_filter_elements_nodename.Current), var3_filter_elements_nodename, var4_filter_elements_nodename));	// element
 										pos++;
 										return true;
 									}
@@ -665,7 +664,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq64_join(closure.var5_filter_elements_nodename, closure.var6_create_qname));	// element
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq64_join(closure.var5_filter_elements_nodename, closure.var6_create_qname));	// element
 									pos++;
 									return true;
 								}
@@ -682,7 +681,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq65_join(closure.var7_filter_elements_nodename));	// element
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq65_join(closure.var7_filter_elements_nodename));	// element
 									pos++;
 									return true;
 								}
@@ -709,7 +708,7 @@ namespace Mapping
 										var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache (Dalnezo.Functions.Core.FilterElements("F822" /* qname */, var9_first));
 										// seq66_join receives the LM node, its F822 cache and the
 										// LoopLM node itself, so it can reach the LQ children too.
-										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), new MappingMapTo867.seq66_join(var9_first, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var8_filter_elements_nodename.Current)));	// element
+										current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), new MappingMapTo867.seq66_join(var9_first, var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)(var8_filter_elements_nodename.Current)));	// element
 										pos++;
 										return true;
 									}
@@ -809,7 +808,7 @@ namespace Mapping
 								state = 2;
 								// F128 is read without a presence check, so every REF must carry
 								// it.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128" /* qname */, closure.var1_current)))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128" /* qname */, closure.var1_current)))));	// element
 								pos++;
 								return true;
 							
@@ -820,7 +819,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));	// element
 								pos++;
 								return true;
 							
@@ -831,7 +830,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352" /* qname */, "http://www.kofax.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));	// element
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F352" /* qname */, "http://www.galtarix.com/2014/edixml" /* namespace */), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString ((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));	// element
 								pos++;
 								return true;
 						

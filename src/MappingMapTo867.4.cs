@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
@@ -10,7 +9,6 @@ using System.Globalization;//GregorianCalendar
 using System.Linq;//Reverse
 using System.Reflection;//Assembly
 using System.Web;//HttpUtility 
-using XmlDatatype = Dalnezo.Xml.XmlDatatype;
 
 namespace Mapping
 {
@@ -47,7 +45,7 @@ namespace Mapping
 								state=2;
 								// F128 is emitted with no Exists check, so it is always the first
 								// element yielded, whatever the input holds.
-								current=(Core.CreateElement(Core.CreateQName("F128","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_current))))));
+								current=(Core.CreateElement(Core.CreateQName("F128","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128",closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
@@ -55,7 +53,7 @@ namespace Mapping
 								// state is set to the next case before the check, so both the skip
 								// path and the normal return resume at the same place.
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) { state=5; goto case 5; }
-								current=(Core.CreateElement(Core.CreateQName("F127","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F127","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 5:
@@ -63,7 +61,7 @@ namespace Mapping
 								// so every later MoveNext call returns false.
 								state=0;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) { state=0; return false; }
-								current=(Core.CreateElement(Core.CreateQName("F352","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F352","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -147,7 +145,7 @@ namespace Mapping
 								// F366 is read directly from var1_current and has no existence
 								// check, so it is always yielded. The optional fields below come
 								// from the filtered sequences instead.
-								current=(Core.CreateElement(Core.CreateQName("F366","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366",closure.var1_current))))));
+								current=(Core.CreateElement(Core.CreateQName("F366","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366",closure.var1_current))))));
 								pos++;
 								return true;
 							case 2:
@@ -155,25 +153,25 @@ namespace Mapping
 								// written as an empty element.
 								state=5;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) { state=5; goto case 5; }
-								current=(Core.CreateElement(Core.CreateQName("F93","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F93","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 5:
 								state=8;
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) { state=8; goto case 8; }
-								current=(Core.CreateElement(Core.CreateQName("F365_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F365_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 8:
 								state=11;
 								if (!Core.Exists(closure.var4_filter_elements_nodename)) { state=11; goto case 11; }
-								current=(Core.CreateElement(Core.CreateQName("F364_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F364_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 11:
 								state=14;
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) { state=14; goto case 14; }
-								current=(Core.CreateElement(Core.CreateQName("F365_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F365_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 14:
@@ -182,7 +180,7 @@ namespace Mapping
 								// it is absent. A field appended after it needs this case to hand
 								// over to a new state instead of 0.
 								if (!Core.Exists(closure.var6_filter_elements_nodename)) { state=0; return false; }
-								current=(Core.CreateElement(Core.CreateQName("F364_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F364_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -246,13 +244,13 @@ namespace Mapping
 								// Only the first node of each filtered sequence is used. Any
 								// repeated source elements with the same name are ignored.
 								if (!Core.Exists(closure.var1_filter_elements_nodename)) { state=4; goto case 4; }
-								current=(Core.CreateElement(Core.CreateQName("F737","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F737","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 4:
 								state=7;
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) { state=7; goto case 7; }
-								current=(Core.CreateElement(Core.CreateQName("F738","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F738","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 7:
@@ -262,7 +260,7 @@ namespace Mapping
 								// DecimalToString, so the output holds the runtime's decimal
 								// rendering and not the source text. The other fields are copied
 								// as strings unchanged.
-								current=(Core.CreateElement(Core.CreateQName("F739","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F739","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 10:
@@ -271,43 +269,43 @@ namespace Mapping
 								// The content of C001 is a lazy seq14_join over the same sequence.
 								// Its components are read when that content is enumerated, not at
 								// this point.
-								current=(Core.CreateElement(Core.CreateQName("C001","http://www.kofax.com/2014/edixml"),new seq14_join(closure.var4_filter_elements_nodename)));
+								current=(Core.CreateElement(Core.CreateQName("C001","http://www.galtarix.com/2014/edixml"),new seq14_join(closure.var4_filter_elements_nodename)));
 								pos++;
 								return true;
 							case 13:
 								state=16;
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) { state=16; goto case 16; }
-								current=(Core.CreateElement(Core.CreateQName("F740","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F740","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 16:
 								state=19;
 								if (!Core.Exists(closure.var6_filter_elements_nodename)) { state=19; goto case 19; }
-								current=(Core.CreateElement(Core.CreateQName("F741","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F741","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 19:
 								state=22;
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) { state=22; goto case 22; }
-								current=(Core.CreateElement(Core.CreateQName("F935","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F935","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 22:
 								state=25;
 								if (!Core.Exists(closure.var8_filter_elements_nodename)) { state=25; goto case 25; }
-								current=(Core.CreateElement(Core.CreateQName("F936","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F936","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 25:
 								state=28;
 								if (!Core.Exists(closure.var9_filter_elements_nodename)) { state=28; goto case 28; }
-								current=(Core.CreateElement(Core.CreateQName("F752","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F752","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 28:
 								state=0;
 								if (!Core.Exists(closure.var10_filter_elements_nodename)) { state=0; return false; }
-								current=(Core.CreateElement(Core.CreateQName("F1373","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
+								current=(Core.CreateElement(Core.CreateQName("F1373","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -363,7 +361,7 @@ namespace Mapping
 								// F355_1 is yielded without checking that it exists. The other
 								// fourteen components are each emitted only if present in the
 								// source.
-								current=(Core.CreateElement(Core.CreateQName("F355_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F355_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 2:
@@ -375,13 +373,13 @@ namespace Mapping
 								if (!Core.Exists(Core.FilterElements("F1018_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=5; goto case 5; }
 								// The F1018 and F649 components go through decimal parsing and are
 								// rewritten. The F355 components are copied as text.
-								current=(Core.CreateElement(Core.CreateQName("F1018_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F1018_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 5:
 								state=8;
 								if (!Core.Exists(Core.FilterElements("F649_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=8; goto case 8; }
-								current=(Core.CreateElement(Core.CreateQName("F649_1","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F649_1","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_1",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 8:
@@ -390,67 +388,67 @@ namespace Mapping
 								// partly, for example F355_2 without F1018_2, and later groups do
 								// not depend on earlier ones.
 								if (!Core.Exists(Core.FilterElements("F355_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=11; goto case 11; }
-								current=(Core.CreateElement(Core.CreateQName("F355_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F355_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 11:
 								state=14;
 								if (!Core.Exists(Core.FilterElements("F1018_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=14; goto case 14; }
-								current=(Core.CreateElement(Core.CreateQName("F1018_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F1018_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 14:
 								state=17;
 								if (!Core.Exists(Core.FilterElements("F649_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=17; goto case 17; }
-								current=(Core.CreateElement(Core.CreateQName("F649_2","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F649_2","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_2",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 17:
 								state=20;
 								if (!Core.Exists(Core.FilterElements("F355_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=20; goto case 20; }
-								current=(Core.CreateElement(Core.CreateQName("F355_3","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F355_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 20:
 								state=23;
 								if (!Core.Exists(Core.FilterElements("F1018_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=23; goto case 23; }
-								current=(Core.CreateElement(Core.CreateQName("F1018_3","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F1018_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 23:
 								state=26;
 								if (!Core.Exists(Core.FilterElements("F649_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=26; goto case 26; }
-								current=(Core.CreateElement(Core.CreateQName("F649_3","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F649_3","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_3",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 26:
 								state=29;
 								if (!Core.Exists(Core.FilterElements("F355_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=29; goto case 29; }
-								current=(Core.CreateElement(Core.CreateQName("F355_4","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F355_4","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 29:
 								state=32;
 								if (!Core.Exists(Core.FilterElements("F1018_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=32; goto case 32; }
-								current=(Core.CreateElement(Core.CreateQName("F1018_4","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F1018_4","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 32:
 								state=35;
 								if (!Core.Exists(Core.FilterElements("F649_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=35; goto case 35; }
-								current=(Core.CreateElement(Core.CreateQName("F649_4","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F649_4","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_4",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 35:
 								state=38;
 								if (!Core.Exists(Core.FilterElements("F355_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=38; goto case 38; }
-								current=(Core.CreateElement(Core.CreateQName("F355_5","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
+								current=(Core.CreateElement(Core.CreateQName("F355_5","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F355_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))));
 								pos++;
 								return true;
 							case 38:
 								state=41;
 								if (!Core.Exists(Core.FilterElements("F1018_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=41; goto case 41; }
-								current=(Core.CreateElement(Core.CreateQName("F1018_5","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F1018_5","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1018_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 							case 41:
@@ -458,7 +456,7 @@ namespace Mapping
 								// F649_5 ends the sequence whether or not it is present. No
 								// component after it is read.
 								if (!Core.Exists(Core.FilterElements("F649_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))) { state=0; return false; }
-								current=(Core.CreateElement(Core.CreateQName("F649_5","http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
+								current=(Core.CreateElement(Core.CreateQName("F649_5","http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F649_5",(IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))));
 								pos++;
 								return true;
 						}

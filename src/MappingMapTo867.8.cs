@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using lib_7be6c4dfa8eae2c8d7500c34bb07e1be;
 
 namespace Mapping
 {
@@ -43,7 +42,7 @@ namespace Mapping
 							state = 2;
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-							Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"),
+							Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"),
 								new seq33_join(closure.var1_first,closure.var2_filter_elements_nodename,closure.var3_filter_elements_nodename,closure.var4_filter_elements_nodename,closure.var5_filter_elements_nodename,closure.var6_filter_elements_nodename)
 							);
 							// pos counts the elements emitted so far and is exposed through
@@ -64,7 +63,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"),
 									new seq34_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)
 								);
 								pos++;
@@ -87,7 +86,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"),
 									new seq35_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)
 								);
 								pos++;
@@ -108,7 +107,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"),
 									new seq36_join(closure.var10_filter_elements_nodename)
 								);
 								pos++;
@@ -132,7 +131,7 @@ namespace Mapping
 								 var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"),
 									new seq37_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current,var12_filter_elements_nodename,var13_filter_elements_nodename)
 								);
 								pos++;
@@ -162,7 +161,7 @@ namespace Mapping
 								 var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
 									new seq38_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current,var15_filter_elements_nodename,var16_filter_elements_nodename,var19_filter_elements_nodename,var17_filter_elements_nodename,var18_filter_elements_nodename)
 								);
 								pos++;
@@ -248,7 +247,7 @@ namespace Mapping
 							// here, so it is always written whether or not the source has it.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-							Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"),
+							Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first))))
 							);
 							pos++;
@@ -261,7 +260,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
@@ -276,7 +275,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
@@ -291,7 +290,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 								);
 								pos++;
@@ -306,7 +305,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 								);
 								pos++;
@@ -321,7 +320,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;
@@ -398,7 +397,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 								);
 								pos++;
@@ -475,7 +474,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))
 								);
 								pos++;
@@ -545,7 +544,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -560,7 +559,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -575,7 +574,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -590,7 +589,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -605,7 +604,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -620,7 +619,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								pos++;
@@ -690,7 +689,7 @@ namespace Mapping
 							// carries it.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-							Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"),
+							Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F128", closure.var1_current))))
 							);
 							pos++;
@@ -702,7 +701,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
@@ -717,7 +716,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
@@ -792,7 +791,7 @@ namespace Mapping
 							// F366 is required here: it is emitted with no existence check.
 							current = Dalnezo.Functions.Core.CreateElement
 							(
-							Dalnezo.Functions.Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"),
+							Dalnezo.Functions.Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"),
 								Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F366", closure.var1_current))))
 							);
 							pos++;
@@ -803,7 +802,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))
 								);
 								pos++;
@@ -818,7 +817,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))
 								);
 								pos++;
@@ -836,7 +835,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))
 								);
 								pos++;
@@ -851,7 +850,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))
 								);
 								pos++;
@@ -866,7 +865,7 @@ namespace Mapping
 							{
 								current = Dalnezo.Functions.Core.CreateElement
 								(
-								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"),
+								Dalnezo.Functions.Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"),
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename)))
 								);
 								pos++;

@@ -76,7 +76,7 @@ namespace Mapping
 							// below finds nothing.
 							case 1: {
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", @"http://www.kofax.com/2014/edixml"), new seq23_join(closure.var1_first, closure.var2_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LM", @"http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var1_first, closure.var2_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -111,7 +111,7 @@ namespace Mapping
 							// The F1270 sequence goes in as the first argument and F1271 as the
 							// second. seq24_join emits them in argument order, so swapping these
 							// would swap the output order.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.kofax.com/2014/edixml"), new seq24_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LQ", @"http://www.galtarix.com/2014/edixml"), new seq24_join(var6_filter_elements_nodename, var5_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -183,7 +183,7 @@ namespace Mapping
 								state = 2;
 								// F559 is emitted without a presence check. Only the first F559
 								// under the given node is used, and any others are ignored.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F559", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F559", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -197,7 +197,7 @@ namespace Mapping
 								}
 								// Only the first node of the F822 sequence is copied. Later
 								// duplicates are dropped.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F822", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -267,7 +267,7 @@ namespace Mapping
 									goto case 4;
 								}
 								// Only the first F1270 node is copied.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1270", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -279,7 +279,7 @@ namespace Mapping
 								}
 								// Only the first F1271 node is copied. After this, state 0 ends
 								// the sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1271", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -398,7 +398,7 @@ namespace Mapping
 							// from the values the caller passed in.
 							case 1: {
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTD", @"http://www.kofax.com/2014/edixml"), new seq26_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PTD", @"http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -463,7 +463,7 @@ namespace Mapping
 							var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (IMFNode)var8_filter_elements_nodename.Current));
 							// The DTM content is passed in a different order from the cache order
 							// above. seq27_join defines the output order from its own arguments.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.kofax.com/2014/edixml"), new seq27_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var15_create_qname, var12_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", @"http://www.galtarix.com/2014/edixml"), new seq27_join((IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename, closure.var15_create_qname, var12_filter_elements_nodename, var14_filter_elements_nodename, var10_filter_elements_nodename, var11_filter_elements_nodename, var13_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -481,7 +481,7 @@ namespace Mapping
 						} else {
 							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)var16_filter_elements_nodename.Current));
 							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var16_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.kofax.com/2014/edixml"), new seq28_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", @"http://www.galtarix.com/2014/edixml"), new seq28_join((IMFNode)var16_filter_elements_nodename.Current, var17_filter_elements_nodename, var18_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -499,7 +499,7 @@ namespace Mapping
 						} else {
 							// State was already set to 11, so the next call resumes at label4 and
 							// does not test PRF again.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", @"http://www.kofax.com/2014/edixml"), new seq29_join(closure.var19_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", @"http://www.galtarix.com/2014/edixml"), new seq29_join(closure.var19_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -519,7 +519,7 @@ namespace Mapping
 							var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (IMFNode)var20_filter_elements_nodename.Current));
 							var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (IMFNode)var20_filter_elements_nodename.Current));
 							var25_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (IMFNode)var20_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", @"http://www.kofax.com/2014/edixml"), new seq30_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", @"http://www.galtarix.com/2014/edixml"), new seq30_join((IMFNode)var20_filter_elements_nodename.Current, var21_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -531,7 +531,7 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename)) {
 							state = 17;
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", @"http://www.kofax.com/2014/edixml"), new seq31_join(closure.var26_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", @"http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var26_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -555,7 +555,7 @@ namespace Mapping
 							var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var29_first));
 							// N4 is cached for the whole LoopN1 node, not only for the first N1,
 							// so every N4 in the loop is available to seq32_join.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.kofax.com/2014/edixml"), new seq32_join(var29_first, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, (IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", @"http://www.galtarix.com/2014/edixml"), new seq32_join(var29_first, var32_filter_elements_nodename, var33_filter_elements_nodename, var31_filter_elements_nodename, var34_filter_elements_nodename, var30_filter_elements_nodename, (IMFNode)var27_filter_elements_nodename.Current, var28_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -573,7 +573,7 @@ namespace Mapping
 							var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("LIN", (IMFNode)var35_filter_elements_nodename.Current));
 							// A new F380 QName is created for each LoopQTY node and is handed on
 							// to seq39_join together with the shared QName from the caller.
-							var38_create_qname = Dalnezo.Functions.Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml");
+							var38_create_qname = Dalnezo.Functions.Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml");
 							var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PO4", (IMFNode)var35_filter_elements_nodename.Current));
 							var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("LDT", (IMFNode)var35_filter_elements_nodename.Current));
 							var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CUR", (IMFNode)var35_filter_elements_nodename.Current));
@@ -582,7 +582,7 @@ namespace Mapping
 							// that node alone.
 							var43_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("QTY", (IMFNode)var35_filter_elements_nodename.Current));
 							var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", var43_first));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", @"http://www.kofax.com/2014/edixml"), new seq39_join(var43_first, var38_create_qname, var44_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, (IMFNode)var35_filter_elements_nodename.Current, closure.var15_create_qname, var41_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopQTY", @"http://www.galtarix.com/2014/edixml"), new seq39_join(var43_first, var38_create_qname, var44_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, (IMFNode)var35_filter_elements_nodename.Current, closure.var15_create_qname, var41_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -669,7 +669,7 @@ namespace Mapping
 								state = 2;
 								// F521 is copied from the first matching node without a presence
 								// check.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F521", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F521", closure.var1_first)))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F521", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F521", closure.var1_first)))));
 								pos++;
 								return true;
 							}
@@ -682,7 +682,7 @@ namespace Mapping
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F648", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -696,7 +696,7 @@ namespace Mapping
 								// decimal string, rather than copied as text. A value that does
 								// not parse as a decimal fails here, where the other fields would
 								// be copied unchanged.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F649", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -706,7 +706,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -716,7 +716,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -728,7 +728,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F486", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F486", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -5,7 +5,7 @@ using Xunit;
 namespace Mapping.Tests
 {
 	/// <summary>
-	/// The jobs MapTo857, MapTo858 and MapTo866 on their inputs in tests/data.
+	/// The jobs MapTo857, MapTo858, MapTo866 and MapTo867 on their inputs in tests/data.
 	/// </summary>
 	public class JobsL3cTests
 	{
@@ -78,6 +78,27 @@ namespace Mapping.Tests
 			Assert.Equal("14.2", Jobs.Values(Jobs.Child(Jobs.Child(line, "LoopPID"), "MEA"), "F739").Single());
 			Assert.Equal("1080", Jobs.Values(Jobs.Child(messages[0], "CTT"), "F347").Single());
 			Assert.Equal("PN-5500", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopDTM"), "LoopLIN"), "LIN"), "F234_01").Single());
+		}
+
+		[Fact]
+		public void MapTo867CopiesProductTransferAndResaleReport()
+		{
+			XElement[] messages = Jobs.Run("MapTo867", "867.edi", "Message_867");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal("2024-06-30", Jobs.Values(Jobs.Child(messages[0], "BPT"), "F373").Single());
+			Assert.Equal(new[] { "2024-06-01", "2024-06-30" }, Jobs.Children(messages[0], "DTM").Select(d => Jobs.Values(d, "F373").Single()));
+			XElement[] transfers = Jobs.Children(messages[0], "LoopPTD");
+			Assert.Equal(new[] { "SS", "TR" }, transfers.Select(t => Jobs.Values(Jobs.Child(t, "PTD"), "F521").Single()));
+			Assert.Equal(new[] { "12 MAIN ST", "SUITE 200" }, Jobs.Values(Jobs.Child(Jobs.Child(transfers[0], "LoopN1"), "N3"), "F166"));
+			XElement[] items = Jobs.Children(transfers[0], "LoopQTY");
+			Assert.Equal(new[] { "120", "60" }, items.Select(i => Jobs.Values(Jobs.Child(i, "QTY"), "F380").Single()));
+			Assert.Equal(new[] { "UP", "012345678905", "VP", "SYR-10" }, new[] { "F235_01", "F234_01", "F235_02", "F234_02" }.Select(n => Jobs.Values(Jobs.Child(items[0], "LIN"), n).Single()));
+			Assert.Equal("100", Jobs.Values(Jobs.Child(items[0], "PO4"), "F356").Single());
+			Assert.Equal("510", Jobs.Values(Jobs.Child(items[0], "AMT"), "F782").Single());
+			Assert.Equal("18.5", Jobs.Values(Jobs.Child(items[1], "UIT"), "F212").Single());
+			Assert.Equal("GLV-NIT-M", Jobs.Values(Jobs.Child(Jobs.Child(transfers[1], "LoopQTY"), "LIN"), "F234_01").Single());
+			Assert.Equal("204", Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "LoopCTT"), "CTT"), "F347").Single());
+			Assert.Equal("10", Jobs.Values(Jobs.Child(Jobs.Child(Jobs.Child(messages[1], "LoopPTD"), "LoopQTY"), "QTY"), "F380").Single());
 		}
 	}
 }
