@@ -4,6 +4,7 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 
 namespace Mapping

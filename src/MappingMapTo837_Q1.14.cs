@@ -361,7 +361,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F363",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -375,7 +375,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F352",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -436,7 +436,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F355_1",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -466,7 +466,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F81",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.DecimalToString(
 							Dalnezo.CoreTypes.ParseDecimal(
@@ -482,7 +482,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1317",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -496,7 +496,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F355_2",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -512,7 +512,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F380",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.DecimalToString(
 							Dalnezo.CoreTypes.ParseDecimal(
@@ -536,7 +536,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F352_1",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -563,7 +563,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F352_2",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -611,7 +611,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1342",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -633,7 +633,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F352_1",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -656,7 +656,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F352_2",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -714,7 +714,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1136",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -728,7 +728,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1073",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -742,7 +742,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1321_1",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First((
@@ -764,7 +764,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1321_2",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))));
@@ -782,7 +782,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1321_3",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename)))));
@@ -800,7 +800,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1321_4",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename)))));
@@ -821,7 +821,7 @@ namespace Mapping
 							current =Dalnezo.Functions.Core.CreateElement(
 							Dalnezo.Functions.Core.CreateQName(
 							"F1321_5",
-							"http://www.edi-vendor.example/2014/edixml"),(
+							"http://www.kofax.com/2014/edixml"),(
 							Dalnezo.Functions.Core.Box(
 							Dalnezo.CoreTypes.NodeToString(
 							(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename)))));

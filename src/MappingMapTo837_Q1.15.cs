@@ -5,7 +5,6 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Core;
 using Dalnezo.Mapforce;
 
 namespace Mapping
@@ -40,7 +39,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1136" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -55,7 +54,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1073" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -70,7 +69,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_1" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -92,7 +91,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_2" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))
@@ -107,7 +106,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_3" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))
@@ -122,7 +121,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_4" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))
@@ -139,7 +138,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_5" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))))
@@ -231,7 +230,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1136" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -249,7 +248,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1073" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -269,7 +268,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -349,7 +348,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1136" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -367,7 +366,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1073" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -385,7 +384,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_1" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -412,7 +411,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_2" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -439,7 +438,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "F1321_3" ,
-	"http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+	"http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 (Dalnezo.Mapforce.IMFNode)
 /* first */
 							Dalnezo.Functions.Core.First(
@@ -581,7 +580,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_2" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq98_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq98_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -599,7 +598,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_3" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq99_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq99_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -617,7 +616,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_4" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq100_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq100_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -635,7 +634,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_5" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq101_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq101_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -653,7 +652,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_6" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq102_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq102_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -671,7 +670,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_7" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq103_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq103_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -689,7 +688,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_8" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq104_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq104_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -707,7 +706,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_9" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq105_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq105_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -725,7 +724,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_10" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq106_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq106_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -743,7 +742,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_11" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq107_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq107_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */
@@ -763,7 +762,7 @@ namespace Mapping
 							current = (
 /* CreateElement */ 
 	Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName( "C022_12" ,
-	"http://www.galtarix.com/2014/edixml" ), new seq108_seq_(
+	"http://www.kofax.com/2014/edixml" ), new seq108_seq_(
 /* name */ 
 				closure.var2_create_qname ,
 /* first */

@@ -6,8 +6,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Schema.W3C;
-using Dalnezo.Convert;
 
 namespace Mapping
 {

@@ -6,8 +6,6 @@ using System.Xml.Schema;
 
 
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
-using Dalnezo.Xsd;
 using Dalnezo.Types;
 using CoreFunctions = Dalnezo.Functions.Core;
 

@@ -8,8 +8,6 @@ using System.Xml.Xsl;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Util;
-using Dalnezo.Util.XPathUtil;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -3,15 +3,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using dalnezo = Dalnezo.Functions;
 using core = Dalnezo.Functions.Core;
-using lang = Dalnezo.Functions.Lang;
-using fn = Dalnezo.Functions.Fn;
-using xs = Dalnezo.Functions.Xs;
-using math = Dalnezo.Functions.Math;
-using db = Dalnezo.Functions.Db;
-using ef = Dalnezo.Functions.Ef;
-using user = Dalnezo.Functions.User;
-using _881ad4ad0e94e44518d75deff0c5deb7 = Dalnezo.Functions.Q1;
-using _d19f4f5dd5904311929abf986ab34c39 = Dalnezo.Functions.Ns0;
 namespace Mapping
 {
 	public partial class MappingMapTo837_Q1 : TraceProvider
@@ -109,7 +100,7 @@ namespace Mapping
 									// Each REF child in document order becomes one REF element in
 									// the edixml namespace. Its two children are built by
 									// seq167_seq_.
-									current = core.CreateElement(core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq167_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq167_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -349,7 +340,7 @@ namespace Mapping
 								{
 									// One REF element in the edixml namespace is produced for each
 									// REF child found, with its children built from F128 and F127.
-									current = core.CreateElement(core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq170_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq170_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -572,7 +563,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = core.CreateElement(core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq173_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq173_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}
@@ -791,7 +782,7 @@ namespace Mapping
 								{
 									// One REF element in the edixml namespace is produced for each
 									// REF child, passing the REF node to seq176_seq_.
-									current = core.CreateElement(core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq176_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
+									current = core.CreateElement(core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq176_seq_(closure.var6_create_qname, (IMFNode)var5_filter_elements_nodename.Current, closure.var7_create_qname));
 									pos++;
 									return true;
 								}

@@ -4,13 +4,10 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xslt;
 
 using System.Collections;
 using System.Resources;
 
-using ValueSetScript;
 using System.Web;
 
 namespace Mapping

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Web;
 using System.Linq;
 using Dalnezo;

@@ -4,7 +4,6 @@ using Mapping;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.CoreTypes;
 
 namespace Mapping
 {

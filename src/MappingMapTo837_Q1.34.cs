@@ -5,8 +5,6 @@ using System.Web;
 using System.Xml.Xsl;
 using System.Runtime.Serialization.Json;
 using Dalnezo.Types;
-using Dalnezo.Nanonode;
-using Dalnezo.Nanonode.Xml;
 using Dalnezo.Mapforce;
 
 namespace Mapping

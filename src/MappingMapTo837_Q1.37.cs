@@ -1,14 +1,10 @@
 using System.Collections;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
 using Dalnezo.Types;
 using StringCollection = System.Collections.Generic.List<string>;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapping;
 using Dalnezo.Functions;
-using mf;
-using te;
 
 namespace Mapping
 {

@@ -1,6 +1,5 @@
 using Dalnezo.Types;
 using System.Collections;
-using Dalnezo.XmlDom;
 
 using System.Xml.Serialization;
 using Dalnezo.Xml;

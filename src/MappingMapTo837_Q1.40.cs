@@ -37,7 +37,7 @@ namespace Mapping
 				  // The next state is stored before anything is yielded. A later MoveNext call
 				  // then resumes at the following segment rather than producing CLM again.
 				  state = 2;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq284_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CLM", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq284_join(closure.var1_first, closure.var2_create_qname, closure.var3_create_qname, closure.var4_first, closure.var5_create_qname, closure.var6_create_qname, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 2:
@@ -52,91 +52,91 @@ namespace Mapping
 				  // DTP_1 through DTP_16, except DTP_14, all share the same two qualified names
 				  // (var13, var14) for their child fields. Only the source node and the builder
 				  // class differ from one case to the next.
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq287_seq_(closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq287_seq_(closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 5:
 				  state = 8;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var15_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq288_seq_(closure.var15_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq288_seq_(closure.var15_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 8:
 				  state = 11;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var16_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq289_seq_(closure.var16_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq289_seq_(closure.var16_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 11:
 				  state = 14;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq290_seq_(closure.var17_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq290_seq_(closure.var17_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 14:
 				  state = 17;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var18_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq291_seq_(closure.var18_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq291_seq_(closure.var18_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 17:
 				  state = 20;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var19_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq292_seq_(closure.var19_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq292_seq_(closure.var19_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 20:
 				  state = 23;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var20_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq293_seq_(closure.var20_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq293_seq_(closure.var20_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 23:
 				  state = 26;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var21_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq294_seq_(closure.var21_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_8", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq294_seq_(closure.var21_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 26:
 				  state = 29;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var22_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq295_seq_(closure.var22_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_9", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq295_seq_(closure.var22_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 29:
 				  state = 32;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var23_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_10", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq296_seq_(closure.var23_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_10", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq296_seq_(closure.var23_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 32:
 				  state = 35;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var24_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_11", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq297_seq_(closure.var24_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_11", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq297_seq_(closure.var24_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 35:
 				  state = 38;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var25_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_12", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq298_seq_(closure.var25_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_12", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq298_seq_(closure.var25_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 38:
 				  state = 41;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var26_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_13", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq299_seq_(closure.var26_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_13", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq299_seq_(closure.var26_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				// DTP_14 is the first repeating segment. Unlike the optional ones, it emits one
@@ -161,7 +161,7 @@ namespace Mapping
 				  {
 					// Each DTP_14 source element becomes exactly one DTP_14 output element. The
 					// state stays at 42, so the next call reads the next source element.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_14", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq300_seq_((IMFNode)var28_filter_elements_nodename.Current, closure.var13_create_qname, closure.var14_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_14", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq300_seq_((IMFNode)var28_filter_elements_nodename.Current, closure.var13_create_qname, closure.var14_create_qname));
 					pos++;
 					return true;
 				  }
@@ -176,14 +176,14 @@ namespace Mapping
 				  var28_filter_elements_nodename = null;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var29_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_15", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq301_seq_(closure.var29_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_15", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq301_seq_(closure.var29_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 47:
 				  state = 50;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var30_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_16", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq302_seq_(closure.var30_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP_16", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq302_seq_(closure.var30_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname));
 				  pos++;
 				  return true;
 				case 50:
@@ -209,7 +209,7 @@ namespace Mapping
 					// F66 and F67 are passed to the builder in a different order (var33 before
 					// var32) from the order they are read in. The builder's parameter order
 					// decides which field is which, so keep the two lists aligned when editing.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq303_join((IMFNode)var31_filter_elements_nodename.Current, var33_filter_elements_nodename, closure.var34_create_qname, var32_filter_elements_nodename, closure.var35_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq303_join((IMFNode)var31_filter_elements_nodename.Current, var33_filter_elements_nodename, closure.var34_create_qname, var32_filter_elements_nodename, closure.var35_create_qname));
 					pos++;
 					return true;
 				  }
@@ -224,14 +224,14 @@ namespace Mapping
 				  // CN1 reuses var2_create_qname and var37_create_qname. Those qualified names are
 				  // shared with CLM, AMT and the REF builders, so changing one of them affects
 				  // every segment that uses it.
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq304_join(closure.var36_filter_elements_nodename, closure.var2_create_qname, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq304_join(closure.var36_filter_elements_nodename, closure.var2_create_qname, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 56:
 				  state = 59;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var38_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq305_seq_(closure.var38_filter_elements_nodename, closure.var2_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq305_seq_(closure.var38_filter_elements_nodename, closure.var2_create_qname));
 				  pos++;
 				  return true;
 				case 59:
@@ -248,91 +248,91 @@ namespace Mapping
 				  state = 65;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var42_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq307_seq_(closure.var41_create_qname, closure.var42_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq307_seq_(closure.var41_create_qname, closure.var42_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 65:
 				  state = 68;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var43_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq308_seq_(closure.var41_create_qname, closure.var43_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq308_seq_(closure.var41_create_qname, closure.var43_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 68:
 				  state = 71;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var44_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq309_seq_(closure.var41_create_qname, closure.var44_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq309_seq_(closure.var41_create_qname, closure.var44_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 71:
 				  state = 74;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var45_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq310_seq_(closure.var41_create_qname, closure.var45_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq310_seq_(closure.var41_create_qname, closure.var45_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 74:
 				  state = 77;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var46_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq311_seq_(closure.var41_create_qname, closure.var46_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq311_seq_(closure.var41_create_qname, closure.var46_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 77:
 				  state = 80;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var47_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq312_seq_(closure.var41_create_qname, closure.var47_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq312_seq_(closure.var41_create_qname, closure.var47_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 80:
 				  state = 83;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var48_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq313_seq_(closure.var41_create_qname, closure.var48_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_8", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq313_seq_(closure.var41_create_qname, closure.var48_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 83:
 				  state = 86;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var49_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq314_seq_(closure.var41_create_qname, closure.var49_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_9", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq314_seq_(closure.var41_create_qname, closure.var49_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 86:
 				  state = 89;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var50_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_10", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq315_seq_(closure.var41_create_qname, closure.var50_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_10", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq315_seq_(closure.var41_create_qname, closure.var50_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 89:
 				  state = 92;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var51_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_11", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq316_seq_(closure.var41_create_qname, closure.var51_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_11", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq316_seq_(closure.var41_create_qname, closure.var51_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 92:
 				  state = 95;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var52_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_12", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq317_seq_(closure.var41_create_qname, closure.var52_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_12", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq317_seq_(closure.var41_create_qname, closure.var52_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 95:
 				  state = 98;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var53_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_13", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq318_seq_(closure.var41_create_qname, closure.var53_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_13", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq318_seq_(closure.var41_create_qname, closure.var53_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 98:
 				  state = 101;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var54_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_14", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq319_seq_(closure.var41_create_qname, closure.var54_filter_elements_nodename, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF_14", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq319_seq_(closure.var41_create_qname, closure.var54_filter_elements_nodename, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 101:
@@ -350,7 +350,7 @@ namespace Mapping
 				  {
 					// Only the first F449 of each source K3 is copied, converted to a string. Any
 					// further F449 elements in that K3 are dropped.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F449", (IMFNode)var55_filter_elements_nodename.Current)))))));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("K3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F449", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F449", (IMFNode)var55_filter_elements_nodename.Current)))))));
 					pos++;
 					return true;
 				  }
@@ -362,21 +362,21 @@ namespace Mapping
 				  var55_filter_elements_nodename = null;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var56_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq320_seq_(closure.var56_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq320_seq_(closure.var56_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 107:
 				  state = 110;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var57_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq321_join(closure.var57_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq321_join(closure.var57_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 110:
 				  state = 113;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var58_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq322_join(closure.var58_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CR2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq322_join(closure.var58_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 113:
@@ -401,7 +401,7 @@ namespace Mapping
 					var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode)var59_filter_elements_nodename.Current));
 					var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode)var59_filter_elements_nodename.Current));
 					var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode)var59_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq323_join((IMFNode)var59_filter_elements_nodename.Current, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq323_join((IMFNode)var59_filter_elements_nodename.Current, var62_filter_elements_nodename, var60_filter_elements_nodename, var61_filter_elements_nodename, var63_filter_elements_nodename));
 					pos++;
 					return true;
 				  }
@@ -426,7 +426,7 @@ namespace Mapping
 					var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_4", (IMFNode)var64_filter_elements_nodename.Current));
 					var67_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_2", (IMFNode)var64_filter_elements_nodename.Current));
 					var68_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1321_5", (IMFNode)var64_filter_elements_nodename.Current));
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq324_join((IMFNode)var64_filter_elements_nodename.Current, var67_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq324_join((IMFNode)var64_filter_elements_nodename.Current, var67_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename));
 					pos++;
 					return true;
 				  }
@@ -437,14 +437,14 @@ namespace Mapping
 				  var64_filter_elements_nodename = null;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var69_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq325_seq_(closure.var69_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq325_seq_(closure.var69_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 122:
 				  state = 125;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var70_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq326_join(closure.var70_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CRC_4", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq326_join(closure.var70_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 125:
@@ -452,7 +452,7 @@ namespace Mapping
 				  // HI_1 is always emitted, like CLM, with no existence check. The builder
 				  // receives eleven prepared source sequences, var75 to var85, together with the
 				  // shared qualified names.
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq327_join(closure.var71_create_qname, closure.var72_create_qname, closure.var73_first, closure.var74_create_qname, closure.var75_filter_elements_nodename, closure.var76_filter_elements_nodename, closure.var77_filter_elements_nodename, closure.var78_filter_elements_nodename, closure.var79_filter_elements_nodename, closure.var80_filter_elements_nodename, closure.var81_filter_elements_nodename, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_1", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq327_join(closure.var71_create_qname, closure.var72_create_qname, closure.var73_first, closure.var74_create_qname, closure.var75_filter_elements_nodename, closure.var76_filter_elements_nodename, closure.var77_filter_elements_nodename, closure.var78_filter_elements_nodename, closure.var79_filter_elements_nodename, closure.var80_filter_elements_nodename, closure.var81_filter_elements_nodename, closure.var82_filter_elements_nodename, closure.var83_filter_elements_nodename, closure.var84_filter_elements_nodename, closure.var85_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 126:
@@ -461,7 +461,7 @@ namespace Mapping
 					continue;
 				  // HI_2 is optional and built from one source sequence. It reuses the var71,
 				  // var72 and var74 names shared with HI_1.
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq340_join(closure.var71_create_qname, closure.var72_create_qname, closure.var86_filter_elements_nodename, closure.var74_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_2", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq340_join(closure.var71_create_qname, closure.var72_create_qname, closure.var86_filter_elements_nodename, closure.var74_create_qname));
 				  pos++;
 				  return true;
 				case 129:
@@ -478,7 +478,7 @@ namespace Mapping
 				  }
 				  else
 				  {
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq343_map((IMFNode)var87_filter_elements_nodename.Current, closure.var72_create_qname, closure.var74_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HI_3", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq343_map((IMFNode)var87_filter_elements_nodename.Current, closure.var72_create_qname, closure.var74_create_qname));
 					pos++;
 					return true;
 				  }
@@ -489,7 +489,7 @@ namespace Mapping
 				  var87_filter_elements_nodename = null;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var88_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq345_join(closure.var88_filter_elements_nodename));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq345_join(closure.var88_filter_elements_nodename));
 				  pos++;
 				  return true;
 				case 135:
@@ -517,7 +517,7 @@ namespace Mapping
 					var95_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var90_first));
 					// The loop node itself is also passed in, so the builder can read segments
 					// other than NM1 directly from it.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq346_join(closure.var96_create_qname, closure.var97_create_qname, var90_first, closure.var98_create_qname, closure.var99_create_qname, var93_filter_elements_nodename, var91_filter_elements_nodename, var92_filter_elements_nodename, var95_filter_elements_nodename, closure.var34_create_qname, var94_filter_elements_nodename, closure.var35_create_qname, (IMFNode)var89_filter_elements_nodename.Current, closure.var41_create_qname, closure.var37_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310A", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq346_join(closure.var96_create_qname, closure.var97_create_qname, var90_first, closure.var98_create_qname, closure.var99_create_qname, var93_filter_elements_nodename, var91_filter_elements_nodename, var92_filter_elements_nodename, var95_filter_elements_nodename, closure.var34_create_qname, var94_filter_elements_nodename, closure.var35_create_qname, (IMFNode)var89_filter_elements_nodename.Current, closure.var41_create_qname, closure.var37_create_qname));
 					pos++;
 					return true;
 				  }
@@ -528,7 +528,7 @@ namespace Mapping
 				  var89_filter_elements_nodename = null;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var100_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq349_join(closure.var96_create_qname, closure.var97_create_qname, closure.var100_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var41_create_qname, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310B", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq349_join(closure.var96_create_qname, closure.var97_create_qname, closure.var100_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var41_create_qname, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 141:
@@ -538,28 +538,28 @@ namespace Mapping
 				  // Loop2310C, E and F also receive var102 to var104. Those names are shared with
 				  // the address fields of Loop2320 and Loop2400, so all these segments change
 				  // together.
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq353_join(closure.var96_create_qname, closure.var97_create_qname, closure.var101_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname, closure.var41_create_qname, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310C", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq353_join(closure.var96_create_qname, closure.var97_create_qname, closure.var101_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname, closure.var41_create_qname, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 144:
 				  state = 147;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var105_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq359_join(closure.var96_create_qname, closure.var97_create_qname, closure.var105_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var41_create_qname, closure.var37_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310D", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq359_join(closure.var96_create_qname, closure.var97_create_qname, closure.var105_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var34_create_qname, closure.var35_create_qname, closure.var41_create_qname, closure.var37_create_qname));
 				  pos++;
 				  return true;
 				case 147:
 				  state = 150;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var106_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq362_seq_(closure.var96_create_qname, closure.var97_create_qname, closure.var106_filter_elements_nodename, closure.var98_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310E", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq362_seq_(closure.var96_create_qname, closure.var97_create_qname, closure.var106_filter_elements_nodename, closure.var98_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname));
 				  pos++;
 				  return true;
 				case 150:
 				  state = 153;
 				  if (!Dalnezo.Functions.Core.Exists(closure.var107_filter_elements_nodename))
 					continue;
-				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310F", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq366_seq_(closure.var96_create_qname, closure.var97_create_qname, closure.var107_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname));
+				  current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2310F", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq366_seq_(closure.var96_create_qname, closure.var97_create_qname, closure.var107_filter_elements_nodename, closure.var98_create_qname, closure.var99_create_qname, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname));
 				  pos++;
 				  return true;
 				case 153:
@@ -623,7 +623,7 @@ namespace Mapping
 					// have the same type. Their order must match the seq370_join constructor
 					// exactly. A swap still compiles, but silently moves data into the wrong
 					// output fields.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq370_join(closure.var141_create_qname, closure.var142_create_qname, var118_first, closure.var143_create_qname, var130_filter_elements_nodename, closure.var37_create_qname, var123_filter_elements_nodename, var128_filter_elements_nodename, var126_filter_elements_nodename, (IMFNode)var108_filter_elements_nodename.Current, var110_filter_elements_nodename, closure.var2_create_qname, var109_filter_elements_nodename, var113_filter_elements_nodename, var117_first, var129_filter_elements_nodename, closure.var7_create_qname, var112_filter_elements_nodename, closure.var96_create_qname, closure.var97_create_qname, var137_first, closure.var98_create_qname, closure.var99_create_qname, var139_filter_elements_nodename, var138_filter_elements_nodename, var140_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, var133_filter_elements_nodename, closure.var102_create_qname, var127_filter_elements_nodename, closure.var103_create_qname, closure.var104_create_qname, var132_filter_elements_nodename, closure.var41_create_qname, var136_first, var121_filter_elements_nodename, var135_filter_elements_nodename, var122_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, var119_first, closure.var40_create_qname, var124_filter_elements_nodename, var125_filter_elements_nodename, var134_filter_elements_nodename, var131_filter_elements_nodename, var116_filter_elements_nodename, var114_filter_elements_nodename, var111_filter_elements_nodename, var115_filter_elements_nodename));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2320", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq370_join(closure.var141_create_qname, closure.var142_create_qname, var118_first, closure.var143_create_qname, var130_filter_elements_nodename, closure.var37_create_qname, var123_filter_elements_nodename, var128_filter_elements_nodename, var126_filter_elements_nodename, (IMFNode)var108_filter_elements_nodename.Current, var110_filter_elements_nodename, closure.var2_create_qname, var109_filter_elements_nodename, var113_filter_elements_nodename, var117_first, var129_filter_elements_nodename, closure.var7_create_qname, var112_filter_elements_nodename, closure.var96_create_qname, closure.var97_create_qname, var137_first, closure.var98_create_qname, closure.var99_create_qname, var139_filter_elements_nodename, var138_filter_elements_nodename, var140_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, var133_filter_elements_nodename, closure.var102_create_qname, var127_filter_elements_nodename, closure.var103_create_qname, closure.var104_create_qname, var132_filter_elements_nodename, closure.var41_create_qname, var136_first, var121_filter_elements_nodename, var135_filter_elements_nodename, var122_filter_elements_nodename, closure.var13_create_qname, closure.var14_create_qname, var119_first, closure.var40_create_qname, var124_filter_elements_nodename, var125_filter_elements_nodename, var134_filter_elements_nodename, var131_filter_elements_nodename, var116_filter_elements_nodename, var114_filter_elements_nodename, var111_filter_elements_nodename, var115_filter_elements_nodename));
 					pos++;
 					return true;
 				  }
@@ -653,7 +653,7 @@ namespace Mapping
 					// Some qualified names, such as F554, F234, F355, C003, F374, F235 and F380,
 					// are created inside the loop rather than taken from the closure. They are
 					// rebuilt for every service line, but their values never change.
-					var150_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.galtarix.com/2014/edixml");
+					var150_create_qname = Dalnezo.Functions.Core.CreateQName("F554", "http://www.kofax.com/2014/edixml");
 					var151_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_7", (IMFNode)var144_filter_elements_nodename.Current));
 					var152_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTP_4", (IMFNode)var144_filter_elements_nodename.Current));
 					var153_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CRC_3", (IMFNode)var144_filter_elements_nodename.Current));
@@ -671,10 +671,10 @@ namespace Mapping
 					var165_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_1", (IMFNode)var144_filter_elements_nodename.Current));
 					var166_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_6", (IMFNode)var144_filter_elements_nodename.Current));
 					var167_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CR3", (IMFNode)var144_filter_elements_nodename.Current));
-					var168_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.galtarix.com/2014/edixml");
-					var169_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
+					var168_create_qname = Dalnezo.Functions.Core.CreateQName("F234", "http://www.kofax.com/2014/edixml");
+					var169_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
 					var170_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTP_6", (IMFNode)var144_filter_elements_nodename.Current));
-					var171_create_qname = Dalnezo.Functions.Core.CreateQName("C003", "http://www.galtarix.com/2014/edixml");
+					var171_create_qname = Dalnezo.Functions.Core.CreateQName("C003", "http://www.kofax.com/2014/edixml");
 					var172_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("AMT_1", (IMFNode)var144_filter_elements_nodename.Current));
 					var173_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2420B", (IMFNode)var144_filter_elements_nodename.Current));
 					var174_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("HCP", (IMFNode)var144_filter_elements_nodename.Current));
@@ -682,14 +682,14 @@ namespace Mapping
 					var176_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CR1", (IMFNode)var144_filter_elements_nodename.Current));
 					var177_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTP_5", (IMFNode)var144_filter_elements_nodename.Current));
 					var178_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_5", (IMFNode)var144_filter_elements_nodename.Current));
-					var179_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.galtarix.com/2014/edixml");
+					var179_create_qname = Dalnezo.Functions.Core.CreateQName("F374", "http://www.kofax.com/2014/edixml");
 					var180_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2420A", (IMFNode)var144_filter_elements_nodename.Current));
 					var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CN1", (IMFNode)var144_filter_elements_nodename.Current));
-					var182_create_qname = Dalnezo.Functions.Core.CreateQName("F235", "http://www.galtarix.com/2014/edixml");
+					var182_create_qname = Dalnezo.Functions.Core.CreateQName("F235", "http://www.kofax.com/2014/edixml");
 					var183_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2410", (IMFNode)var144_filter_elements_nodename.Current));
 					var184_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_8", (IMFNode)var144_filter_elements_nodename.Current));
 					var185_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("Loop2420H", (IMFNode)var144_filter_elements_nodename.Current));
-					var186_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+					var186_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
 					var187_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("CRC_2", (IMFNode)var144_filter_elements_nodename.Current));
 					var188_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("DTP_3", (IMFNode)var144_filter_elements_nodename.Current));
 					var189_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("REF_2", (IMFNode)var144_filter_elements_nodename.Current));
@@ -712,7 +712,7 @@ namespace Mapping
 					var202_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", var197_first));
 					// As with Loop2320, this very long argument list is positional and must follow
 					// the seq408_join constructor's parameter order exactly.
-					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq408_join(var150_create_qname, (IMFNode)var144_filter_elements_nodename.Current, var171_create_qname, var182_create_qname, var197_first, var168_create_qname, var199_filter_elements_nodename, var198_filter_elements_nodename, var200_filter_elements_nodename, var201_filter_elements_nodename, var202_filter_elements_nodename, closure.var2_create_qname, var190_first, var169_create_qname, var186_create_qname, var194_filter_elements_nodename, closure.var3_create_qname, var195_filter_elements_nodename, closure.var5_create_qname, var193_filter_elements_nodename, closure.var6_create_qname, var196_filter_elements_nodename, var192_filter_elements_nodename, var147_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, var157_filter_elements_nodename, var176_filter_elements_nodename, var167_filter_elements_nodename, var187_filter_elements_nodename, var153_filter_elements_nodename, var179_create_qname, var191_first, closure.var13_create_qname, closure.var14_create_qname, var146_filter_elements_nodename, var188_filter_elements_nodename, var152_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename, var162_filter_elements_nodename, var145_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var155_filter_elements_nodename, var181_filter_elements_nodename, closure.var37_create_qname, var165_filter_elements_nodename, closure.var40_create_qname, closure.var41_create_qname, var189_filter_elements_nodename, var158_filter_elements_nodename, var178_filter_elements_nodename, var166_filter_elements_nodename, var151_filter_elements_nodename, var184_filter_elements_nodename, var172_filter_elements_nodename, var161_filter_elements_nodename, var175_filter_elements_nodename, var160_filter_elements_nodename, var148_filter_elements_nodename, var174_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, closure.var96_create_qname, closure.var97_create_qname, closure.var98_create_qname, closure.var99_create_qname, var173_filter_elements_nodename, var154_filter_elements_nodename, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname, var156_filter_elements_nodename, var164_filter_elements_nodename, var149_filter_elements_nodename, var185_filter_elements_nodename, closure.var72_create_qname, closure.var74_create_qname, closure.var203_create_qname));
+					current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Loop2400", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq408_join(var150_create_qname, (IMFNode)var144_filter_elements_nodename.Current, var171_create_qname, var182_create_qname, var197_first, var168_create_qname, var199_filter_elements_nodename, var198_filter_elements_nodename, var200_filter_elements_nodename, var201_filter_elements_nodename, var202_filter_elements_nodename, closure.var2_create_qname, var190_first, var169_create_qname, var186_create_qname, var194_filter_elements_nodename, closure.var3_create_qname, var195_filter_elements_nodename, closure.var5_create_qname, var193_filter_elements_nodename, closure.var6_create_qname, var196_filter_elements_nodename, var192_filter_elements_nodename, var147_filter_elements_nodename, closure.var34_create_qname, closure.var35_create_qname, var157_filter_elements_nodename, var176_filter_elements_nodename, var167_filter_elements_nodename, var187_filter_elements_nodename, var153_filter_elements_nodename, var179_create_qname, var191_first, closure.var13_create_qname, closure.var14_create_qname, var146_filter_elements_nodename, var188_filter_elements_nodename, var152_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename, var162_filter_elements_nodename, var145_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var155_filter_elements_nodename, var181_filter_elements_nodename, closure.var37_create_qname, var165_filter_elements_nodename, closure.var40_create_qname, closure.var41_create_qname, var189_filter_elements_nodename, var158_filter_elements_nodename, var178_filter_elements_nodename, var166_filter_elements_nodename, var151_filter_elements_nodename, var184_filter_elements_nodename, var172_filter_elements_nodename, var161_filter_elements_nodename, var175_filter_elements_nodename, var160_filter_elements_nodename, var148_filter_elements_nodename, var174_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, closure.var96_create_qname, closure.var97_create_qname, closure.var98_create_qname, closure.var99_create_qname, var173_filter_elements_nodename, var154_filter_elements_nodename, closure.var102_create_qname, closure.var103_create_qname, closure.var104_create_qname, var156_filter_elements_nodename, var164_filter_elements_nodename, var149_filter_elements_nodename, var185_filter_elements_nodename, closure.var72_create_qname, closure.var74_create_qname, closure.var203_create_qname));
 					pos++;
 					return true;
 				  }

@@ -5,7 +5,6 @@ using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using Dalnezo.Functions;
 
-using Op=Dalnezo.CoreExpressions.CoreOperators;
 namespace Mapping
 {
 	public partial class MappingMapTo837_Q1 : TraceProvider

@@ -2,6 +2,7 @@ using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;
 

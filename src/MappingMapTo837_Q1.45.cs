@@ -3,8 +3,6 @@ using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using Dalnezo.Schema.XmlSchema;
-using Dalnezo.Schema.XPath20;
 using Functions = Dalnezo.Functions;
 
 namespace Mapping

@@ -1,6 +1,5 @@
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
 
 namespace Mapping
 {
@@ -26,7 +25,7 @@ namespace Mapping
 						// from whatever First and NodeToString return for an empty selection.
 						case 1:
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1473", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1473", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F1473", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -43,7 +42,7 @@ namespace Mapping
 							// the output holds the decimal's canonical form rather than the raw
 							// source text. F782_2, F118 and F782_3 follow the same rule, while the
 							// other fields are copied as text.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -73,7 +72,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -98,7 +97,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F127_1", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -119,7 +118,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F118", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F118", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -144,7 +143,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F127_2", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -165,7 +164,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_3", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F782_3", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(
 								Dalnezo.CoreTypes.ParseDecimal(
 									Dalnezo.CoreTypes.NodeToString(
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -190,7 +189,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F901", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F901", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -211,7 +210,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1526", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1526", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F1526", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -235,7 +234,7 @@ namespace Mapping
 								)
 							))
 								return false;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1527", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1527", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									Dalnezo.Functions.Core.FilterElements("F1527", 
 										(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
@@ -390,7 +389,7 @@ namespace Mapping
 							}
 							// Each REF element gets its own seq348_seq_ built over the current REF
 							// node, so its two children read F128 and F127 from that node only.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
 								new seq348_seq_(
 									closure.var15_create_qname, 
 									(Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, 
@@ -525,7 +524,7 @@ namespace Mapping
 							// First may enumerate the same sequence more than once.
 							if (!Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									closure.var5_filter_elements_nodename
 								)
@@ -536,7 +535,7 @@ namespace Mapping
 							state = 10;
 							if (!Dalnezo.Functions.Core.Exists(closure.var6_filter_elements_nodename))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									closure.var6_filter_elements_nodename
 								)
@@ -547,7 +546,7 @@ namespace Mapping
 							state = 13;
 							if (!Dalnezo.Functions.Core.Exists(closure.var7_filter_elements_nodename))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(
 									closure.var7_filter_elements_nodename
 								)
@@ -744,7 +743,7 @@ namespace Mapping
 								)
 							))
 								continue;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRV", "http://www.kofax.com/2014/edixml"), 
 								new seq351_seq_(
 									closure.var3_filter_elements_nodename, 
 									closure.var8_create_qname, 
@@ -773,7 +772,7 @@ namespace Mapping
 							}
 							// The same two QNames are passed to seq352_seq_ for every REF element,
 							// so all REF elements at this level share their child element names.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), 
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), 
 								new seq352_seq_(
 									closure.var8_create_qname, 
 									(Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, 

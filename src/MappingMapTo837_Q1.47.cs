@@ -70,7 +70,7 @@ namespace Mapping
 					(IMFNode) Core.First( Core.FilterElements("NM1",
 					(IMFNode) Core.First( closure.var2_filter_elements_nodename)))))) continue;
 					current = Core.CreateElement(
-						Core.CreateQName("F1036", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("F1036", "http://www.kofax.com/2014/edixml"),
 						Core.Box(CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements("F1036",
 						(IMFNode) Core.First( Core.FilterElements("NM1",
 						(IMFNode) Core.First( closure.var2_filter_elements_nodename))))))));
@@ -82,7 +82,7 @@ namespace Mapping
 					(IMFNode) Core.First( Core.FilterElements("NM1",
 					(IMFNode) Core.First( closure.var2_filter_elements_nodename)))))) continue;
 					current = Core.CreateElement(
-						Core.CreateQName("F1037", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("F1037", "http://www.kofax.com/2014/edixml"),
 						Core.Box(CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements("F1037",
 						(IMFNode) Core.First( Core.FilterElements("NM1",
 						(IMFNode) Core.First( closure.var2_filter_elements_nodename))))))));
@@ -94,7 +94,7 @@ namespace Mapping
 					(IMFNode) Core.First( Core.FilterElements("NM1",
 					(IMFNode) Core.First( closure.var2_filter_elements_nodename)))))) continue;
 					current = Core.CreateElement(
-						Core.CreateQName("F1039", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("F1039", "http://www.kofax.com/2014/edixml"),
 						Core.Box(CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements("F1039",
 						(IMFNode) Core.First( Core.FilterElements("NM1",
 						(IMFNode) Core.First( closure.var2_filter_elements_nodename))))))));
@@ -175,7 +175,7 @@ namespace Mapping
 					case 1: // 'F1221' element copying
 					state = 2;
 					current = Core.CreateElement(
-						Core.CreateQName("F1221", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("F1221", "http://www.kofax.com/2014/edixml"),
 						Core.Box(CoreTypes.NodeToString( (IMFNode) Core.First( Core.FilterElements("F1221",
 						(IMFNode) Core.First( Core.FilterElements("PRV",
 						(IMFNode) Core.First( closure.var1_filter_elements_nodename))))))));
@@ -384,7 +384,7 @@ namespace Mapping
 					// Each REF node becomes one REF element, so repeated REF segments keep their
 					// count and their order.
 					current = Core.CreateElement(
-						Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"),
 						new seq357_seq_( closure.var12_create_qname,
 							(Dalnezo.Mapforce.IMFNode) var11_filter_elements_nodename.Current,
 							closure.var13_create_qname));
@@ -401,7 +401,7 @@ namespace Mapping
 					if( !Core.Exists( Core.FilterElements("PER",
 					(IMFNode) Core.First( closure.var3_filter_elements_nodename)))) continue;
 					current = Core.CreateElement(
-						Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"),
 						new seq358_join( closure.var3_filter_elements_nodename));
 					pos++;
 					return true;
@@ -633,7 +633,7 @@ namespace Mapping
 					if( !var2_filter_elements_nodename.MoveNext()) continue;
 					state = 3;
 					current = Core.CreateElement(
-						Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),
+						Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),
 						Core.Box(CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode) var2_filter_elements_nodename.Current)));
 					pos++;
 					return true;

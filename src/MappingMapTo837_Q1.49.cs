@@ -11,7 +11,6 @@ namespace Mapping
 	
 	using Dalnezo.Mapforce;
 	using CoreHelper = Dalnezo.Functions.Core;
-	using CastHelper = Dalnezo.Functions.XS;
 
     /// <summary>
     /// Mapping MapTo837_Q1
@@ -216,7 +215,7 @@ namespace Mapping
                                 {
                                     // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                     current =  Dalnezo.Functions.Core.CreateElement(
-					                    Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+					                    Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                     pos++;
                                     return true;
                                 }    
@@ -327,7 +326,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 5;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156",
+                                    Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -341,7 +340,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 8;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116",
+                                    Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -353,7 +352,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 11;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26",
+                                    Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -368,7 +367,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) return false;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715",
+                                    Dalnezo.Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -678,7 +677,7 @@ namespace Mapping
                                 {
                                     // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                     current =  Dalnezo.Functions.Core.CreateElement(
-					                    Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+					                    Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
                                     pos++;
                                     return true;
                                 }    
@@ -778,7 +777,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 5;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156",
+                                    Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F156",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -790,7 +789,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 8;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116",
+                                    Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F116",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -802,7 +801,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) goto case 11;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26",
+                                    Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F26",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;
@@ -815,7 +814,7 @@ namespace Mapping
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) return false;
                                         // default-value-constraint: If the input value is empty (has no default-value-constraint in schema)
                                 current =  Dalnezo.Functions.Core.CreateElement(
-                                    Dalnezo.Functions.Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715",
+                                    Dalnezo.Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"),Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F1715",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("N4",
                                 (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
                                 pos++;

@@ -222,7 +222,7 @@ namespace Mapping
 									// The arguments are positional and are not in variable-number
 									// order. Their order must match the seq372_join constructor
 									// field by field, or values land in the wrong CAS fields.
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CAS", "http://www.galtarix.com/2014/edixml" ), new seq372_join( ( Dalnezo.Mapforce.IMFNode )var11_filter_elements_nodename.Current, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename ) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CAS", "http://www.kofax.com/2014/edixml" ), new seq372_join( ( Dalnezo.Mapforce.IMFNode )var11_filter_elements_nodename.Current, var15_filter_elements_nodename, var19_filter_elements_nodename, var23_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename, var14_filter_elements_nodename, var18_filter_elements_nodename, var13_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename, var25_filter_elements_nodename, var17_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename ) );
 									pos++;
 									return true;
 								}
@@ -244,7 +244,7 @@ namespace Mapping
 								// All three AMT elements share the same inner name
 								// (var29_create_qname). Only the outer element name and the source
 								// sequence differ between them.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_1", "http://www.galtarix.com/2014/edixml" ), new seq373_seq_(closure.var28_filter_elements_nodename, closure.var29_create_qname) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_1", "http://www.kofax.com/2014/edixml" ), new seq373_seq_(closure.var28_filter_elements_nodename, closure.var29_create_qname) );
 								pos++;
 								return true;
 							case 8:
@@ -257,7 +257,7 @@ namespace Mapping
 									goto case 11;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_2", "http://www.galtarix.com/2014/edixml" ), new seq374_seq_(closure.var30_filter_elements_nodename, closure.var29_create_qname) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_2", "http://www.kofax.com/2014/edixml" ), new seq374_seq_(closure.var30_filter_elements_nodename, closure.var29_create_qname) );
 								pos++;
 								return true;
 							case 11:
@@ -270,7 +270,7 @@ namespace Mapping
 									goto case 14;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_3", "http://www.galtarix.com/2014/edixml" ), new seq375_seq_(closure.var31_filter_elements_nodename, closure.var29_create_qname) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AMT_3", "http://www.kofax.com/2014/edixml" ), new seq375_seq_(closure.var31_filter_elements_nodename, closure.var29_create_qname) );
 								pos++;
 								return true;
 							case 14:
@@ -278,7 +278,7 @@ namespace Mapping
 								// OI is written unconditionally. If its source parts are absent,
 								// an OI element is still produced, with whatever the nested
 								// sequence yields.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "OI", "http://www.galtarix.com/2014/edixml" ), new seq376_join( closure.var32_first, closure.var33_filter_elements_nodename, closure.var34_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "OI", "http://www.kofax.com/2014/edixml" ), new seq376_join( closure.var32_first, closure.var33_filter_elements_nodename, closure.var34_create_qname ) );
 								pos++;
 								return true;
 							case 15:
@@ -291,7 +291,7 @@ namespace Mapping
 									goto case 18;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MOA", "http://www.galtarix.com/2014/edixml" ), new seq377_join(closure.var35_filter_elements_nodename) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MOA", "http://www.kofax.com/2014/edixml" ), new seq377_join(closure.var35_filter_elements_nodename) );
 								pos++;
 								return true;
 							case 18:
@@ -299,12 +299,12 @@ namespace Mapping
 								// Loop2330A and Loop2330B are always written, even when their
 								// source nodes are missing. Whether they end up with content
 								// depends entirely on their nested sequences.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330A", "http://www.galtarix.com/2014/edixml" ), new seq378_join( closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_create_qname, closure.var40_create_qname, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_create_qname, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var47_create_qname, closure.var48_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_filter_elements_nodename, closure.var52_create_qname, closure.var6_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330A", "http://www.kofax.com/2014/edixml" ), new seq378_join( closure.var36_create_qname, closure.var37_create_qname, closure.var38_first, closure.var39_create_qname, closure.var40_create_qname, closure.var41_filter_elements_nodename, closure.var42_filter_elements_nodename, closure.var43_filter_elements_nodename, closure.var44_create_qname, closure.var45_create_qname, closure.var46_filter_elements_nodename, closure.var47_create_qname, closure.var48_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var51_filter_elements_nodename, closure.var52_create_qname, closure.var6_create_qname ) );
 								pos++;
 								return true;
 							case 19:
 								state = 20;
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330B", "http://www.galtarix.com/2014/edixml" ), new seq383_join( closure.var36_create_qname, closure.var37_create_qname, closure.var53_first, closure.var39_create_qname, closure.var40_create_qname, closure.var44_create_qname, closure.var45_create_qname, closure.var54_filter_elements_nodename, closure.var47_create_qname, closure.var55_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var56_filter_elements_nodename, closure.var57_create_qname, closure.var58_create_qname, closure.var59_first, closure.var60_create_qname, closure.var52_create_qname, closure.var6_create_qname, closure.var61_filter_elements_nodename, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330B", "http://www.kofax.com/2014/edixml" ), new seq383_join( closure.var36_create_qname, closure.var37_create_qname, closure.var53_first, closure.var39_create_qname, closure.var40_create_qname, closure.var44_create_qname, closure.var45_create_qname, closure.var54_filter_elements_nodename, closure.var47_create_qname, closure.var55_filter_elements_nodename, closure.var49_create_qname, closure.var50_create_qname, closure.var56_filter_elements_nodename, closure.var57_create_qname, closure.var58_create_qname, closure.var59_first, closure.var60_create_qname, closure.var52_create_qname, closure.var6_create_qname, closure.var61_filter_elements_nodename, closure.var62_filter_elements_nodename, closure.var63_filter_elements_nodename, closure.var64_filter_elements_nodename ) );
 								pos++;
 								return true;
 							case 20:
@@ -324,7 +324,7 @@ namespace Mapping
 									// The whole source loop node is passed along with its first
 									// NM1, so the nested sequence can read other children of the
 									// loop as well.
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330C", "http://www.galtarix.com/2014/edixml" ), new seq393_join( closure.var36_create_qname, closure.var37_create_qname, var66_first, closure.var39_create_qname, ( Dalnezo.Mapforce.IMFNode )var65_filter_elements_nodename.Current, closure.var52_create_qname, closure.var6_create_qname ) );
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330C", "http://www.kofax.com/2014/edixml" ), new seq393_join( closure.var36_create_qname, closure.var37_create_qname, var66_first, closure.var39_create_qname, ( Dalnezo.Mapforce.IMFNode )var65_filter_elements_nodename.Current, closure.var52_create_qname, closure.var6_create_qname ) );
 									pos++;
 									return true;
 								}
@@ -343,7 +343,7 @@ namespace Mapping
 									goto case 26;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330D", "http://www.galtarix.com/2014/edixml" ), new seq396_join( closure.var36_create_qname, closure.var37_create_qname, closure.var67_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330D", "http://www.kofax.com/2014/edixml" ), new seq396_join( closure.var36_create_qname, closure.var37_create_qname, closure.var67_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
 								pos++;
 								return true;
 							case 26:
@@ -356,7 +356,7 @@ namespace Mapping
 									goto case 29;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330E", "http://www.galtarix.com/2014/edixml" ), new seq399_join( closure.var36_create_qname, closure.var37_create_qname, closure.var68_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330E", "http://www.kofax.com/2014/edixml" ), new seq399_join( closure.var36_create_qname, closure.var37_create_qname, closure.var68_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
 								pos++;
 								return true;
 							case 29:
@@ -369,7 +369,7 @@ namespace Mapping
 									goto case 32;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330F", "http://www.galtarix.com/2014/edixml" ), new seq402_join( closure.var36_create_qname, closure.var37_create_qname, closure.var69_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330F", "http://www.kofax.com/2014/edixml" ), new seq402_join( closure.var36_create_qname, closure.var37_create_qname, closure.var69_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
 								pos++;
 								return true;
 							case 32:
@@ -382,7 +382,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330G", "http://www.galtarix.com/2014/edixml" ), new seq405_join( closure.var36_create_qname, closure.var37_create_qname, closure.var70_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "Loop2330G", "http://www.kofax.com/2014/edixml" ), new seq405_join( closure.var36_create_qname, closure.var37_create_qname, closure.var70_filter_elements_nodename, closure.var39_create_qname, closure.var52_create_qname, closure.var6_create_qname ) );
 								pos++;
 								return true;
 
@@ -517,7 +517,7 @@ namespace Mapping
 								
 								// Unlike the preceding field, this element name is fixed here
 								// rather than passed in by the caller.
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F93", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename) )) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F93", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename) )) );
 								pos++;
 								return true;
 							case 9:
@@ -530,7 +530,7 @@ namespace Mapping
 									goto case 12;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1336", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename) )) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1336", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var7_filter_elements_nodename) )) );
 								pos++;
 								return true;
 							case 12:
@@ -543,7 +543,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1032", "http://www.galtarix.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename) )) );
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1032", "http://www.kofax.com/2014/edixml" ), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString( ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( closure.var8_filter_elements_nodename) )) );
 								pos++;
 								return true;
 						}

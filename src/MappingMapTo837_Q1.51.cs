@@ -5,8 +5,6 @@ namespace Mapping {
 
 	using Dalnezo.Types;
 	using Dalnezo.Xml;
-	using Dalnezo.Xslt;
-	using Dalnezo.XmlSec;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider

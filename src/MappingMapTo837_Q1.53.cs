@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 using System.Collections;
 using Dalnezo.Mapforce;
 

@@ -4,8 +4,6 @@ namespace Mapping
   using Dalnezo.Types;
   using Dalnezo;
   using Dalnezo.Xml;
-  using Dalnezo.XmlSerialization;
-  using Dalnezo.XmlSchema;
   using Dalnezo.Mapforce;
 
   public partial class MappingMapTo837_Q1 : TraceProvider

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Xml;
 
-using Mapping.V2_1.D20A.SH;
 using Core = Dalnezo.Functions.Core;
 
 
@@ -38,7 +37,7 @@ namespace Mapping {
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("LX", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var2_current))))))))))); 
+								current = Core.CreateElement(Core.CreateQName("LX", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(closure.var1_create_qname, Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F554", (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LX", closure.var2_current))))))))))); 
 								pos++;
 								return true;
 							}
@@ -49,7 +48,7 @@ namespace Mapping {
 							case 2:
 							{
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("SV1", "http://www.galtarix.com/2014/edixml"), new seq409_join(closure.var3_create_qname, closure.var4_create_qname, closure.var5_first, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_create_qname, closure.var18_filter_elements_nodename, closure.var19_create_qname, closure.var20_filter_elements_nodename, closure.var21_create_qname, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("SV1", "http://www.kofax.com/2014/edixml"), new seq409_join(closure.var3_create_qname, closure.var4_create_qname, closure.var5_first, closure.var6_create_qname, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_create_qname, closure.var13_first, closure.var14_create_qname, closure.var15_create_qname, closure.var16_filter_elements_nodename, closure.var17_create_qname, closure.var18_filter_elements_nodename, closure.var19_create_qname, closure.var20_filter_elements_nodename, closure.var21_create_qname, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -66,7 +65,7 @@ namespace Mapping {
 									state = 6;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("SV5", "http://www.galtarix.com/2014/edixml"), new seq412_seq_(closure.var3_create_qname, closure.var4_create_qname, closure.var24_filter_elements_nodename, closure.var6_create_qname, closure.var14_create_qname, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("SV5", "http://www.kofax.com/2014/edixml"), new seq412_seq_(closure.var3_create_qname, closure.var4_create_qname, closure.var24_filter_elements_nodename, closure.var6_create_qname, closure.var14_create_qname, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -95,7 +94,7 @@ namespace Mapping {
 								}
 								var26_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								var27_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PWK_1", "http://www.galtarix.com/2014/edixml"), new seq414_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var28_create_qname, var26_filter_elements_nodename, closure.var29_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("PWK_1", "http://www.kofax.com/2014/edixml"), new seq414_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var27_filter_elements_nodename, closure.var28_create_qname, var26_filter_elements_nodename, closure.var29_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -113,7 +112,7 @@ namespace Mapping {
 									state = 12;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("PWK_2", "http://www.galtarix.com/2014/edixml"), new seq415_seq_(closure.var30_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("PWK_2", "http://www.kofax.com/2014/edixml"), new seq415_seq_(closure.var30_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -125,7 +124,7 @@ namespace Mapping {
 									state = 15;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("CR1", "http://www.galtarix.com/2014/edixml"), new seq416_join(closure.var31_filter_elements_nodename, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("CR1", "http://www.kofax.com/2014/edixml"), new seq416_join(closure.var31_filter_elements_nodename, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -137,7 +136,7 @@ namespace Mapping {
 									state = 18;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("CR3", "http://www.galtarix.com/2014/edixml"), new seq417_seq_(closure.var32_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("CR3", "http://www.kofax.com/2014/edixml"), new seq417_seq_(closure.var32_filter_elements_nodename, closure.var14_create_qname, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -159,7 +158,7 @@ namespace Mapping {
 								var35_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1321_4", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 								var36_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1321_2", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 								var37_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1321_5", (Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("CRC_1", "http://www.galtarix.com/2014/edixml"), new seq418_join((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, var36_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("CRC_1", "http://www.kofax.com/2014/edixml"), new seq418_join((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current, var36_filter_elements_nodename, var34_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -173,7 +172,7 @@ namespace Mapping {
 									state = 24;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("CRC_2", "http://www.galtarix.com/2014/edixml"), new seq419_seq_(closure.var38_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("CRC_2", "http://www.kofax.com/2014/edixml"), new seq419_seq_(closure.var38_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -185,7 +184,7 @@ namespace Mapping {
 									state = 27;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("CRC_3", "http://www.galtarix.com/2014/edixml"), new seq420_join(closure.var39_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("CRC_3", "http://www.kofax.com/2014/edixml"), new seq420_join(closure.var39_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -196,7 +195,7 @@ namespace Mapping {
 							case 27:
 							{
 								state = 28;
-								current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.galtarix.com/2014/edixml"), new seq421_seq_(closure.var40_create_qname, closure.var41_first, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_1", "http://www.kofax.com/2014/edixml"), new seq421_seq_(closure.var40_create_qname, closure.var41_first, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -208,7 +207,7 @@ namespace Mapping {
 									state = 31;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.galtarix.com/2014/edixml"), new seq422_seq_(closure.var40_create_qname, closure.var44_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_2", "http://www.kofax.com/2014/edixml"), new seq422_seq_(closure.var40_create_qname, closure.var44_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -220,7 +219,7 @@ namespace Mapping {
 									state = 34;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.galtarix.com/2014/edixml"), new seq423_seq_(closure.var40_create_qname, closure.var45_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_3", "http://www.kofax.com/2014/edixml"), new seq423_seq_(closure.var40_create_qname, closure.var45_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -232,7 +231,7 @@ namespace Mapping {
 									state = 37;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.galtarix.com/2014/edixml"), new seq424_seq_(closure.var40_create_qname, closure.var46_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_4", "http://www.kofax.com/2014/edixml"), new seq424_seq_(closure.var40_create_qname, closure.var46_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -244,7 +243,7 @@ namespace Mapping {
 									state = 40;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.galtarix.com/2014/edixml"), new seq425_seq_(closure.var40_create_qname, closure.var47_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_5", "http://www.kofax.com/2014/edixml"), new seq425_seq_(closure.var40_create_qname, closure.var47_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -256,7 +255,7 @@ namespace Mapping {
 									state = 43;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.galtarix.com/2014/edixml"), new seq426_seq_(closure.var40_create_qname, closure.var48_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_6", "http://www.kofax.com/2014/edixml"), new seq426_seq_(closure.var40_create_qname, closure.var48_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -277,7 +276,7 @@ namespace Mapping {
 									state = 45;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.galtarix.com/2014/edixml"), new seq427_seq_(closure.var40_create_qname, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_7", "http://www.kofax.com/2014/edixml"), new seq427_seq_(closure.var40_create_qname, (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -291,7 +290,7 @@ namespace Mapping {
 									state = 49;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_8", "http://www.galtarix.com/2014/edixml"), new seq428_seq_(closure.var40_create_qname, closure.var50_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_8", "http://www.kofax.com/2014/edixml"), new seq428_seq_(closure.var40_create_qname, closure.var50_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -303,7 +302,7 @@ namespace Mapping {
 									state = 52;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_9", "http://www.galtarix.com/2014/edixml"), new seq429_seq_(closure.var40_create_qname, closure.var51_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_9", "http://www.kofax.com/2014/edixml"), new seq429_seq_(closure.var40_create_qname, closure.var51_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -315,7 +314,7 @@ namespace Mapping {
 									state = 55;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("DTP_10", "http://www.galtarix.com/2014/edixml"), new seq430_seq_(closure.var40_create_qname, closure.var52_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("DTP_10", "http://www.kofax.com/2014/edixml"), new seq430_seq_(closure.var40_create_qname, closure.var52_filter_elements_nodename, closure.var42_create_qname, closure.var43_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -327,7 +326,7 @@ namespace Mapping {
 									state = 58;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("QTY_1", "http://www.galtarix.com/2014/edixml"), new seq431_seq_(closure.var53_filter_elements_nodename, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("QTY_1", "http://www.kofax.com/2014/edixml"), new seq431_seq_(closure.var53_filter_elements_nodename, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -339,7 +338,7 @@ namespace Mapping {
 									state = 61;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("QTY_2", "http://www.galtarix.com/2014/edixml"), new seq432_seq_(closure.var54_filter_elements_nodename, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("QTY_2", "http://www.kofax.com/2014/edixml"), new seq432_seq_(closure.var54_filter_elements_nodename, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -359,7 +358,7 @@ namespace Mapping {
 									state = 63;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq433_seq_((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current)); 
+								current = Core.CreateElement(Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq433_seq_((Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current)); 
 								pos++;
 								return true;
 							}
@@ -373,7 +372,7 @@ namespace Mapping {
 									state = 67;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("CN1", "http://www.galtarix.com/2014/edixml"), new seq434_join(closure.var56_filter_elements_nodename, closure.var12_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("CN1", "http://www.kofax.com/2014/edixml"), new seq434_join(closure.var56_filter_elements_nodename, closure.var12_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -400,7 +399,7 @@ namespace Mapping {
 									state = 73;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.galtarix.com/2014/edixml"), new seq436_seq_(closure.var60_create_qname, closure.var61_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_2", "http://www.kofax.com/2014/edixml"), new seq436_seq_(closure.var60_create_qname, closure.var61_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -422,7 +421,7 @@ namespace Mapping {
 									continue;
 								}
 								var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C040", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.galtarix.com/2014/edixml"), new seq437_join(closure.var60_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, closure.var57_create_qname, var63_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("REF_3", "http://www.kofax.com/2014/edixml"), new seq437_join(closure.var60_create_qname, (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current, closure.var57_create_qname, var63_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -436,7 +435,7 @@ namespace Mapping {
 									state = 79;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_4", "http://www.galtarix.com/2014/edixml"), new seq439_seq_(closure.var60_create_qname, closure.var64_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_4", "http://www.kofax.com/2014/edixml"), new seq439_seq_(closure.var60_create_qname, closure.var64_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -448,7 +447,7 @@ namespace Mapping {
 									state = 82;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_5", "http://www.galtarix.com/2014/edixml"), new seq440_seq_(closure.var60_create_qname, closure.var65_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_5", "http://www.kofax.com/2014/edixml"), new seq440_seq_(closure.var60_create_qname, closure.var65_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -460,7 +459,7 @@ namespace Mapping {
 									state = 85;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_6", "http://www.galtarix.com/2014/edixml"), new seq441_seq_(closure.var60_create_qname, closure.var66_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_6", "http://www.kofax.com/2014/edixml"), new seq441_seq_(closure.var60_create_qname, closure.var66_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -472,7 +471,7 @@ namespace Mapping {
 									state = 88;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_7", "http://www.galtarix.com/2014/edixml"), new seq442_seq_(closure.var60_create_qname, closure.var67_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_7", "http://www.kofax.com/2014/edixml"), new seq442_seq_(closure.var60_create_qname, closure.var67_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -484,7 +483,7 @@ namespace Mapping {
 									state = 91;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("REF_8", "http://www.galtarix.com/2014/edixml"), new seq443_seq_(closure.var60_create_qname, closure.var68_filter_elements_nodename, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("REF_8", "http://www.kofax.com/2014/edixml"), new seq443_seq_(closure.var60_create_qname, closure.var68_filter_elements_nodename, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -503,7 +502,7 @@ namespace Mapping {
 									continue;
 								}
 								var70_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("C040", (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF_9", "http://www.galtarix.com/2014/edixml"), new seq444_join(closure.var60_create_qname, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, closure.var57_create_qname, var70_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("REF_9", "http://www.kofax.com/2014/edixml"), new seq444_join(closure.var60_create_qname, (Dalnezo.Mapforce.IMFNode)var69_filter_elements_nodename.Current, closure.var57_create_qname, var70_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -517,7 +516,7 @@ namespace Mapping {
 									state = 97;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("AMT_1", "http://www.galtarix.com/2014/edixml"), new seq446_seq_(closure.var71_filter_elements_nodename, closure.var12_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("AMT_1", "http://www.kofax.com/2014/edixml"), new seq446_seq_(closure.var71_filter_elements_nodename, closure.var12_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -529,7 +528,7 @@ namespace Mapping {
 									state = 100;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("AMT_2", "http://www.galtarix.com/2014/edixml"), new seq447_seq_(closure.var72_filter_elements_nodename, closure.var12_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("AMT_2", "http://www.kofax.com/2014/edixml"), new seq447_seq_(closure.var72_filter_elements_nodename, closure.var12_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -550,7 +549,7 @@ namespace Mapping {
 									state = 102;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("K3", "http://www.galtarix.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F449", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F449", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current))))))); 
+								current = Core.CreateElement(Core.CreateQName("K3", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F449", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F449", (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current))))))); 
 								pos++;
 								return true;
 							}
@@ -564,7 +563,7 @@ namespace Mapping {
 									state = 106;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("NTE_1", "http://www.galtarix.com/2014/edixml"), new seq448_seq_(closure.var74_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("NTE_1", "http://www.kofax.com/2014/edixml"), new seq448_seq_(closure.var74_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -576,7 +575,7 @@ namespace Mapping {
 									state = 109;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("NTE_2", "http://www.galtarix.com/2014/edixml"), new seq449_seq_(closure.var75_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("NTE_2", "http://www.kofax.com/2014/edixml"), new seq449_seq_(closure.var75_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -588,7 +587,7 @@ namespace Mapping {
 									state = 112;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("PS1", "http://www.galtarix.com/2014/edixml"), new seq450_seq_(closure.var57_create_qname, closure.var76_filter_elements_nodename, closure.var12_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("PS1", "http://www.kofax.com/2014/edixml"), new seq450_seq_(closure.var57_create_qname, closure.var76_filter_elements_nodename, closure.var12_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -600,7 +599,7 @@ namespace Mapping {
 									state = 115;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("HCP", "http://www.galtarix.com/2014/edixml"), new seq451_join(closure.var77_filter_elements_nodename, closure.var4_create_qname, closure.var6_create_qname, closure.var14_create_qname, closure.var15_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("HCP", "http://www.kofax.com/2014/edixml"), new seq451_join(closure.var77_filter_elements_nodename, closure.var4_create_qname, closure.var6_create_qname, closure.var14_create_qname, closure.var15_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -616,7 +615,7 @@ namespace Mapping {
 									state = 118;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2410", "http://www.galtarix.com/2014/edixml"), new seq452_join(closure.var4_create_qname, closure.var78_filter_elements_nodename, closure.var6_create_qname, closure.var15_create_qname, closure.var14_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2410", "http://www.kofax.com/2014/edixml"), new seq452_join(closure.var4_create_qname, closure.var78_filter_elements_nodename, closure.var6_create_qname, closure.var15_create_qname, closure.var14_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -628,7 +627,7 @@ namespace Mapping {
 									state = 121;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420A", "http://www.galtarix.com/2014/edixml"), new seq456_join(closure.var80_create_qname, closure.var81_create_qname, closure.var79_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420A", "http://www.kofax.com/2014/edixml"), new seq456_join(closure.var80_create_qname, closure.var81_create_qname, closure.var79_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -640,7 +639,7 @@ namespace Mapping {
 									state = 124;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420B", "http://www.galtarix.com/2014/edixml"), new seq461_join(closure.var80_create_qname, closure.var81_create_qname, closure.var84_filter_elements_nodename, closure.var82_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420B", "http://www.kofax.com/2014/edixml"), new seq461_join(closure.var80_create_qname, closure.var81_create_qname, closure.var84_filter_elements_nodename, closure.var82_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -652,7 +651,7 @@ namespace Mapping {
 									state = 127;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420C", "http://www.galtarix.com/2014/edixml"), new seq465_join(closure.var80_create_qname, closure.var81_create_qname, closure.var85_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420C", "http://www.kofax.com/2014/edixml"), new seq465_join(closure.var80_create_qname, closure.var81_create_qname, closure.var85_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -664,7 +663,7 @@ namespace Mapping {
 									state = 130;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420D", "http://www.galtarix.com/2014/edixml"), new seq471_join(closure.var80_create_qname, closure.var81_create_qname, closure.var89_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420D", "http://www.kofax.com/2014/edixml"), new seq471_join(closure.var80_create_qname, closure.var81_create_qname, closure.var89_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -676,7 +675,7 @@ namespace Mapping {
 									state = 133;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420E", "http://www.galtarix.com/2014/edixml"), new seq475_join(closure.var80_create_qname, closure.var81_create_qname, closure.var90_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420E", "http://www.kofax.com/2014/edixml"), new seq475_join(closure.var80_create_qname, closure.var81_create_qname, closure.var90_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var28_create_qname, closure.var29_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -704,7 +703,7 @@ namespace Mapping {
 								var95_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1037", var92_first));
 								var96_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1036", var92_first));
 								var97_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1039", var92_first));
-								current = Core.CreateElement(Core.CreateQName("Loop2420F", "http://www.galtarix.com/2014/edixml"), new seq482_join(closure.var80_create_qname, closure.var81_create_qname, var92_first, closure.var82_create_qname, closure.var83_create_qname, var96_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, closure.var28_create_qname, var94_filter_elements_nodename, closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current, closure.var60_create_qname, closure.var57_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420F", "http://www.kofax.com/2014/edixml"), new seq482_join(closure.var80_create_qname, closure.var81_create_qname, var92_first, closure.var82_create_qname, closure.var83_create_qname, var96_filter_elements_nodename, var95_filter_elements_nodename, var97_filter_elements_nodename, var93_filter_elements_nodename, closure.var28_create_qname, var94_filter_elements_nodename, closure.var29_create_qname, (Dalnezo.Mapforce.IMFNode)var91_filter_elements_nodename.Current, closure.var60_create_qname, closure.var57_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -718,7 +717,7 @@ namespace Mapping {
 									state = 139;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420G", "http://www.galtarix.com/2014/edixml"), new seq486_seq_(closure.var80_create_qname, closure.var81_create_qname, closure.var98_filter_elements_nodename, closure.var82_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420G", "http://www.kofax.com/2014/edixml"), new seq486_seq_(closure.var80_create_qname, closure.var81_create_qname, closure.var98_filter_elements_nodename, closure.var82_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -730,7 +729,7 @@ namespace Mapping {
 									state = 142;
 									continue;
 								}
-								current = Core.CreateElement(Core.CreateQName("Loop2420H", "http://www.galtarix.com/2014/edixml"), new seq490_seq_(closure.var80_create_qname, closure.var81_create_qname, closure.var99_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2420H", "http://www.kofax.com/2014/edixml"), new seq490_seq_(closure.var80_create_qname, closure.var81_create_qname, closure.var99_filter_elements_nodename, closure.var82_create_qname, closure.var83_create_qname, closure.var86_create_qname, closure.var87_create_qname, closure.var88_create_qname)); 
 								pos++;
 								return true;
 							}
@@ -762,7 +761,7 @@ namespace Mapping {
 								var108_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_2", var105_first));
 								var109_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F1339_4", var105_first));
 								var110_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", var105_first));
-								current = Core.CreateElement(Core.CreateQName("Loop2430", "http://www.galtarix.com/2014/edixml"), new seq494_join(closure.var29_create_qname, var102_first, closure.var12_create_qname, closure.var3_create_qname, closure.var4_create_qname, var105_first, closure.var6_create_qname, var106_filter_elements_nodename, var108_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename, closure.var15_create_qname, var104_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current, closure.var40_create_qname, var103_first, closure.var42_create_qname, closure.var43_create_qname, var101_filter_elements_nodename)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2430", "http://www.kofax.com/2014/edixml"), new seq494_join(closure.var29_create_qname, var102_first, closure.var12_create_qname, closure.var3_create_qname, closure.var4_create_qname, var105_first, closure.var6_create_qname, var106_filter_elements_nodename, var108_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var110_filter_elements_nodename, closure.var15_create_qname, var104_filter_elements_nodename, closure.var1_create_qname, (Dalnezo.Mapforce.IMFNode)var100_filter_elements_nodename.Current, closure.var40_create_qname, var103_first, closure.var42_create_qname, closure.var43_create_qname, var101_filter_elements_nodename)); 
 								pos++;
 								return true;
 							}
@@ -789,7 +788,7 @@ namespace Mapping {
 								// whole occurrence is passed as well, so the remaining content is
 								// read from it.
 								var112_first = (Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("LQ", (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("Loop2440", "http://www.galtarix.com/2014/edixml"), new seq500_join(closure.var113_create_qname, var112_first, closure.var114_create_qname, (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current, closure.var57_create_qname, closure.var115_create_qname)); 
+								current = Core.CreateElement(Core.CreateQName("Loop2440", "http://www.kofax.com/2014/edixml"), new seq500_join(closure.var113_create_qname, var112_first, closure.var114_create_qname, (Dalnezo.Mapforce.IMFNode)var111_filter_elements_nodename.Current, closure.var57_create_qname, closure.var115_create_qname)); 
 								pos++;
 								return true;
 							}

@@ -36,7 +36,7 @@ namespace Mapping
 								// Only the first F1166 under the first input node is read. Any
 								// repeats of F1166, and any later input nodes, are ignored. The
 								// text is copied as it stands, without numeric normalisation.
-								this.current = /* 832 value-for */Dalnezo.Functions.Core.CreateElement(/* 830 create-qname */Dalnezo.Functions.Core.CreateQName(/* 830-1.1 */"F1166",/* 830-1.2 */"http://www.galtarix.com/2014/edixml"),/* 832-1 */Dalnezo.Functions.Core.Box(/* 831 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 831-1 */(Dalnezo.Mapforce.IMFNode)/* 829 first */Dalnezo.Functions.Core.First(/* 827 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 827-1 */"F1166",/* 827-2 */(Dalnezo.Mapforce.IMFNode)/* 812 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))));
+								this.current = /* 832 value-for */Dalnezo.Functions.Core.CreateElement(/* 830 create-qname */Dalnezo.Functions.Core.CreateQName(/* 830-1.1 */"F1166",/* 830-1.2 */"http://www.kofax.com/2014/edixml"),/* 832-1 */Dalnezo.Functions.Core.Box(/* 831 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 831-1 */(Dalnezo.Mapforce.IMFNode)/* 829 first */Dalnezo.Functions.Core.First(/* 827 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 827-1 */"F1166",/* 827-2 */(Dalnezo.Mapforce.IMFNode)/* 812 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))));
 								// pos counts only the elements actually yielded, so skipped
 								// optional fields do not advance Position.
 								pos++;
@@ -74,7 +74,7 @@ namespace Mapping
 								// F332 is normalised through decimal parsing like F782, with the
 								// same failure on non-numeric text. Unlike F782, its output name
 								// is built here from "F332" and the namespace.
-								this.current = /* 856 value-for */Dalnezo.Functions.Core.CreateElement(/* 854 create-qname */Dalnezo.Functions.Core.CreateQName(/* 854-1.1 */"F332",/* 854-1.2 */"http://www.galtarix.com/2014/edixml"),/* 856-1 */Dalnezo.Functions.Core.Box(/* 855 number-to-string */Dalnezo.CoreTypes.DecimalToString(/* 853 cast */Dalnezo.CoreTypes.ParseDecimal(/* 851 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 851-1 */(Dalnezo.Mapforce.IMFNode)/* 849 first */Dalnezo.Functions.Core.First(/* 848 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 848-1 */"F332",/* 848-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))))));
+								this.current = /* 856 value-for */Dalnezo.Functions.Core.CreateElement(/* 854 create-qname */Dalnezo.Functions.Core.CreateQName(/* 854-1.1 */"F332",/* 854-1.2 */"http://www.kofax.com/2014/edixml"),/* 856-1 */Dalnezo.Functions.Core.Box(/* 855 number-to-string */Dalnezo.CoreTypes.DecimalToString(/* 853 cast */Dalnezo.CoreTypes.ParseDecimal(/* 851 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 851-1 */(Dalnezo.Mapforce.IMFNode)/* 849 first */Dalnezo.Functions.Core.First(/* 848 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 848-1 */"F332",/* 848-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 8:
@@ -100,7 +100,7 @@ namespace Mapping
 									state = 14;
 									goto case 14;
 								}
-								this.current = /* 879 value-for */Dalnezo.Functions.Core.CreateElement(/* 877 create-qname */Dalnezo.Functions.Core.CreateQName(/* 877-1.1 */"F338",/* 877-1.2 */"http://www.galtarix.com/2014/edixml"),/* 879-1 */Dalnezo.Functions.Core.Box(/* 878 number-to-string */Dalnezo.CoreTypes.DecimalToString(/* 876 cast */Dalnezo.CoreTypes.ParseDecimal(/* 874 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 874-1 */(Dalnezo.Mapforce.IMFNode)/* 872 first */Dalnezo.Functions.Core.First(/* 871 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 871-1 */"F338",/* 871-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))))));
+								this.current = /* 879 value-for */Dalnezo.Functions.Core.CreateElement(/* 877 create-qname */Dalnezo.Functions.Core.CreateQName(/* 877-1.1 */"F338",/* 877-1.2 */"http://www.kofax.com/2014/edixml"),/* 879-1 */Dalnezo.Functions.Core.Box(/* 878 number-to-string */Dalnezo.CoreTypes.DecimalToString(/* 876 cast */Dalnezo.CoreTypes.ParseDecimal(/* 874 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 874-1 */(Dalnezo.Mapforce.IMFNode)/* 872 first */Dalnezo.Functions.Core.First(/* 871 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 871-1 */"F338",/* 871-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							// This is the last step, so the state becomes 0 before the check.
@@ -115,7 +115,7 @@ namespace Mapping
 									return false;
 								}
 								// F799 is copied as text, with no numeric conversion.
-								this.current = /* 887 value-for */Dalnezo.Functions.Core.CreateElement(/* 885 create-qname */Dalnezo.Functions.Core.CreateQName(/* 885-1.1 */"F799",/* 885-1.2 */"http://www.galtarix.com/2014/edixml"),/* 887-1 */Dalnezo.Functions.Core.Box(/* 886 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 886-1 */(Dalnezo.Mapforce.IMFNode)/* 883 first */Dalnezo.Functions.Core.First(/* 882 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 882-1 */"F799",/* 882-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))));
+								this.current = /* 887 value-for */Dalnezo.Functions.Core.CreateElement(/* 885 create-qname */Dalnezo.Functions.Core.CreateQName(/* 885-1.1 */"F799",/* 885-1.2 */"http://www.kofax.com/2014/edixml"),/* 887-1 */Dalnezo.Functions.Core.Box(/* 886 node-to-string */Dalnezo.CoreTypes.NodeToString(/* 886-1 */(Dalnezo.Mapforce.IMFNode)/* 883 first */Dalnezo.Functions.Core.First(/* 882 filter-elements */Dalnezo.Functions.Core.FilterElements(/* 882-1 */"F799",/* 882-2 */(Dalnezo.Mapforce.IMFNode)/* 813 first */Dalnezo.Functions.Core.First(/* 810 input */this.closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}
@@ -411,7 +411,7 @@ namespace Mapping
 								// The C040 content is a lazy seq438_seq_ over the same QNames and
 								// the second input. Its F128 and F127 values are read only when
 								// the element's content is enumerated.
-								this.current = /* 940 value-for */Dalnezo.Functions.Core.CreateElement(/* 939 create-qname */Dalnezo.Functions.Core.CreateQName(/* 939-1.1 */"C040",/* 939-1.2 */"http://www.galtarix.com/2014/edixml"),/* 946-1 */new seq438_seq_(/* 940-1 */this.closure.var1_create_qname,/* 945-1 */this.closure.var4_filter_elements_nodename,/* 943-1 */this.closure.var3_create_qname));
+								this.current = /* 940 value-for */Dalnezo.Functions.Core.CreateElement(/* 939 create-qname */Dalnezo.Functions.Core.CreateQName(/* 939-1.1 */"C040",/* 939-1.2 */"http://www.kofax.com/2014/edixml"),/* 946-1 */new seq438_seq_(/* 940-1 */this.closure.var1_create_qname,/* 945-1 */this.closure.var4_filter_elements_nodename,/* 943-1 */this.closure.var3_create_qname));
 								pos++;
 								return true;
 						}
@@ -968,7 +968,7 @@ namespace Mapping
 								}
 								// The C040 content is built lazily by seq445_seq_ from the same
 								// QNames and the second input.
-								this.current = /* 1082 value-for */Dalnezo.Functions.Core.CreateElement(/* 1081 create-qname */Dalnezo.Functions.Core.CreateQName(/* 1081-1.1 */"C040",/* 1081-1.2 */"http://www.galtarix.com/2014/edixml"),/* 1088-1 */new seq445_seq_(/* 1082-1 */this.closure.var1_create_qname,/* 1087-1 */this.closure.var4_filter_elements_nodename,/* 1085-1 */this.closure.var3_create_qname));
+								this.current = /* 1082 value-for */Dalnezo.Functions.Core.CreateElement(/* 1081 create-qname */Dalnezo.Functions.Core.CreateQName(/* 1081-1.1 */"C040",/* 1081-1.2 */"http://www.kofax.com/2014/edixml"),/* 1088-1 */new seq445_seq_(/* 1082-1 */this.closure.var1_create_qname,/* 1087-1 */this.closure.var4_filter_elements_nodename,/* 1085-1 */this.closure.var3_create_qname));
 								pos++;
 								return true;
 						}

@@ -177,7 +177,7 @@ namespace Mapping
 						
 						if(!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
 
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current) ) );
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current) ) );
 						pos++;
 						return true;
 						
@@ -279,19 +279,19 @@ namespace Mapping
 						// If F156 is missing, control moves straight on to the F116 check. One
 						// MoveNext call can skip several absent fields before it yields or ends.
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 5; goto case 5; } else 
-						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
+						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
 						
 						case 5: 
 						state=8 ;
 						
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 8; goto case 8; } else 
-						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
+						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
 						
 						case 8: 
 						state=11 ;
 						
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 11; goto case 11; } else 
-						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
+						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
 						
 						case 11: 
 						state=0 ;
@@ -299,7 +299,7 @@ namespace Mapping
 						// The last optional field decides the end. If F1715 is missing, the
 						// sequence finishes here.
 						if (!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 0; return false; } else 
-						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1715", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
+						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1715", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "F1715", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements((Dalnezo.Types.QName) "N4", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) ) ); pos ++; return true; }
 					}
 				}
 				return false;
@@ -426,7 +426,7 @@ namespace Mapping
 						// SVD content is built lazily by seq495. The captured sequences are handed
 						// over as they are, so they are read only when the SVD children are
 						// enumerated.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SVD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq495_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_first, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname) ) ;
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SVD", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq495_join(closure.var1_create_qname, closure.var2_first, closure.var3_create_qname, closure.var4_create_qname, closure.var5_create_qname, closure.var6_first, closure.var7_create_qname, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_create_qname, closure.var14_filter_elements_nodename, closure.var15_create_qname) ) ;
 						pos++;
 						return true;
 						
@@ -471,7 +471,7 @@ namespace Mapping
 						// were built. It must match the parameter order of the seq497_join
 						// constructor, and swapping two entries would move a value into the wrong
 						// field of the output.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq497_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var21_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename) );
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CAS", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq497_join((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current, var21_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var20_filter_elements_nodename, var24_filter_elements_nodename, var19_filter_elements_nodename, var32_filter_elements_nodename, var27_filter_elements_nodename, var31_filter_elements_nodename, var23_filter_elements_nodename, var18_filter_elements_nodename, var22_filter_elements_nodename, var26_filter_elements_nodename, var30_filter_elements_nodename) );
 						pos++;
 						return true;
 						
@@ -485,7 +485,7 @@ namespace Mapping
 						var17_filter_elements_nodename = null;
 						// DTP is always emitted once per service line, whether or not any CAS was
 						// found.
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq498_seq_(closure.var34_create_qname, closure.var35_first, closure.var36_create_qname, closure.var37_create_qname));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq498_seq_(closure.var34_create_qname, closure.var35_first, closure.var36_create_qname, closure.var37_create_qname));
 						pos++;
 						return true;
 						
@@ -495,7 +495,7 @@ namespace Mapping
 						// sequence ends after DTP. It reuses var3_create_qname for its amount
 						// child.
 						if (!Dalnezo.Functions.Core.Exists(closure.var38_filter_elements_nodename)) { state = 0; return false; } else 
-						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo837_Q1.seq499_seq_(closure.var38_filter_elements_nodename, closure.var3_create_qname)); pos ++; return true; }
+						{ current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo837_Q1.seq499_seq_(closure.var38_filter_elements_nodename, closure.var3_create_qname)); pos ++; return true; }
 					}
 				}
 				return false;

@@ -86,7 +86,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								state = 2;
 								// Unlike the later fields, F350 has no Exists check and is always
 								// emitted first, even when the source node has no F350 child.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F350", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(global::Dalnezo.Mapforce.IMFNode)
 										Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F350", closure.var1_current)))
@@ -103,7 +103,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F1073", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.NodeToString(
 										(global::Dalnezo.Mapforce.IMFNode)
 										Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))
@@ -160,7 +160,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								// The value is parsed as a decimal and re-serialised, which
 								// normalises its form; non-numeric text fails here instead of
 								// being copied through.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F332", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F332", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -254,7 +254,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								state = 2;
 								// ParseDecimal runs on whatever text F96 holds, so a missing or
 								// non-numeric value fails the mapping here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -356,7 +356,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								// The first node is taken from the sequence separately for each
 								// field; this relies on the sequence giving the same first node
 								// each time it is enumerated.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -369,7 +369,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								return true;
 							case 2:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -459,7 +459,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 						{
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(
@@ -472,7 +472,7 @@ public partial class MappingMapTo837_Q1 : Dalnezo.TraceProvider
 								return true;
 							case 2:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.vendor.example/2014/edixml"), Dalnezo.Functions.Core.Box(
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(
 									Dalnezo.CoreTypes.DecimalToString(
 										Dalnezo.CoreTypes.ParseDecimal(
 											Dalnezo.CoreTypes.NodeToString(

@@ -27,7 +27,7 @@ namespace Mapping
 								state = 5;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -36,7 +36,7 @@ namespace Mapping
 								state = 8;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -45,7 +45,7 @@ namespace Mapping
 								state = 11;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -53,7 +53,7 @@ namespace Mapping
 							case 11:
 								state = 0;
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 0; return false; }
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}
@@ -156,7 +156,7 @@ namespace Mapping
 
 								case 7:
 									state = 0;
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF_2", "http://www.galtarix.com/2014/edixml"), new seq33_seq_(closure.var12_create_qname, closure.var3_filter_elements_nodename, closure.var13_create_qname));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF_2", "http://www.kofax.com/2014/edixml"), new seq33_seq_(closure.var12_create_qname, closure.var3_filter_elements_nodename, closure.var13_create_qname));
 				  				pos++;
 				 					return true;
 
@@ -309,7 +309,7 @@ namespace Mapping
 									}
 									else
 									{
-										current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F166", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+										current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F166", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 				  					pos++;
 				 						return true;
 									}
@@ -379,7 +379,7 @@ namespace Mapping
 								state = 5;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F156", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -388,7 +388,7 @@ namespace Mapping
 								state = 8;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F116", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -397,7 +397,7 @@ namespace Mapping
 								state = 11;
 								if(Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))
 								{
-									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+									current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F26", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 									pos++;
 									return true;
 								}
@@ -405,7 +405,7 @@ namespace Mapping
 							case 11:
 								state = 0;
 								if(!Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename)))))) { state = 0; return false; }
-								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "F1715", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "F1715", (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements( "N4", (IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))))))));
 								pos++;
 								return true;
 						}

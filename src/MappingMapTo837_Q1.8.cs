@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Dalnezo.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 

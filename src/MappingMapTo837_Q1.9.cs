@@ -7,8 +7,6 @@ using Dalnezo;
 using Types = Dalnezo.Types;
 using CoreTypes = Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
-using StringLib = Dalnezo.StringLib;
-using XsLib = Dalnezo.XsLib;
 using Core = Dalnezo.Functions.Core;
 
 
