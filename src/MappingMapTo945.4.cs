@@ -5,7 +5,6 @@ using System.Collections;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Mapforce;
 using dalnezo=Dalnezo;
 

@@ -4,6 +4,7 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -35,7 +36,7 @@ namespace Mapping
 								
 								// The W12 children are built lazily by seq26_join. The source
 								// nodes are only read when that element is enumerated.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("W12", "http://www.galtarix.com/2014/edixml"), new seq26_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("W12", "http://www.kofax.com/2014/edixml"), new seq26_join(closure.var1_create_qname, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename));
 								// pos counts the elements emitted so far and is exposed as
 								// Position.
 								pos++;
@@ -57,7 +58,7 @@ namespace Mapping
 								}
 								// Only the first F369 of each source G69 is copied. Any further
 								// F369 children are dropped.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G69", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var23_filter_elements_nodename.Current)))))));
 								pos++;
 								return true;
 
@@ -88,7 +89,7 @@ namespace Mapping
 								// The caches are passed in the order the seq27_join constructor
 								// expects, not in the order they were created. Swapping arguments
 								// would put field values under the wrong element.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq27_join((Dalnezo.Mapforce.IMFNode)var24_filter_elements_nodename.Current, var25_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -112,7 +113,7 @@ namespace Mapping
 								var36_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F624", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 								// As with N9, the argument order here follows seq28_join's
 								// parameters, not the order in which the caches were built.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq28_join(var34_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq28_join(var34_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var35_filter_elements_nodename, var31_filter_elements_nodename, var36_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -129,7 +130,7 @@ namespace Mapping
 									break;
 								}
 								var38_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq29_join((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var38_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -146,7 +147,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var39_filter_elements_nodename)) {
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq30_seq_(closure.var39_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq30_seq_(closure.var39_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -157,7 +158,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var40_filter_elements_nodename)) {
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AT", "http://www.galtarix.com/2014/edixml"), new seq31_join(closure.var40_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("AT", "http://www.kofax.com/2014/edixml"), new seq31_join(closure.var40_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -181,7 +182,7 @@ namespace Mapping
 								// The R4 caches are reordered to match the seq32_join parameters,
 								// which receive F309, F310, F114, F26, F174, F113 and F156 in that
 								// order.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("R4", "http://www.galtarix.com/2014/edixml"), new seq32_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var47_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("R4", "http://www.kofax.com/2014/edixml"), new seq32_join((Dalnezo.Mapforce.IMFNode)var41_filter_elements_nodename.Current, var47_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -194,7 +195,7 @@ namespace Mapping
 								if (!Functions.Core.Exists(closure.var49_filter_elements_nodename)) {
 									break;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("W27", "http://www.galtarix.com/2014/edixml"), new seq33_join(closure.var49_filter_elements_nodename, closure.var1_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("W27", "http://www.kofax.com/2014/edixml"), new seq33_join(closure.var49_filter_elements_nodename, closure.var1_create_qname));
 								pos++;
 								return true;
 
@@ -215,7 +216,7 @@ namespace Mapping
 								var55_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F67", (Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current));
 								// The N1 caches are passed as F93, F66, F67, F706, F98_2, which is
 								// not the order in which they were created.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var54_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq34_join((Dalnezo.Mapforce.IMFNode)var50_filter_elements_nodename.Current, var54_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var51_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -237,7 +238,7 @@ namespace Mapping
 								}
 								var57_first = (Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 								var58_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F822", var57_first));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0310", "http://www.galtarix.com/2014/edixml"), new seq35_join(var57_first, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0310", "http://www.kofax.com/2014/edixml"), new seq35_join(var57_first, var58_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -256,7 +257,7 @@ namespace Mapping
 								// Within Loop0320, all N1 children are cached and handed to
 								// seq38_join together with the loop node itself.
 								var60_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("N1", (Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current));
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0320", "http://www.galtarix.com/2014/edixml"), new seq38_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("Loop0320", "http://www.kofax.com/2014/edixml"), new seq38_join((Dalnezo.Mapforce.IMFNode)var59_filter_elements_nodename.Current, var60_filter_elements_nodename));
 								pos++;
 								return true;
 

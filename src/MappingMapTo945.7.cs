@@ -13,7 +13,7 @@ namespace Mapping
 		/// qualified names in the output, so consumers matching on those names would no longer find
 		/// them.
 		/// </summary>
-		private const string EdiXmlNamespace = "http://www.galtarix.com/2014/edixml";
+		private const string EdiXmlNamespace = "http://www.kofax.com/2014/edixml";
 
 		/// <summary>
 		/// Builds one output field as an element in the EDI XML namespace with the given text as

@@ -1137,7 +1137,7 @@ namespace Mapping
 			}
 			partial class Enumerator : IMFEnumerator
 			{
-				private IMFNode current = null;
+				private object current = null;
 				private int pos = 0;
 				private seq5_seq_ closure;
 				public Enumerator(seq5_seq_ closure)

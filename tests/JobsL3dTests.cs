@@ -26,5 +26,27 @@ namespace Mapping.Tests
 			Assert.Equal(new[] { "142.65", "36" }, invoices.Select(i => Jobs.Values(Jobs.Child(i, "G33"), "F361").Single()));
 			Assert.Equal("0", Jobs.Values(Jobs.Child(messages[1], "G49"), "F763").Single());
 		}
+
+		[Fact]
+		public void MapTo945CopiesWarehouseShippingAdvice()
+		{
+			XElement[] messages = Jobs.Run("MapTo945", "945.edi", "Message_945");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "DO-30412", "2024-06-12" }, new[] { "F285", "F435" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "W06"), n).Single()));
+			XElement[] references = Jobs.Children(messages[0], "N9");
+			Assert.Equal(new[] { "BOL-447120", "PRO-99812" }, references.Select(r => Jobs.Values(r, "F127").Single()));
+			Assert.Equal(new[] { "2024-06-12", "15:45:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(references[1], n).Single()));
+			Assert.Equal("DANA PRICE", Jobs.Values(Jobs.Child(messages[0], "G61"), "F93").Single());
+			Assert.Equal("16:00:00", Jobs.Values(Jobs.Child(messages[0], "G62"), "F337").Single());
+			Assert.Equal("LOADED FROM DOOR 12", Jobs.Values(Jobs.Child(messages[0], "NTE"), "F3").Single());
+			Assert.Equal(new[] { "M", "RDWY", "558120" }, new[] { "F91", "F140", "F207" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "W27"), n).Single()));
+			Assert.Equal(new[] { "SS", "FR" }, Jobs.Values(Jobs.Child(messages[0], "W6"), "F152"));
+			Assert.Equal(new[] { "1840", "96" }, new[] { "F81", "F466" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "W28"), n).Single()));
+			XElement[] items = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "CRK-1200", "012345678912" }, new[] { Jobs.Values(Jobs.Child(items[0], "W12"), "F234_1").Single(), Jobs.Values(Jobs.Child(items[1], "W12"), "F438_1").Single() });
+			Assert.Equal("PALLET-1", Jobs.Values(Jobs.Child(Jobs.Child(items[0], "Loop0320"), "N9"), "F127").Single());
+			Assert.Equal("912.4", Jobs.Values(Jobs.Child(items[0], "AMT"), "F782").Single());
+			Assert.Equal("240", Jobs.Values(Jobs.Child(messages[1], "W03"), "F81").Single());
+		}
 	}
 }
