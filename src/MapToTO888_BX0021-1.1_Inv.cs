@@ -1,6 +1,5 @@
 using System.Numerics;
 using System.Xml.Xsl;
-using System.Web.Script.Serialization;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Schema;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 

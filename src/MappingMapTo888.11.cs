@@ -3,9 +3,7 @@ namespace Mapping
     using System.Collections;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using Dalnezo.CoreTypes;
     using Dalnezo.Functions;
-    using Dalnezo.ApplicationDefinition;
 
     public partial class MappingMapTo888 : Dalnezo.TraceProvider
     {

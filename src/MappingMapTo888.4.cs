@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Log;
-using Dalnezo.Schema;
 
 namespace Mapping
 {

@@ -397,7 +397,7 @@ namespace Mapping
 									// Each output G69 carries only an F369 element holding the
 									// text of the first F369 in the source G69. Any other children
 									// of the source G69 are not copied.
-									current = Core.CreateElement(Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Core.Box((System.Collections.IEnumerable)Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F369", (IMFNode)var30_filter_elements_nodename.Current)))))));
+									current = Core.CreateElement(Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Core.Box(Core.CreateElement(Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Core.Box((string)CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F369", (IMFNode)var30_filter_elements_nodename.Current)))))));
 									pos++;
 									return true;
 								}

@@ -136,7 +136,7 @@ namespace Mapping
 								// sequence.
 								state = 0; // next after this: no more item(s)
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("Envelope", "http://www.kofax.com/2014/edixml"), // element name
 									new seq1_join(closure.var1_instance_888)
 								);
 								++pos; // Position of next item
@@ -215,7 +215,7 @@ namespace Mapping
 								state = 2;
 								current = Dalnezo.Functions.Core.CreateAttribute(
 									Dalnezo.Functions.Core.CreateQName("xsi:schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"), // attribut name
-									Dalnezo.Functions.Core.Box("http://www.galtarix.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/888/888.xsd")
+									Dalnezo.Functions.Core.Box("http://www.kofax.com/2014/edixml D:/EDI/SCHEMAS1/X12.3040/888/888.xsd")
 								);
 								++pos; // Position of next item
 								return true;
@@ -241,7 +241,7 @@ namespace Mapping
 									var3_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("IEA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ISA", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("Interchange", "http://www.kofax.com/2014/edixml"), // element name
 										new seq2_join(var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename)
 									);
 									++pos; // Position of next item
@@ -339,7 +339,7 @@ namespace Mapping
 								}
 								else
 								{									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("ISA", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("ISA", "http://www.kofax.com/2014/edixml"), // element name
 										new seq3_seq_(closure.var1_filter_elements_nodename)
 									);
 									++pos; // Position of next item
@@ -362,7 +362,7 @@ namespace Mapping
 								{									var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("GS", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("Group", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("Group", "http://www.kofax.com/2014/edixml"), // element name
 										new seq4_join(var5_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var4_filter_elements_nodename)
 									);
 									++pos; // Position of next item
@@ -380,7 +380,7 @@ namespace Mapping
 									state = 0;									return false;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("IEA", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("IEA", "http://www.kofax.com/2014/edixml"), // element name
 										new seq53_seq_(closure.var6_filter_elements_nodename)
 								);
 								++pos; // Position of next item
@@ -455,28 +455,28 @@ namespace Mapping
 							// always has all sixteen header elements.
 							case 1:
 								state = 2;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI01", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI01", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI01", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 2:
 								state = 3;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI02", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI02", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI02", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 3:
 								state = 4;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI03", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI03", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI03", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 4:
 								state = 5;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI04", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI04", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI04", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -485,28 +485,28 @@ namespace Mapping
 								// FI05_1 comes before FI06, and FI05_2 comes after it. This order
 								// matches the field order in the header and must be kept.
 								state = 6;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI05_1", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI05_1", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI05_1", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 6:
 								state = 7;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI06", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI06", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI06", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 7:
 								state = 8;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI05_2", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI05_2", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI05_2", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 8:
 								state = 9;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI07", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI07", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI07", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -515,7 +515,7 @@ namespace Mapping
 							// output is normalized rather than a copy of the raw text.
 							case 9:
 								state = 10;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI08", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI08", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI08", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
@@ -523,21 +523,21 @@ namespace Mapping
 							// FI09 is parsed as a time and written in XML time form.
 							case 10:
 								state = 11;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI09", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI09", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI09", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 11:
 								state = 12;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI10", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI10", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI10", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 12:
 								state = 13;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI11", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI11", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI11", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -547,21 +547,21 @@ namespace Mapping
 							// as 401.
 							case 13:
 								state = 14;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 14:
 								state = 15;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI13", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI13", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI13", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 15:
 								state = 16;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI14", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI14", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI14", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -569,7 +569,7 @@ namespace Mapping
 							case 16:
 								state = 0; // next after this: no more item(s)
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("FI15", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("FI15", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("FI15", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -658,7 +658,7 @@ namespace Mapping
 								}
 								else
 								{									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), // element name
 										new seq5_seq_(closure.var1_filter_elements_nodename)
 									);
 									++pos; // Position of next item
@@ -680,11 +680,11 @@ namespace Mapping
 									// The F329 name and the first ST and SE nodes are resolved
 									// once per message and handed to the message builder, so it
 									// does not search for them again for every field.
-									var5_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+									var5_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
 									var6_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("ST", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									var7_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SE", (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current));
 									current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("Message_888", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("Message_888", "http://www.kofax.com/2014/edixml"), // element name
 										new seq6_join(var6_first, var5_create_qname, var4_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var3_filter_elements_nodename.Current, var7_first)
 									);
 									++pos; // Position of next item
@@ -703,7 +703,7 @@ namespace Mapping
 									return false;
 								}
 								current = Dalnezo.Functions.Core.CreateElement(
-										Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), // element name
+										Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), // element name
 										new seq52_seq_(closure.var8_filter_elements_nodename)
 								);
 								++pos; // Position of next item
@@ -776,21 +776,21 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 2:
 								state = 3;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 3:
 								state = 4;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -798,14 +798,14 @@ namespace Mapping
 							// F373 is normalized to XML date form and F337 to XML time form.
 							case 4:
 								state = 5;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 5:
 								state = 6;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
@@ -814,14 +814,14 @@ namespace Mapping
 							// canonical form.
 							case 6:
 								state = 7;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))))
 								);
 								++pos; // Position of next item
 								return true;
 							case 7:
 								state = 8;								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item
@@ -829,7 +829,7 @@ namespace Mapping
 							case 8:
 								state = 0; // next after this: no more item(s)
 								current = Dalnezo.Functions.Core.CreateElement(
-									Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), // element name
+									Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), // element name
 									Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename)))))
 								);
 								++pos; // Position of next item

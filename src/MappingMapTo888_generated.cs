@@ -6,7 +6,6 @@ using System.Xml.Xsl;
 
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xslt;
 
 namespace Mapping
 {

@@ -48,5 +48,30 @@ namespace Mapping.Tests
 			Assert.Equal("912.4", Jobs.Values(Jobs.Child(items[0], "AMT"), "F782").Single());
 			Assert.Equal("240", Jobs.Values(Jobs.Child(messages[1], "W03"), "F81").Single());
 		}
+
+		[Fact]
+		public void MapTo888CopiesItemMaintenance()
+		{
+			XElement[] messages = Jobs.Run("MapTo888", "888.edi", "Message_888");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-06-03", "09:30:00" }, new[] { "F373", "F337" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "BGN"), n).Single()));
+			XElement[] parties = Jobs.Children(messages[0], "Loop0100");
+			Assert.Equal(new[] { "LAKESIDE SNACK FOODS", "GREAT LAKES GROCERS" }, parties.Select(p => Jobs.Values(Jobs.Child(p, "N1"), "F93").Single()));
+			Assert.Equal(new[] { "77 HARBOR RD", "BLDG 2" }, Jobs.Values(Jobs.Child(parties[0], "N3"), "F166"));
+			Assert.Equal("16501", Jobs.Values(Jobs.Child(parties[0], "N4"), "F116").Single());
+			XElement[] references = Jobs.Children(messages[0], "N9");
+			Assert.Equal(new[] { "V-7712", "SPRING-24" }, references.Select(r => Jobs.Values(r, "F127").Single()));
+			Assert.Equal("08:00:00", Jobs.Values(references[1], "F337").Single());
+			Assert.Equal("PAT KOWALSKI", Jobs.Values(Jobs.Child(messages[0], "G61"), "F93").Single());
+			Assert.Equal("NEW ITEMS EFFECTIVE JULY 1", Jobs.Values(Jobs.Child(messages[0], "NTE"), "F3").Single());
+			XElement codes = Jobs.Child(messages[0], "Loop0200");
+			Assert.Equal("UN", Jobs.Values(Jobs.Child(codes, "LM"), "F559").Single());
+			Assert.Equal(new[] { "1993", "2024" }, Jobs.Children(codes, "LQ").Select(q => Jobs.Values(q, "F1271").Single()));
+			XElement[] items = Jobs.Children(Jobs.Child(messages[0], "Loop0300"), "Loop0310");
+			Assert.Equal(new[] { "CRK-1200", "PRZ-1600" }, items.Select(i => Jobs.Values(Jobs.Child(i, "G39"), "F234_1").Single()));
+			Assert.Equal("24.5", Jobs.Values(Jobs.Child(items[0], "G39"), "F395_1").Single());
+			Assert.Equal("CHEDDAR CRACKERS CONSUMER UNIT", Jobs.Values(Jobs.Child(Jobs.Child(items[0], "Loop0312"), "G69"), "F369").Single());
+			Assert.Equal("003", Jobs.Values(Jobs.Child(messages[1], "Loop0300"), "F875").Single());
+		}
 	}
 }
