@@ -2,7 +2,6 @@ using Dalnezo.Mapforce;
 using Dalnezo;
 using System.Collections;
 using Dalnezo.Xml;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections.Generic;

@@ -29,12 +29,12 @@ namespace Mapping
 							// F336 and F333 have no Exists check, so they are emitted on every
 							// pass whether or not the source holds them. Only the elements after
 							// them are optional.
-							current = Core.CreateElement(Core.CreateQName("F336", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F336", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F336", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F336", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 3;
-							current = Core.CreateElement(Core.CreateQName("F333", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F333", closure.var1_current)))));
+							current = Core.CreateElement(Core.CreateQName("F333", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F333", closure.var1_current)))));
 							pos++;
 							return true;
 						case 3:
@@ -46,13 +46,13 @@ namespace Mapping
 							// The source text goes through ParseDate and DateToString, so the
 							// output carries the library's canonical date text rather than the raw
 							// source string.
-							current = Core.CreateElement(Core.CreateQName("F282", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F282", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 6:
 							state = 9;
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) goto case 9;
-							current = Core.CreateElement(Core.CreateQName("F283", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F283", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 9:
@@ -61,67 +61,67 @@ namespace Mapping
 							// The value is parsed and re-serialised as a decimal, so the output
 							// uses the library's decimal formatting rather than the source
 							// spelling.
-							current = Core.CreateElement(Core.CreateQName("F338", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F338", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 12:
 							state = 15;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) goto case 15;
-							current = Core.CreateElement(Core.CreateQName("F370", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F370", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 15:
 							state = 18;
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) goto case 18;
-							current = Core.CreateElement(Core.CreateQName("F351", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F351", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 18:
 							state = 21;
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) goto case 21;
-							current = Core.CreateElement(Core.CreateQName("F446", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F446", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var7_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 21:
 							state = 24;
 							if (!(Core.Exists(closure.var8_filter_elements_nodename))) goto case 24;
-							current = Core.CreateElement(Core.CreateQName("F386", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F386", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 24:
 							state = 27;
 							if (!(Core.Exists(closure.var9_filter_elements_nodename))) goto case 27;
-							current = Core.CreateElement(Core.CreateQName("F362", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F362", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var9_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 27:
 							state = 30;
 							if (!(Core.Exists(closure.var10_filter_elements_nodename))) goto case 30;
-							current = Core.CreateElement(Core.CreateQName("F391", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F391", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var10_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 30:
 							state = 33;
 							if (!(Core.Exists(closure.var11_filter_elements_nodename))) goto case 33;
-							current = Core.CreateElement(Core.CreateQName("F390", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F390", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var11_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 33:
 							state = 36;
 							if (!(Core.Exists(closure.var12_filter_elements_nodename))) goto case 36;
-							current = Core.CreateElement(Core.CreateQName("F343", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F343", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var12_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 36:
 							state = 39;
 							if (!(Core.Exists(closure.var13_filter_elements_nodename))) goto case 39;
-							current = Core.CreateElement(Core.CreateQName("F342", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F342", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var13_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 39:
 							state = 42;
 							if (!(Core.Exists(closure.var14_filter_elements_nodename))) goto case 42;
-							current = Core.CreateElement(Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 42:
@@ -130,7 +130,7 @@ namespace Mapping
 							// return false.
 							state = 0;
 							if (!(Core.Exists(closure.var15_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F713", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
+							current = Core.CreateElement(Core.CreateQName("F713", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var15_filter_elements_nodename))))));
 							pos++;
 							return true;
 					}
@@ -207,7 +207,7 @@ namespace Mapping
 							// F434 is appended only when the caller's filtered sequence has at
 							// least one node. Only its first node is used.
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F434", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F434", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -278,7 +278,7 @@ namespace Mapping
 							state = 2;
 							// N1 is always emitted. Its optional fields are decided inside
 							// seq17_join from the sequences passed through here.
-							current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -287,7 +287,7 @@ namespace Mapping
 							// seq18_map depends on that because it reads only the first node of
 							// that sequence.
 							if (!(Core.Exists(closure.var7_filter_elements_nodename))) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq18_map(closure.var7_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq18_map(closure.var7_filter_elements_nodename));
 							pos++;
 							return true;
 						case 5:
@@ -302,7 +302,7 @@ namespace Mapping
 							// per source element. An empty source yields no N3 and moves straight
 							// on to the N4 step.
 							if (!var9_filter_elements_nodename.MoveNext()) { state = 7; goto case 7; }
-							current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq19_map((IMFNode) var9_filter_elements_nodename.Current));
+							current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq19_map((IMFNode) var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						case 7:
@@ -314,7 +314,7 @@ namespace Mapping
 							// N4 is the final optional group, and its absence ends the sequence
 							// here.
 							if (!(Core.Exists(closure.var10_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var10_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
 					}
@@ -383,37 +383,37 @@ namespace Mapping
 							state = 2;
 							// F98_1 is read from a child of var1_first, whereas the optional
 							// fields arrive as sequences that were filtered ahead of time.
-							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if (!(Core.Exists(closure.var2_filter_elements_nodename))) goto case 5;
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if (!(Core.Exists(closure.var3_filter_elements_nodename))) goto case 8;
-							current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if (!(Core.Exists(closure.var4_filter_elements_nodename))) goto case 11;
-							current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if (!(Core.Exists(closure.var5_filter_elements_nodename))) goto case 14;
-							current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
 							state = 0;
 							if (!(Core.Exists(closure.var6_filter_elements_nodename))) return false;
-							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 					}
@@ -475,7 +475,7 @@ namespace Mapping
 							// State stays at 2 until the source runs out, which makes repeated F93
 							// source values become repeated output elements in document order.
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-							current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:
@@ -544,7 +544,7 @@ namespace Mapping
 							// Each remaining F166 source node produces one output element carrying
 							// its text. The loop leaves through state 3 once the source is empty.
 							if (!var2_filter_elements_nodename.MoveNext()) { state = 3; goto case 3; }
-							current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						case 3:

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.Xsl;
 using System.Web;
-using FunctionLibraryNameSpace;
+using Functions = Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;

@@ -3,8 +3,6 @@ using global::System.Collections;
 using global::System.Xml;
 using global::Dalnezo.Types;
 using global::Dalnezo.Xml;
-using XPath = global::Dalnezo.Xml.XPath;
-using DalnezoExtensionFunctions = global::Dalnezo.XmlDom.DalnezoExtensionFunctions;
 using global::Dalnezo;
 using global::Dalnezo.Mapforce;
 

@@ -10,7 +10,6 @@ using System.Linq;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 
 using Dalnezo.Mapforce;
 

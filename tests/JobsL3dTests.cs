@@ -10,6 +10,30 @@ namespace Mapping.Tests
 	public class JobsL3dTests
 	{
 		[Fact]
+		public void MapTo880CopiesGroceryProductsInvoice()
+		{
+			XElement[] messages = Jobs.Run("MapTo880", "880.edi", "Message_880");
+			Assert.Equal(2, messages.Length);
+			Assert.Equal(new[] { "2024-06-20", "INV-77120", "2024-06-12", "PO-448812", "SO-2231", "MR-90", "1" }, new[] { "F373", "F76", "F323", "F324", "F424", "F474", "F472" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "G01"), n).Single()));
+			XElement[] references = Jobs.Children(messages[0], "N9");
+			Assert.Equal(new[] { "112", "V55120" }, references.Select(r => Jobs.Values(r, "F127").Single()));
+			Assert.Equal("11:00:00", Jobs.Values(references[1], "F337").Single());
+			Assert.Equal("MEG HOLT", Jobs.Values(Jobs.Child(messages[0], "G61"), "F93").Single());
+			Assert.Equal("2024-06-19", Jobs.Values(Jobs.Child(messages[0], "G62"), "F373").Single());
+			Assert.Equal("PAYMENT DUE IN 30 DAYS", Jobs.Values(Jobs.Child(messages[0], "NTE"), "F3").Single());
+			Assert.Equal(new[] { "M", "558120", "RDWY" }, new[] { "F91", "F207", "F140" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "G27"), n).Single()));
+			Assert.Equal("48.75", Jobs.Values(Jobs.Child(messages[0], "G23"), "F362").Single());
+			XElement[] items = Jobs.Children(messages[0], "Loop0300");
+			Assert.Equal(new[] { "CRK-1200", null }, items.Select(i => Jobs.Values(Jobs.Child(i, "G17"), "F234_1").SingleOrDefault()));
+			XElement allowance = Jobs.Child(Jobs.Child(items[0], "Loop0310"), "G72");
+			Assert.Equal(new[] { "0.25", "10" }, new[] { "F359", "F360" }.Select(n => Jobs.Values(allowance, n).Single()));
+			Assert.Equal(new[] { "LINE ALLOWANCE", "SPRING PROMOTION" }, Jobs.Values(Jobs.Child(items[0], "Loop0310"), "F369"));
+			Assert.Equal(new[] { "58", "CA", "1520", "LB", "96", "CF" }, new[] { "F382", "F355_1", "F81_1", "F355_2", "F183", "F355_3" }.Select(n => Jobs.Values(Jobs.Child(messages[0], "G31"), n).Single()));
+			Assert.Equal(new[] { "1477", "60" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "G33"), "F361").Single()));
+			Assert.Equal("0002", Jobs.Values(Jobs.Child(messages[1], "SE"), "F329").Single());
+		}
+
+		[Fact]
 		public void MapTo882CopiesDirectStoreDeliverySummary()
 		{
 			XElement[] messages = Jobs.Run("MapTo882", "882.edi", "Message_882");
