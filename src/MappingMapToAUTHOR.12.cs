@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Xml;
-using Dalnezo.XmlSec;
 using Dalnezo.Types;
 
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 
 using Dalnezo.Mapforce;
 
@@ -955,7 +954,7 @@ namespace Mapping
 				private int pos = 0;
 
 				private seq53_join closure;
-				private int state = STATE_START_JOIN;
+				private int state = 1;
 
 				public Enumerator(seq53_join closure)
 				{

@@ -97,5 +97,29 @@ namespace Mapping.Tests
 			Assert.Equal("CHEDDAR CRACKERS CONSUMER UNIT", Jobs.Values(Jobs.Child(Jobs.Child(items[0], "Loop0312"), "G69"), "F369").Single());
 			Assert.Equal("003", Jobs.Values(Jobs.Child(messages[1], "Loop0300"), "F875").Single());
 		}
+
+		[Fact]
+		public void MapToAUTHORCopiesAuthorization()
+		{
+			XElement[] messages = Jobs.Run("MapToAUTHOR", "AUTHOR.edi", "Message_AUTHOR");
+			Assert.Equal(2, messages.Length);
+			XElement group = messages[0].Parent;
+			XElement unb = Jobs.Child(group.Parent, "UNB");
+			Assert.Equal(new[] { "5498765000026", "14" }, new[] { "F0010", "F0007" }.Select(n => Jobs.Values(Jobs.Child(unb, "S003"), n).Single()));
+			Assert.Equal(new[] { "20240410", "915" }, new[] { "F0017", "F0019" }.Select(n => Jobs.Values(Jobs.Child(unb, "S004"), n).Single()));
+			XElement ung = Jobs.Child(group, "UNG");
+			Assert.Equal(new[] { "AUTHOR", "GR0001", "UN" }, new[] { "F0038", "F0048", "F0051" }.Select(n => Jobs.Values(ung, n).Single()));
+			Assert.Equal("5412345000013", Jobs.Values(Jobs.Child(ung, "S006"), "F0040").Single());
+			Assert.Equal("5498765000026", Jobs.Values(Jobs.Child(ung, "S007"), "F0044").Single());
+			Assert.Equal(new[] { "D", "13B" }, new[] { "F0052", "F0054" }.Select(n => Jobs.Values(Jobs.Child(ung, "S008"), n).Single()));
+			Assert.Equal("2", Jobs.Values(Jobs.Child(group, "UNE"), "F0060").Single());
+			Assert.Equal(new[] { "AUT2024041001", "AUT2024041002" }, messages.Select(m => Jobs.Values(Jobs.Child(m, "BGM"), "F1004").Single()));
+			Assert.Equal(new[] { "TE", "EM" }, Jobs.Values(Jobs.Child(Jobs.Child(messages[0], "SG2"), "COM"), "F3155"));
+			XElement[] lines = Jobs.Children(messages[0], "SG4");
+			Assert.Equal(new[] { "1250.5", "310" }, lines.Select(l => Jobs.Values(Jobs.Child(Jobs.Child(l, "SG6"), "MOA"), "F5004").Single()));
+			Assert.Equal("FRESH FARMS BV", Jobs.Values(Jobs.Child(Jobs.Child(lines[0], "SG8"), "NAD"), "F3036").Single());
+			Assert.Equal("AUTH-558812", Jobs.Values(Jobs.Child(messages[0], "SG9"), "F9280").Single());
+			Assert.Equal("28", Jobs.Values(Jobs.Child(messages[0], "UNT"), "F0074").Single());
+		}
 	}
 }
