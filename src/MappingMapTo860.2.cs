@@ -420,7 +420,7 @@ namespace Mapping {
 								// source name are always the same string, so a field's output name
 								// cannot be changed without changing which field it reads.
 								current = Core.CreateElement(
-									Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 										Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)))
@@ -432,7 +432,7 @@ namespace Mapping {
 							case 2:
 								state = 3;
 								current = Core.CreateElement(
-									Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 										Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)))
@@ -445,7 +445,7 @@ namespace Mapping {
 								// leading zeros or padding in the source are kept. The same
 								// applies to every case that calls NodeToString directly.
 								current = Core.CreateElement(
-									Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 										Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)))
@@ -459,7 +459,7 @@ namespace Mapping {
 								// characters. A value that is not a valid date is passed to
 								// ParseDate, and this element is never built from the raw text.
 								current = Core.CreateElement(
-									Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(
 										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 											Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
@@ -474,7 +474,7 @@ namespace Mapping {
 								// TimeToString, so the output carries the library's normalised
 								// time form rather than the source text.
 								current = Core.CreateElement(
-									Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(
 										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 											Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
@@ -491,7 +491,7 @@ namespace Mapping {
 								// 12.5 before it is formatted. Only decimal forms that
 								// ParseDecimal accepts reach the output.
 								current = Core.CreateElement(
-									Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(
 										CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 											Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
@@ -503,7 +503,7 @@ namespace Mapping {
 							case 7:
 								state = 8;
 								current = Core.CreateElement(
-									Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 										Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)))
@@ -515,7 +515,7 @@ namespace Mapping {
 								// The value returned by this call still counts as an item.
 								state = 0;
 								current = Core.CreateElement(
-									Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"),
+									Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),
 									Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(
 										Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))
 									)))

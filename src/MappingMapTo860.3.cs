@@ -36,7 +36,7 @@ namespace Mapping
 								// Setting the next state before building the element means a later
 								// call resumes at BCH and never emits ST twice.
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								// The pos counter goes up once for every emitted element, and only
 								// on the paths that return true.
 								++pos;
@@ -49,7 +49,7 @@ namespace Mapping
 								// The order of the constructor arguments fixes which source field
 								// feeds which BCH element. It is not tied to the numbering of the
 								// closure fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCH", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCH", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename));
 								++pos;
 								return true;
 							// State 3 opens the enumerator over every NTE child of the current
@@ -79,7 +79,7 @@ namespace Mapping
 									// the child sequence built for this element reads a fixed set
 									// of nodes instead of filtering the source again.
 									var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join(var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join(var13_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 									++pos;
 									return true;
 								}
@@ -103,7 +103,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var14_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var14_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -137,7 +137,7 @@ namespace Mapping
 									// the two cached fields, in the order its parameters expect.
 									// Swapping the arguments would put field values into the wrong
 									// target elements.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var17_filter_elements_nodename, var16_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq11_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var17_filter_elements_nodename, var16_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -171,7 +171,7 @@ namespace Mapping
 									var21_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 									var22_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 									var23_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq12_join((Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, var20_filter_elements_nodename, var22_filter_elements_nodename, var23_filter_elements_nodename, var21_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -214,7 +214,7 @@ namespace Mapping
 									// The first constructor argument is the F325 cache. The
 									// numbered pairs follow, then F441 last, matching the order
 									// the join's parameters expect.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new seq13_join(var36_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new seq13_join(var36_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -246,7 +246,7 @@ namespace Mapping
 									var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
 									var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
 									var45_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var42_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq14_join((Dalnezo.Mapforce.IMFNode)var37_filter_elements_nodename.Current, var42_filter_elements_nodename, var39_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var38_filter_elements_nodename, var43_filter_elements_nodename, var45_filter_elements_nodename, var40_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -280,7 +280,7 @@ namespace Mapping
 									var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F649", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 									var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
 									var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648", (Dalnezo.Mapforce.IMFNode)var46_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq15_join(var51_filter_elements_nodename, var50_filter_elements_nodename, var49_filter_elements_nodename, var54_filter_elements_nodename, var48_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new seq15_join(var51_filter_elements_nodename, var50_filter_elements_nodename, var49_filter_elements_nodename, var54_filter_elements_nodename, var48_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename, var47_filter_elements_nodename, var52_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -313,7 +313,7 @@ namespace Mapping
 									var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 									var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F508", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
 									var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F563", (Dalnezo.Mapforce.IMFNode)var56_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.kofax.com/2014/edixml"), new seq16_join(var65_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.galtarix.com/2014/edixml"), new seq16_join(var65_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var60_filter_elements_nodename, var57_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -349,7 +349,7 @@ namespace Mapping
 									var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610", (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));
 									var77_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F331", (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));
 									var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new seq17_join((Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new seq17_join((Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current, var68_filter_elements_nodename, var72_filter_elements_nodename, var71_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var77_filter_elements_nodename, var74_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -388,7 +388,7 @@ namespace Mapping
 									var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F362", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
 									var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F446", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
 									var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F370", (Dalnezo.Mapforce.IMFNode)var79_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq18_join(var88_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var94_filter_elements_nodename, var84_filter_elements_nodename, var93_filter_elements_nodename, var83_filter_elements_nodename, var92_filter_elements_nodename, var82_filter_elements_nodename, var91_filter_elements_nodename, var81_filter_elements_nodename, var90_filter_elements_nodename, var89_filter_elements_nodename, var80_filter_elements_nodename, var86_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq18_join(var88_filter_elements_nodename, var87_filter_elements_nodename, var85_filter_elements_nodename, var94_filter_elements_nodename, var84_filter_elements_nodename, var93_filter_elements_nodename, var83_filter_elements_nodename, var92_filter_elements_nodename, var82_filter_elements_nodename, var91_filter_elements_nodename, var81_filter_elements_nodename, var90_filter_elements_nodename, var89_filter_elements_nodename, var80_filter_elements_nodename, var86_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -412,7 +412,7 @@ namespace Mapping
 								else
 								{
 									var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", (Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new seq19_join((Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current, var96_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new seq19_join((Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current, var96_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -433,7 +433,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new seq20_join(closure.var97_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new seq20_join(closure.var97_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -463,7 +463,7 @@ namespace Mapping
 									var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current));
 									var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current));
 									var104_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current, var103_filter_elements_nodename, var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var99_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq21_join((Dalnezo.Mapforce.IMFNode)var98_filter_elements_nodename.Current, var103_filter_elements_nodename, var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, var104_filter_elements_nodename, var99_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -485,7 +485,7 @@ namespace Mapping
 								else
 								{
 									var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current, var106_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new seq22_join((Dalnezo.Mapforce.IMFNode)var105_filter_elements_nodename.Current, var106_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -542,7 +542,7 @@ namespace Mapping
 									// This is a long positional argument list, so any change to
 									// the LIN fields has to keep the seq23_join parameters and
 									// this call in step.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq23_join(var115_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var129_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var135_filter_elements_nodename, var116_filter_elements_nodename, var127_filter_elements_nodename, var111_filter_elements_nodename, var130_filter_elements_nodename, var121_filter_elements_nodename, var126_filter_elements_nodename, var112_filter_elements_nodename, var134_filter_elements_nodename, var120_filter_elements_nodename, var125_filter_elements_nodename, var110_filter_elements_nodename, var133_filter_elements_nodename, var119_filter_elements_nodename, var124_filter_elements_nodename, var109_filter_elements_nodename, var131_filter_elements_nodename, var117_filter_elements_nodename, var122_filter_elements_nodename, var108_filter_elements_nodename, var136_filter_elements_nodename, var118_filter_elements_nodename, var128_filter_elements_nodename, var113_filter_elements_nodename, var132_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq23_join(var115_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var107_filter_elements_nodename.Current, var129_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var135_filter_elements_nodename, var116_filter_elements_nodename, var127_filter_elements_nodename, var111_filter_elements_nodename, var130_filter_elements_nodename, var121_filter_elements_nodename, var126_filter_elements_nodename, var112_filter_elements_nodename, var134_filter_elements_nodename, var120_filter_elements_nodename, var125_filter_elements_nodename, var110_filter_elements_nodename, var133_filter_elements_nodename, var119_filter_elements_nodename, var124_filter_elements_nodename, var109_filter_elements_nodename, var131_filter_elements_nodename, var117_filter_elements_nodename, var122_filter_elements_nodename, var108_filter_elements_nodename, var136_filter_elements_nodename, var118_filter_elements_nodename, var128_filter_elements_nodename, var113_filter_elements_nodename, var132_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -584,7 +584,7 @@ namespace Mapping
 									var153_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_06", (Dalnezo.Mapforce.IMFNode)var137_filter_elements_nodename.Current));
 									var154_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_09", (Dalnezo.Mapforce.IMFNode)var137_filter_elements_nodename.Current));
 									var155_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_05", (Dalnezo.Mapforce.IMFNode)var137_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var137_filter_elements_nodename.Current, var140_filter_elements_nodename, var145_filter_elements_nodename, var139_filter_elements_nodename, var151_filter_elements_nodename, var147_filter_elements_nodename, var144_filter_elements_nodename, var155_filter_elements_nodename, var150_filter_elements_nodename, var153_filter_elements_nodename, var143_filter_elements_nodename, var138_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var142_filter_elements_nodename, var154_filter_elements_nodename, var148_filter_elements_nodename, var152_filter_elements_nodename, var141_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var137_filter_elements_nodename.Current, var140_filter_elements_nodename, var145_filter_elements_nodename, var139_filter_elements_nodename, var151_filter_elements_nodename, var147_filter_elements_nodename, var144_filter_elements_nodename, var155_filter_elements_nodename, var150_filter_elements_nodename, var153_filter_elements_nodename, var143_filter_elements_nodename, var138_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var142_filter_elements_nodename, var154_filter_elements_nodename, var148_filter_elements_nodename, var152_filter_elements_nodename, var141_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -611,7 +611,7 @@ namespace Mapping
 									var161_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var156_filter_elements_nodename.Current));
 									var162_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", (Dalnezo.Mapforce.IMFNode)var156_filter_elements_nodename.Current));
 									var163_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var156_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var156_filter_elements_nodename.Current, var157_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var161_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename, var158_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq25_join((Dalnezo.Mapforce.IMFNode)var156_filter_elements_nodename.Current, var157_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var161_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename, var158_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -645,7 +645,7 @@ namespace Mapping
 									// rather than split into components here.
 									var173_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", (Dalnezo.Mapforce.IMFNode)var164_filter_elements_nodename.Current));
 									var174_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)var164_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq26_join(var170_filter_elements_nodename, var166_filter_elements_nodename, var169_filter_elements_nodename, var173_filter_elements_nodename, var172_filter_elements_nodename, var168_filter_elements_nodename, var171_filter_elements_nodename, var165_filter_elements_nodename, var167_filter_elements_nodename, var174_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq26_join(var170_filter_elements_nodename, var166_filter_elements_nodename, var169_filter_elements_nodename, var173_filter_elements_nodename, var172_filter_elements_nodename, var168_filter_elements_nodename, var171_filter_elements_nodename, var165_filter_elements_nodename, var167_filter_elements_nodename, var174_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -673,7 +673,7 @@ namespace Mapping
 									var180_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var175_filter_elements_nodename.Current));
 									var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)var175_filter_elements_nodename.Current));
 									var182_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var175_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq28_join((Dalnezo.Mapforce.IMFNode)var175_filter_elements_nodename.Current, var176_filter_elements_nodename, var178_filter_elements_nodename, var179_filter_elements_nodename, var180_filter_elements_nodename, var177_filter_elements_nodename, var182_filter_elements_nodename, var181_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq28_join((Dalnezo.Mapforce.IMFNode)var175_filter_elements_nodename.Current, var176_filter_elements_nodename, var178_filter_elements_nodename, var179_filter_elements_nodename, var180_filter_elements_nodename, var177_filter_elements_nodename, var182_filter_elements_nodename, var181_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -700,7 +700,7 @@ namespace Mapping
 									var187_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
 									var188_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
 									var189_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var183_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq30_join(var185_filter_elements_nodename, var187_filter_elements_nodename, var186_filter_elements_nodename, var184_filter_elements_nodename, var189_filter_elements_nodename, var188_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq30_join(var185_filter_elements_nodename, var187_filter_elements_nodename, var186_filter_elements_nodename, var184_filter_elements_nodename, var189_filter_elements_nodename, var188_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -729,7 +729,7 @@ namespace Mapping
 									var196_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", (Dalnezo.Mapforce.IMFNode)var190_filter_elements_nodename.Current));
 									var197_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)var190_filter_elements_nodename.Current));
 									var198_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var190_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq31_join(var196_filter_elements_nodename, var195_filter_elements_nodename, var192_filter_elements_nodename, var197_filter_elements_nodename, var194_filter_elements_nodename, var198_filter_elements_nodename, var191_filter_elements_nodename, var193_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq31_join(var196_filter_elements_nodename, var195_filter_elements_nodename, var192_filter_elements_nodename, var197_filter_elements_nodename, var194_filter_elements_nodename, var198_filter_elements_nodename, var191_filter_elements_nodename, var193_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -761,7 +761,7 @@ namespace Mapping
 									var209_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F284", (Dalnezo.Mapforce.IMFNode)var199_filter_elements_nodename.Current));
 									var210_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", (Dalnezo.Mapforce.IMFNode)var199_filter_elements_nodename.Current));
 									var211_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode)var199_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq32_join(var206_filter_elements_nodename, var205_filter_elements_nodename, var202_filter_elements_nodename, var208_filter_elements_nodename, var211_filter_elements_nodename, var204_filter_elements_nodename, var201_filter_elements_nodename, var207_filter_elements_nodename, var210_filter_elements_nodename, var203_filter_elements_nodename, var200_filter_elements_nodename, var209_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq32_join(var206_filter_elements_nodename, var205_filter_elements_nodename, var202_filter_elements_nodename, var208_filter_elements_nodename, var211_filter_elements_nodename, var204_filter_elements_nodename, var201_filter_elements_nodename, var207_filter_elements_nodename, var210_filter_elements_nodename, var203_filter_elements_nodename, var200_filter_elements_nodename, var209_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -789,7 +789,7 @@ namespace Mapping
 									var218_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", (Dalnezo.Mapforce.IMFNode)var212_filter_elements_nodename.Current));
 									var219_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F407", (Dalnezo.Mapforce.IMFNode)var212_filter_elements_nodename.Current));
 									var220_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)var212_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var212_filter_elements_nodename.Current, var213_filter_elements_nodename, var214_filter_elements_nodename, var216_filter_elements_nodename, var220_filter_elements_nodename, var217_filter_elements_nodename, var215_filter_elements_nodename, var219_filter_elements_nodename, var218_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq33_join((Dalnezo.Mapforce.IMFNode)var212_filter_elements_nodename.Current, var213_filter_elements_nodename, var214_filter_elements_nodename, var216_filter_elements_nodename, var220_filter_elements_nodename, var217_filter_elements_nodename, var215_filter_elements_nodename, var219_filter_elements_nodename, var218_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -814,7 +814,7 @@ namespace Mapping
 									var223_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F209", (Dalnezo.Mapforce.IMFNode)var221_filter_elements_nodename.Current));
 									var224_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode)var221_filter_elements_nodename.Current));
 									var225_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)var221_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq34_join(var225_filter_elements_nodename, var224_filter_elements_nodename, var223_filter_elements_nodename, var222_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq34_join(var225_filter_elements_nodename, var224_filter_elements_nodename, var223_filter_elements_nodename, var222_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -835,7 +835,7 @@ namespace Mapping
 								else
 								{
 									var227_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode)var226_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var226_filter_elements_nodename.Current, var227_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq35_join((Dalnezo.Mapforce.IMFNode)var226_filter_elements_nodename.Current, var227_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -864,7 +864,7 @@ namespace Mapping
 									var234_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)var228_filter_elements_nodename.Current));
 									var235_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F325", (Dalnezo.Mapforce.IMFNode)var228_filter_elements_nodename.Current));
 									var236_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F441", (Dalnezo.Mapforce.IMFNode)var228_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new seq36_join((Dalnezo.Mapforce.IMFNode)var228_filter_elements_nodename.Current, var232_filter_elements_nodename, var234_filter_elements_nodename, var229_filter_elements_nodename, var230_filter_elements_nodename, var236_filter_elements_nodename, var233_filter_elements_nodename, var231_filter_elements_nodename, var235_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new seq36_join((Dalnezo.Mapforce.IMFNode)var228_filter_elements_nodename.Current, var232_filter_elements_nodename, var234_filter_elements_nodename, var229_filter_elements_nodename, var230_filter_elements_nodename, var236_filter_elements_nodename, var233_filter_elements_nodename, var231_filter_elements_nodename, var235_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -897,7 +897,7 @@ namespace Mapping
 									var241_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F369", var238_first));
 									var242_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", var238_first));
 									var243_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", var238_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new seq37_join(var238_first, var240_filter_elements_nodename, var241_filter_elements_nodename, var243_filter_elements_nodename, var239_filter_elements_nodename, var242_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var237_filter_elements_nodename.Current));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new seq37_join(var238_first, var240_filter_elements_nodename, var241_filter_elements_nodename, var243_filter_elements_nodename, var239_filter_elements_nodename, var242_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var237_filter_elements_nodename.Current));
 									++pos;
 									return true;
 								}
@@ -930,7 +930,7 @@ namespace Mapping
 									var250_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var247_first));
 									var251_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var247_first));
 									var252_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var247_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq40_join(var247_first, var250_filter_elements_nodename, var251_filter_elements_nodename, var248_filter_elements_nodename, var249_filter_elements_nodename, var252_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var244_filter_elements_nodename.Current, var245_filter_elements_nodename, var246_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq40_join(var247_first, var250_filter_elements_nodename, var251_filter_elements_nodename, var248_filter_elements_nodename, var249_filter_elements_nodename, var252_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var244_filter_elements_nodename.Current, var245_filter_elements_nodename, var246_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -997,7 +997,7 @@ namespace Mapping
 									// The join receives the POC fields first, then the group node,
 									// then the nested segment caches. Any field change has to keep
 									// this positional list and the constructor in step.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPOC", "http://www.kofax.com/2014/edixml"), new seq54_join(var262_filter_elements_nodename, var261_first, var285_filter_elements_nodename, var267_filter_elements_nodename, var269_filter_elements_nodename, var278_filter_elements_nodename, var282_filter_elements_nodename, var275_filter_elements_nodename, var284_filter_elements_nodename, var268_filter_elements_nodename, var277_filter_elements_nodename, var274_filter_elements_nodename, var283_filter_elements_nodename, var266_filter_elements_nodename, var276_filter_elements_nodename, var273_filter_elements_nodename, var281_filter_elements_nodename, var265_filter_elements_nodename, var272_filter_elements_nodename, var287_filter_elements_nodename, var280_filter_elements_nodename, var264_filter_elements_nodename, var271_filter_elements_nodename, var270_filter_elements_nodename, var279_filter_elements_nodename, var263_filter_elements_nodename, var286_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var253_filter_elements_nodename.Current, var256_filter_elements_nodename, var258_filter_elements_nodename, var254_filter_elements_nodename, var255_filter_elements_nodename, var259_filter_elements_nodename, var257_filter_elements_nodename, var260_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPOC", "http://www.galtarix.com/2014/edixml"), new seq54_join(var262_filter_elements_nodename, var261_first, var285_filter_elements_nodename, var267_filter_elements_nodename, var269_filter_elements_nodename, var278_filter_elements_nodename, var282_filter_elements_nodename, var275_filter_elements_nodename, var284_filter_elements_nodename, var268_filter_elements_nodename, var277_filter_elements_nodename, var274_filter_elements_nodename, var283_filter_elements_nodename, var266_filter_elements_nodename, var276_filter_elements_nodename, var273_filter_elements_nodename, var281_filter_elements_nodename, var265_filter_elements_nodename, var272_filter_elements_nodename, var287_filter_elements_nodename, var280_filter_elements_nodename, var264_filter_elements_nodename, var271_filter_elements_nodename, var270_filter_elements_nodename, var279_filter_elements_nodename, var263_filter_elements_nodename, var286_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var253_filter_elements_nodename.Current, var256_filter_elements_nodename, var258_filter_elements_nodename, var254_filter_elements_nodename, var255_filter_elements_nodename, var259_filter_elements_nodename, var257_filter_elements_nodename, var260_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -1010,7 +1010,7 @@ namespace Mapping
 								// CTT is emitted unconditionally once all loops are done, even
 								// when no LoopPOC groups existed. Its fields come from selections
 								// the closure prepared.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq127_join(closure.var288_first, closure.var289_filter_elements_nodename, closure.var290_filter_elements_nodename, closure.var291_filter_elements_nodename, closure.var292_filter_elements_nodename, closure.var293_filter_elements_nodename, closure.var294_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq127_join(closure.var288_first, closure.var289_filter_elements_nodename, closure.var290_filter_elements_nodename, closure.var291_filter_elements_nodename, closure.var292_filter_elements_nodename, closure.var293_filter_elements_nodename, closure.var294_filter_elements_nodename));
 								++pos;
 								return true;
 							case 91:
@@ -1026,7 +1026,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq128_seq_(closure.var295_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq128_seq_(closure.var295_filter_elements_nodename));
 									++pos;
 									return true;
 								}
@@ -1036,7 +1036,7 @@ namespace Mapping
 								// Setting the state to 0 before returning means that the next
 								// MoveNext call skips the loop and returns false.
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq129_seq_(closure.var296_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq129_seq_(closure.var296_first, closure.var2_create_qname));
 								++pos;
 								return true;
 						}

@@ -104,7 +104,7 @@ namespace Mapping {
                 state = 2;
                 // Takes only the first F143 child of var1_first and copies its text into a new
                 // F143 element in the edixml namespace; later F143 children are ignored.
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F143", _parent.var1_first)))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F143", _parent.var1_first)))));
                 pos++;
                 return true;
               }
@@ -167,19 +167,19 @@ namespace Mapping {
             switch (state) {
               case 1: {
                 state = 2;
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F353", _parent.var1_first)))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F353", _parent.var1_first)))));
                 pos++;
                 return true;
               }
               case 2: {
                 state = 3;
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F92", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F92", _parent.var1_first)))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F92", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F92", _parent.var1_first)))));
                 pos++;
                 return true;
               }
               case 3: {
                 state = 4;
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F324", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F324", _parent.var1_first)))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F324", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F324", _parent.var1_first)))));
                 pos++;
                 return true;
               }
@@ -193,7 +193,7 @@ namespace Mapping {
                   continue;
                 }
                 // Only the first item of the optional sequence is used, even if it holds several.
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F328", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var2_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F328", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var2_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -203,7 +203,7 @@ namespace Mapping {
                   state = 10;
                   continue;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F327", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var3_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F327", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var3_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -212,7 +212,7 @@ namespace Mapping {
                 // The date is parsed and reformatted, not copied, so the output always has the
                 // standard date form. Since F323 is not checked for presence first, an absent or
                 // malformed value reaches ParseDate as is.
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F323", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F323", _parent.var1_first)))))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F323", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F323", _parent.var1_first)))))));
                 pos++;
                 return true;
               }
@@ -222,7 +222,7 @@ namespace Mapping {
                   state = 14;
                   continue;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F326", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var4_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F326", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var4_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -232,7 +232,7 @@ namespace Mapping {
                   state = 17;
                   continue;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F367", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var5_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F367", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var5_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -242,7 +242,7 @@ namespace Mapping {
                   state = 20;
                   continue;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var6_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var6_filter_elements_nodename))));
                 pos++;
                 return true;
               }
@@ -254,7 +254,7 @@ namespace Mapping {
                 }
                 // F588 is optional like the fields before it, but it is normalised through
                 // ParseDate and DateToString in the same way as F323.
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F588", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var7_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F588", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var7_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -267,7 +267,7 @@ namespace Mapping {
                   continue;
                 }
                 // F279 is also a date and is written in the normalised form.
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F279", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var8_filter_elements_nodename))))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F279", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.DateToString(global::Dalnezo.CoreTypes.ParseDate(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var8_filter_elements_nodename))))));
                 pos++;
                 return true;
               }
@@ -311,13 +311,13 @@ namespace Mapping {
                   state = 4;
                   continue;
                 }
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var1_filter_elements_nodename))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(_parent.var1_filter_elements_nodename))));
                 pos++;
                 return true;
               }
               case 4: {
                 state = 0;
-                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3", _parent.var2_current)))));
+                current = global::Dalnezo.Functions.Core.CreateElement( global::Dalnezo.Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), global::Dalnezo.Functions.Core.Box(global::Dalnezo.CoreTypes.NodeToString(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("F3", _parent.var2_current)))));
                 pos++;
                 return true;
               }

@@ -7,6 +7,7 @@ using Dalnezo.Types;
 using xs=Dalnezo.Xml;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace Mapping
 {
@@ -65,55 +66,55 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F963", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F963", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if(!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F782", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if(!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F954", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if(!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F955", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if(!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F956", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 14:
 							state = 17;
 							if(!Functions.Core.Exists(closure.var6_filter_elements_nodename)) goto case 17;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F441", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 17:
 							state = 20;
 							if(!Functions.Core.Exists(closure.var7_filter_elements_nodename)) goto case 20;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F662", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var7_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 20:
 							state = 23;
 							if(!Functions.Core.Exists(closure.var8_filter_elements_nodename)) goto case 23;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F828", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var8_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 23:
 							state = 0;
 							if(!Functions.Core.Exists(closure.var9_filter_elements_nodename)) return false;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F325", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var9_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -190,7 +191,7 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq38_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -201,7 +202,7 @@ namespace Mapping
 							state = 3;
 							if(!var8_filter_elements_nodename.MoveNext()) { state = 4; goto case 4;}
 							var9_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current, var9_filter_elements_nodename));
 							pos++;
 							return true;
 						case 4:
@@ -279,37 +280,37 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_first)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F128", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
 							state = 5;
 							if(!Functions.Core.Exists(closure.var2_filter_elements_nodename)) goto case 5;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 5:
 							state = 8;
 							if(!Functions.Core.Exists(closure.var3_filter_elements_nodename)) goto case 8;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						case 8:
 							state = 11;
 							if(!Functions.Core.Exists(closure.var4_filter_elements_nodename)) goto case 11;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 11:
 							state = 14;
 							if(!Functions.Core.Exists(closure.var5_filter_elements_nodename)) goto case 14;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))))));
 							pos++;
 							return true;
 						case 14:
 							state = 0;
 							if(!Functions.Core.Exists(closure.var6_filter_elements_nodename)) return false;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F623", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -372,13 +373,13 @@ namespace Mapping
 						{
 						case 1:
 							state = 2;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F933", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F933", closure.var1_current)))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F933", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F933", closure.var1_current)))));
 							pos++;
 							return true;
 						case 2:
 							state = 0;
 							if(!Functions.Core.Exists(closure.var2_filter_elements_nodename)) return false;
-							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F934", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
+							current = Functions.Core.CreateElement(Functions.Core.CreateQName("F934", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}

@@ -1,10 +1,8 @@
 using System;
 using Dalnezo.Xml;
-using Dalnezo.Gui;
 using Dalnezo;
 using Dalnezo.Types;
 using X12_Envelope;
-using Dalnezo.MetaData;
 using Dalnezo.TextParser;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
