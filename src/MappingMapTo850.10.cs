@@ -6,8 +6,6 @@ using System.Web;
 using Functions = Dalnezo.Functions;
 using StaticFunctions = Dalnezo.Functions.Core;
 using CoreTypes = Dalnezo.CoreTypes;
-using TypeConvert = Dalnezo.TypeConvert;
-using TypeTrait = Dalnezo.Types.TypeTraitT;
 
 namespace Mapping
 {	

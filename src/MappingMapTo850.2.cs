@@ -5,10 +5,8 @@ using System.Xml;
 using System.Xml.Xsl;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Mapforce;
 using A = Dalnezo.Xml;
-using xs = Dalnezo.Xml.Xsd;
 
 namespace Mapping
 {

@@ -33,14 +33,14 @@ namespace Mapping
                                 // ST is emitted first. The header segment groups, CTT, optional
                                 // AMT and SE always follow it in the fixed order of the cases
                                 // below, so reordering the cases reorders the XML output.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq7_seq_(closure.var1_first, closure.var2_create_qname));
                                 // pos counts the elements yielded so far. Every case that returns
                                 // true increments it once.
                                 ++pos;
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BEG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BEG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename));
                                 ++pos;
                                 return true;
                             case 3:
@@ -67,7 +67,7 @@ namespace Mapping
                                     // seq9_join can enumerate them more than once without
                                     // filtering the source node again.
                                     var10_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq9_join(var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq9_join(var10_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -90,7 +90,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq10_join(closure.var11_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq10_join(closure.var11_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -117,7 +117,7 @@ namespace Mapping
                                     // parameters expect, not in the order the caches were built.
                                     // Swapping two of them maps one element's value into another's
                                     // position.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq11_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq11_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -143,7 +143,7 @@ namespace Mapping
                                     var20_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
                                     // This uses the same pattern as REF. The per-field caches are
                                     // handed over in the parameter order of seq12_join.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq12_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq12_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -177,7 +177,7 @@ namespace Mapping
                                     // The twelve TAX field caches go to seq13_join in its own
                                     // parameter order. Check that signature before adding or
                                     // moving a field.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq13_join(var31_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var33_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq13_join(var31_filter_elements_nodename, var24_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, var33_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var32_filter_elements_nodename, var22_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -204,7 +204,7 @@ namespace Mapping
                                     var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
                                     var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
                                     var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq14_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var39_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq14_join((Dalnezo.Mapforce.IMFNode)var34_filter_elements_nodename.Current, var39_filter_elements_nodename, var36_filter_elements_nodename, var38_filter_elements_nodename, var40_filter_elements_nodename, var35_filter_elements_nodename, var41_filter_elements_nodename, var42_filter_elements_nodename, var37_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -232,7 +232,7 @@ namespace Mapping
                                     var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F639", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
                                     var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F649", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
                                     var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var43_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq15_join(var48_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var50_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq15_join(var48_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var49_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var50_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -260,7 +260,7 @@ namespace Mapping
                                     var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F563", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
                                     var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F560", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
                                     var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F508", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq16_join(var60_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq16_join(var60_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -291,7 +291,7 @@ namespace Mapping
                                     var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F359", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
                                     var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
                                     var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq17_join((Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current, var65_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var64_filter_elements_nodename, var70_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq17_join((Dalnezo.Mapforce.IMFNode)var63_filter_elements_nodename.Current, var65_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var74_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var66_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var64_filter_elements_nodename, var70_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -325,7 +325,7 @@ namespace Mapping
                                     var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F362", (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
                                     var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F446", (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
                                     var91_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F370", (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq18_join(var77_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename, var91_filter_elements_nodename, var82_filter_elements_nodename, var90_filter_elements_nodename, var81_filter_elements_nodename, var89_filter_elements_nodename, var80_filter_elements_nodename, var88_filter_elements_nodename, var79_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var78_filter_elements_nodename, var85_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq18_join(var77_filter_elements_nodename, var84_filter_elements_nodename, var83_filter_elements_nodename, var91_filter_elements_nodename, var82_filter_elements_nodename, var90_filter_elements_nodename, var81_filter_elements_nodename, var89_filter_elements_nodename, var80_filter_elements_nodename, var88_filter_elements_nodename, var79_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var78_filter_elements_nodename, var85_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -345,7 +345,7 @@ namespace Mapping
                                 else
                                 {
                                     var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", (Dalnezo.Mapforce.IMFNode)var92_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq19_join((Dalnezo.Mapforce.IMFNode)var92_filter_elements_nodename.Current, var93_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq19_join((Dalnezo.Mapforce.IMFNode)var92_filter_elements_nodename.Current, var93_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -364,7 +364,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq20_join(closure.var94_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq20_join(closure.var94_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -387,7 +387,7 @@ namespace Mapping
                                     var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current));
                                     var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current));
                                     var101_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq21_join((Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current, var100_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var101_filter_elements_nodename, var96_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq21_join((Dalnezo.Mapforce.IMFNode)var95_filter_elements_nodename.Current, var100_filter_elements_nodename, var99_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var101_filter_elements_nodename, var96_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -407,7 +407,7 @@ namespace Mapping
                                 else
                                 {
                                     var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var102_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq22_join((Dalnezo.Mapforce.IMFNode)var102_filter_elements_nodename.Current, var103_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq22_join((Dalnezo.Mapforce.IMFNode)var102_filter_elements_nodename.Current, var103_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -455,7 +455,7 @@ namespace Mapping
                                     var131_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_14", (Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current));
                                     var132_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_06", (Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current));
                                     var133_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_02", (Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq23_join(var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current, var105_filter_elements_nodename, var133_filter_elements_nodename, var124_filter_elements_nodename, var118_filter_elements_nodename, var110_filter_elements_nodename, var129_filter_elements_nodename, var126_filter_elements_nodename, var117_filter_elements_nodename, var107_filter_elements_nodename, var132_filter_elements_nodename, var125_filter_elements_nodename, var115_filter_elements_nodename, var109_filter_elements_nodename, var130_filter_elements_nodename, var122_filter_elements_nodename, var116_filter_elements_nodename, var108_filter_elements_nodename, var128_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var106_filter_elements_nodename, var127_filter_elements_nodename, var121_filter_elements_nodename, var113_filter_elements_nodename, var111_filter_elements_nodename, var131_filter_elements_nodename, var120_filter_elements_nodename, var119_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq23_join(var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current, var105_filter_elements_nodename, var133_filter_elements_nodename, var124_filter_elements_nodename, var118_filter_elements_nodename, var110_filter_elements_nodename, var129_filter_elements_nodename, var126_filter_elements_nodename, var117_filter_elements_nodename, var107_filter_elements_nodename, var132_filter_elements_nodename, var125_filter_elements_nodename, var115_filter_elements_nodename, var109_filter_elements_nodename, var130_filter_elements_nodename, var122_filter_elements_nodename, var116_filter_elements_nodename, var108_filter_elements_nodename, var128_filter_elements_nodename, var123_filter_elements_nodename, var114_filter_elements_nodename, var106_filter_elements_nodename, var127_filter_elements_nodename, var121_filter_elements_nodename, var113_filter_elements_nodename, var111_filter_elements_nodename, var131_filter_elements_nodename, var120_filter_elements_nodename, var119_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -495,7 +495,7 @@ namespace Mapping
                                     var150_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_07", (Dalnezo.Mapforce.IMFNode)var134_filter_elements_nodename.Current));
                                     var151_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_05", (Dalnezo.Mapforce.IMFNode)var134_filter_elements_nodename.Current));
                                     var152_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F234_03", (Dalnezo.Mapforce.IMFNode)var134_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq24_join((Dalnezo.Mapforce.IMFNode)var134_filter_elements_nodename.Current, var137_filter_elements_nodename, var142_filter_elements_nodename, var136_filter_elements_nodename, var152_filter_elements_nodename, var148_filter_elements_nodename, var141_filter_elements_nodename, var146_filter_elements_nodename, var151_filter_elements_nodename, var144_filter_elements_nodename, var140_filter_elements_nodename, var135_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var139_filter_elements_nodename, var145_filter_elements_nodename, var149_filter_elements_nodename, var143_filter_elements_nodename, var138_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq24_join((Dalnezo.Mapforce.IMFNode)var134_filter_elements_nodename.Current, var137_filter_elements_nodename, var142_filter_elements_nodename, var136_filter_elements_nodename, var152_filter_elements_nodename, var148_filter_elements_nodename, var141_filter_elements_nodename, var146_filter_elements_nodename, var151_filter_elements_nodename, var144_filter_elements_nodename, var140_filter_elements_nodename, var135_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var139_filter_elements_nodename, var145_filter_elements_nodename, var149_filter_elements_nodename, var143_filter_elements_nodename, var138_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -521,7 +521,7 @@ namespace Mapping
                                     var158_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", (Dalnezo.Mapforce.IMFNode)var153_filter_elements_nodename.Current));
                                     var159_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var153_filter_elements_nodename.Current));
                                     var160_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", (Dalnezo.Mapforce.IMFNode)var153_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq25_join((Dalnezo.Mapforce.IMFNode)var153_filter_elements_nodename.Current, var155_filter_elements_nodename, var156_filter_elements_nodename, var160_filter_elements_nodename, var159_filter_elements_nodename, var154_filter_elements_nodename, var157_filter_elements_nodename, var158_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq25_join((Dalnezo.Mapforce.IMFNode)var153_filter_elements_nodename.Current, var155_filter_elements_nodename, var156_filter_elements_nodename, var160_filter_elements_nodename, var159_filter_elements_nodename, var154_filter_elements_nodename, var157_filter_elements_nodename, var158_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -550,7 +550,7 @@ namespace Mapping
                                     var169_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F935", (Dalnezo.Mapforce.IMFNode)var161_filter_elements_nodename.Current));
                                     var170_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F740", (Dalnezo.Mapforce.IMFNode)var161_filter_elements_nodename.Current));
                                     var171_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", (Dalnezo.Mapforce.IMFNode)var161_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq26_join(var168_filter_elements_nodename, var167_filter_elements_nodename, var165_filter_elements_nodename, var171_filter_elements_nodename, var170_filter_elements_nodename, var164_filter_elements_nodename, var169_filter_elements_nodename, var166_filter_elements_nodename, var163_filter_elements_nodename, var162_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq26_join(var168_filter_elements_nodename, var167_filter_elements_nodename, var165_filter_elements_nodename, var171_filter_elements_nodename, var170_filter_elements_nodename, var164_filter_elements_nodename, var169_filter_elements_nodename, var166_filter_elements_nodename, var163_filter_elements_nodename, var162_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -576,7 +576,7 @@ namespace Mapping
                                     var177_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var172_filter_elements_nodename.Current));
                                     var178_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var172_filter_elements_nodename.Current));
                                     var179_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C002", (Dalnezo.Mapforce.IMFNode)var172_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq28_join((Dalnezo.Mapforce.IMFNode)var172_filter_elements_nodename.Current, var173_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var177_filter_elements_nodename, var175_filter_elements_nodename, var174_filter_elements_nodename, var179_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq28_join((Dalnezo.Mapforce.IMFNode)var172_filter_elements_nodename.Current, var173_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var177_filter_elements_nodename, var175_filter_elements_nodename, var174_filter_elements_nodename, var179_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -601,7 +601,7 @@ namespace Mapping
                                     var184_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F754", (Dalnezo.Mapforce.IMFNode)var180_filter_elements_nodename.Current));
                                     var185_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var180_filter_elements_nodename.Current));
                                     var186_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", (Dalnezo.Mapforce.IMFNode)var180_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq30_join(var183_filter_elements_nodename, var182_filter_elements_nodename, var181_filter_elements_nodename, var184_filter_elements_nodename, var185_filter_elements_nodename, var186_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq30_join(var183_filter_elements_nodename, var182_filter_elements_nodename, var181_filter_elements_nodename, var184_filter_elements_nodename, var185_filter_elements_nodename, var186_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -628,7 +628,7 @@ namespace Mapping
                                     var193_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current));
                                     var194_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current));
                                     var195_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq31_join(var188_filter_elements_nodename, var192_filter_elements_nodename, var190_filter_elements_nodename, var195_filter_elements_nodename, var191_filter_elements_nodename, var194_filter_elements_nodename, var189_filter_elements_nodename, var193_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq31_join(var188_filter_elements_nodename, var192_filter_elements_nodename, var190_filter_elements_nodename, var195_filter_elements_nodename, var191_filter_elements_nodename, var194_filter_elements_nodename, var189_filter_elements_nodename, var193_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -659,7 +659,7 @@ namespace Mapping
                                     var206_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F284", (Dalnezo.Mapforce.IMFNode)var196_filter_elements_nodename.Current));
                                     var207_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", (Dalnezo.Mapforce.IMFNode)var196_filter_elements_nodename.Current));
                                     var208_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode)var196_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq32_join(var203_filter_elements_nodename, var202_filter_elements_nodename, var199_filter_elements_nodename, var205_filter_elements_nodename, var208_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var204_filter_elements_nodename, var207_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var206_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq32_join(var203_filter_elements_nodename, var202_filter_elements_nodename, var199_filter_elements_nodename, var205_filter_elements_nodename, var208_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var204_filter_elements_nodename, var207_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var206_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -686,7 +686,7 @@ namespace Mapping
                                     var215_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F102", (Dalnezo.Mapforce.IMFNode)var209_filter_elements_nodename.Current));
                                     var216_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var209_filter_elements_nodename.Current));
                                     var217_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", (Dalnezo.Mapforce.IMFNode)var209_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq33_join((Dalnezo.Mapforce.IMFNode)var209_filter_elements_nodename.Current, var210_filter_elements_nodename, var211_filter_elements_nodename, var216_filter_elements_nodename, var214_filter_elements_nodename, var212_filter_elements_nodename, var215_filter_elements_nodename, var213_filter_elements_nodename, var217_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq33_join((Dalnezo.Mapforce.IMFNode)var209_filter_elements_nodename.Current, var210_filter_elements_nodename, var211_filter_elements_nodename, var216_filter_elements_nodename, var214_filter_elements_nodename, var212_filter_elements_nodename, var215_filter_elements_nodename, var213_filter_elements_nodename, var217_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -709,7 +709,7 @@ namespace Mapping
                                     var220_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode)var218_filter_elements_nodename.Current));
                                     var221_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F209", (Dalnezo.Mapforce.IMFNode)var218_filter_elements_nodename.Current));
                                     var222_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)var218_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq34_join(var222_filter_elements_nodename, var220_filter_elements_nodename, var221_filter_elements_nodename, var219_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq34_join(var222_filter_elements_nodename, var220_filter_elements_nodename, var221_filter_elements_nodename, var219_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -729,7 +729,7 @@ namespace Mapping
                                 else
                                 {
                                     var224_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode)var223_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq35_join((Dalnezo.Mapforce.IMFNode)var223_filter_elements_nodename.Current, var224_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq35_join((Dalnezo.Mapforce.IMFNode)var223_filter_elements_nodename.Current, var224_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -753,7 +753,7 @@ namespace Mapping
                                     var228_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode)var225_filter_elements_nodename.Current));
                                     var229_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610", (Dalnezo.Mapforce.IMFNode)var225_filter_elements_nodename.Current));
                                     var230_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var225_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq36_join((Dalnezo.Mapforce.IMFNode)var225_filter_elements_nodename.Current, var230_filter_elements_nodename, var226_filter_elements_nodename, var228_filter_elements_nodename, var227_filter_elements_nodename, var229_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq36_join((Dalnezo.Mapforce.IMFNode)var225_filter_elements_nodename.Current, var230_filter_elements_nodename, var226_filter_elements_nodename, var228_filter_elements_nodename, var227_filter_elements_nodename, var229_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -780,7 +780,7 @@ namespace Mapping
                                     var237_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F325", (Dalnezo.Mapforce.IMFNode)var231_filter_elements_nodename.Current));
                                     var238_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F441", (Dalnezo.Mapforce.IMFNode)var231_filter_elements_nodename.Current));
                                     var239_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F828", (Dalnezo.Mapforce.IMFNode)var231_filter_elements_nodename.Current));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq37_join((Dalnezo.Mapforce.IMFNode)var231_filter_elements_nodename.Current, var235_filter_elements_nodename, var234_filter_elements_nodename, var232_filter_elements_nodename, var233_filter_elements_nodename, var238_filter_elements_nodename, var236_filter_elements_nodename, var239_filter_elements_nodename, var237_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq37_join((Dalnezo.Mapforce.IMFNode)var231_filter_elements_nodename.Current, var235_filter_elements_nodename, var234_filter_elements_nodename, var232_filter_elements_nodename, var233_filter_elements_nodename, var238_filter_elements_nodename, var236_filter_elements_nodename, var239_filter_elements_nodename, var237_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -815,7 +815,7 @@ namespace Mapping
                                     // Besides the N9 field caches, the LoopN9 node itself is
                                     // passed on, so seq38_join can reach the other children of the
                                     // loop.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq38_join(var241_first, var242_filter_elements_nodename, var246_filter_elements_nodename, var244_filter_elements_nodename, var245_filter_elements_nodename, var243_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var240_filter_elements_nodename.Current));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq38_join(var241_first, var242_filter_elements_nodename, var246_filter_elements_nodename, var244_filter_elements_nodename, var245_filter_elements_nodename, var243_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var240_filter_elements_nodename.Current));
                                     ++pos;
                                     return true;
                                 }
@@ -845,7 +845,7 @@ namespace Mapping
                                     var253_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var250_first));
                                     var254_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var250_first));
                                     var255_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var250_first));
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq41_join(var250_first, var254_filter_elements_nodename, var251_filter_elements_nodename, var252_filter_elements_nodename, var255_filter_elements_nodename, var253_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var247_filter_elements_nodename.Current, var248_filter_elements_nodename, var249_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq41_join(var250_first, var254_filter_elements_nodename, var251_filter_elements_nodename, var252_filter_elements_nodename, var255_filter_elements_nodename, var253_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var247_filter_elements_nodename.Current, var248_filter_elements_nodename, var249_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -904,7 +904,7 @@ namespace Mapping
                                     // field caches, the loop node, then the sibling segment
                                     // caches. Adding a field means keeping this order in step with
                                     // the constructor.
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq55_join(var267_filter_elements_nodename, var272_filter_elements_nodename, var283_filter_elements_nodename, var274_filter_elements_nodename, var277_filter_elements_nodename, var289_filter_elements_nodename, var266_filter_elements_nodename, var273_filter_elements_nodename, var282_filter_elements_nodename, var288_filter_elements_nodename, var265_filter_elements_nodename, var271_filter_elements_nodename, var275_filter_elements_nodename, var287_filter_elements_nodename, var286_filter_elements_nodename, var270_filter_elements_nodename, var281_filter_elements_nodename, var285_filter_elements_nodename, var279_filter_elements_nodename, var268_filter_elements_nodename, var280_filter_elements_nodename, var284_filter_elements_nodename, var276_filter_elements_nodename, var269_filter_elements_nodename, var278_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var256_filter_elements_nodename.Current, var261_filter_elements_nodename, var262_filter_elements_nodename, var257_filter_elements_nodename, var263_filter_elements_nodename, var258_filter_elements_nodename, var259_filter_elements_nodename, var260_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq55_join(var267_filter_elements_nodename, var272_filter_elements_nodename, var283_filter_elements_nodename, var274_filter_elements_nodename, var277_filter_elements_nodename, var289_filter_elements_nodename, var266_filter_elements_nodename, var273_filter_elements_nodename, var282_filter_elements_nodename, var288_filter_elements_nodename, var265_filter_elements_nodename, var271_filter_elements_nodename, var275_filter_elements_nodename, var287_filter_elements_nodename, var286_filter_elements_nodename, var270_filter_elements_nodename, var281_filter_elements_nodename, var285_filter_elements_nodename, var279_filter_elements_nodename, var268_filter_elements_nodename, var280_filter_elements_nodename, var284_filter_elements_nodename, var276_filter_elements_nodename, var269_filter_elements_nodename, var278_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var256_filter_elements_nodename.Current, var261_filter_elements_nodename, var262_filter_elements_nodename, var257_filter_elements_nodename, var263_filter_elements_nodename, var258_filter_elements_nodename, var259_filter_elements_nodename, var260_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -917,7 +917,7 @@ namespace Mapping
                                 // CTT is emitted with no existence check, so it appears even when
                                 // there are no line items. Its inputs come from the closure and
                                 // not from this loop.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq134_join(closure.var290_first, closure.var291_filter_elements_nodename, closure.var292_filter_elements_nodename, closure.var293_filter_elements_nodename, closure.var294_filter_elements_nodename, closure.var295_filter_elements_nodename, closure.var296_filter_elements_nodename));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq134_join(closure.var290_first, closure.var291_filter_elements_nodename, closure.var292_filter_elements_nodename, closure.var293_filter_elements_nodename, closure.var294_filter_elements_nodename, closure.var295_filter_elements_nodename, closure.var296_filter_elements_nodename));
                                 ++pos;
                                 return true;
                             case 94:
@@ -933,7 +933,7 @@ namespace Mapping
                                 }
                                 else
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq135_seq_(closure.var297_filter_elements_nodename));
+                                    current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq135_seq_(closure.var297_filter_elements_nodename));
                                     ++pos;
                                     return true;
                                 }
@@ -944,7 +944,7 @@ namespace Mapping
                                 state = 0;
                                 // SE gets the same closure.var2_create_qname argument as ST, so
                                 // the trailer and the header are built from a shared input.
-                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo850.seq136_seq_(closure.var298_first, closure.var2_create_qname));
+                                current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo850.seq136_seq_(closure.var298_first, closure.var2_create_qname));
                                 ++pos;
                                 return true;
                         }

@@ -25,7 +25,7 @@ namespace Mapping
 								// resume from. Re-entering at a hasValue label continues the
 								// current child enumerator; re-entering at an end label disposes
 								// it and moves to the next segment kind.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq42_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -95,7 +95,7 @@ namespace Mapping
 							goto filter_elements_1_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new seq43_map(((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new seq43_map(((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 		filter_elements_1_end:
@@ -113,7 +113,7 @@ namespace Mapping
 							goto filter_elements_2_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new seq44_map(((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new seq44_map(((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 		filter_elements_2_end:
@@ -130,7 +130,7 @@ namespace Mapping
 							goto filter_elements_4_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new seq45_join(closure.var10_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new seq45_join(closure.var10_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_4_end:
@@ -143,7 +143,7 @@ namespace Mapping
 							goto filter_elements_6_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new seq46_seq_(((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current)));
+						current = Core.CreateElement(Core.CreateQName("NX2", "http://www.kofax.com/2014/edixml"), new seq46_seq_(((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current)));
 						pos++;
 						return true;
 		filter_elements_6_end:
@@ -166,7 +166,7 @@ namespace Mapping
 						// The constructor argument order is F127 before F352, which is the reverse
 						// of the order the variables are built in. The child join expects its
 						// parameters in this order, not in source field order.
-						current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq47_join(((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current), var14_filter_elements_nodename, var13_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq47_join(((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current), var14_filter_elements_nodename, var13_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_7_end:
@@ -189,7 +189,7 @@ namespace Mapping
 						// The F364 and F365 fields are passed as _1, _1, _2, _2, in the order
 						// var17, var18, var20, var19. The argument positions, not the variable
 						// numbering, decide which output field each value fills.
-						current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq48_join(((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current), var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq48_join(((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current), var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_8_end:
@@ -201,7 +201,7 @@ namespace Mapping
 							goto filter_elements_9_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq49_join(closure.var21_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var21_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_9_end:
@@ -225,7 +225,7 @@ namespace Mapping
 						// The eight TD1 fields are passed in the order the seq50_join constructor
 						// expects, which differs from the order they are read above. Swapping
 						// arguments silently moves values into the wrong output fields.
-						current = Core.CreateElement(Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq50_join(var23_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq50_join(var23_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var30_filter_elements_nodename, var26_filter_elements_nodename, var29_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_10_end:
@@ -254,7 +254,7 @@ namespace Mapping
 						var43_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F387", ((Dalnezo.Mapforce.IMFNode)var31_filter_elements_nodename.Current)));
 						// As with TD1, the twelve TD5 fields are handed over in constructor order.
 						// For example, F133 goes first although it is the seventh field read.
-						current = Core.CreateElement(Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq51_join(var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq51_join(var38_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var43_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var41_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_11_end:
@@ -279,7 +279,7 @@ namespace Mapping
 						var52_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F225", ((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current)));
 						// TD3 passes the segment node itself along with the cached fields, so the
 						// child join can reach data on it beyond the eight fields listed here.
-						current = Core.CreateElement(Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq52_join(((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current), var45_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq52_join(((Dalnezo.Mapforce.IMFNode)var44_filter_elements_nodename.Current), var45_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_12_end:
@@ -298,7 +298,7 @@ namespace Mapping
 						var55_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F208", ((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current)));
 						var56_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F209", ((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current)));
 						var57_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F152", ((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current)));
-						current = Core.CreateElement(Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq53_join(var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq53_join(var57_filter_elements_nodename, var55_filter_elements_nodename, var56_filter_elements_nodename, var54_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_13_end:
@@ -319,7 +319,7 @@ namespace Mapping
 						var62_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F754", ((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current)));
 						var63_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current)));
 						var64_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F400", ((Dalnezo.Mapforce.IMFNode)var58_filter_elements_nodename.Current)));
-						current = Core.CreateElement(Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq54_join(var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename));
+						current = Core.CreateElement(Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq54_join(var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var62_filter_elements_nodename, var63_filter_elements_nodename, var64_filter_elements_nodename));
 						pos++;
 						return true;
 		filter_elements_14_end:
@@ -423,7 +423,7 @@ namespace Mapping
 								// F98_1 is not guarded by Exists. Core.First is applied to
 								// whatever FilterElements returns on var1_first, even when
 								// var1_first holds no F98_1 child.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))))));
 								pos++;
 								return true;
 							case 2:
@@ -435,7 +435,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 5:
@@ -445,7 +445,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 8:
@@ -455,7 +455,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 11:
@@ -465,7 +465,7 @@ namespace Mapping
 									continue;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)))));
 								pos++;
 								return true;
 							case 14:
@@ -477,7 +477,7 @@ namespace Mapping
 									return false;
 								}
 								
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)))));
 								pos++;
 								return true;
 						}
@@ -554,7 +554,7 @@ namespace Mapping
 							goto filter_elements_1_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
+						current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 						pos++;
 						return true;
 		filter_elements_1_end:
@@ -634,7 +634,7 @@ namespace Mapping
 							goto filter_elements_1_end;
 						}
 						
-						current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
+						current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current))));
 						pos++;
 						return true;
 		filter_elements_1_end:

@@ -32,7 +32,7 @@ namespace Mapping {
 								state = 2;
 								// pos counts the elements handed out so far and goes up by one
 								// with every true return in this method.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq56_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));pos++;
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO1", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq56_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));pos++;
 								return true;
 							
 							// From here on, each repeating group uses three states. One state
@@ -84,7 +84,7 @@ namespace Mapping {
 									// must keep its order when fields are added or removed. The SI
 									// node itself is passed first so that seq57_join can read
 									// other parts of it.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq57_join((Dalnezo.Mapforce.IMFNode) var27_filter_elements_nodename.Current, var30_filter_elements_nodename, var35_filter_elements_nodename, var29_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq57_join((Dalnezo.Mapforce.IMFNode) var27_filter_elements_nodename.Current, var30_filter_elements_nodename, var35_filter_elements_nodename, var29_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var39_filter_elements_nodename, var44_filter_elements_nodename, var37_filter_elements_nodename, var33_filter_elements_nodename, var28_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename, var42_filter_elements_nodename, var36_filter_elements_nodename, var31_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -107,7 +107,7 @@ namespace Mapping {
 									// Only the cached closure sequence is passed on, so CUR holds
 									// whatever the closure selected, however many PO3 or other
 									// children follow.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq58_join(closure.var46_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq58_join(closure.var46_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -134,7 +134,7 @@ namespace Mapping {
 									// Passing the PO3 node itself lets seq59_join read parts of it
 									// that have no cache of their own. The arguments after it are
 									// in output order, not in the order their caches were created.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq59_join((Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current, var49_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq59_join((Dalnezo.Mapforce.IMFNode) var47_filter_elements_nodename.Current, var49_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var50_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -166,7 +166,7 @@ namespace Mapping {
 									// seq60_join. The output is built only from the nine cached
 									// fields, so a CTP child that has none of those fields still
 									// gives an empty CTP element.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq60_join(var58_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq60_join(var58_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var62_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var54_filter_elements_nodename, var60_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -200,7 +200,7 @@ namespace Mapping {
 									// MEA is also built only from its cached fields, with no
 									// reference to the MEA node itself. The argument order follows
 									// the output layout of the element.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq61_join(var70_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var66_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq61_join(var70_filter_elements_nodename, var69_filter_elements_nodename, var67_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var66_filter_elements_nodename, var71_filter_elements_nodename, var68_filter_elements_nodename, var65_filter_elements_nodename, var64_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -232,7 +232,7 @@ namespace Mapping {
 									var82_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", var75_first));
 									// The loop node is passed last so that seq63_join can reach
 									// the loop's other children as well as the PID header fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPID", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq63_join(var75_first, var78_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var77_filter_elements_nodename, var81_filter_elements_nodename, var76_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var74_filter_elements_nodename.Current));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPID", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq63_join(var75_first, var78_filter_elements_nodename, var79_filter_elements_nodename, var82_filter_elements_nodename, var77_filter_elements_nodename, var81_filter_elements_nodename, var76_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var74_filter_elements_nodename.Current));pos++;
 									return true;
 								}
 								break;
@@ -258,7 +258,7 @@ namespace Mapping {
 									// C002 is a composite that is cached as a whole and handed to
 									// seq67_join in last place.
 									var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C002", (Dalnezo.Mapforce.IMFNode) var83_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq67_join((Dalnezo.Mapforce.IMFNode) var83_filter_elements_nodename.Current, var84_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var85_filter_elements_nodename, var90_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq67_join((Dalnezo.Mapforce.IMFNode) var83_filter_elements_nodename.Current, var84_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var86_filter_elements_nodename, var85_filter_elements_nodename, var90_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -273,7 +273,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var91_filter_elements_nodename)) {
 									state = 26;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq69_join(closure.var91_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq69_join(closure.var91_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -293,7 +293,7 @@ namespace Mapping {
 									var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode) var92_filter_elements_nodename.Current));
 									// Only two REF fields are cached. Any other REF content has to
 									// come through the REF node, which is passed first.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq70_join((Dalnezo.Mapforce.IMFNode) var92_filter_elements_nodename.Current, var94_filter_elements_nodename, var93_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq70_join((Dalnezo.Mapforce.IMFNode) var92_filter_elements_nodename.Current, var94_filter_elements_nodename, var93_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -319,7 +319,7 @@ namespace Mapping {
 									// The PER caches are passed in the order F93, F365_1, F364_1,
 									// F365_2, F364_2, which is not the order in which they were
 									// created.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq71_join((Dalnezo.Mapforce.IMFNode) var95_filter_elements_nodename.Current, var96_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var99_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq71_join((Dalnezo.Mapforce.IMFNode) var95_filter_elements_nodename.Current, var96_filter_elements_nodename, var97_filter_elements_nodename, var98_filter_elements_nodename, var100_filter_elements_nodename, var99_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -351,7 +351,7 @@ namespace Mapping {
 									// seq72_join receives the SAC node and twelve caches. Swapping
 									// any two of these arguments would put their values into each
 									// other's output fields without causing an error.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq72_join((Dalnezo.Mapforce.IMFNode) var101_filter_elements_nodename.Current, var103_filter_elements_nodename, var107_filter_elements_nodename, var106_filter_elements_nodename, var112_filter_elements_nodename, var109_filter_elements_nodename, var105_filter_elements_nodename, var111_filter_elements_nodename, var104_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var102_filter_elements_nodename, var108_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq72_join((Dalnezo.Mapforce.IMFNode) var101_filter_elements_nodename.Current, var103_filter_elements_nodename, var107_filter_elements_nodename, var106_filter_elements_nodename, var112_filter_elements_nodename, var109_filter_elements_nodename, var105_filter_elements_nodename, var111_filter_elements_nodename, var104_filter_elements_nodename, var110_filter_elements_nodename, var113_filter_elements_nodename, var102_filter_elements_nodename, var108_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -365,7 +365,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var114_filter_elements_nodename)) {
 									state = 38;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT8", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq73_join(closure.var114_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT8", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq73_join(closure.var114_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -398,7 +398,7 @@ namespace Mapping {
 									var130_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F370", (Dalnezo.Mapforce.IMFNode) var115_filter_elements_nodename.Current));
 									// ITD builds its element only from its fifteen cached fields
 									// and does not pass the ITD node itself.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq74_join(var116_filter_elements_nodename, var123_filter_elements_nodename, var122_filter_elements_nodename, var130_filter_elements_nodename, var121_filter_elements_nodename, var129_filter_elements_nodename, var120_filter_elements_nodename, var128_filter_elements_nodename, var119_filter_elements_nodename, var127_filter_elements_nodename, var118_filter_elements_nodename, var126_filter_elements_nodename, var125_filter_elements_nodename, var117_filter_elements_nodename, var124_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq74_join(var116_filter_elements_nodename, var123_filter_elements_nodename, var122_filter_elements_nodename, var130_filter_elements_nodename, var121_filter_elements_nodename, var129_filter_elements_nodename, var120_filter_elements_nodename, var128_filter_elements_nodename, var119_filter_elements_nodename, var127_filter_elements_nodename, var118_filter_elements_nodename, var126_filter_elements_nodename, var125_filter_elements_nodename, var117_filter_elements_nodename, var124_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -417,7 +417,7 @@ namespace Mapping {
 									state = 43;
 								} else {
 									var132_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", (Dalnezo.Mapforce.IMFNode) var131_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq75_join((Dalnezo.Mapforce.IMFNode) var131_filter_elements_nodename.Current, var132_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq75_join((Dalnezo.Mapforce.IMFNode) var131_filter_elements_nodename.Current, var132_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -430,7 +430,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var133_filter_elements_nodename)) {
 									state = 47;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq76_join(closure.var133_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq76_join(closure.var133_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -464,7 +464,7 @@ namespace Mapping {
 									var146_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F310_2", (Dalnezo.Mapforce.IMFNode) var134_filter_elements_nodename.Current));
 									// TAX passes only its caches. The first argument is F325, not
 									// the TAX node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq77_join(var144_filter_elements_nodename, var137_filter_elements_nodename, var140_filter_elements_nodename, var143_filter_elements_nodename, var146_filter_elements_nodename, var136_filter_elements_nodename, var139_filter_elements_nodename, var142_filter_elements_nodename, var145_filter_elements_nodename, var135_filter_elements_nodename, var138_filter_elements_nodename, var141_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq77_join(var144_filter_elements_nodename, var137_filter_elements_nodename, var140_filter_elements_nodename, var143_filter_elements_nodename, var146_filter_elements_nodename, var136_filter_elements_nodename, var139_filter_elements_nodename, var142_filter_elements_nodename, var145_filter_elements_nodename, var135_filter_elements_nodename, var138_filter_elements_nodename, var141_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -478,7 +478,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var147_filter_elements_nodename)) {
 									state = 53;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq78_join(closure.var147_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq78_join(closure.var147_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -522,7 +522,7 @@ namespace Mapping {
 									// _10, followed by F310. Each F67 copy comes just before the
 									// F380 copy with the same number, and that pairing has to be
 									// kept.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq79_join((Dalnezo.Mapforce.IMFNode) var148_filter_elements_nodename.Current, var167_filter_elements_nodename, var168_filter_elements_nodename, var162_filter_elements_nodename, var152_filter_elements_nodename, var157_filter_elements_nodename, var166_filter_elements_nodename, var151_filter_elements_nodename, var161_filter_elements_nodename, var165_filter_elements_nodename, var156_filter_elements_nodename, var160_filter_elements_nodename, var150_filter_elements_nodename, var155_filter_elements_nodename, var164_filter_elements_nodename, var149_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var153_filter_elements_nodename, var158_filter_elements_nodename, var154_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq79_join((Dalnezo.Mapforce.IMFNode) var148_filter_elements_nodename.Current, var167_filter_elements_nodename, var168_filter_elements_nodename, var162_filter_elements_nodename, var152_filter_elements_nodename, var157_filter_elements_nodename, var166_filter_elements_nodename, var151_filter_elements_nodename, var161_filter_elements_nodename, var165_filter_elements_nodename, var156_filter_elements_nodename, var160_filter_elements_nodename, var150_filter_elements_nodename, var155_filter_elements_nodename, var164_filter_elements_nodename, var149_filter_elements_nodename, var159_filter_elements_nodename, var163_filter_elements_nodename, var153_filter_elements_nodename, var158_filter_elements_nodename, var154_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -545,7 +545,7 @@ namespace Mapping {
 									var172_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F371", (Dalnezo.Mapforce.IMFNode) var169_filter_elements_nodename.Current));
 									var173_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode) var169_filter_elements_nodename.Current));
 									var174_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F382", (Dalnezo.Mapforce.IMFNode) var169_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq80_join(var174_filter_elements_nodename, var173_filter_elements_nodename, var170_filter_elements_nodename, var171_filter_elements_nodename, var172_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT3", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq80_join(var174_filter_elements_nodename, var173_filter_elements_nodename, var170_filter_elements_nodename, var171_filter_elements_nodename, var172_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -569,7 +569,7 @@ namespace Mapping {
 									var180_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var175_filter_elements_nodename.Current));
 									var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode) var175_filter_elements_nodename.Current));
 									// The DTM node is passed along with its six cached fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq81_join((Dalnezo.Mapforce.IMFNode) var175_filter_elements_nodename.Current, var180_filter_elements_nodename, var179_filter_elements_nodename, var177_filter_elements_nodename, var178_filter_elements_nodename, var181_filter_elements_nodename, var176_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq81_join((Dalnezo.Mapforce.IMFNode) var175_filter_elements_nodename.Current, var180_filter_elements_nodename, var179_filter_elements_nodename, var177_filter_elements_nodename, var178_filter_elements_nodename, var181_filter_elements_nodename, var176_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -587,7 +587,7 @@ namespace Mapping {
 									state = 64;
 								} else {
 									var183_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) var182_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq82_join((Dalnezo.Mapforce.IMFNode) var182_filter_elements_nodename.Current, var183_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq82_join((Dalnezo.Mapforce.IMFNode) var182_filter_elements_nodename.Current, var183_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -614,7 +614,7 @@ namespace Mapping {
 									var190_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F350", (Dalnezo.Mapforce.IMFNode) var184_filter_elements_nodename.Current));
 									var191_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_2", (Dalnezo.Mapforce.IMFNode) var184_filter_elements_nodename.Current));
 									var192_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_1", (Dalnezo.Mapforce.IMFNode) var184_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq83_join((Dalnezo.Mapforce.IMFNode) var184_filter_elements_nodename.Current, var187_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename, var188_filter_elements_nodename, var186_filter_elements_nodename, var191_filter_elements_nodename, var185_filter_elements_nodename, var190_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq83_join((Dalnezo.Mapforce.IMFNode) var184_filter_elements_nodename.Current, var187_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename, var188_filter_elements_nodename, var186_filter_elements_nodename, var191_filter_elements_nodename, var185_filter_elements_nodename, var190_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -632,7 +632,7 @@ namespace Mapping {
 								if (!var193_filter_elements_nodename.MoveNext()) {
 									state = 70;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TC2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq84_seq_((Dalnezo.Mapforce.IMFNode) var193_filter_elements_nodename.Current));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TC2", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq84_seq_((Dalnezo.Mapforce.IMFNode) var193_filter_elements_nodename.Current));pos++;
 									return true;
 								}
 								break;
@@ -645,7 +645,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var194_filter_elements_nodename)) {
 									state = 74;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq85_join(closure.var194_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq85_join(closure.var194_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -674,7 +674,7 @@ namespace Mapping {
 									var205_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F284", (Dalnezo.Mapforce.IMFNode) var195_filter_elements_nodename.Current));
 									var206_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", (Dalnezo.Mapforce.IMFNode) var195_filter_elements_nodename.Current));
 									var207_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode) var195_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq86_join(var202_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var204_filter_elements_nodename, var207_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var203_filter_elements_nodename, var206_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var205_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq86_join(var202_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var204_filter_elements_nodename, var207_filter_elements_nodename, var200_filter_elements_nodename, var197_filter_elements_nodename, var203_filter_elements_nodename, var206_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var205_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -699,7 +699,7 @@ namespace Mapping {
 									var214_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F102", (Dalnezo.Mapforce.IMFNode) var208_filter_elements_nodename.Current));
 									var215_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode) var208_filter_elements_nodename.Current));
 									var216_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", (Dalnezo.Mapforce.IMFNode) var208_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq87_join((Dalnezo.Mapforce.IMFNode) var208_filter_elements_nodename.Current, var209_filter_elements_nodename, var210_filter_elements_nodename, var215_filter_elements_nodename, var213_filter_elements_nodename, var211_filter_elements_nodename, var214_filter_elements_nodename, var212_filter_elements_nodename, var216_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq87_join((Dalnezo.Mapforce.IMFNode) var208_filter_elements_nodename.Current, var209_filter_elements_nodename, var210_filter_elements_nodename, var215_filter_elements_nodename, var213_filter_elements_nodename, var211_filter_elements_nodename, var214_filter_elements_nodename, var212_filter_elements_nodename, var216_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -721,7 +721,7 @@ namespace Mapping {
 									var219_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode) var217_filter_elements_nodename.Current));
 									var220_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F209", (Dalnezo.Mapforce.IMFNode) var217_filter_elements_nodename.Current));
 									var221_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode) var217_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq88_join(var221_filter_elements_nodename, var219_filter_elements_nodename, var220_filter_elements_nodename, var218_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq88_join(var221_filter_elements_nodename, var219_filter_elements_nodename, var220_filter_elements_nodename, var218_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -740,7 +740,7 @@ namespace Mapping {
 									state = 85;
 								} else {
 									var223_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode) var222_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq89_join((Dalnezo.Mapforce.IMFNode) var222_filter_elements_nodename.Current, var223_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq89_join((Dalnezo.Mapforce.IMFNode) var222_filter_elements_nodename.Current, var223_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -753,7 +753,7 @@ namespace Mapping {
 								if (!Dalnezo.Functions.Core.Exists(closure.var224_filter_elements_nodename)) {
 									state = 89;
 								} else {
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq90_seq_(closure.var224_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq90_seq_(closure.var224_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -777,7 +777,7 @@ namespace Mapping {
 									var231_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F325", (Dalnezo.Mapforce.IMFNode) var225_filter_elements_nodename.Current));
 									var232_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F441", (Dalnezo.Mapforce.IMFNode) var225_filter_elements_nodename.Current));
 									var233_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F828", (Dalnezo.Mapforce.IMFNode) var225_filter_elements_nodename.Current));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq91_join((Dalnezo.Mapforce.IMFNode) var225_filter_elements_nodename.Current, var229_filter_elements_nodename, var228_filter_elements_nodename, var226_filter_elements_nodename, var227_filter_elements_nodename, var232_filter_elements_nodename, var230_filter_elements_nodename, var233_filter_elements_nodename, var231_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq91_join((Dalnezo.Mapforce.IMFNode) var225_filter_elements_nodename.Current, var229_filter_elements_nodename, var228_filter_elements_nodename, var226_filter_elements_nodename, var227_filter_elements_nodename, var232_filter_elements_nodename, var230_filter_elements_nodename, var233_filter_elements_nodename, var231_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -804,7 +804,7 @@ namespace Mapping {
 									var239_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", var235_first));
 									var240_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F754", var235_first));
 									var241_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F559", var235_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPKG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq92_join(var237_filter_elements_nodename, var239_filter_elements_nodename, var241_filter_elements_nodename, var240_filter_elements_nodename, var236_filter_elements_nodename, var238_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var234_filter_elements_nodename.Current));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPKG", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq92_join(var237_filter_elements_nodename, var239_filter_elements_nodename, var241_filter_elements_nodename, var240_filter_elements_nodename, var236_filter_elements_nodename, var238_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var234_filter_elements_nodename.Current));pos++;
 									return true;
 								}
 								break;
@@ -830,7 +830,7 @@ namespace Mapping {
 									var246_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", var243_first));
 									var247_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", var243_first));
 									var248_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F369", var243_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq96_join(var243_first, var246_filter_elements_nodename, var248_filter_elements_nodename, var245_filter_elements_nodename, var247_filter_elements_nodename, var244_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var242_filter_elements_nodename.Current));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq96_join(var243_first, var246_filter_elements_nodename, var248_filter_elements_nodename, var245_filter_elements_nodename, var247_filter_elements_nodename, var244_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var242_filter_elements_nodename.Current));pos++;
 									return true;
 								}
 								break;
@@ -859,7 +859,7 @@ namespace Mapping {
 									var255_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var252_first));
 									var256_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var252_first));
 									var257_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var252_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq101_join(var252_first, var256_filter_elements_nodename, var253_filter_elements_nodename, var254_filter_elements_nodename, var257_filter_elements_nodename, var255_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var249_filter_elements_nodename.Current, var250_filter_elements_nodename, var251_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq101_join(var252_first, var256_filter_elements_nodename, var253_filter_elements_nodename, var254_filter_elements_nodename, var257_filter_elements_nodename, var255_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var249_filter_elements_nodename.Current, var250_filter_elements_nodename, var251_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;
@@ -880,8 +880,8 @@ namespace Mapping {
 									// The two qualified names F355 and F380 are built again for
 									// every LoopSLN child. They are passed in as element names,
 									// not as field values.
-									var259_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
-									var260_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
+									var259_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+									var260_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
 									// All PO4 children of the loop are cached. This is separate
 									// from the single PO4 taken from the closure in case 22.
 									var261_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PO4", (Dalnezo.Mapforce.IMFNode) var258_filter_elements_nodename.Current));
@@ -916,7 +916,7 @@ namespace Mapping {
 									// The F234 and F235 copies are passed in pairs with the same
 									// suffix, in the order _01 to _10, and those positions have to
 									// stay aligned.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new MappingMapTo850.seq116_join(var262_first, var263_filter_elements_nodename, var260_create_qname, var259_create_qname, var277_filter_elements_nodename, var266_filter_elements_nodename, var280_filter_elements_nodename, var275_filter_elements_nodename, var270_filter_elements_nodename, var265_filter_elements_nodename, var279_filter_elements_nodename, var274_filter_elements_nodename, var269_filter_elements_nodename, var264_filter_elements_nodename, var278_filter_elements_nodename, var273_filter_elements_nodename, var271_filter_elements_nodename, var267_filter_elements_nodename, var281_filter_elements_nodename, var282_filter_elements_nodename, var283_filter_elements_nodename, var284_filter_elements_nodename, var285_filter_elements_nodename, var276_filter_elements_nodename, var272_filter_elements_nodename, var268_filter_elements_nodename, var286_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var258_filter_elements_nodename.Current, var261_filter_elements_nodename));pos++;
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.kofax.com/2014/edixml"), new MappingMapTo850.seq116_join(var262_first, var263_filter_elements_nodename, var260_create_qname, var259_create_qname, var277_filter_elements_nodename, var266_filter_elements_nodename, var280_filter_elements_nodename, var275_filter_elements_nodename, var270_filter_elements_nodename, var265_filter_elements_nodename, var279_filter_elements_nodename, var274_filter_elements_nodename, var269_filter_elements_nodename, var264_filter_elements_nodename, var278_filter_elements_nodename, var273_filter_elements_nodename, var271_filter_elements_nodename, var267_filter_elements_nodename, var281_filter_elements_nodename, var282_filter_elements_nodename, var283_filter_elements_nodename, var284_filter_elements_nodename, var285_filter_elements_nodename, var276_filter_elements_nodename, var272_filter_elements_nodename, var268_filter_elements_nodename, var286_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var258_filter_elements_nodename.Current, var261_filter_elements_nodename));pos++;
 									return true;
 								}
 								break;

@@ -10,16 +10,9 @@ namespace Mapping
 	using System.Collections.Generic;
 
 	using Dalnezo.Types;
-	using DateTime = Dalnezo.Types.DateTime;
 	using QName = Dalnezo.Types.QName;
 
-	using filter = Dalnezo.Functions.Filters;
 	using Core = Dalnezo.Functions.Core;
-	using altovaext = Dalnezo.Functions.DalnezoExt;
-	using stringutil = Dalnezo.Functions.StringUtilities;
-	using duration = Dalnezo.Functions.Duration;
-	using xs = Dalnezo.Functions.XMLSchema;
-	using Qname = Dalnezo.Functions.Qname;
 
 
 	public partial class MappingMapTo850 : Dalnezo.TraceProvider
