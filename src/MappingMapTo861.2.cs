@@ -5,19 +5,10 @@ using System.Linq;
 
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Core;
-using Dalnezo.Core.C;
-using Dalnezo.Core.Dt;
-using Dalnezo.Core.Util;
 using Dalnezo.Types;
-using Dalnezo.XPath;
 
 using Mapforce = Dalnezo.Mapforce;
-using Conversion = Dalnezo.Mapforce.Conversion;
 using Core = Dalnezo.Functions.Core;
-using DateTime = Dalnezo.Functions.DateTime;
-using Stringf = Dalnezo.Functions.Stringf;
-using Numericf = Dalnezo.Functions.Numericf;
 
 namespace Mapping
 {
@@ -27,7 +18,7 @@ namespace Mapping
 		{
 			private partial class Enumerator : Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable
 			{
-				private const string EdiNamespace = "http://www.kofax.com/2014/edixml";
+				private const string EdiNamespace = "http://www.galtarix.com/2014/edixml";
 
 				/// <summary>
 				/// Reads the text of the first child element called name under the first node of

@@ -2,10 +2,8 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Xml;
-using Dalnezo.StructInfo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Exceptions;
 
 namespace Mapping
 {

@@ -3,9 +3,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using MyXPath = Dalnezo.Mapforce.MyXPath;
-using FlexText = Dalnezo.Exchange.FlexText;
-using EDI = Dalnezo.Exchange.EDI;
 
 namespace Mapping
 {

@@ -38,7 +38,7 @@ namespace Mapping
                 // F96 is parsed as a decimal and written back as text, so its value is normalised.
                 // Text that does not parse as a decimal fails here rather than being copied
                 // through.
-                current = Core.CreateElement(Core.CreateQName("F96", "http://www.kofax.com/2014/edixml"), 
+                current = Core.CreateElement(Core.CreateQName("F96", "http://www.galtarix.com/2014/edixml"), 
                   Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F96", closure.var1_first))))))
                 );
                 pos++;
@@ -132,7 +132,7 @@ namespace Mapping
                 state = 2;
                 // The same decimal parse and reformat as for F96. Both values go through it, so
                 // both must be numeric.
-                current = Core.CreateElement(Core.CreateQName("F97", "http://www.kofax.com/2014/edixml"), 
+                current = Core.CreateElement(Core.CreateQName("F97", "http://www.galtarix.com/2014/edixml"), 
                   Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F97", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
                 );
                 pos++;
@@ -140,7 +140,7 @@ namespace Mapping
 
               case 2:
                 state = 0;
-                current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), 
+                current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), 
                   Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
                 );
                 pos++;
@@ -223,7 +223,7 @@ namespace Mapping
                 state = 2;
                 // FI16 and FI12 are both normalised through a decimal round trip. A non-numeric
                 // value stops the enumeration at this element.
-                current = Core.CreateElement(Core.CreateQName("FI16", "http://www.kofax.com/2014/edixml"), 
+                current = Core.CreateElement(Core.CreateQName("FI16", "http://www.galtarix.com/2014/edixml"), 
                   Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI16", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
                 );
                 pos++;
@@ -231,7 +231,7 @@ namespace Mapping
 
               case 2:
                 state = 0;
-                current = Core.CreateElement(Core.CreateQName("FI12", "http://www.kofax.com/2014/edixml"), 
+                current = Core.CreateElement(Core.CreateQName("FI12", "http://www.galtarix.com/2014/edixml"), 
                   Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("FI12", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))
                 );
                 pos++;
