@@ -6,11 +6,7 @@ namespace Mapping
 	using global::Dalnezo.Types;
 	using global::Dalnezo.Xml;
 	using global::Dalnezo;
-	using global::Dalnezo.Xml.Xsl;
-	using global::Dalnezo.XPath;
 	using global::Dalnezo.TextParser;
-	using global::Dalnezo.Xml.XSLT;
-	using global::Dalnezo.Xml.Linq;
 	using global::Dalnezo.Mapforce;
 
 	public partial class MappingMapTo840 : TraceProvider

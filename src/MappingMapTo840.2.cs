@@ -30,7 +30,7 @@ namespace Mapping {
 						// node whose name matches the target field, and copies its text unchanged
 						// into a new element of the same name in the edixml namespace. If a field
 						// is repeated in the source, only its first occurrence is used.
-						current = Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						// pos counts the elements produced so far and is exposed through Position.
 						// After step n it equals n, so after the whole sequence it is 8. Reset
 						// sets it back to 0.
@@ -38,12 +38,12 @@ namespace Mapping {
 						return true;
 					case 2:
 						state = 3;
-						current = Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 3:
 						state = 4;
-						current = Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 4:
@@ -51,14 +51,14 @@ namespace Mapping {
 						// Unlike the plain text fields, this value is parsed as a date and written
 						// back in canonical form. Source text that ParseDate cannot read therefore
 						// affects this step, whereas a plain copy would pass any text through.
-						current = Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 5:
 						state = 6;
 						// The value is parsed as a time and reformatted, so the output always has
 						// the library's canonical time form rather than the source spelling.
-						current = Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 6:
@@ -67,12 +67,12 @@ namespace Mapping {
 						// written differently in the source produce the same output text. For
 						// example, a source value of "12.50" goes through ParseDecimal and comes
 						// out in the library's canonical decimal text.
-						current = Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
+						current = Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))))));
 						pos++;
 						return true;
 					case 7:
 						state = 8;
-						current = Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					case 8:
@@ -80,7 +80,7 @@ namespace Mapping {
 						// case would need this to point to it, and that case would have to set 0
 						// itself.
 						state = 0;
-						current = Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+						current = Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 						pos++;
 						return true;
 					}

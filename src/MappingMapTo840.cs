@@ -5,13 +5,9 @@ using System.IO;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.TextParser;
-using Dalnezo.Xml.Linq;
 using Dalnezo;
 using Dalnezo.IO;
-using Dalnezo.Xml.Xsl;
-using Dalnezo.XPath;
 using X12_Envelope;
-using Dalnezo.Xml.XSLT;
 using Dalnezo.Mapforce;
 
 namespace Mapping
