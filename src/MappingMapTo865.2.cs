@@ -37,7 +37,7 @@ namespace Mapping
 							// closure's first ST value and a shared qualified name.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								// pos counts the elements yielded so far and goes up once for each
 								// element returned.
 								pos++;
@@ -47,7 +47,7 @@ namespace Mapping
 							// on the closure and not per call.
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -79,7 +79,7 @@ namespace Mapping
 								// The join receives the current segment's cached fields by
 								// reference. Each segment therefore needs fresh locals, made
 								// before the element is created.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq9_join(var16_filter_elements_nodename, nteSegment));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq9_join(var16_filter_elements_nodename, nteSegment));
 								pos++;
 								return true;
 
@@ -95,7 +95,7 @@ namespace Mapping
 								// the same call and nothing is yielded.
 								if (!Dalnezo.Functions.Core.Exists(closure.var17_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq10_join(closure.var17_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq10_join(closure.var17_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -119,7 +119,7 @@ namespace Mapping
 								// The arguments are given in the order the seq11_join constructor
 								// expects, not in the order the fields were filtered here.
 								// Reordering them would put values into the wrong child elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq11_join(refSegment, var20_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq11_join(refSegment, var20_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -148,7 +148,7 @@ namespace Mapping
 								// The arguments follow seq12_join's parameter order. Here the
 								// F365_2 cache comes before F364_2, which is the reverse of the
 								// order in which they were built.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq12_join(perSegment, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq12_join(perSegment, var22_filter_elements_nodename, var23_filter_elements_nodename, var24_filter_elements_nodename, var26_filter_elements_nodename, var25_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -181,7 +181,7 @@ namespace Mapping
 								// The twelve TAX field caches are passed in the constructor's own
 								// parameter order, which differs from the order of the filter
 								// calls above. The two lists must be kept in line by position.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq13_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var39_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var37_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq13_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var39_filter_elements_nodename, var29_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var38_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var30_filter_elements_nodename, var37_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -209,7 +209,7 @@ namespace Mapping
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F335", fobSegment));
 								// The FOB segment node is passed as well as its field caches, so
 								// the join can reach the segment itself as well as these fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq14_join(fobSegment, var45_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq14_join(fobSegment, var45_filter_elements_nodename, var42_filter_elements_nodename, var44_filter_elements_nodename, var48_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -239,7 +239,7 @@ namespace Mapping
 								// The CTP field caches are passed positionally to seq15_join, and
 								// that order does not follow the order in which they were
 								// filtered.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq15_join(var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename, var58_filter_elements_nodename, var56_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq15_join(var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var57_filter_elements_nodename, var52_filter_elements_nodename, var58_filter_elements_nodename, var56_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -251,7 +251,7 @@ namespace Mapping
 								// the code goes on to the SAC loop without yielding.
 								if (!Dalnezo.Functions.Core.Exists(closure.var59_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq16_join(closure.var59_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq16_join(closure.var59_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -281,7 +281,7 @@ namespace Mapping
 								var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1300", sacSegment));
 								// Twelve SAC field caches plus the segment node go to seq17_join
 								// by position. The order must match that constructor exactly.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq17_join(sacSegment, var72_filter_elements_nodename, var64_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, var63_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var71_filter_elements_nodename, var61_filter_elements_nodename, var70_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq17_join(sacSegment, var72_filter_elements_nodename, var64_filter_elements_nodename, var68_filter_elements_nodename, var69_filter_elements_nodename, var63_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var71_filter_elements_nodename, var61_filter_elements_nodename, var70_filter_elements_nodename, var65_filter_elements_nodename, var66_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -316,7 +316,7 @@ namespace Mapping
 								var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", itdSegment));
 								// The fifteen ITD field caches are passed in seq18_join's order,
 								// which is not the order of the filter calls above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq18_join(var74_filter_elements_nodename, var81_filter_elements_nodename, var80_filter_elements_nodename, var87_filter_elements_nodename, var79_filter_elements_nodename, var86_filter_elements_nodename, var78_filter_elements_nodename, var85_filter_elements_nodename, var77_filter_elements_nodename, var84_filter_elements_nodename, var76_filter_elements_nodename, var83_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename, var88_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq18_join(var74_filter_elements_nodename, var81_filter_elements_nodename, var80_filter_elements_nodename, var87_filter_elements_nodename, var79_filter_elements_nodename, var86_filter_elements_nodename, var78_filter_elements_nodename, var85_filter_elements_nodename, var77_filter_elements_nodename, var84_filter_elements_nodename, var76_filter_elements_nodename, var83_filter_elements_nodename, var82_filter_elements_nodename, var75_filter_elements_nodename, var88_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -335,7 +335,7 @@ namespace Mapping
 								}
 								Dalnezo.Mapforce.IMFNode disSegment = (Dalnezo.Mapforce.IMFNode)var89_filter_elements_nodename.Current;
 								var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", disSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq19_join(disSegment, var90_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq19_join(disSegment, var90_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -347,7 +347,7 @@ namespace Mapping
 								// directly to the DTM loop.
 								if (!Dalnezo.Functions.Core.Exists(closure.var91_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq20_join(closure.var91_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq20_join(closure.var91_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -371,7 +371,7 @@ namespace Mapping
 								var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", dtmSegment));
 								var97_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", dtmSegment));
 								var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", dtmSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq21_join(dtmSegment, var96_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var95_filter_elements_nodename, var98_filter_elements_nodename, var93_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq21_join(dtmSegment, var96_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var95_filter_elements_nodename, var98_filter_elements_nodename, var93_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -390,7 +390,7 @@ namespace Mapping
 								}
 								Dalnezo.Mapforce.IMFNode ldtSegment = (Dalnezo.Mapforce.IMFNode)var99_filter_elements_nodename.Current;
 								var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", ldtSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq22_join(ldtSegment, var100_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq22_join(ldtSegment, var100_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -444,7 +444,7 @@ namespace Mapping
 								// and value pair, plus F350 and the segment. They are passed in
 								// seq23_join's order, which groups them by pair number rather than
 								// in the order they were created.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq23_join(var109_filter_elements_nodename, linSegment, var129_filter_elements_nodename, var122_filter_elements_nodename, var108_filter_elements_nodename, var125_filter_elements_nodename, var114_filter_elements_nodename, var120_filter_elements_nodename, var103_filter_elements_nodename, var128_filter_elements_nodename, var113_filter_elements_nodename, var117_filter_elements_nodename, var107_filter_elements_nodename, var127_filter_elements_nodename, var110_filter_elements_nodename, var119_filter_elements_nodename, var106_filter_elements_nodename, var123_filter_elements_nodename, var112_filter_elements_nodename, var118_filter_elements_nodename, var104_filter_elements_nodename, var124_filter_elements_nodename, var111_filter_elements_nodename, var116_filter_elements_nodename, var102_filter_elements_nodename, var126_filter_elements_nodename, var115_filter_elements_nodename, var121_filter_elements_nodename, var105_filter_elements_nodename, var130_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq23_join(var109_filter_elements_nodename, linSegment, var129_filter_elements_nodename, var122_filter_elements_nodename, var108_filter_elements_nodename, var125_filter_elements_nodename, var114_filter_elements_nodename, var120_filter_elements_nodename, var103_filter_elements_nodename, var128_filter_elements_nodename, var113_filter_elements_nodename, var117_filter_elements_nodename, var107_filter_elements_nodename, var127_filter_elements_nodename, var110_filter_elements_nodename, var119_filter_elements_nodename, var106_filter_elements_nodename, var123_filter_elements_nodename, var112_filter_elements_nodename, var118_filter_elements_nodename, var104_filter_elements_nodename, var124_filter_elements_nodename, var111_filter_elements_nodename, var116_filter_elements_nodename, var102_filter_elements_nodename, var126_filter_elements_nodename, var115_filter_elements_nodename, var121_filter_elements_nodename, var105_filter_elements_nodename, var130_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -482,7 +482,7 @@ namespace Mapping
 								var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1000_06", siSegment));
 								// The SI field caches are passed in seq24_join's parameter order,
 								// interleaving the F1000 and F234 values.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq24_join(siSegment, var134_filter_elements_nodename, var139_filter_elements_nodename, var133_filter_elements_nodename, var147_filter_elements_nodename, var141_filter_elements_nodename, var138_filter_elements_nodename, var143_filter_elements_nodename, var146_filter_elements_nodename, var149_filter_elements_nodename, var137_filter_elements_nodename, var132_filter_elements_nodename, var145_filter_elements_nodename, var140_filter_elements_nodename, var136_filter_elements_nodename, var142_filter_elements_nodename, var144_filter_elements_nodename, var148_filter_elements_nodename, var135_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq24_join(siSegment, var134_filter_elements_nodename, var139_filter_elements_nodename, var133_filter_elements_nodename, var147_filter_elements_nodename, var141_filter_elements_nodename, var138_filter_elements_nodename, var143_filter_elements_nodename, var146_filter_elements_nodename, var149_filter_elements_nodename, var137_filter_elements_nodename, var132_filter_elements_nodename, var145_filter_elements_nodename, var140_filter_elements_nodename, var136_filter_elements_nodename, var142_filter_elements_nodename, var144_filter_elements_nodename, var148_filter_elements_nodename, var135_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -507,7 +507,7 @@ namespace Mapping
 								var155_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F752", pidSegment));
 								var156_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", pidSegment));
 								var157_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", pidSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq25_join(pidSegment, var152_filter_elements_nodename, var154_filter_elements_nodename, var156_filter_elements_nodename, var151_filter_elements_nodename, var155_filter_elements_nodename, var157_filter_elements_nodename, var153_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq25_join(pidSegment, var152_filter_elements_nodename, var154_filter_elements_nodename, var156_filter_elements_nodename, var151_filter_elements_nodename, var155_filter_elements_nodename, var157_filter_elements_nodename, var153_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -538,7 +538,7 @@ namespace Mapping
 								// MEA is the only segment here that passes the composite C001 as a
 								// whole, not split into fields. The order again follows
 								// seq26_join.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq26_join(var164_filter_elements_nodename, var160_filter_elements_nodename, var163_filter_elements_nodename, var167_filter_elements_nodename, var166_filter_elements_nodename, var162_filter_elements_nodename, var165_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var168_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq26_join(var164_filter_elements_nodename, var160_filter_elements_nodename, var163_filter_elements_nodename, var167_filter_elements_nodename, var166_filter_elements_nodename, var162_filter_elements_nodename, var165_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var168_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -565,7 +565,7 @@ namespace Mapping
 								var176_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", pwkSegment));
 								// The PWK caches, including the composite C002, are passed in
 								// seq28_join's order. No seq27 step appears in this sequence.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq28_join(pwkSegment, var170_filter_elements_nodename, var172_filter_elements_nodename, var174_filter_elements_nodename, var176_filter_elements_nodename, var171_filter_elements_nodename, var175_filter_elements_nodename, var173_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq28_join(pwkSegment, var170_filter_elements_nodename, var172_filter_elements_nodename, var174_filter_elements_nodename, var176_filter_elements_nodename, var171_filter_elements_nodename, var175_filter_elements_nodename, var173_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -589,7 +589,7 @@ namespace Mapping
 								var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", pkgSegment));
 								var182_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", pkgSegment));
 								var183_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", pkgSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq30_join(var179_filter_elements_nodename, var181_filter_elements_nodename, var180_filter_elements_nodename, var178_filter_elements_nodename, var183_filter_elements_nodename, var182_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq30_join(var179_filter_elements_nodename, var181_filter_elements_nodename, var180_filter_elements_nodename, var178_filter_elements_nodename, var183_filter_elements_nodename, var182_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -615,7 +615,7 @@ namespace Mapping
 								var190_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", td1Segment));
 								var191_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", td1Segment));
 								var192_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", td1Segment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq31_join(var189_filter_elements_nodename, var188_filter_elements_nodename, var186_filter_elements_nodename, var192_filter_elements_nodename, var187_filter_elements_nodename, var190_filter_elements_nodename, var185_filter_elements_nodename, var191_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq31_join(var189_filter_elements_nodename, var188_filter_elements_nodename, var186_filter_elements_nodename, var192_filter_elements_nodename, var187_filter_elements_nodename, var190_filter_elements_nodename, var185_filter_elements_nodename, var191_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -645,7 +645,7 @@ namespace Mapping
 								var203_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F284", td5Segment));
 								var204_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", td5Segment));
 								var205_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", td5Segment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq32_join(var200_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var202_filter_elements_nodename, var205_filter_elements_nodename, var198_filter_elements_nodename, var195_filter_elements_nodename, var201_filter_elements_nodename, var204_filter_elements_nodename, var197_filter_elements_nodename, var194_filter_elements_nodename, var203_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq32_join(var200_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var202_filter_elements_nodename, var205_filter_elements_nodename, var198_filter_elements_nodename, var195_filter_elements_nodename, var201_filter_elements_nodename, var204_filter_elements_nodename, var197_filter_elements_nodename, var194_filter_elements_nodename, var203_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -671,7 +671,7 @@ namespace Mapping
 								var212_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", td3Segment));
 								var213_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F407", td3Segment));
 								var214_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F81", td3Segment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq33_join(td3Segment, var207_filter_elements_nodename, var208_filter_elements_nodename, var212_filter_elements_nodename, var214_filter_elements_nodename, var210_filter_elements_nodename, var211_filter_elements_nodename, var213_filter_elements_nodename, var209_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq33_join(td3Segment, var207_filter_elements_nodename, var208_filter_elements_nodename, var212_filter_elements_nodename, var214_filter_elements_nodename, var210_filter_elements_nodename, var211_filter_elements_nodename, var213_filter_elements_nodename, var209_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -693,7 +693,7 @@ namespace Mapping
 								var217_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", td4Segment));
 								var218_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", td4Segment));
 								var219_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", td4Segment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq34_join(var218_filter_elements_nodename, var217_filter_elements_nodename, var216_filter_elements_nodename, var219_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq34_join(var218_filter_elements_nodename, var217_filter_elements_nodename, var216_filter_elements_nodename, var219_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -712,7 +712,7 @@ namespace Mapping
 								}
 								Dalnezo.Mapforce.IMFNode manSegment = (Dalnezo.Mapforce.IMFNode)var220_filter_elements_nodename.Current;
 								var221_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", manSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq35_join(manSegment, var221_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq35_join(manSegment, var221_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -738,7 +738,7 @@ namespace Mapping
 								var228_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F828", txiSegment));
 								var229_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F662", txiSegment));
 								var230_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", txiSegment));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq36_join(txiSegment, var225_filter_elements_nodename, var230_filter_elements_nodename, var223_filter_elements_nodename, var224_filter_elements_nodename, var227_filter_elements_nodename, var229_filter_elements_nodename, var228_filter_elements_nodename, var226_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq36_join(txiSegment, var225_filter_elements_nodename, var230_filter_elements_nodename, var223_filter_elements_nodename, var224_filter_elements_nodename, var227_filter_elements_nodename, var229_filter_elements_nodename, var228_filter_elements_nodename, var226_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -769,7 +769,7 @@ namespace Mapping
 								var235_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", var232_first));
 								var236_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", var232_first));
 								var237_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", var232_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq37_join(var232_first, var233_filter_elements_nodename, var234_filter_elements_nodename, var237_filter_elements_nodename, var235_filter_elements_nodename, var236_filter_elements_nodename, n9Loop));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq37_join(var232_first, var233_filter_elements_nodename, var234_filter_elements_nodename, var237_filter_elements_nodename, var235_filter_elements_nodename, var236_filter_elements_nodename, n9Loop));
 								pos++;
 								return true;
 
@@ -799,7 +799,7 @@ namespace Mapping
 								var244_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var241_first));
 								var245_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var241_first));
 								var246_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var241_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq40_join(var241_first, var245_filter_elements_nodename, var244_filter_elements_nodename, var242_filter_elements_nodename, var243_filter_elements_nodename, var246_filter_elements_nodename, n1Loop, var239_filter_elements_nodename, var240_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq40_join(var241_first, var245_filter_elements_nodename, var244_filter_elements_nodename, var242_filter_elements_nodename, var243_filter_elements_nodename, var246_filter_elements_nodename, n1Loop, var239_filter_elements_nodename, var240_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -858,7 +858,7 @@ namespace Mapping
 								// order. This covers the POC fields, the first POC node, the loop
 								// node and the cached child segments, and any change must be made
 								// on both sides together.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPOC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq54_join(var280_filter_elements_nodename, var255_first, var268_filter_elements_nodename, var260_filter_elements_nodename, var262_filter_elements_nodename, var271_filter_elements_nodename, var278_filter_elements_nodename, var267_filter_elements_nodename, var276_filter_elements_nodename, var261_filter_elements_nodename, var277_filter_elements_nodename, var266_filter_elements_nodename, var275_filter_elements_nodename, var259_filter_elements_nodename, var270_filter_elements_nodename, var281_filter_elements_nodename, var274_filter_elements_nodename, var258_filter_elements_nodename, var269_filter_elements_nodename, var264_filter_elements_nodename, var273_filter_elements_nodename, var257_filter_elements_nodename, var265_filter_elements_nodename, var263_filter_elements_nodename, var272_filter_elements_nodename, var256_filter_elements_nodename, var279_filter_elements_nodename, pocLoop, var253_filter_elements_nodename, var252_filter_elements_nodename, var249_filter_elements_nodename, var254_filter_elements_nodename, var248_filter_elements_nodename, var251_filter_elements_nodename, var250_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPOC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq54_join(var280_filter_elements_nodename, var255_first, var268_filter_elements_nodename, var260_filter_elements_nodename, var262_filter_elements_nodename, var271_filter_elements_nodename, var278_filter_elements_nodename, var267_filter_elements_nodename, var276_filter_elements_nodename, var261_filter_elements_nodename, var277_filter_elements_nodename, var266_filter_elements_nodename, var275_filter_elements_nodename, var259_filter_elements_nodename, var270_filter_elements_nodename, var281_filter_elements_nodename, var274_filter_elements_nodename, var258_filter_elements_nodename, var269_filter_elements_nodename, var264_filter_elements_nodename, var273_filter_elements_nodename, var257_filter_elements_nodename, var265_filter_elements_nodename, var263_filter_elements_nodename, var272_filter_elements_nodename, var256_filter_elements_nodename, var279_filter_elements_nodename, pocLoop, var253_filter_elements_nodename, var252_filter_elements_nodename, var249_filter_elements_nodename, var254_filter_elements_nodename, var248_filter_elements_nodename, var251_filter_elements_nodename, var250_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -869,7 +869,7 @@ namespace Mapping
 								state = 91;
 								Dalnezo.Mapforce.MFEnumerator.Dispose(var247_filter_elements_nodename);
 								var247_filter_elements_nodename = null;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq129_join(closure.var282_first, closure.var283_filter_elements_nodename, closure.var284_filter_elements_nodename, closure.var285_filter_elements_nodename, closure.var286_filter_elements_nodename, closure.var287_filter_elements_nodename, closure.var288_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq129_join(closure.var282_first, closure.var283_filter_elements_nodename, closure.var284_filter_elements_nodename, closure.var285_filter_elements_nodename, closure.var286_filter_elements_nodename, closure.var287_filter_elements_nodename, closure.var288_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -879,7 +879,7 @@ namespace Mapping
 								state = 94;
 								if (!Dalnezo.Functions.Core.Exists(closure.var289_filter_elements_nodename))
 									continue;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq130_seq_(closure.var289_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq130_seq_(closure.var289_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -887,7 +887,7 @@ namespace Mapping
 							// qualified-name value that was given to ST.
 							case 94:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo865.seq131_seq_(closure.var290_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo865.seq131_seq_(closure.var290_first, closure.var2_create_qname));
 								pos++;
 								return true;
 

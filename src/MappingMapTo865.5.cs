@@ -42,7 +42,7 @@ namespace Mapping
                             // The POC content is built only from values held by the closure, so
                             // its fields do not depend on which segment any loop below has
                             // reached.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("POC", "http://www.kofax.com/2014/edixml"), new seq55_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("POC", "http://www.galtarix.com/2014/edixml"), new seq55_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename));
                             ++pos;
                             return true;
                         // Each repeating step follows one pattern. The open case picks the next
@@ -90,7 +90,7 @@ namespace Mapping
                             // parameter order decides which field lands where, so swapping two
                             // arguments compiles cleanly but misplaces data. The raw SI node is
                             // passed first as well.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.kofax.com/2014/edixml"), new seq56_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var33_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SI", "http://www.galtarix.com/2014/edixml"), new seq56_join((Dalnezo.Mapforce.IMFNode)var29_filter_elements_nodename.Current, var32_filter_elements_nodename, var37_filter_elements_nodename, var31_filter_elements_nodename, var45_filter_elements_nodename, var39_filter_elements_nodename, var36_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename, var35_filter_elements_nodename, var30_filter_elements_nodename, var43_filter_elements_nodename, var38_filter_elements_nodename, var34_filter_elements_nodename, var40_filter_elements_nodename, var42_filter_elements_nodename, var46_filter_elements_nodename, var33_filter_elements_nodename));
                             ++pos;
                             return true;
                         // Optional single segments use a different pattern. `state` is set to the
@@ -110,7 +110,7 @@ namespace Mapping
                             // goes to the join.
                             if (!Dalnezo.Functions.Core.Exists(closure.var48_filter_elements_nodename))
                                 goto case 8;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq57_join(closure.var48_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq57_join(closure.var48_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 8:
@@ -132,7 +132,7 @@ namespace Mapping
                             // Argument order matters here as in every join below: the raw segment
                             // node first, then the field caches in constructor order, not in the
                             // order they were filtered.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.kofax.com/2014/edixml"), new seq58_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var52_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO3", "http://www.galtarix.com/2014/edixml"), new seq58_join((Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current, var52_filter_elements_nodename, var51_filter_elements_nodename, var50_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 10:
@@ -158,7 +158,7 @@ namespace Mapping
                             var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648", (Dalnezo.Mapforce.IMFNode)var55_filter_elements_nodename.Current));
                             // CTP is the only repeating segment in this stretch whose join gets no
                             // raw segment node, only its nine field caches.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq59_join(var56_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var58_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new seq59_join(var56_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var58_filter_elements_nodename, var64_filter_elements_nodename, var62_filter_elements_nodename, var57_filter_elements_nodename, var61_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 13:
@@ -183,7 +183,7 @@ namespace Mapping
                             var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1373", (Dalnezo.Mapforce.IMFNode)var65_filter_elements_nodename.Current));
                             // C001 is a composite element, but it is cached and passed the same
                             // way as the simple fields.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq60_join(var71_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var69_filter_elements_nodename, var72_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename, var75_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq60_join(var71_filter_elements_nodename, var67_filter_elements_nodename, var70_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var69_filter_elements_nodename, var72_filter_elements_nodename, var66_filter_elements_nodename, var68_filter_elements_nodename, var75_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 16:
@@ -209,7 +209,7 @@ namespace Mapping
                             var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F750", var77_first));
                             // The loop node itself is passed last, so the join can reach children
                             // of the loop other than the first PID.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPID", "http://www.kofax.com/2014/edixml"), new seq62_join(var77_first, var84_filter_elements_nodename, var79_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPID", "http://www.galtarix.com/2014/edixml"), new seq62_join(var77_first, var84_filter_elements_nodename, var79_filter_elements_nodename, var81_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename, var78_filter_elements_nodename, var80_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var76_filter_elements_nodename.Current));
                             ++pos;
                             return true;
                         case 19:
@@ -231,7 +231,7 @@ namespace Mapping
                             var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current));
                             // The raw PWK node goes first and the C002 composite last, matching
                             // the constructor's order rather than the filtering order.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq66_join((Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename, var88_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq66_join((Dalnezo.Mapforce.IMFNode)var85_filter_elements_nodename.Current, var86_filter_elements_nodename, var88_filter_elements_nodename, var90_filter_elements_nodename, var92_filter_elements_nodename, var87_filter_elements_nodename, var91_filter_elements_nodename, var89_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 22:
@@ -252,7 +252,7 @@ namespace Mapping
                             var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var93_filter_elements_nodename.Current));
                             // PKG has no raw node argument, so everything it emits comes from
                             // these six caches.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq68_join(var95_filter_elements_nodename, var97_filter_elements_nodename, var96_filter_elements_nodename, var94_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq68_join(var95_filter_elements_nodename, var97_filter_elements_nodename, var96_filter_elements_nodename, var94_filter_elements_nodename, var99_filter_elements_nodename, var98_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 25:
@@ -266,7 +266,7 @@ namespace Mapping
                                 goto case 29;
                             // PO4 gets the whole closure sequence, so if the sequence holds
                             // several nodes they all go to one PO4 element.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var100_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var100_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 29:
@@ -280,7 +280,7 @@ namespace Mapping
                             var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current));
                             var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current));
                             // The F127 cache is passed before the F352 cache.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq70_join((Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current, var103_filter_elements_nodename, var102_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq70_join((Dalnezo.Mapforce.IMFNode)var101_filter_elements_nodename.Current, var103_filter_elements_nodename, var102_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 31:
@@ -301,7 +301,7 @@ namespace Mapping
                             // The PER numbered fields are passed as F365_1, F364_1, F365_2,
                             // F364_2, pairing each 365 field with its 364 field. This is not the
                             // order they were filtered in.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current, var105_filter_elements_nodename, var106_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var108_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var104_filter_elements_nodename.Current, var105_filter_elements_nodename, var106_filter_elements_nodename, var107_filter_elements_nodename, var109_filter_elements_nodename, var108_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 34:
@@ -328,7 +328,7 @@ namespace Mapping
                             var122_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1300", (Dalnezo.Mapforce.IMFNode)var110_filter_elements_nodename.Current));
                             // Thirteen arguments: the raw SAC node, then twelve caches in
                             // constructor order.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new seq72_join((Dalnezo.Mapforce.IMFNode)var110_filter_elements_nodename.Current, var122_filter_elements_nodename, var114_filter_elements_nodename, var118_filter_elements_nodename, var119_filter_elements_nodename, var113_filter_elements_nodename, var117_filter_elements_nodename, var112_filter_elements_nodename, var121_filter_elements_nodename, var111_filter_elements_nodename, var120_filter_elements_nodename, var115_filter_elements_nodename, var116_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new seq72_join((Dalnezo.Mapforce.IMFNode)var110_filter_elements_nodename.Current, var122_filter_elements_nodename, var114_filter_elements_nodename, var118_filter_elements_nodename, var119_filter_elements_nodename, var113_filter_elements_nodename, var117_filter_elements_nodename, var112_filter_elements_nodename, var121_filter_elements_nodename, var111_filter_elements_nodename, var120_filter_elements_nodename, var115_filter_elements_nodename, var116_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 37:
@@ -338,7 +338,7 @@ namespace Mapping
                             // IT8 follows the same optional single-segment pattern as CUR and PO4.
                             if (!Dalnezo.Functions.Core.Exists(closure.var123_filter_elements_nodename))
                                 goto case 41;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT8", "http://www.kofax.com/2014/edixml"), new seq73_join(closure.var123_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("IT8", "http://www.galtarix.com/2014/edixml"), new seq73_join(closure.var123_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 41:
@@ -366,7 +366,7 @@ namespace Mapping
                             var139_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)var124_filter_elements_nodename.Current));
                             // ITD passes fifteen caches and no raw node. The cache order is the
                             // only thing that ties each field to its output position.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq74_join(var125_filter_elements_nodename, var132_filter_elements_nodename, var131_filter_elements_nodename, var138_filter_elements_nodename, var130_filter_elements_nodename, var137_filter_elements_nodename, var129_filter_elements_nodename, var136_filter_elements_nodename, var128_filter_elements_nodename, var135_filter_elements_nodename, var127_filter_elements_nodename, var134_filter_elements_nodename, var133_filter_elements_nodename, var126_filter_elements_nodename, var139_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq74_join(var125_filter_elements_nodename, var132_filter_elements_nodename, var131_filter_elements_nodename, var138_filter_elements_nodename, var130_filter_elements_nodename, var137_filter_elements_nodename, var129_filter_elements_nodename, var136_filter_elements_nodename, var128_filter_elements_nodename, var135_filter_elements_nodename, var127_filter_elements_nodename, var134_filter_elements_nodename, var133_filter_elements_nodename, var126_filter_elements_nodename, var139_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 43:
@@ -382,7 +382,7 @@ namespace Mapping
                             var141_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", (Dalnezo.Mapforce.IMFNode)var140_filter_elements_nodename.Current));
                             // DIS passes the raw node plus only F658, so any other DIS content has
                             // to come from that node.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var140_filter_elements_nodename.Current, var141_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new seq75_join((Dalnezo.Mapforce.IMFNode)var140_filter_elements_nodename.Current, var141_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 46:
@@ -393,7 +393,7 @@ namespace Mapping
                             // sequence is not empty.
                             if (!Dalnezo.Functions.Core.Exists(closure.var142_filter_elements_nodename))
                                 goto case 50;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.kofax.com/2014/edixml"), new seq76_join(closure.var142_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("INC", "http://www.galtarix.com/2014/edixml"), new seq76_join(closure.var142_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 50:
@@ -419,7 +419,7 @@ namespace Mapping
                             // The TAX paired fields are passed by pair number: F309_1 and F310_1
                             // first, up to F309_5 and F310_5. F441 comes last and F325 comes
                             // first.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new seq77_join(var152_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var155_filter_elements_nodename, var145_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var154_filter_elements_nodename, var144_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var153_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new seq77_join(var152_filter_elements_nodename, var151_filter_elements_nodename, var148_filter_elements_nodename, var155_filter_elements_nodename, var145_filter_elements_nodename, var150_filter_elements_nodename, var147_filter_elements_nodename, var154_filter_elements_nodename, var144_filter_elements_nodename, var149_filter_elements_nodename, var146_filter_elements_nodename, var153_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 52:
@@ -430,7 +430,7 @@ namespace Mapping
                             // is read from each N1 loop instance instead.
                             if (!Dalnezo.Functions.Core.Exists(closure.var156_filter_elements_nodename))
                                 goto case 56;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq78_join(closure.var156_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq78_join(closure.var156_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 56:
@@ -464,7 +464,7 @@ namespace Mapping
                             // SDQ passes F66 first, then F67_02 to F67_10, each paired with the
                             // F380 of the same number, and finally F310. The raw SDQ node comes
                             // before all of them.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.kofax.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var157_filter_elements_nodename.Current, var171_filter_elements_nodename, var177_filter_elements_nodename, var158_filter_elements_nodename, var167_filter_elements_nodename, var172_filter_elements_nodename, var166_filter_elements_nodename, var170_filter_elements_nodename, var161_filter_elements_nodename, var164_filter_elements_nodename, var176_filter_elements_nodename, var174_filter_elements_nodename, var165_filter_elements_nodename, var169_filter_elements_nodename, var160_filter_elements_nodename, var162_filter_elements_nodename, var175_filter_elements_nodename, var159_filter_elements_nodename, var168_filter_elements_nodename, var173_filter_elements_nodename, var163_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.galtarix.com/2014/edixml"), new seq79_join((Dalnezo.Mapforce.IMFNode)var157_filter_elements_nodename.Current, var171_filter_elements_nodename, var177_filter_elements_nodename, var158_filter_elements_nodename, var167_filter_elements_nodename, var172_filter_elements_nodename, var166_filter_elements_nodename, var170_filter_elements_nodename, var161_filter_elements_nodename, var164_filter_elements_nodename, var176_filter_elements_nodename, var174_filter_elements_nodename, var165_filter_elements_nodename, var169_filter_elements_nodename, var160_filter_elements_nodename, var162_filter_elements_nodename, var175_filter_elements_nodename, var159_filter_elements_nodename, var168_filter_elements_nodename, var173_filter_elements_nodename, var163_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 58:
@@ -485,7 +485,7 @@ namespace Mapping
                             var184_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", (Dalnezo.Mapforce.IMFNode)var178_filter_elements_nodename.Current));
                             // The DTM join takes F373, F337, F623, F624, F1250 and F1251 in that
                             // order, after the raw node.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq80_join((Dalnezo.Mapforce.IMFNode)var178_filter_elements_nodename.Current, var182_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, var181_filter_elements_nodename, var184_filter_elements_nodename, var179_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq80_join((Dalnezo.Mapforce.IMFNode)var178_filter_elements_nodename.Current, var182_filter_elements_nodename, var183_filter_elements_nodename, var180_filter_elements_nodename, var181_filter_elements_nodename, var184_filter_elements_nodename, var179_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 61:
@@ -500,7 +500,7 @@ namespace Mapping
                                 goto case 64;
                             var186_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var185_filter_elements_nodename.Current));
                             // LDT passes the raw node and F373 only.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new seq81_join((Dalnezo.Mapforce.IMFNode)var185_filter_elements_nodename.Current, var186_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new seq81_join((Dalnezo.Mapforce.IMFNode)var185_filter_elements_nodename.Current, var186_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 64:
@@ -523,7 +523,7 @@ namespace Mapping
                             var195_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current));
                             // SCH passes the raw node, then F98, F93, F337_1, F374_2, F373_2,
                             // F337_2, F326 and F350.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), new seq82_join((Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current, var195_filter_elements_nodename, var189_filter_elements_nodename, var194_filter_elements_nodename, var188_filter_elements_nodename, var191_filter_elements_nodename, var192_filter_elements_nodename, var190_filter_elements_nodename, var193_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.galtarix.com/2014/edixml"), new seq82_join((Dalnezo.Mapforce.IMFNode)var187_filter_elements_nodename.Current, var195_filter_elements_nodename, var189_filter_elements_nodename, var194_filter_elements_nodename, var188_filter_elements_nodename, var191_filter_elements_nodename, var192_filter_elements_nodename, var190_filter_elements_nodename, var193_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 67:
@@ -534,7 +534,7 @@ namespace Mapping
                             // sequence is not empty.
                             if (!Dalnezo.Functions.Core.Exists(closure.var196_filter_elements_nodename))
                                 goto case 71;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq83_join(closure.var196_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq83_join(closure.var196_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 71:
@@ -558,7 +558,7 @@ namespace Mapping
                             var208_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", (Dalnezo.Mapforce.IMFNode)var197_filter_elements_nodename.Current));
                             var209_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode)var197_filter_elements_nodename.Current));
                             // TD5 passes twelve caches and no raw node.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq84_join(var204_filter_elements_nodename, var203_filter_elements_nodename, var200_filter_elements_nodename, var206_filter_elements_nodename, var209_filter_elements_nodename, var202_filter_elements_nodename, var199_filter_elements_nodename, var205_filter_elements_nodename, var208_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var207_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq84_join(var204_filter_elements_nodename, var203_filter_elements_nodename, var200_filter_elements_nodename, var206_filter_elements_nodename, var209_filter_elements_nodename, var202_filter_elements_nodename, var199_filter_elements_nodename, var205_filter_elements_nodename, var208_filter_elements_nodename, var201_filter_elements_nodename, var198_filter_elements_nodename, var207_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 73:
@@ -581,7 +581,7 @@ namespace Mapping
                             var218_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)var210_filter_elements_nodename.Current));
                             // TD3 passes the raw node and eight caches. F225 comes last even
                             // though it was filtered third.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var210_filter_elements_nodename.Current, var211_filter_elements_nodename, var212_filter_elements_nodename, var216_filter_elements_nodename, var218_filter_elements_nodename, var214_filter_elements_nodename, var215_filter_elements_nodename, var217_filter_elements_nodename, var213_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq85_join((Dalnezo.Mapforce.IMFNode)var210_filter_elements_nodename.Current, var211_filter_elements_nodename, var212_filter_elements_nodename, var216_filter_elements_nodename, var218_filter_elements_nodename, var214_filter_elements_nodename, var215_filter_elements_nodename, var217_filter_elements_nodename, var213_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 76:
@@ -600,7 +600,7 @@ namespace Mapping
                             var223_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var219_filter_elements_nodename.Current));
                             // TD4 has no raw node. Its four caches are passed as F152, F208, F209
                             // and F352.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq86_join(var222_filter_elements_nodename, var221_filter_elements_nodename, var220_filter_elements_nodename, var223_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq86_join(var222_filter_elements_nodename, var221_filter_elements_nodename, var220_filter_elements_nodename, var223_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 79:
@@ -623,7 +623,7 @@ namespace Mapping
                             var232_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", (Dalnezo.Mapforce.IMFNode)var224_filter_elements_nodename.Current));
                             // TXI passes the raw node, then F782, F954, F955, F956, F441, F662,
                             // F828 and F325.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new seq87_join((Dalnezo.Mapforce.IMFNode)var224_filter_elements_nodename.Current, var227_filter_elements_nodename, var232_filter_elements_nodename, var225_filter_elements_nodename, var226_filter_elements_nodename, var229_filter_elements_nodename, var231_filter_elements_nodename, var230_filter_elements_nodename, var228_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new seq87_join((Dalnezo.Mapforce.IMFNode)var224_filter_elements_nodename.Current, var227_filter_elements_nodename, var232_filter_elements_nodename, var225_filter_elements_nodename, var226_filter_elements_nodename, var229_filter_elements_nodename, var231_filter_elements_nodename, var230_filter_elements_nodename, var228_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 82:
@@ -674,7 +674,7 @@ namespace Mapping
                             // LoopACK takes the first ACK, 28 field caches, and the loop's DTM
                             // cache last. The F234 and F235 fields are interleaved by number (01,
                             // 02 and so on, each 235 before its 234) in constructor order.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopACK", "http://www.kofax.com/2014/edixml"), new seq88_join(var235_first, var261_filter_elements_nodename, var255_filter_elements_nodename, var241_filter_elements_nodename, var247_filter_elements_nodename, var260_filter_elements_nodename, var246_filter_elements_nodename, var252_filter_elements_nodename, var240_filter_elements_nodename, var259_filter_elements_nodename, var245_filter_elements_nodename, var251_filter_elements_nodename, var239_filter_elements_nodename, var258_filter_elements_nodename, var244_filter_elements_nodename, var250_filter_elements_nodename, var238_filter_elements_nodename, var257_filter_elements_nodename, var243_filter_elements_nodename, var249_filter_elements_nodename, var237_filter_elements_nodename, var256_filter_elements_nodename, var242_filter_elements_nodename, var248_filter_elements_nodename, var236_filter_elements_nodename, var254_filter_elements_nodename, var262_filter_elements_nodename, var253_filter_elements_nodename, var263_filter_elements_nodename, var234_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopACK", "http://www.galtarix.com/2014/edixml"), new seq88_join(var235_first, var261_filter_elements_nodename, var255_filter_elements_nodename, var241_filter_elements_nodename, var247_filter_elements_nodename, var260_filter_elements_nodename, var246_filter_elements_nodename, var252_filter_elements_nodename, var240_filter_elements_nodename, var259_filter_elements_nodename, var245_filter_elements_nodename, var251_filter_elements_nodename, var239_filter_elements_nodename, var258_filter_elements_nodename, var244_filter_elements_nodename, var250_filter_elements_nodename, var238_filter_elements_nodename, var257_filter_elements_nodename, var243_filter_elements_nodename, var249_filter_elements_nodename, var237_filter_elements_nodename, var256_filter_elements_nodename, var242_filter_elements_nodename, var248_filter_elements_nodename, var236_filter_elements_nodename, var254_filter_elements_nodename, var262_filter_elements_nodename, var253_filter_elements_nodename, var263_filter_elements_nodename, var234_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 85:
@@ -689,7 +689,7 @@ namespace Mapping
                                 goto case 88;
                             var265_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (Dalnezo.Mapforce.IMFNode)var264_filter_elements_nodename.Current));
                             // MAN passes the raw node and F88_2 only.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq91_join((Dalnezo.Mapforce.IMFNode)var264_filter_elements_nodename.Current, var265_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq91_join((Dalnezo.Mapforce.IMFNode)var264_filter_elements_nodename.Current, var265_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 88:
@@ -700,7 +700,7 @@ namespace Mapping
                             // content comes from `seq92_seq_`, not from a join class.
                             if (!Dalnezo.Functions.Core.Exists(closure.var266_filter_elements_nodename))
                                 goto case 92;
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq92_seq_(closure.var266_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq92_seq_(closure.var266_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 92:
@@ -720,7 +720,7 @@ namespace Mapping
                             var271_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", var268_first));
                             var272_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", var268_first));
                             var273_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", var268_first));
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new seq93_join(var268_first, var269_filter_elements_nodename, var270_filter_elements_nodename, var273_filter_elements_nodename, var271_filter_elements_nodename, var272_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var267_filter_elements_nodename.Current));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new seq93_join(var268_first, var269_filter_elements_nodename, var270_filter_elements_nodename, var273_filter_elements_nodename, var271_filter_elements_nodename, var272_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var267_filter_elements_nodename.Current));
                             ++pos;
                             return true;
                         case 94:
@@ -746,7 +746,7 @@ namespace Mapping
                             var282_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var277_first));
                             // The loop node and its N4 and FOB caches come after the N1 field
                             // caches in the argument list.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq96_join(var277_first, var281_filter_elements_nodename, var280_filter_elements_nodename, var278_filter_elements_nodename, var279_filter_elements_nodename, var282_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var274_filter_elements_nodename.Current, var275_filter_elements_nodename, var276_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq96_join(var277_first, var281_filter_elements_nodename, var280_filter_elements_nodename, var278_filter_elements_nodename, var279_filter_elements_nodename, var282_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var274_filter_elements_nodename.Current, var275_filter_elements_nodename, var276_filter_elements_nodename));
                             ++pos;
                             return true;
                         case 97:
@@ -762,12 +762,12 @@ namespace Mapping
                             // These qualified names are created again on every LoopSLN iteration
                             // and passed to the join alongside the data caches. F380 is passed
                             // before F355 even though F355 is created first.
-                            var284_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.kofax.com/2014/edixml");
+                            var284_create_qname = Dalnezo.Functions.Core.CreateQName("F355", "http://www.galtarix.com/2014/edixml");
                             // PO4 here is filtered from the LoopSLN instance, so it is the
                             // line-level PO4 and is independent of the header PO4 emitted in case
                             // 25.
                             var285_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("PO4", (Dalnezo.Mapforce.IMFNode)var283_filter_elements_nodename.Current));
-                            var286_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.kofax.com/2014/edixml");
+                            var286_create_qname = Dalnezo.Functions.Core.CreateQName("F380", "http://www.galtarix.com/2014/edixml");
                             // Only the first SLN of each LoopSLN instance supplies the field
                             // caches.
                             var287_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("SLN", (Dalnezo.Mapforce.IMFNode)var283_filter_elements_nodename.Current));
@@ -799,7 +799,7 @@ namespace Mapping
                             // F639 and F662, then the F235 and F234 pairs from 01 to 10 (each 235
                             // before its 234), and finally the loop node and the PO4 cache. A
                             // misordered argument still compiles.
-                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.kofax.com/2014/edixml"), new seq111_join(var287_first, var294_filter_elements_nodename, var286_create_qname, var284_create_qname, var288_filter_elements_nodename, var291_filter_elements_nodename, var301_filter_elements_nodename, var297_filter_elements_nodename, var305_filter_elements_nodename, var292_filter_elements_nodename, var300_filter_elements_nodename, var296_filter_elements_nodename, var304_filter_elements_nodename, var290_filter_elements_nodename, var299_filter_elements_nodename, var295_filter_elements_nodename, var306_filter_elements_nodename, var289_filter_elements_nodename, var310_filter_elements_nodename, var298_filter_elements_nodename, var303_filter_elements_nodename, var311_filter_elements_nodename, var302_filter_elements_nodename, var308_filter_elements_nodename, var307_filter_elements_nodename, var293_filter_elements_nodename, var309_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var283_filter_elements_nodename.Current, var285_filter_elements_nodename));
+                            current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopSLN", "http://www.galtarix.com/2014/edixml"), new seq111_join(var287_first, var294_filter_elements_nodename, var286_create_qname, var284_create_qname, var288_filter_elements_nodename, var291_filter_elements_nodename, var301_filter_elements_nodename, var297_filter_elements_nodename, var305_filter_elements_nodename, var292_filter_elements_nodename, var300_filter_elements_nodename, var296_filter_elements_nodename, var304_filter_elements_nodename, var290_filter_elements_nodename, var299_filter_elements_nodename, var295_filter_elements_nodename, var306_filter_elements_nodename, var289_filter_elements_nodename, var310_filter_elements_nodename, var298_filter_elements_nodename, var303_filter_elements_nodename, var311_filter_elements_nodename, var302_filter_elements_nodename, var308_filter_elements_nodename, var307_filter_elements_nodename, var293_filter_elements_nodename, var309_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var283_filter_elements_nodename.Current, var285_filter_elements_nodename));
                             ++pos;
                             return true;
                         // This is the last step. State 0 is set before disposing, so every later

@@ -33,7 +33,7 @@ namespace Mapping
                                     // N1 is always emitted first, even when the optional name
                                     // fields are empty. seq97_join decides which of its child
                                     // fields actually appear.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq97_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq97_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
                                     // pos counts the elements emitted so far and is reported
                                     // through Position. For example, after N1 and two N2 elements
                                     // it is 3.
@@ -63,7 +63,7 @@ namespace Mapping
                                     // Each source N2 element yields one output N2 element. Its
                                     // children are built lazily by seq98_map from that single
                                     // node.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq98_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq98_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -86,7 +86,7 @@ namespace Mapping
                                         state = 7;
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq99_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq99_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -105,7 +105,7 @@ namespace Mapping
                                     }
                                     // The whole N4 sequence is passed on, not a single node.
                                     // seq100_join works from that sequence.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq100_join(closure.var10_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq100_join(closure.var10_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -123,7 +123,7 @@ namespace Mapping
                                         state = 13;
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NX2", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq101_seq_((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NX2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq101_seq_((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -152,7 +152,7 @@ namespace Mapping
                                     // differs from the order the caches were created. Reordering
                                     // them would put fields under the wrong output names in
                                     // seq102_join.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq102_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq102_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var14_filter_elements_nodename, var13_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -183,7 +183,7 @@ namespace Mapping
                                     // The cache for F365_2 is passed before the cache for F364_2.
                                     // The constructor parameter order must be kept exactly as
                                     // written.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq103_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq103_join((Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var20_filter_elements_nodename, var19_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -199,7 +199,7 @@ namespace Mapping
                                     {
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq104_join(closure.var21_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq104_join(closure.var21_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -231,7 +231,7 @@ namespace Mapping
                                     // seq105_join can read further children directly. The order of
                                     // the caches follows the constructor, not the order in which
                                     // they were created.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq105_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var30_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq105_join((Dalnezo.Mapforce.IMFNode)var22_filter_elements_nodename.Current, var30_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var26_filter_elements_nodename, var27_filter_elements_nodename, var25_filter_elements_nodename, var28_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -264,7 +264,7 @@ namespace Mapping
                                     // Unlike REF, PER and SCH, only the cached fields are passed
                                     // here, not the TD1 node. The child builder therefore sees
                                     // nothing beyond these eight fields.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq106_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq106_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var37_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -301,7 +301,7 @@ namespace Mapping
                                     // The argument order must match the seq107_join constructor. A
                                     // swapped pair would silently map one field's value under
                                     // another field's name.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq107_join(var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var50_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq107_join(var47_filter_elements_nodename, var46_filter_elements_nodename, var43_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var50_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -331,7 +331,7 @@ namespace Mapping
                                     var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
                                     var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F407", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
                                     var61_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F81", (Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current));
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq108_join((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq108_join((Dalnezo.Mapforce.IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename, var60_filter_elements_nodename, var56_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -356,7 +356,7 @@ namespace Mapping
                                     var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
                                     var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
                                     var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var62_filter_elements_nodename.Current));
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq109_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq109_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var66_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -386,7 +386,7 @@ namespace Mapping
                                     var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", (Dalnezo.Mapforce.IMFNode)var67_filter_elements_nodename.Current));
                                     var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", (Dalnezo.Mapforce.IMFNode)var67_filter_elements_nodename.Current));
                                     var73_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var67_filter_elements_nodename.Current));
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.edixml.example/2014/edixml"), new MappingMapTo865.seq110_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename, var68_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new MappingMapTo865.seq110_join(var69_filter_elements_nodename, var71_filter_elements_nodename, var70_filter_elements_nodename, var68_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -533,7 +533,7 @@ namespace Mapping
                                     // F98_1 is taken from the first F98_1 child of var1_first
                                     // without an existence check, so this element is emitted on
                                     // every enumeration.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", this.closure.var1_first)))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", this.closure.var1_first)))));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -552,7 +552,7 @@ namespace Mapping
                                     // The node's text is converted to a string and boxed as the
                                     // element content. Any attributes or child structure of the
                                     // source node are not copied.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var2_filter_elements_nodename))));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -565,7 +565,7 @@ namespace Mapping
                                         state = 8;
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var3_filter_elements_nodename))));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -578,7 +578,7 @@ namespace Mapping
                                         state = 11;
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var4_filter_elements_nodename))));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -591,7 +591,7 @@ namespace Mapping
                                         state = 14;
                                         continue;
                                     }
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var5_filter_elements_nodename))));
                                     this.pos = this.pos + 1;
 
                                     return true;
@@ -608,7 +608,7 @@ namespace Mapping
                                     }
                                     // State 0 is already set, so the call after this one returns
                                     // false.
-                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.edixml.example/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
+                                    this.current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(this.closure.var6_filter_elements_nodename))));
                                     this.pos = this.pos + 1;
 
                                     return true;
