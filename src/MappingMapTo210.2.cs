@@ -39,7 +39,7 @@ namespace Mapping
 									// Every field of the GS header is taken from the first node of
 									// the GS source sequence only; any further nodes in that
 									// sequence are ignored.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.kofax.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GS", "http://www.galtarix.com/2014/edixml"), new seq5_seq_(closure.var1_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -63,13 +63,13 @@ namespace Mapping
 									// All of the following lookups are recomputed for each
 									// message, so no value from one invoice carries over into the
 									// next.
-									var4_create_qname = Dalnezo.Functions.Core.CreateQName("F140", "http://www.kofax.com/2014/edixml");
+									var4_create_qname = Dalnezo.Functions.Core.CreateQName("F140", "http://www.galtarix.com/2014/edixml");
 									// Wrapping in SequenceCache lets the sequence be enumerated
 									// more than once by the nested generators without filtering
 									// the message again each time.
 									var5_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C2", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
-									var6_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.kofax.com/2014/edixml");
-									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F76", "http://www.kofax.com/2014/edixml");
+									var6_create_qname = Dalnezo.Functions.Core.CreateQName("F329", "http://www.galtarix.com/2014/edixml");
+									var7_create_qname = Dalnezo.Functions.Core.CreateQName("F76", "http://www.galtarix.com/2014/edixml");
 									var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C3", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 									var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("ITD", (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current));
 									// B3, SE, L3 and ST are each reduced to their first occurrence
@@ -111,7 +111,7 @@ namespace Mapping
 									// does not follow that order, so a swap between two sequences
 									// of the same type would still compile and silently cross
 									// fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_210", "http://www.kofax.com/2014/edixml"), new seq6_join(var13_first, var6_create_qname, var22_filter_elements_nodename, var7_create_qname, var10_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var4_create_qname, var33_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var5_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var24_filter_elements_nodename, var17_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var18_filter_elements_nodename, var35_filter_elements_nodename, var20_filter_elements_nodename, var37_filter_elements_nodename, var14_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var19_filter_elements_nodename, var11_first));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("Message_210", "http://www.galtarix.com/2014/edixml"), new seq6_join(var13_first, var6_create_qname, var22_filter_elements_nodename, var7_create_qname, var10_first, var28_filter_elements_nodename, var27_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var16_filter_elements_nodename, var4_create_qname, var33_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var5_filter_elements_nodename, var8_filter_elements_nodename, var9_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var3_filter_elements_nodename.Current, var24_filter_elements_nodename, var17_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var18_filter_elements_nodename, var35_filter_elements_nodename, var20_filter_elements_nodename, var37_filter_elements_nodename, var14_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var21_filter_elements_nodename, var34_filter_elements_nodename, var36_filter_elements_nodename, var19_filter_elements_nodename, var11_first));
 									pos++;
 									return true;
 								}
@@ -132,7 +132,7 @@ namespace Mapping
 								// element; the sequence just ends.
 								if (Dalnezo.Functions.Core.Exists(closure.var38_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.kofax.com/2014/edixml"), new seq52_seq_(closure.var38_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GE", "http://www.galtarix.com/2014/edixml"), new seq52_seq_(closure.var38_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -226,17 +226,17 @@ namespace Mapping
 								state = 2;
 								// A missing source field still yields an element, with whatever
 								// string NodeToString gives for a null node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 2:
 								state = 3;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 3:
 								state = 4;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 4:
@@ -245,14 +245,14 @@ namespace Mapping
 								// back out in canonical form, so a source value that cannot be
 								// parsed as a date fails at this point and does not pass through
 								// as text.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 5:
 								state = 6;
 								// The time is parsed and re-serialized in the same way as the
 								// date, so an unparseable value fails here as well.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 6:
@@ -260,17 +260,17 @@ namespace Mapping
 								// The amount is parsed as a decimal and written back out in its
 								// canonical form, so formatting differences in the source do not
 								// reach the output, while a non-numeric value fails to parse.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							case 7:
 								state = 8;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							case 8:
 								state = 0;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString(( Dalnezo.Mapforce.IMFNode ) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 						}

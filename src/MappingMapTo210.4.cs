@@ -36,7 +36,7 @@ namespace Mapping
 								// Only the first matching F19 under the first node of the
 								// closure's sequence is copied; any further F19 siblings are
 								// ignored.
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F19", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F19", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F19", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 
@@ -48,7 +48,7 @@ namespace Mapping
 									goto case 7;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F156", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F156", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F156", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 
@@ -60,7 +60,7 @@ namespace Mapping
 									goto case 10;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F116", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F116", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F116", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 
@@ -72,7 +72,7 @@ namespace Mapping
 									goto case 13;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F26", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F26", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F26", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 
@@ -84,7 +84,7 @@ namespace Mapping
 									goto case 16;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F309", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F309", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F309", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 
@@ -99,7 +99,7 @@ namespace Mapping
 									return false;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F310", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F310", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F310", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var1_filter_elements_nodename  ) )  )) ));
 								pos++;
 								return true;
 						}
@@ -191,7 +191,7 @@ namespace Mapping
 								// F128 is always emitted, without the existence check the later
 								// fields have, so the output group always starts with F128 even
 								// when the source node has none.
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F128", closure.var1_current)  )) ));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements ("F128", closure.var1_current)  )) ));
 								// pos counts the elements yielded so far and is exposed through
 								// Position.
 								pos++;
@@ -208,7 +208,7 @@ namespace Mapping
 									goto case 5;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F127", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) )));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F127", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var2_filter_elements_nodename ) )));
 								pos++;
 								return true;
 
@@ -220,7 +220,7 @@ namespace Mapping
 									goto case 8;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) )));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var3_filter_elements_nodename ) )));
 								pos++;
 								return true;
 
@@ -235,7 +235,7 @@ namespace Mapping
 								// F373 is read as text, parsed as a date and written back through
 								// DateToString, so the output holds the runtime's date form and
 								// not the source text.
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F373", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) )) )));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F373", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.DateToString( Dalnezo.CoreTypes.ParseDate( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var4_filter_elements_nodename ) )) )));
 								pos++;
 								return true;
 
@@ -249,7 +249,7 @@ namespace Mapping
 
 								// F337 goes through the same round trip using ParseTime and
 								// TimeToString.
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F337", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) )) )));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F337", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.TimeToString( Dalnezo.CoreTypes.ParseTime( Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var5_filter_elements_nodename ) )) )));
 								pos++;
 								return true;
 
@@ -263,7 +263,7 @@ namespace Mapping
 									return false;
 								}
 
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F623", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) )));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("F623", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box (Dalnezo.CoreTypes.NodeToString( (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First( closure.var6_filter_elements_nodename ) )));
 								pos++;
 								return true;
 						}
@@ -409,7 +409,7 @@ namespace Mapping
 								state = 2;
 								// The N7 content is itself a lazy seq38_join, so its fields are
 								// evaluated only when the created element's children are read.
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("N7", "http://www.kofax.com/2014/edixml"), new seq38_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("N7", "http://www.galtarix.com/2014/edixml"), new seq38_join(closure.var1_filter_elements_nodename, closure.var2_first, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -434,7 +434,7 @@ namespace Mapping
 								// and handed to seq39_join together with the record, so each
 								// output M7 is built from its own source M7 only.
 								var26_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements ("F98", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("M7", "http://www.kofax.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement (Dalnezo.Functions.Core.CreateQName ("M7", "http://www.galtarix.com/2014/edixml"), new seq39_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename));
 								pos++;
 								return true;
 
