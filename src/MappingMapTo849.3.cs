@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.XmlSpy;
 
 namespace Mapping
 {

@@ -36,7 +36,7 @@ namespace Mapping {
         /// </summary>
         public void Run(Dalnezo.IO.Input Name849Source, Dalnezo.IO.Output Name8493Target) {
             WriteTrace("Parsing Text...\n");
-            Mapping.X12_Envelope.X12_EnvelopeDocument Name849Doc = new Mapping.X12_Envelope.X12_EnvelopeDocument();
+            X12_Envelope.X12_EnvelopeDocument Name849Doc = new X12_Envelope.X12_EnvelopeDocument();
             // The input is read as ISO-8859-1, a single-byte encoding, so every input byte maps to
             // one character and no byte sequence is rejected as invalid.
             Name849Doc.SetEncoding("ISO-8859-1",false ,false);
