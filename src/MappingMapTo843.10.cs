@@ -4,10 +4,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Xml;
-using Dalnezo.Xslt;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml.Dom;
 using Dalnezo.Functions;
 
 namespace Mapping
@@ -154,7 +152,7 @@ namespace Mapping
 							// LoopCST children. Its content comes from seq92_join, which receives
 							// every captured field except var28_current.
 							case 1: state = 2;
-								current = Core.CreateElement(Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"), new seq92_join(closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_create_qname , closure.var4_create_qname , closure.var5_filter_elements_nodename , closure.var6_filter_elements_nodename , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename , closure.var15_filter_elements_nodename , closure.var16_filter_elements_nodename , closure.var17_filter_elements_nodename , closure.var18_filter_elements_nodename , closure.var19_filter_elements_nodename , closure.var20_filter_elements_nodename , closure.var21_filter_elements_nodename , closure.var22_filter_elements_nodename , closure.var23_filter_elements_nodename , closure.var24_filter_elements_nodename , closure.var25_filter_elements_nodename , closure.var26_filter_elements_nodename , closure.var27_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"), new seq92_join(closure.var1_first , closure.var2_filter_elements_nodename , closure.var3_create_qname , closure.var4_create_qname , closure.var5_filter_elements_nodename , closure.var6_filter_elements_nodename , closure.var7_filter_elements_nodename , closure.var8_filter_elements_nodename , closure.var9_filter_elements_nodename , closure.var10_filter_elements_nodename , closure.var11_filter_elements_nodename , closure.var12_filter_elements_nodename , closure.var13_filter_elements_nodename , closure.var14_filter_elements_nodename , closure.var15_filter_elements_nodename , closure.var16_filter_elements_nodename , closure.var17_filter_elements_nodename , closure.var18_filter_elements_nodename , closure.var19_filter_elements_nodename , closure.var20_filter_elements_nodename , closure.var21_filter_elements_nodename , closure.var22_filter_elements_nodename , closure.var23_filter_elements_nodename , closure.var24_filter_elements_nodename , closure.var25_filter_elements_nodename , closure.var26_filter_elements_nodename , closure.var27_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -188,7 +186,7 @@ namespace Mapping
 									// above, for example F559 is passed before F751 and F1073 is
 									// passed last. Reordering these arguments changes which source
 									// field fills which output field.
-									current = Core.CreateElement(Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq93_join((IMFNode)var29_filter_elements_nodename.Current , var30_filter_elements_nodename , var32_filter_elements_nodename , var36_filter_elements_nodename , var35_filter_elements_nodename , var33_filter_elements_nodename , var34_filter_elements_nodename , var31_filter_elements_nodename));
+									current = Core.CreateElement(Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq93_join((IMFNode)var29_filter_elements_nodename.Current , var30_filter_elements_nodename , var32_filter_elements_nodename , var36_filter_elements_nodename , var35_filter_elements_nodename , var33_filter_elements_nodename , var34_filter_elements_nodename , var31_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -225,7 +223,7 @@ namespace Mapping
 									// uses at each position. The LoopCST node itself is passed as
 									// the last argument, so seq94_join can read further children
 									// of it.
-									current = Core.CreateElement(Core.CreateQName("LoopCST", "http://www.kofax.com/2014/edixml"), new seq94_join(var40_first , var41_filter_elements_nodename , closure.var4_create_qname , var42_filter_elements_nodename , closure.var3_create_qname , var38_filter_elements_nodename , var39_filter_elements_nodename , (IMFNode)var37_filter_elements_nodename.Current));
+									current = Core.CreateElement(Core.CreateQName("LoopCST", "http://www.galtarix.com/2014/edixml"), new seq94_join(var40_first , var41_filter_elements_nodename , closure.var4_create_qname , var42_filter_elements_nodename , closure.var3_create_qname , var38_filter_elements_nodename , var39_filter_elements_nodename , (IMFNode)var37_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}

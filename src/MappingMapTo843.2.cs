@@ -43,19 +43,19 @@ namespace Mapping
 								// whatever the runtime produces for a missing node, so an empty or
 								// missing source field is not skipped here; an element is still
 								// emitted.
-								current = (Core.CreateElement(Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F479", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								// Position counts the elements handed out so far, so after all
 								// eight it reads 8; Reset puts it back to 0.
 								pos++;
 								return true;
 								case 2:
 								state = 3;
-								current = (Core.CreateElement(Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F142", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true;
 								case 3:
 								state = 4;
-								current = (Core.CreateElement(Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F124", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true;
 								case 4:
@@ -64,14 +64,14 @@ namespace Mapping
 								// back out, so the output is normalized rather than copied
 								// verbatim. A value that does not parse as a date fails here,
 								// during enumeration, not when the sequence is built.
-								current = (Core.CreateElement(Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DateToString(CoreTypes.ParseDate(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F373", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
 								pos++;
 								return true;
 								case 5:
 								state = 6;
 								// F337 goes through time parsing and formatting, so a source value
 								// that is not a valid time stops the mapping at this step.
-								current = (Core.CreateElement(Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.TimeToString(CoreTypes.ParseTime(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F337", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
 								pos++;
 								return true;
 								case 6:
@@ -80,12 +80,12 @@ namespace Mapping
 								// with different source spellings come out in one canonical form,
 								// for example a value with extra trailing zeros may lose them.
 								// Non-numeric text fails here.
-								current = (Core.CreateElement(Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F28", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))))) ;
 								pos++;
 								return true;
 								case 7:
 								state = 8;
-								current = (Core.CreateElement(Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F455", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true;
 								case 8:
@@ -93,7 +93,7 @@ namespace Mapping
 								// ends the sequence. Setting it to any other value here would
 								// either repeat elements or never terminate.
 								state = 0;
-								current = (Core.CreateElement(Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
+								current = (Core.CreateElement(Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First((Core.FilterElements("F480", (IMFNode)Core.First(closure.var1_filter_elements_nodename)))))))) ;
 								pos++;
 								return true;
 

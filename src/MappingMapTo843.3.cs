@@ -35,7 +35,7 @@ namespace Mapping
 								state = 2;
 								// ST and SE share closure.var2_create_qname, so the header and
 								// trailer are built from the same value.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								// pos counts only the elements actually emitted. Skipped optional
 								// segments and empty loops leave it unchanged.
 								pos++;
@@ -44,7 +44,7 @@ namespace Mapping
 								state = 3;
 								// BQR is emitted unconditionally as the second element, before any
 								// repeating segment.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BQR", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BQR", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							case 3:
@@ -73,7 +73,7 @@ namespace Mapping
 									var9_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", ((Dalnezo.Mapforce.IMFNode)(var8_filter_elements_nodename.Current))));
 									// The NTE element is built from the current source node. The
 									// enumerator must not advance before this element is created.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join(var9_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var8_filter_elements_nodename.Current))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join(var9_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var8_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}
@@ -96,7 +96,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq10_join(closure.var10_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq10_join(closure.var10_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -123,7 +123,7 @@ namespace Mapping
 									// parameter order: node, then F127, then F352. This order
 									// differs from the order of the filter lines above, so
 									// matching by position matters when editing.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq11_join(((Dalnezo.Mapforce.IMFNode)(var11_filter_elements_nodename.Current)), var13_filter_elements_nodename, var12_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq11_join(((Dalnezo.Mapforce.IMFNode)(var11_filter_elements_nodename.Current)), var13_filter_elements_nodename, var12_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -151,7 +151,7 @@ namespace Mapping
 									// The PER arguments must stay in the order that seq12_join
 									// expects. The current node comes first, followed by the five
 									// field sequences.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq12_join(((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current)), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq12_join(((Dalnezo.Mapforce.IMFNode)(var14_filter_elements_nodename.Current)), var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -184,7 +184,7 @@ namespace Mapping
 									// TAX fields are filtered in one order but passed in a
 									// different one, with F325 first and F441 last. Reordering the
 									// arguments would place values into the wrong output fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.kofax.com/2014/edixml"), new seq13_join(var27_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var28_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TAX", "http://www.galtarix.com/2014/edixml"), new seq13_join(var27_filter_elements_nodename, var26_filter_elements_nodename, var23_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename, var25_filter_elements_nodename, var22_filter_elements_nodename, var29_filter_elements_nodename, var31_filter_elements_nodename, var24_filter_elements_nodename, var21_filter_elements_nodename, var28_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -213,7 +213,7 @@ namespace Mapping
 									// FOB passes the source node itself along with eight field
 									// sequences. The node is presumably used for content that the
 									// field sequences do not cover.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq14_join(((Dalnezo.Mapforce.IMFNode)(var33_filter_elements_nodename.Current)), var38_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq14_join(((Dalnezo.Mapforce.IMFNode)(var33_filter_elements_nodename.Current)), var38_filter_elements_nodename, var35_filter_elements_nodename, var37_filter_elements_nodename, var39_filter_elements_nodename, var34_filter_elements_nodename, var41_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -242,7 +242,7 @@ namespace Mapping
 									var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F687", ((Dalnezo.Mapforce.IMFNode)(var42_filter_elements_nodename.Current))));
 									// Unlike most segments, the CTP join receives no source node,
 									// only the nine field sequences.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq15_join(var51_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new seq15_join(var51_filter_elements_nodename, var50_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var47_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -260,7 +260,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var52_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CSH", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var52_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -291,7 +291,7 @@ namespace Mapping
 									var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1301", ((Dalnezo.Mapforce.IMFNode)(var53_filter_elements_nodename.Current))));
 									// The SAC join takes the node plus twelve field sequences. The
 									// argument order does not follow the filter order above.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new seq17_join(((Dalnezo.Mapforce.IMFNode)(var53_filter_elements_nodename.Current)), var62_filter_elements_nodename, var58_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var64_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new seq17_join(((Dalnezo.Mapforce.IMFNode)(var53_filter_elements_nodename.Current)), var62_filter_elements_nodename, var58_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename, var57_filter_elements_nodename, var64_filter_elements_nodename, var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var61_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -325,7 +325,7 @@ namespace Mapping
 									var80_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F370", ((Dalnezo.Mapforce.IMFNode)(var66_filter_elements_nodename.Current))));
 									var81_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F954", ((Dalnezo.Mapforce.IMFNode)(var66_filter_elements_nodename.Current))));
 									// The ITD join receives fifteen field sequences and no node.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq18_join(var74_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var80_filter_elements_nodename, var71_filter_elements_nodename, var79_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var77_filter_elements_nodename, var68_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var67_filter_elements_nodename, var81_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq18_join(var74_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var80_filter_elements_nodename, var71_filter_elements_nodename, var79_filter_elements_nodename, var70_filter_elements_nodename, var78_filter_elements_nodename, var69_filter_elements_nodename, var77_filter_elements_nodename, var68_filter_elements_nodename, var76_filter_elements_nodename, var75_filter_elements_nodename, var67_filter_elements_nodename, var81_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -344,7 +344,7 @@ namespace Mapping
 								else
 								{
 									var83_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F658", ((Dalnezo.Mapforce.IMFNode)(var82_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.kofax.com/2014/edixml"), new seq19_join(((Dalnezo.Mapforce.IMFNode)(var82_filter_elements_nodename.Current)), var83_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DIS", "http://www.galtarix.com/2014/edixml"), new seq19_join(((Dalnezo.Mapforce.IMFNode)(var82_filter_elements_nodename.Current)), var83_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -368,7 +368,7 @@ namespace Mapping
 									var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", ((Dalnezo.Mapforce.IMFNode)(var84_filter_elements_nodename.Current))));
 									var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", ((Dalnezo.Mapforce.IMFNode)(var84_filter_elements_nodename.Current))));
 									var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1250", ((Dalnezo.Mapforce.IMFNode)(var84_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq20_join(((Dalnezo.Mapforce.IMFNode)(var84_filter_elements_nodename.Current)), var85_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename, var88_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq20_join(((Dalnezo.Mapforce.IMFNode)(var84_filter_elements_nodename.Current)), var85_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var86_filter_elements_nodename, var90_filter_elements_nodename, var88_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -387,7 +387,7 @@ namespace Mapping
 								else
 								{
 									var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", ((Dalnezo.Mapforce.IMFNode)(var91_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new seq21_join(((Dalnezo.Mapforce.IMFNode)(var91_filter_elements_nodename.Current)), var92_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new seq21_join(((Dalnezo.Mapforce.IMFNode)(var91_filter_elements_nodename.Current)), var92_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -438,7 +438,7 @@ namespace Mapping
 									// F235/F234 pairs interleaved by suffix: 02, 03, and onward up
 									// to 13 and 14, with 15 last. Keep this pairing intact when
 									// adding fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq22_join(var94_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var93_filter_elements_nodename.Current)), var114_filter_elements_nodename, var112_filter_elements_nodename, var106_filter_elements_nodename, var119_filter_elements_nodename, var99_filter_elements_nodename, var111_filter_elements_nodename, var105_filter_elements_nodename, var118_filter_elements_nodename, var98_filter_elements_nodename, var110_filter_elements_nodename, var104_filter_elements_nodename, var117_filter_elements_nodename, var97_filter_elements_nodename, var109_filter_elements_nodename, var103_filter_elements_nodename, var116_filter_elements_nodename, var96_filter_elements_nodename, var108_filter_elements_nodename, var102_filter_elements_nodename, var115_filter_elements_nodename, var95_filter_elements_nodename, var107_filter_elements_nodename, var101_filter_elements_nodename, var120_filter_elements_nodename, var100_filter_elements_nodename, var113_filter_elements_nodename, var121_filter_elements_nodename, var122_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq22_join(var94_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var93_filter_elements_nodename.Current)), var114_filter_elements_nodename, var112_filter_elements_nodename, var106_filter_elements_nodename, var119_filter_elements_nodename, var99_filter_elements_nodename, var111_filter_elements_nodename, var105_filter_elements_nodename, var118_filter_elements_nodename, var98_filter_elements_nodename, var110_filter_elements_nodename, var104_filter_elements_nodename, var117_filter_elements_nodename, var97_filter_elements_nodename, var109_filter_elements_nodename, var103_filter_elements_nodename, var116_filter_elements_nodename, var96_filter_elements_nodename, var108_filter_elements_nodename, var102_filter_elements_nodename, var115_filter_elements_nodename, var95_filter_elements_nodename, var107_filter_elements_nodename, var101_filter_elements_nodename, var120_filter_elements_nodename, var100_filter_elements_nodename, var113_filter_elements_nodename, var121_filter_elements_nodename, var122_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -463,7 +463,7 @@ namespace Mapping
 									var128_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", ((Dalnezo.Mapforce.IMFNode)(var123_filter_elements_nodename.Current))));
 									var129_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode)(var123_filter_elements_nodename.Current))));
 									var130_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", ((Dalnezo.Mapforce.IMFNode)(var123_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq23_join(((Dalnezo.Mapforce.IMFNode)(var123_filter_elements_nodename.Current)), var124_filter_elements_nodename, var126_filter_elements_nodename, var130_filter_elements_nodename, var129_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, var125_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq23_join(((Dalnezo.Mapforce.IMFNode)(var123_filter_elements_nodename.Current)), var124_filter_elements_nodename, var126_filter_elements_nodename, var130_filter_elements_nodename, var129_filter_elements_nodename, var127_filter_elements_nodename, var128_filter_elements_nodename, var125_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -493,7 +493,7 @@ namespace Mapping
 									var141_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", ((Dalnezo.Mapforce.IMFNode)(var131_filter_elements_nodename.Current))));
 									// C001 is a composite element, but it is cached the same way
 									// as the simple fields.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq24_join(var137_filter_elements_nodename, var133_filter_elements_nodename, var136_filter_elements_nodename, var141_filter_elements_nodename, var140_filter_elements_nodename, var135_filter_elements_nodename, var139_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var138_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq24_join(var137_filter_elements_nodename, var133_filter_elements_nodename, var136_filter_elements_nodename, var141_filter_elements_nodename, var140_filter_elements_nodename, var135_filter_elements_nodename, var139_filter_elements_nodename, var132_filter_elements_nodename, var134_filter_elements_nodename, var138_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -520,7 +520,7 @@ namespace Mapping
 									var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", ((Dalnezo.Mapforce.IMFNode)(var142_filter_elements_nodename.Current))));
 									// PWK uses seq26_join, and PKG below uses seq28_join. The join
 									// numbers are not consecutive with the segment order.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq26_join(((Dalnezo.Mapforce.IMFNode)(var142_filter_elements_nodename.Current)), var143_filter_elements_nodename, var145_filter_elements_nodename, var147_filter_elements_nodename, var149_filter_elements_nodename, var144_filter_elements_nodename, var148_filter_elements_nodename, var146_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq26_join(((Dalnezo.Mapforce.IMFNode)(var142_filter_elements_nodename.Current)), var143_filter_elements_nodename, var145_filter_elements_nodename, var147_filter_elements_nodename, var149_filter_elements_nodename, var144_filter_elements_nodename, var148_filter_elements_nodename, var146_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -544,7 +544,7 @@ namespace Mapping
 									var154_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F400", ((Dalnezo.Mapforce.IMFNode)(var150_filter_elements_nodename.Current))));
 									var155_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F349", ((Dalnezo.Mapforce.IMFNode)(var150_filter_elements_nodename.Current))));
 									var156_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode)(var150_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq28_join(var155_filter_elements_nodename, var153_filter_elements_nodename, var152_filter_elements_nodename, var151_filter_elements_nodename, var156_filter_elements_nodename, var154_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq28_join(var155_filter_elements_nodename, var153_filter_elements_nodename, var152_filter_elements_nodename, var151_filter_elements_nodename, var156_filter_elements_nodename, var154_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -570,7 +570,7 @@ namespace Mapping
 									var163_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", ((Dalnezo.Mapforce.IMFNode)(var157_filter_elements_nodename.Current))));
 									var164_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", ((Dalnezo.Mapforce.IMFNode)(var157_filter_elements_nodename.Current))));
 									var165_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", ((Dalnezo.Mapforce.IMFNode)(var157_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq29_join(var163_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename, var164_filter_elements_nodename, var161_filter_elements_nodename, var165_filter_elements_nodename, var159_filter_elements_nodename, var158_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq29_join(var163_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename, var164_filter_elements_nodename, var161_filter_elements_nodename, var165_filter_elements_nodename, var159_filter_elements_nodename, var158_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -600,7 +600,7 @@ namespace Mapping
 									var176_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F284", ((Dalnezo.Mapforce.IMFNode)(var166_filter_elements_nodename.Current))));
 									var177_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", ((Dalnezo.Mapforce.IMFNode)(var166_filter_elements_nodename.Current))));
 									var178_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", ((Dalnezo.Mapforce.IMFNode)(var166_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq30_join(var173_filter_elements_nodename, var172_filter_elements_nodename, var169_filter_elements_nodename, var175_filter_elements_nodename, var178_filter_elements_nodename, var171_filter_elements_nodename, var168_filter_elements_nodename, var174_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename, var167_filter_elements_nodename, var176_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq30_join(var173_filter_elements_nodename, var172_filter_elements_nodename, var169_filter_elements_nodename, var175_filter_elements_nodename, var178_filter_elements_nodename, var171_filter_elements_nodename, var168_filter_elements_nodename, var174_filter_elements_nodename, var177_filter_elements_nodename, var170_filter_elements_nodename, var167_filter_elements_nodename, var176_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -626,7 +626,7 @@ namespace Mapping
 									var185_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F102", ((Dalnezo.Mapforce.IMFNode)(var179_filter_elements_nodename.Current))));
 									var186_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", ((Dalnezo.Mapforce.IMFNode)(var179_filter_elements_nodename.Current))));
 									var187_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", ((Dalnezo.Mapforce.IMFNode)(var179_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq31_join(((Dalnezo.Mapforce.IMFNode)(var179_filter_elements_nodename.Current)), var180_filter_elements_nodename, var181_filter_elements_nodename, var186_filter_elements_nodename, var184_filter_elements_nodename, var183_filter_elements_nodename, var185_filter_elements_nodename, var182_filter_elements_nodename, var187_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq31_join(((Dalnezo.Mapforce.IMFNode)(var179_filter_elements_nodename.Current)), var180_filter_elements_nodename, var181_filter_elements_nodename, var186_filter_elements_nodename, var184_filter_elements_nodename, var183_filter_elements_nodename, var185_filter_elements_nodename, var182_filter_elements_nodename, var187_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -648,7 +648,7 @@ namespace Mapping
 									var190_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F209", ((Dalnezo.Mapforce.IMFNode)(var188_filter_elements_nodename.Current))));
 									var191_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", ((Dalnezo.Mapforce.IMFNode)(var188_filter_elements_nodename.Current))));
 									var192_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", ((Dalnezo.Mapforce.IMFNode)(var188_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq32_join(var192_filter_elements_nodename, var191_filter_elements_nodename, var190_filter_elements_nodename, var189_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq32_join(var192_filter_elements_nodename, var191_filter_elements_nodename, var190_filter_elements_nodename, var189_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -667,7 +667,7 @@ namespace Mapping
 								else
 								{
 									var194_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", ((Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq33_join(((Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current)), var194_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq33_join(((Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current)), var194_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -690,7 +690,7 @@ namespace Mapping
 									var198_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", ((Dalnezo.Mapforce.IMFNode)(var195_filter_elements_nodename.Current))));
 									var199_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F610", ((Dalnezo.Mapforce.IMFNode)(var195_filter_elements_nodename.Current))));
 									var200_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", ((Dalnezo.Mapforce.IMFNode)(var195_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.kofax.com/2014/edixml"), new seq34_join(((Dalnezo.Mapforce.IMFNode)(var195_filter_elements_nodename.Current)), var200_filter_elements_nodename, var196_filter_elements_nodename, var198_filter_elements_nodename, var197_filter_elements_nodename, var199_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.galtarix.com/2014/edixml"), new seq34_join(((Dalnezo.Mapforce.IMFNode)(var195_filter_elements_nodename.Current)), var200_filter_elements_nodename, var196_filter_elements_nodename, var198_filter_elements_nodename, var197_filter_elements_nodename, var199_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -709,7 +709,7 @@ namespace Mapping
 								else
 								{
 									var202_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", ((Dalnezo.Mapforce.IMFNode)(var201_filter_elements_nodename.Current))));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CPR", "http://www.kofax.com/2014/edixml"), new seq35_join(((Dalnezo.Mapforce.IMFNode)(var201_filter_elements_nodename.Current)), var202_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CPR", "http://www.galtarix.com/2014/edixml"), new seq35_join(((Dalnezo.Mapforce.IMFNode)(var201_filter_elements_nodename.Current)), var202_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -741,7 +741,7 @@ namespace Mapping
 									var209_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", var204_first));
 									// The loop node is passed in addition to the N9 fields, so the
 									// join can reach other children of the loop.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.kofax.com/2014/edixml"), new seq36_join(var204_first, var209_filter_elements_nodename, var206_filter_elements_nodename, var208_filter_elements_nodename, var205_filter_elements_nodename, var207_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var203_filter_elements_nodename.Current))));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN9", "http://www.galtarix.com/2014/edixml"), new seq36_join(var204_first, var209_filter_elements_nodename, var206_filter_elements_nodename, var208_filter_elements_nodename, var205_filter_elements_nodename, var207_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var203_filter_elements_nodename.Current))));
 									pos++;
 									return true;
 								}
@@ -771,7 +771,7 @@ namespace Mapping
 									var216_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var213_first));
 									var217_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var213_first));
 									var218_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", var213_first));
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq39_join(var213_first, var215_filter_elements_nodename, var218_filter_elements_nodename, var216_filter_elements_nodename, var217_filter_elements_nodename, var214_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var210_filter_elements_nodename.Current)), var211_filter_elements_nodename, var212_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq39_join(var213_first, var215_filter_elements_nodename, var218_filter_elements_nodename, var216_filter_elements_nodename, var217_filter_elements_nodename, var214_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var210_filter_elements_nodename.Current)), var211_filter_elements_nodename, var212_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -827,7 +827,7 @@ namespace Mapping
 									// the F235/F234 pairs from 01 to 10. These are followed by
 									// CUR, the loop node, PO4, IT8, FOB and TD1. Keep this
 									// ordering aligned with seq52_join.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.kofax.com/2014/edixml"), new seq52_join(var232_filter_elements_nodename, var243_filter_elements_nodename, var233_filter_elements_nodename, var227_filter_elements_nodename, var250_filter_elements_nodename, var238_filter_elements_nodename, var231_filter_elements_nodename, var244_filter_elements_nodename, var249_filter_elements_nodename, var237_filter_elements_nodename, var230_filter_elements_nodename, var242_filter_elements_nodename, var248_filter_elements_nodename, var236_filter_elements_nodename, var229_filter_elements_nodename, var241_filter_elements_nodename, var247_filter_elements_nodename, var235_filter_elements_nodename, var226_filter_elements_nodename, var239_filter_elements_nodename, var246_filter_elements_nodename, var234_filter_elements_nodename, var228_filter_elements_nodename, var240_filter_elements_nodename, var245_filter_elements_nodename, var222_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var219_filter_elements_nodename.Current)), var220_filter_elements_nodename, var221_filter_elements_nodename, var224_filter_elements_nodename, var223_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.galtarix.com/2014/edixml"), new seq52_join(var232_filter_elements_nodename, var243_filter_elements_nodename, var233_filter_elements_nodename, var227_filter_elements_nodename, var250_filter_elements_nodename, var238_filter_elements_nodename, var231_filter_elements_nodename, var244_filter_elements_nodename, var249_filter_elements_nodename, var237_filter_elements_nodename, var230_filter_elements_nodename, var242_filter_elements_nodename, var248_filter_elements_nodename, var236_filter_elements_nodename, var229_filter_elements_nodename, var241_filter_elements_nodename, var247_filter_elements_nodename, var235_filter_elements_nodename, var226_filter_elements_nodename, var239_filter_elements_nodename, var246_filter_elements_nodename, var234_filter_elements_nodename, var228_filter_elements_nodename, var240_filter_elements_nodename, var245_filter_elements_nodename, var222_filter_elements_nodename, ((Dalnezo.Mapforce.IMFNode)(var219_filter_elements_nodename.Current)), var220_filter_elements_nodename, var221_filter_elements_nodename, var224_filter_elements_nodename, var223_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -839,7 +839,7 @@ namespace Mapping
 								MFEnumerator.Dispose(var219_filter_elements_nodename); var219_filter_elements_nodename = null;
 								// The CTT values come from the closure, so they are computed for
 								// the whole transaction rather than counted by this enumerator.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq116_join(closure.var251_first, closure.var252_filter_elements_nodename, closure.var253_filter_elements_nodename, closure.var254_filter_elements_nodename, closure.var255_filter_elements_nodename, closure.var256_filter_elements_nodename, closure.var257_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq116_join(closure.var251_first, closure.var252_filter_elements_nodename, closure.var253_filter_elements_nodename, closure.var254_filter_elements_nodename, closure.var255_filter_elements_nodename, closure.var256_filter_elements_nodename, closure.var257_filter_elements_nodename));
 								pos++;
 								return true;
 							case 88:
@@ -854,7 +854,7 @@ namespace Mapping
 								}
 								else
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq117_seq_(closure.var258_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq117_seq_(closure.var258_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -865,7 +865,7 @@ namespace Mapping
 								state = 0;
 								// SE always closes the transaction and reuses var2_create_qname,
 								// like ST.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq118_seq_(closure.var259_first, closure.var2_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq118_seq_(closure.var259_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							// Any unknown state, including states after completion, ends the

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.ServiceModel;
 using System.Web;
-using System.Web.Services;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Dalnezo.Functions;
@@ -33,7 +32,7 @@ namespace Mapping
 							// always appears even when the source has nothing else for this loop.
 							// Its children come from values the enclosing closure prepared once,
 							// so they are not re-filtered here.
-							current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new seq40_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new seq40_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
 						case 2:
@@ -53,7 +52,7 @@ namespace Mapping
 								// Each N2 gets its own seq41_map over that one segment. Its
 								// children are therefore built from that segment only and never
 								// mixed with siblings.
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo843.seq41_map((IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo843.seq41_map((IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -75,7 +74,7 @@ namespace Mapping
 							else {
 								// This is the same pattern as for N2: one target N3 per source N3,
 								// with F166 values copied by seq42_map.
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo843.seq42_map((IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo843.seq42_map((IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							}
@@ -95,7 +94,7 @@ namespace Mapping
 							else {
 								// The whole N4 sequence is handed to seq43_join, and that class
 								// decides which of its items are copied.
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo843.seq43_join(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo843.seq43_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -119,7 +118,7 @@ namespace Mapping
 								// not follow the order in which the fields were filtered above.
 								// F127 is passed before F352. Reordering these arguments would put
 								// field values under the wrong target elements.
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq44_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq44_join((IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -146,7 +145,7 @@ namespace Mapping
 								var19_filter_elements_nodename = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (IMFNode)var14_filter_elements_nodename.Current));
 								// PER passes the segment node first, then F93, F365_1, F364_1,
 								// F365_2 and F364_2, in the order seq45_join takes them.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq45_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq45_join((IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -162,7 +161,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq46_join(closure.var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq46_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -189,7 +188,7 @@ namespace Mapping
 								// target element order. It differs from the order the fields were
 								// filtered above, so keep the two lists mapped by variable and not
 								// by position.
-								current = Core.CreateElement(Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq47_join(var27_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var22_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq47_join(var27_filter_elements_nodename, var26_filter_elements_nodename, var24_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var22_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -221,7 +220,7 @@ namespace Mapping
 								// Twelve TD5 fields are passed in an order different from how they
 								// were filtered. The pairing between each variable and each
 								// parameter of seq48_join has to be preserved exactly.
-								current = Core.CreateElement(Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq48_join(var37_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var40_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq48_join(var37_filter_elements_nodename, var36_filter_elements_nodename, var33_filter_elements_nodename, var39_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var32_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var34_filter_elements_nodename, var31_filter_elements_nodename, var40_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -249,7 +248,7 @@ namespace Mapping
 								// Unlike TD1, TD3 also passes the segment node itself first, so
 								// seq49_join can reach children that are not among the listed
 								// fields.
-								current = Core.CreateElement(Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq49_join((IMFNode)var43_filter_elements_nodename.Current, var44_filter_elements_nodename, var45_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq49_join((IMFNode)var43_filter_elements_nodename.Current, var44_filter_elements_nodename, var45_filter_elements_nodename, var50_filter_elements_nodename, var48_filter_elements_nodename, var47_filter_elements_nodename, var49_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -272,7 +271,7 @@ namespace Mapping
 								var56_filter_elements_nodename = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (IMFNode)var52_filter_elements_nodename.Current));
 								// TD4 fields are passed in reverse of their filtering order: F152,
 								// F208, F209, F352.
-								current = Core.CreateElement(Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq50_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq50_join(var56_filter_elements_nodename, var55_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -297,7 +296,7 @@ namespace Mapping
 								var63_filter_elements_nodename = new Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var57_filter_elements_nodename.Current));
 								// PKG fields are passed as F349, F753, F559, F754, F352, F400,
 								// which again differs from the filtering order.
-								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq51_join(var62_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var61_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq51_join(var62_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var58_filter_elements_nodename, var63_filter_elements_nodename, var61_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -419,7 +418,7 @@ namespace Mapping
 							// F98_1 is written unconditionally. It is read from the first F98_1
 							// child of `var1_first`. Only the first match is used, so any further
 							// F98_1 children are ignored.
-							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
+							current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first)))));
 							pos++;
 							return true;
 						case 2:
@@ -432,7 +431,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -443,7 +442,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -454,7 +453,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -465,7 +464,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -479,7 +478,7 @@ namespace Mapping
 								break;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -561,7 +560,7 @@ namespace Mapping
 								state = 3;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -657,7 +656,7 @@ namespace Mapping
 								state = 3;
 							}
 							else {
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(Dalnezo.CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}

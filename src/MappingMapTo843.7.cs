@@ -30,7 +30,7 @@ namespace Mapping {
                             // of the arguments must match the parameter order of the seq53_join
                             // constructor. Swapping two of them would move a value into a
                             // different output field without any compile error.
-                            current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO1","http://www.kofax.com/2014/edixml"), new seq53_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
+                            current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO1","http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var1_filter_elements_nodename, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename));
                             // pos counts the elements yielded so far. Every branch that returns
                             // true increments it once, so after the whole walk it equals the
                             // number of child elements produced.
@@ -49,7 +49,7 @@ namespace Mapping {
                                 // leaves the machine at state 5.
                                 state = 5;
                             } else {
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CUR","http://www.kofax.com/2014/edixml"), new seq54_join(closure.var26_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CUR","http://www.galtarix.com/2014/edixml"), new seq54_join(closure.var26_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -85,7 +85,7 @@ namespace Mapping {
                                 // pre-filtered fields. The field arguments are deliberately not in
                                 // the order they were built. The constructor's parameter order
                                 // decides which value lands where.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO3","http://www.kofax.com/2014/edixml"), new seq55_join(((global::Dalnezo.Mapforce.IMFNode)(var28_filter_elements_nodename.Current)), var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO3","http://www.galtarix.com/2014/edixml"), new seq55_join(((global::Dalnezo.Mapforce.IMFNode)(var28_filter_elements_nodename.Current)), var31_filter_elements_nodename, var32_filter_elements_nodename, var33_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -121,7 +121,7 @@ namespace Mapping {
                                 // which is not the order they were built in. Unlike most other
                                 // kinds, the CTP node itself is not passed, so this join sees only
                                 // the filtered fields.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CTP","http://www.kofax.com/2014/edixml"), new seq56_join(var43_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CTP","http://www.galtarix.com/2014/edixml"), new seq56_join(var43_filter_elements_nodename, var42_filter_elements_nodename, var38_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var36_filter_elements_nodename, var39_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -153,7 +153,7 @@ namespace Mapping {
                                 var54_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("C001",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var44_filter_elements_nodename.Current))))));
                                 // The ten arguments follow the seq57_join parameter order. The MEA
                                 // node itself is not passed.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MEA","http://www.kofax.com/2014/edixml"), new seq57_join(var50_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MEA","http://www.galtarix.com/2014/edixml"), new seq57_join(var50_filter_elements_nodename, var46_filter_elements_nodename, var49_filter_elements_nodename, var54_filter_elements_nodename, var53_filter_elements_nodename, var48_filter_elements_nodename, var52_filter_elements_nodename, var45_filter_elements_nodename, var47_filter_elements_nodename, var51_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -189,7 +189,7 @@ namespace Mapping {
                                 // Both the header PID and the wrapper node are passed. The wrapper
                                 // comes last, so the join can reach children of the loop beyond
                                 // the header.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopPID","http://www.kofax.com/2014/edixml"), new seq59_join(var56_first, var60_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var55_filter_elements_nodename.Current))));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopPID","http://www.galtarix.com/2014/edixml"), new seq59_join(var56_first, var60_filter_elements_nodename, var63_filter_elements_nodename, var59_filter_elements_nodename, var61_filter_elements_nodename, var57_filter_elements_nodename, var62_filter_elements_nodename, var58_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var55_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             }
@@ -215,7 +215,7 @@ namespace Mapping {
                                 var69_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F98",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var64_filter_elements_nodename.Current))))));
                                 var70_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F352",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var64_filter_elements_nodename.Current))))));
                                 var71_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F66",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var64_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK","http://www.kofax.com/2014/edixml"), new seq63_join(((global::Dalnezo.Mapforce.IMFNode)(var64_filter_elements_nodename.Current)), var65_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var70_filter_elements_nodename, var68_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PWK","http://www.galtarix.com/2014/edixml"), new seq63_join(((global::Dalnezo.Mapforce.IMFNode)(var64_filter_elements_nodename.Current)), var65_filter_elements_nodename, var67_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var70_filter_elements_nodename, var68_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -240,7 +240,7 @@ namespace Mapping {
                                 var78_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F352",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var72_filter_elements_nodename.Current))))));
                                 // The six cached fields follow the seq65_join parameter order. The
                                 // PKG node itself is not passed.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PKG","http://www.kofax.com/2014/edixml"), new seq65_join(var77_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PKG","http://www.galtarix.com/2014/edixml"), new seq65_join(var77_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var73_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -258,7 +258,7 @@ namespace Mapping {
                             if (!global::Dalnezo.Functions.Core.Exists(closure.var79_filter_elements_nodename)) {
                                 state = 26;
                             } else {
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO4","http://www.kofax.com/2014/edixml"), new seq66_join(closure.var79_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PO4","http://www.galtarix.com/2014/edixml"), new seq66_join(closure.var79_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -278,7 +278,7 @@ namespace Mapping {
                             } else {
                                 var81_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F352",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var80_filter_elements_nodename.Current))))));
                                 var82_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F127",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var80_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF","http://www.kofax.com/2014/edixml"), new seq67_join(((global::Dalnezo.Mapforce.IMFNode)(var80_filter_elements_nodename.Current)), var82_filter_elements_nodename, var81_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("REF","http://www.galtarix.com/2014/edixml"), new seq67_join(((global::Dalnezo.Mapforce.IMFNode)(var80_filter_elements_nodename.Current)), var82_filter_elements_nodename, var81_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -303,7 +303,7 @@ namespace Mapping {
                                 var86_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F364_1",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var83_filter_elements_nodename.Current))))));
                                 var87_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F365_2",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var83_filter_elements_nodename.Current))))));
                                 var88_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F364_2",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var83_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER","http://www.kofax.com/2014/edixml"), new seq68_join(((global::Dalnezo.Mapforce.IMFNode)(var83_filter_elements_nodename.Current)), var84_filter_elements_nodename, var85_filter_elements_nodename, var86_filter_elements_nodename, var87_filter_elements_nodename, var88_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("PER","http://www.galtarix.com/2014/edixml"), new seq68_join(((global::Dalnezo.Mapforce.IMFNode)(var83_filter_elements_nodename.Current)), var84_filter_elements_nodename, var85_filter_elements_nodename, var86_filter_elements_nodename, var87_filter_elements_nodename, var88_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -335,7 +335,7 @@ namespace Mapping {
                                 var101_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1301",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var89_filter_elements_nodename.Current))))));
                                 // Twelve field arguments plus the node, in seq69_join order. That
                                 // order is unrelated to the order of the filter calls above.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SAC","http://www.kofax.com/2014/edixml"), new seq69_join(((global::Dalnezo.Mapforce.IMFNode)(var89_filter_elements_nodename.Current)), var98_filter_elements_nodename, var94_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, var93_filter_elements_nodename, var100_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var97_filter_elements_nodename, var95_filter_elements_nodename, var96_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SAC","http://www.galtarix.com/2014/edixml"), new seq69_join(((global::Dalnezo.Mapforce.IMFNode)(var89_filter_elements_nodename.Current)), var98_filter_elements_nodename, var94_filter_elements_nodename, var101_filter_elements_nodename, var99_filter_elements_nodename, var93_filter_elements_nodename, var100_filter_elements_nodename, var92_filter_elements_nodename, var91_filter_elements_nodename, var90_filter_elements_nodename, var97_filter_elements_nodename, var95_filter_elements_nodename, var96_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -350,7 +350,7 @@ namespace Mapping {
                             if (!global::Dalnezo.Functions.Core.Exists(closure.var102_filter_elements_nodename)) {
                                 state = 38;
                             } else {
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IT8","http://www.kofax.com/2014/edixml"), new seq70_join(closure.var102_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("IT8","http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var102_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -383,7 +383,7 @@ namespace Mapping {
                                 var118_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F954",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var103_filter_elements_nodename.Current))))));
                                 // The fifteen arguments have to line up with the seq71_join
                                 // parameters one for one.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ITD","http://www.kofax.com/2014/edixml"), new seq71_join(var111_filter_elements_nodename, var110_filter_elements_nodename, var109_filter_elements_nodename, var117_filter_elements_nodename, var108_filter_elements_nodename, var116_filter_elements_nodename, var107_filter_elements_nodename, var115_filter_elements_nodename, var106_filter_elements_nodename, var114_filter_elements_nodename, var105_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var104_filter_elements_nodename, var118_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("ITD","http://www.galtarix.com/2014/edixml"), new seq71_join(var111_filter_elements_nodename, var110_filter_elements_nodename, var109_filter_elements_nodename, var117_filter_elements_nodename, var108_filter_elements_nodename, var116_filter_elements_nodename, var107_filter_elements_nodename, var115_filter_elements_nodename, var106_filter_elements_nodename, var114_filter_elements_nodename, var105_filter_elements_nodename, var113_filter_elements_nodename, var112_filter_elements_nodename, var104_filter_elements_nodename, var118_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -402,7 +402,7 @@ namespace Mapping {
                                 state = 43;
                             } else {
                                 var120_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F658",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var119_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DIS","http://www.kofax.com/2014/edixml"), new seq72_join(((global::Dalnezo.Mapforce.IMFNode)(var119_filter_elements_nodename.Current)), var120_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DIS","http://www.galtarix.com/2014/edixml"), new seq72_join(((global::Dalnezo.Mapforce.IMFNode)(var119_filter_elements_nodename.Current)), var120_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -435,7 +435,7 @@ namespace Mapping {
                                 var133_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F310_2",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var121_filter_elements_nodename.Current))))));
                                 // Twelve arguments in seq73_join order. The TAX node itself is not
                                 // passed.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TAX","http://www.kofax.com/2014/edixml"), new seq73_join(var128_filter_elements_nodename, var127_filter_elements_nodename, var124_filter_elements_nodename, var131_filter_elements_nodename, var133_filter_elements_nodename, var126_filter_elements_nodename, var123_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var125_filter_elements_nodename, var122_filter_elements_nodename, var129_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TAX","http://www.galtarix.com/2014/edixml"), new seq73_join(var128_filter_elements_nodename, var127_filter_elements_nodename, var124_filter_elements_nodename, var131_filter_elements_nodename, var133_filter_elements_nodename, var126_filter_elements_nodename, var123_filter_elements_nodename, var130_filter_elements_nodename, var132_filter_elements_nodename, var125_filter_elements_nodename, var122_filter_elements_nodename, var129_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -451,7 +451,7 @@ namespace Mapping {
                             if (!global::Dalnezo.Functions.Core.Exists(closure.var134_filter_elements_nodename)) {
                                 state = 50;
                             } else {
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FOB","http://www.kofax.com/2014/edixml"), new seq74_join(closure.var134_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FOB","http://www.galtarix.com/2014/edixml"), new seq74_join(closure.var134_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -492,7 +492,7 @@ namespace Mapping {
                                 // The node plus twenty field arguments. Their order is what pairs
                                 // each suffix with its output slot, so a single swap mismatches
                                 // two fields.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SDQ","http://www.kofax.com/2014/edixml"), new seq75_join(((global::Dalnezo.Mapforce.IMFNode)(var135_filter_elements_nodename.Current)), var154_filter_elements_nodename, var153_filter_elements_nodename, var148_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var152_filter_elements_nodename, var136_filter_elements_nodename, var147_filter_elements_nodename, var151_filter_elements_nodename, var142_filter_elements_nodename, var146_filter_elements_nodename, var138_filter_elements_nodename, var141_filter_elements_nodename, var150_filter_elements_nodename, var137_filter_elements_nodename, var145_filter_elements_nodename, var149_filter_elements_nodename, var140_filter_elements_nodename, var144_filter_elements_nodename, var155_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SDQ","http://www.galtarix.com/2014/edixml"), new seq75_join(((global::Dalnezo.Mapforce.IMFNode)(var135_filter_elements_nodename.Current)), var154_filter_elements_nodename, var153_filter_elements_nodename, var148_filter_elements_nodename, var139_filter_elements_nodename, var143_filter_elements_nodename, var152_filter_elements_nodename, var136_filter_elements_nodename, var147_filter_elements_nodename, var151_filter_elements_nodename, var142_filter_elements_nodename, var146_filter_elements_nodename, var138_filter_elements_nodename, var141_filter_elements_nodename, var150_filter_elements_nodename, var137_filter_elements_nodename, var145_filter_elements_nodename, var149_filter_elements_nodename, var140_filter_elements_nodename, var144_filter_elements_nodename, var155_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -515,7 +515,7 @@ namespace Mapping {
                                 var160_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1251",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var156_filter_elements_nodename.Current))))));
                                 var161_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F623",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var156_filter_elements_nodename.Current))))));
                                 var162_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F1250",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var156_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTM","http://www.kofax.com/2014/edixml"), new seq76_join(((global::Dalnezo.Mapforce.IMFNode)(var156_filter_elements_nodename.Current)), var157_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var158_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("DTM","http://www.galtarix.com/2014/edixml"), new seq76_join(((global::Dalnezo.Mapforce.IMFNode)(var156_filter_elements_nodename.Current)), var157_filter_elements_nodename, var159_filter_elements_nodename, var161_filter_elements_nodename, var158_filter_elements_nodename, var162_filter_elements_nodename, var160_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -533,7 +533,7 @@ namespace Mapping {
                                 state = 58;
                             } else {
                                 var164_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F373",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var163_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LDT","http://www.kofax.com/2014/edixml"), new seq77_join(((global::Dalnezo.Mapforce.IMFNode)(var163_filter_elements_nodename.Current)), var164_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LDT","http://www.galtarix.com/2014/edixml"), new seq77_join(((global::Dalnezo.Mapforce.IMFNode)(var163_filter_elements_nodename.Current)), var164_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -558,7 +558,7 @@ namespace Mapping {
                                 var171_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F326",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var165_filter_elements_nodename.Current))))));
                                 var172_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F373_2",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var165_filter_elements_nodename.Current))))));
                                 var173_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F337_1",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var165_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SCH","http://www.kofax.com/2014/edixml"), new seq78_join(((global::Dalnezo.Mapforce.IMFNode)(var165_filter_elements_nodename.Current)), var170_filter_elements_nodename, var168_filter_elements_nodename, var173_filter_elements_nodename, var167_filter_elements_nodename, var172_filter_elements_nodename, var169_filter_elements_nodename, var171_filter_elements_nodename, var166_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("SCH","http://www.galtarix.com/2014/edixml"), new seq78_join(((global::Dalnezo.Mapforce.IMFNode)(var165_filter_elements_nodename.Current)), var170_filter_elements_nodename, var168_filter_elements_nodename, var173_filter_elements_nodename, var167_filter_elements_nodename, var172_filter_elements_nodename, var169_filter_elements_nodename, var171_filter_elements_nodename, var166_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -579,7 +579,7 @@ namespace Mapping {
                                 var176_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F337",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var174_filter_elements_nodename.Current))))));
                                 var177_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F374",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var174_filter_elements_nodename.Current))))));
                                 var178_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F128",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var174_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FST","http://www.kofax.com/2014/edixml"), new seq79_join(((global::Dalnezo.Mapforce.IMFNode)(var174_filter_elements_nodename.Current)), var177_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var175_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("FST","http://www.galtarix.com/2014/edixml"), new seq79_join(((global::Dalnezo.Mapforce.IMFNode)(var174_filter_elements_nodename.Current)), var177_filter_elements_nodename, var176_filter_elements_nodename, var178_filter_elements_nodename, var175_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -594,7 +594,7 @@ namespace Mapping {
                             if (!global::Dalnezo.Functions.Core.Exists(closure.var179_filter_elements_nodename)) {
                                 state = 68;
                             } else {
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD1","http://www.kofax.com/2014/edixml"), new seq80_join(closure.var179_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD1","http://www.galtarix.com/2014/edixml"), new seq80_join(closure.var179_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -622,7 +622,7 @@ namespace Mapping {
                                 var190_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F284",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var180_filter_elements_nodename.Current))))));
                                 var191_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F731",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var180_filter_elements_nodename.Current))))));
                                 var192_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F387",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var180_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD5","http://www.kofax.com/2014/edixml"), new seq81_join(var187_filter_elements_nodename, var186_filter_elements_nodename, var183_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename, var185_filter_elements_nodename, var182_filter_elements_nodename, var188_filter_elements_nodename, var191_filter_elements_nodename, var184_filter_elements_nodename, var181_filter_elements_nodename, var190_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD5","http://www.galtarix.com/2014/edixml"), new seq81_join(var187_filter_elements_nodename, var186_filter_elements_nodename, var183_filter_elements_nodename, var189_filter_elements_nodename, var192_filter_elements_nodename, var185_filter_elements_nodename, var182_filter_elements_nodename, var188_filter_elements_nodename, var191_filter_elements_nodename, var184_filter_elements_nodename, var181_filter_elements_nodename, var190_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -647,7 +647,7 @@ namespace Mapping {
                                 var199_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F102",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current))))));
                                 var200_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F187",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current))))));
                                 var201_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F225",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD3","http://www.kofax.com/2014/edixml"), new seq82_join(((global::Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current)), var194_filter_elements_nodename, var195_filter_elements_nodename, var200_filter_elements_nodename, var198_filter_elements_nodename, var197_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var201_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD3","http://www.galtarix.com/2014/edixml"), new seq82_join(((global::Dalnezo.Mapforce.IMFNode)(var193_filter_elements_nodename.Current)), var194_filter_elements_nodename, var195_filter_elements_nodename, var200_filter_elements_nodename, var198_filter_elements_nodename, var197_filter_elements_nodename, var199_filter_elements_nodename, var196_filter_elements_nodename, var201_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -669,7 +669,7 @@ namespace Mapping {
                                 var204_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F209",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var202_filter_elements_nodename.Current))))));
                                 var205_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F208",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var202_filter_elements_nodename.Current))))));
                                 var206_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F152",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var202_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD4","http://www.kofax.com/2014/edixml"), new seq83_join(var206_filter_elements_nodename, var205_filter_elements_nodename, var204_filter_elements_nodename, var203_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("TD4","http://www.galtarix.com/2014/edixml"), new seq83_join(var206_filter_elements_nodename, var205_filter_elements_nodename, var204_filter_elements_nodename, var203_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -687,7 +687,7 @@ namespace Mapping {
                                 state = 79;
                             } else {
                                 var208_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F88_2",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var207_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MAN","http://www.kofax.com/2014/edixml"), new seq84_join(((global::Dalnezo.Mapforce.IMFNode)(var207_filter_elements_nodename.Current)), var208_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("MAN","http://www.galtarix.com/2014/edixml"), new seq84_join(((global::Dalnezo.Mapforce.IMFNode)(var207_filter_elements_nodename.Current)), var208_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -709,7 +709,7 @@ namespace Mapping {
                                 var212_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F380",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var209_filter_elements_nodename.Current))))));
                                 var213_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F610",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var209_filter_elements_nodename.Current))))));
                                 var214_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F352",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var209_filter_elements_nodename.Current))))));
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CTB","http://www.kofax.com/2014/edixml"), new seq85_join(((global::Dalnezo.Mapforce.IMFNode)(var209_filter_elements_nodename.Current)), var214_filter_elements_nodename, var210_filter_elements_nodename, var212_filter_elements_nodename, var211_filter_elements_nodename, var213_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("CTB","http://www.galtarix.com/2014/edixml"), new seq85_join(((global::Dalnezo.Mapforce.IMFNode)(var209_filter_elements_nodename.Current)), var214_filter_elements_nodename, var210_filter_elements_nodename, var212_filter_elements_nodename, var211_filter_elements_nodename, var213_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }
@@ -739,7 +739,7 @@ namespace Mapping {
                                 var220_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F380",var218_first));
                                 // The header, its fields, the wrapper-level PID and CUR sequences,
                                 // and finally the wrapper node itself are all passed in.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopCST","http://www.kofax.com/2014/edixml"), new seq86_join(var218_first, var219_filter_elements_nodename, var220_filter_elements_nodename, var216_filter_elements_nodename, var217_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var215_filter_elements_nodename.Current))));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopCST","http://www.galtarix.com/2014/edixml"), new seq86_join(var218_first, var219_filter_elements_nodename, var220_filter_elements_nodename, var216_filter_elements_nodename, var217_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var215_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             }
@@ -760,8 +760,8 @@ namespace Mapping {
                                 // Two qualified names are built here in the output namespace and
                                 // passed into the join. This lets it create elements with these
                                 // names itself, instead of copying them from the source.
-                                var222_create_qname = global::Dalnezo.Functions.Core.CreateQName("F355","http://www.kofax.com/2014/edixml");
-                                var223_create_qname = global::Dalnezo.Functions.Core.CreateQName("F380","http://www.kofax.com/2014/edixml");
+                                var222_create_qname = global::Dalnezo.Functions.Core.CreateQName("F355","http://www.galtarix.com/2014/edixml");
+                                var223_create_qname = global::Dalnezo.Functions.Core.CreateQName("F380","http://www.galtarix.com/2014/edixml");
                                 // Only the first SLN in the wrapper is the header. All the
                                 // numbered fields below are read from it.
                                 var224_first = ((global::Dalnezo.Mapforce.IMFNode)(global::Dalnezo.Functions.Core.First(global::Dalnezo.Functions.Core.FilterElements("SLN",((global::Dalnezo.Mapforce.IMFNode)(((global::Dalnezo.Mapforce.IMFNode)(var221_filter_elements_nodename.Current))))))));
@@ -796,7 +796,7 @@ namespace Mapping {
                                 // wrapper node are passed in the order seq91_join expects. The
                                 // names go in as the third and fourth arguments, in the reverse of
                                 // the order they were built.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopSLN","http://www.kofax.com/2014/edixml"), new seq91_join(var224_first, var235_filter_elements_nodename, var223_create_qname, var222_create_qname, var236_filter_elements_nodename, var232_filter_elements_nodename, var240_filter_elements_nodename, var226_filter_elements_nodename, var243_filter_elements_nodename, var230_filter_elements_nodename, var237_filter_elements_nodename, var227_filter_elements_nodename, var241_filter_elements_nodename, var229_filter_elements_nodename, var238_filter_elements_nodename, var225_filter_elements_nodename, var244_filter_elements_nodename, var233_filter_elements_nodename, var239_filter_elements_nodename, var245_filter_elements_nodename, var247_filter_elements_nodename, var231_filter_elements_nodename, var246_filter_elements_nodename, var228_filter_elements_nodename, var242_filter_elements_nodename, var234_filter_elements_nodename, var248_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var221_filter_elements_nodename.Current))));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopSLN","http://www.galtarix.com/2014/edixml"), new seq91_join(var224_first, var235_filter_elements_nodename, var223_create_qname, var222_create_qname, var236_filter_elements_nodename, var232_filter_elements_nodename, var240_filter_elements_nodename, var226_filter_elements_nodename, var243_filter_elements_nodename, var230_filter_elements_nodename, var237_filter_elements_nodename, var227_filter_elements_nodename, var241_filter_elements_nodename, var229_filter_elements_nodename, var238_filter_elements_nodename, var225_filter_elements_nodename, var244_filter_elements_nodename, var233_filter_elements_nodename, var239_filter_elements_nodename, var245_filter_elements_nodename, var247_filter_elements_nodename, var231_filter_elements_nodename, var246_filter_elements_nodename, var228_filter_elements_nodename, var242_filter_elements_nodename, var234_filter_elements_nodename, var248_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var221_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             }
@@ -824,7 +824,7 @@ namespace Mapping {
                                 var255_filter_elements_nodename = new global::Dalnezo.Functions.Core.SequenceCache(global::Dalnezo.Functions.Core.FilterElements("F127",var250_first));
                                 // The wrapper node is passed last, so the join can reach the rest
                                 // of the loop's children.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN9","http://www.kofax.com/2014/edixml"), new seq99_join(var250_first, var255_filter_elements_nodename, var252_filter_elements_nodename, var254_filter_elements_nodename, var251_filter_elements_nodename, var253_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var249_filter_elements_nodename.Current))));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN9","http://www.galtarix.com/2014/edixml"), new seq99_join(var250_first, var255_filter_elements_nodename, var252_filter_elements_nodename, var254_filter_elements_nodename, var251_filter_elements_nodename, var253_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var249_filter_elements_nodename.Current))));
                                 pos++;
                                 return true;
                             }
@@ -860,7 +860,7 @@ namespace Mapping {
                                 // The header and its fields come first, then the wrapper node,
                                 // then the wrapper-level N4 and FOB sequences, in seq102_join
                                 // order.
-                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.kofax.com/2014/edixml"), new seq102_join(var259_first, var261_filter_elements_nodename, var264_filter_elements_nodename, var262_filter_elements_nodename, var263_filter_elements_nodename, var260_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var256_filter_elements_nodename.Current)), var257_filter_elements_nodename, var258_filter_elements_nodename));
+                                current = global::Dalnezo.Functions.Core.CreateElement(global::Dalnezo.Functions.Core.CreateQName("LoopN1","http://www.galtarix.com/2014/edixml"), new seq102_join(var259_first, var261_filter_elements_nodename, var264_filter_elements_nodename, var262_filter_elements_nodename, var263_filter_elements_nodename, var260_filter_elements_nodename, ((global::Dalnezo.Mapforce.IMFNode)(var256_filter_elements_nodename.Current)), var257_filter_elements_nodename, var258_filter_elements_nodename));
                                 pos++;
                                 return true;
                             }

@@ -8,9 +8,7 @@ using Dalnezo.Types;
 
 using Dalnezo.Xml;
 
-using Dalnezo.XmlDom;
 
-using Dalnezo.Xsd;
 
 using Dalnezo.Mapforce;
 
@@ -46,7 +44,7 @@ namespace Mapping
 						// if every optional field inside it turns out empty.
 						state = 2;
 						// Concate 1 item(s): 0: Element(N1)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq103_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq103_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 						pos++;
 						return true;
 					case 2:
@@ -63,7 +61,7 @@ namespace Mapping
 						if (var8_filter_elements_nodename.MoveNext())
 						{
 							// Concate 1 item(s): 0: Element(N2)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq104_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq104_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -90,7 +88,7 @@ namespace Mapping
 						if (var9_filter_elements_nodename.MoveNext())
 						{
 							// Concate 1 item(s): 0: Element(N3)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq105_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq105_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -111,7 +109,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(N4)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq106_join(closure.var10_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq106_join(closure.var10_filter_elements_nodename));
 						pos++;
 						return true;
 					case 11:
@@ -128,7 +126,7 @@ namespace Mapping
 							var12_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							var13_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(REF)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq107_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq107_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var13_filter_elements_nodename, var12_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -155,7 +153,7 @@ namespace Mapping
 							var18_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 							var19_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(PER)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq108_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq108_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var18_filter_elements_nodename, var19_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -176,7 +174,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(FOB)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq109_join(closure.var20_filter_elements_nodename));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq109_join(closure.var20_filter_elements_nodename));
 						pos++;
 						return true;
 					case 20:
@@ -196,7 +194,7 @@ namespace Mapping
 							var28_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373_2", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 							var29_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_1", (Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(SCH)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq110_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var26_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SCH", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq110_join((Dalnezo.Mapforce.IMFNode)var21_filter_elements_nodename.Current, var26_filter_elements_nodename, var24_filter_elements_nodename, var29_filter_elements_nodename, var23_filter_elements_nodename, var28_filter_elements_nodename, var25_filter_elements_nodename, var27_filter_elements_nodename, var22_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -224,7 +222,7 @@ namespace Mapping
 							var37_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 							var38_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var30_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(TD1)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq111_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq111_join(var36_filter_elements_nodename, var35_filter_elements_nodename, var33_filter_elements_nodename, var37_filter_elements_nodename, var34_filter_elements_nodename, var38_filter_elements_nodename, var32_filter_elements_nodename, var31_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -256,7 +254,7 @@ namespace Mapping
 							var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F731", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 							var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(TD5)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq112_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var49_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq112_join(var46_filter_elements_nodename, var45_filter_elements_nodename, var42_filter_elements_nodename, var48_filter_elements_nodename, var51_filter_elements_nodename, var44_filter_elements_nodename, var41_filter_elements_nodename, var47_filter_elements_nodename, var50_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var49_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -284,7 +282,7 @@ namespace Mapping
 							var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 							var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F225", (Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(TD3)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq113_join((Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var54_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var60_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq113_join((Dalnezo.Mapforce.IMFNode)var52_filter_elements_nodename.Current, var53_filter_elements_nodename, var54_filter_elements_nodename, var59_filter_elements_nodename, var57_filter_elements_nodename, var56_filter_elements_nodename, var58_filter_elements_nodename, var55_filter_elements_nodename, var60_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -308,7 +306,7 @@ namespace Mapping
 							var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F208", (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
 							var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (Dalnezo.Mapforce.IMFNode)var61_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(TD4)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq114_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq114_join(var65_filter_elements_nodename, var64_filter_elements_nodename, var63_filter_elements_nodename, var62_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -336,7 +334,7 @@ namespace Mapping
 							var71_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F349", (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));
 							var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var66_filter_elements_nodename.Current));
 							// Concate 1 item(s): 0: Element(PKG)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo843.seq115_join(var71_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo843.seq115_join(var71_filter_elements_nodename, var69_filter_elements_nodename, var68_filter_elements_nodename, var67_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -442,7 +440,7 @@ namespace Mapping
 					case 1:
 						state = 2;
 						// Concate 1 item(s): 0: Element(F98_1)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F98_1", closure.var1_first)))));
 						pos++;
 						return true;
 					case 2:
@@ -456,7 +454,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(F93)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 5:
@@ -467,7 +465,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(F66)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 8:
@@ -478,7 +476,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(F67)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 11:
@@ -489,7 +487,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(F706)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 						pos++;
 						return true;
 					case 14:
@@ -502,7 +500,7 @@ namespace Mapping
 							break;
 						}
 						// Concate 1 item(s): 0: Element(F98_2)
-						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+						current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 						pos++;
 						return true;
 					}
@@ -592,7 +590,7 @@ namespace Mapping
 						if (var2_filter_elements_nodename.MoveNext())
 						{
 							// Concate 1 item(s): 0: Element(F93)
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)));
 							pos++;
 							return true;
 						}
