@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XSLT;
-using Dalnezo.Exceptions;
 using Dalnezo.Types;
 
 

@@ -35,12 +35,12 @@ namespace Mapping
 							// The seq22_join arguments are the values the HL fields are built
 							// from. Building the element only captures them, so nothing is read
 							// from them here.
-							state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return( true );
+							state = 2; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq22_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename)); pos++; return( true );
 						case 2:
 							// This passes thirty values positionally into seq23_join. Their order
 							// must match that constructor's parameter order, not the var
 							// numbering.
-							state = 3; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq23_join(closure.var4_filter_elements_nodename, closure.var5_first, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename)); pos++; return( true );
+							state = 3; current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq23_join(closure.var4_filter_elements_nodename, closure.var5_first, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename, closure.var30_filter_elements_nodename, closure.var31_filter_elements_nodename, closure.var32_filter_elements_nodename, closure.var33_filter_elements_nodename)); pos++; return( true );
 						case 3:
 							// Every group follows the same pattern. First an odd state opens an
 							// enumerator over the matching children. A loop state then emits one
@@ -56,7 +56,7 @@ namespace Mapping
 							// element's join, so every value is taken from the segment currently
 							// being visited.
 							var36_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq24_join(var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq24_join(var36_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var35_filter_elements_nodename.Current)); pos++; return( true );
 						case 5:
 							// The finished enumerator is disposed and nulled before the next one
 							// is opened. This way, at most one group enumerator is live at a time,
@@ -74,13 +74,13 @@ namespace Mapping
 							// The join's parameter order differs from the order the fields are
 							// filtered in, for example F559 goes before F352. Match the seq25_join
 							// constructor when editing, not the lines above.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq25_join((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq25_join((Dalnezo.Mapforce.IMFNode) var37_filter_elements_nodename.Current, var38_filter_elements_nodename, var41_filter_elements_nodename, var43_filter_elements_nodename, var40_filter_elements_nodename, var44_filter_elements_nodename, var42_filter_elements_nodename, var39_filter_elements_nodename)); pos++; return( true );
 						case 8:
 							state = 10; Dalnezo.Mapforce.MFEnumerator.Dispose(var37_filter_elements_nodename); var37_filter_elements_nodename = null; var45_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("QTY", closure.var34_current).GetEnumerator(); continue;
 						case 10:
 							if( ! var45_filter_elements_nodename.MoveNext() ) { state = 11; continue; };
 							var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq26_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq26_join((Dalnezo.Mapforce.IMFNode) var45_filter_elements_nodename.Current, var46_filter_elements_nodename)); pos++; return( true );
 						case 11:
 							state = 13; Dalnezo.Mapforce.MFEnumerator.Dispose(var45_filter_elements_nodename); var45_filter_elements_nodename = null; var47_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("MEA", closure.var34_current).GetEnumerator(); continue;
 						case 13:
@@ -98,7 +98,7 @@ namespace Mapping
 							// C001 is a composite child of MEA, not a simple field. It is still
 							// passed as a cached sequence in the tenth filter slot, in the fourth
 							// argument position.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq27_join(var55_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var50_filter_elements_nodename, var53_filter_elements_nodename, var56_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq27_join(var55_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, var57_filter_elements_nodename, var54_filter_elements_nodename, var50_filter_elements_nodename, var53_filter_elements_nodename, var56_filter_elements_nodename, var49_filter_elements_nodename, var52_filter_elements_nodename)); pos++; return( true );
 						case 14:
 							state = 16; Dalnezo.Mapforce.MFEnumerator.Dispose(var47_filter_elements_nodename); var47_filter_elements_nodename = null; var58_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SHP", closure.var34_current).GetEnumerator(); continue;
 						case 16:
@@ -113,7 +113,7 @@ namespace Mapping
 							var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373_1", (Dalnezo.Mapforce.IMFNode) var58_filter_elements_nodename.Current));
 							var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_2", (Dalnezo.Mapforce.IMFNode) var58_filter_elements_nodename.Current));
 							var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337_1", (Dalnezo.Mapforce.IMFNode) var58_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHP", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq29_join(var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SHP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq29_join(var61_filter_elements_nodename, var60_filter_elements_nodename, var59_filter_elements_nodename, var63_filter_elements_nodename, var65_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename)); pos++; return( true );
 						case 17:
 							state = 19; Dalnezo.Mapforce.MFEnumerator.Dispose(var58_filter_elements_nodename); var58_filter_elements_nodename = null; var66_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("REF", closure.var34_current).GetEnumerator(); continue;
 						case 19:
@@ -123,7 +123,7 @@ namespace Mapping
 							// closure.var69_create_qname is built once on the outer closure and
 							// shared by REF, SAC and LoopN1. Changing it affects all three segment
 							// types.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq30_join((Dalnezo.Mapforce.IMFNode) var66_filter_elements_nodename.Current, var68_filter_elements_nodename, closure.var69_create_qname, var67_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq30_join((Dalnezo.Mapforce.IMFNode) var66_filter_elements_nodename.Current, var68_filter_elements_nodename, closure.var69_create_qname, var67_filter_elements_nodename)); pos++; return( true );
 						case 20:
 							state = 22; Dalnezo.Mapforce.MFEnumerator.Dispose(var66_filter_elements_nodename); var66_filter_elements_nodename = null; var70_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("DTM", closure.var34_current).GetEnumerator(); continue;
 						case 22:
@@ -135,7 +135,7 @@ namespace Mapping
 							var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode) var70_filter_elements_nodename.Current));
 							var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode) var70_filter_elements_nodename.Current));
 							// closure.var77_create_qname is shared between DTM and LoopN1.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq31_join((Dalnezo.Mapforce.IMFNode) var70_filter_elements_nodename.Current, var71_filter_elements_nodename, closure.var77_create_qname, var76_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq31_join((Dalnezo.Mapforce.IMFNode) var70_filter_elements_nodename.Current, var71_filter_elements_nodename, closure.var77_create_qname, var76_filter_elements_nodename, var73_filter_elements_nodename, var72_filter_elements_nodename, var74_filter_elements_nodename, var75_filter_elements_nodename)); pos++; return( true );
 						case 23:
 							state = 25; Dalnezo.Mapforce.MFEnumerator.Dispose(var70_filter_elements_nodename); var70_filter_elements_nodename = null; var78_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("PKG", closure.var34_current).GetEnumerator(); continue;
 						case 25:
@@ -148,7 +148,7 @@ namespace Mapping
 							var82_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", (Dalnezo.Mapforce.IMFNode) var78_filter_elements_nodename.Current));
 							var83_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F349", (Dalnezo.Mapforce.IMFNode) var78_filter_elements_nodename.Current));
 							var84_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F754", (Dalnezo.Mapforce.IMFNode) var78_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq32_join(var83_filter_elements_nodename, var82_filter_elements_nodename, var81_filter_elements_nodename, var84_filter_elements_nodename, var80_filter_elements_nodename, var79_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq32_join(var83_filter_elements_nodename, var82_filter_elements_nodename, var81_filter_elements_nodename, var84_filter_elements_nodename, var80_filter_elements_nodename, var79_filter_elements_nodename)); pos++; return( true );
 						case 26:
 							state = 28; Dalnezo.Mapforce.MFEnumerator.Dispose(var78_filter_elements_nodename); var78_filter_elements_nodename = null; var85_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("CTP", closure.var34_current).GetEnumerator(); continue;
 						case 28:
@@ -162,7 +162,7 @@ namespace Mapping
 							var92_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (Dalnezo.Mapforce.IMFNode) var85_filter_elements_nodename.Current));
 							var93_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F782", (Dalnezo.Mapforce.IMFNode) var85_filter_elements_nodename.Current));
 							var94_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode) var85_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq33_join(var89_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var92_filter_elements_nodename, var94_filter_elements_nodename, var90_filter_elements_nodename, var87_filter_elements_nodename, var93_filter_elements_nodename, closure.var95_create_qname, var86_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq33_join(var89_filter_elements_nodename, var91_filter_elements_nodename, var88_filter_elements_nodename, var92_filter_elements_nodename, var94_filter_elements_nodename, var90_filter_elements_nodename, var87_filter_elements_nodename, var93_filter_elements_nodename, closure.var95_create_qname, var86_filter_elements_nodename)); pos++; return( true );
 						case 29:
 							state = 31; Dalnezo.Mapforce.MFEnumerator.Dispose(var85_filter_elements_nodename); var85_filter_elements_nodename = null; var96_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("SAC", closure.var34_current).GetEnumerator(); continue;
 						case 31:
@@ -182,7 +182,7 @@ namespace Mapping
 							// SAC passes fourteen arguments, including the shared var69 qname in
 							// the twelfth position. Argument order must follow the seq34_join
 							// constructor.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq34_join((Dalnezo.Mapforce.IMFNode) var96_filter_elements_nodename.Current, var98_filter_elements_nodename, var101_filter_elements_nodename, var105_filter_elements_nodename, var108_filter_elements_nodename, var100_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var97_filter_elements_nodename, var99_filter_elements_nodename, closure.var69_create_qname, var103_filter_elements_nodename, var107_filter_elements_nodename)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SAC", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq34_join((Dalnezo.Mapforce.IMFNode) var96_filter_elements_nodename.Current, var98_filter_elements_nodename, var101_filter_elements_nodename, var105_filter_elements_nodename, var108_filter_elements_nodename, var100_filter_elements_nodename, var104_filter_elements_nodename, var106_filter_elements_nodename, var102_filter_elements_nodename, var97_filter_elements_nodename, var99_filter_elements_nodename, closure.var69_create_qname, var103_filter_elements_nodename, var107_filter_elements_nodename)); pos++; return( true );
 						case 32:
 							state = 34; Dalnezo.Mapforce.MFEnumerator.Dispose(var96_filter_elements_nodename); var96_filter_elements_nodename = null; var109_filter_elements_nodename = Dalnezo.Functions.Core.FilterElements("LoopN1", closure.var34_current).GetEnumerator(); continue;
 						case 34:
@@ -201,7 +201,7 @@ namespace Mapping
 							var116_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var111_first));
 							// LoopN1 gets both the single N1 node and the whole loop node, along
 							// with both shared qnames var69 and var77.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new Mapping.MappingMapTo847.seq35_join(var111_first, var115_filter_elements_nodename, var113_filter_elements_nodename, var116_filter_elements_nodename, var114_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var109_filter_elements_nodename.Current, var110_filter_elements_nodename, closure.var69_create_qname, closure.var77_create_qname)); pos++; return( true );
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new Mapping.MappingMapTo847.seq35_join(var111_first, var115_filter_elements_nodename, var113_filter_elements_nodename, var116_filter_elements_nodename, var114_filter_elements_nodename, var112_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode) var109_filter_elements_nodename.Current, var110_filter_elements_nodename, closure.var69_create_qname, closure.var77_create_qname)); pos++; return( true );
 						case 35:
 							// State 0 makes later MoveNext calls return false through default, so
 							// the sequence cannot be resumed once it has ended. current keeps the
