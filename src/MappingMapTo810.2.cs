@@ -33,7 +33,7 @@ namespace Mapping
                                 // The next state is stored before returning, so the following call
                                 // resumes at BIG rather than writing ST again.
                                 state = 2;
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ST", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq7_seq_( closure.var1_first, closure.var2_create_qname ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ST", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq7_seq_( closure.var1_first, closure.var2_create_qname ) );
                                 // pos counts the elements yielded so far, whether they come from a
                                 // single segment or from a repeated one.
                                 pos += 1;
@@ -42,7 +42,7 @@ namespace Mapping
                                 state = 3;
                                 // BIG is written unconditionally. Its arguments are matched to
                                 // seq8_join by position, so their order must not change.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "BIG", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq8_join( closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "BIG", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq8_join( closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             // Opening the NTE enumerator is a separate state from reading it. This
@@ -66,7 +66,7 @@ namespace Mapping
                                 // The field sequences are cached because the join may read them
                                 // more than once for the same source element.
                                 var14_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F363", ( Dalnezo.Mapforce.IMFNode )var13_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "NTE", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq9_join( var14_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var13_filter_elements_nodename.Current ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "NTE", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq9_join( var14_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var13_filter_elements_nodename.Current ) );
                                 pos += 1;
                                 return true;
                             case 5:
@@ -81,7 +81,7 @@ namespace Mapping
                                 // nothing is yielded and the break goes on to REF.
                                 if ( Dalnezo.Functions.Core.Exists( closure.var15_filter_elements_nodename ) )
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CUR", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq10_join( closure.var15_filter_elements_nodename ) );
+                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CUR", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq10_join( closure.var15_filter_elements_nodename ) );
                                     pos += 1;
                                     return true;
                                 }
@@ -101,7 +101,7 @@ namespace Mapping
                                 // The REF arguments are passed in a different order from the order
                                 // they were filtered in. They are matched by position to
                                 // seq11_join.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq11_join( ( Dalnezo.Mapforce.IMFNode )var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "REF", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq11_join( ( Dalnezo.Mapforce.IMFNode )var16_filter_elements_nodename.Current, var18_filter_elements_nodename, var17_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 11:
@@ -126,7 +126,7 @@ namespace Mapping
                                 // The order of the arguments here does not follow the numbering of
                                 // the variables. For example, var24 (F365_2) is passed before
                                 // var23 (F364_2) to fit seq12_join.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PER", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq12_join( ( Dalnezo.Mapforce.IMFNode )var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PER", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq12_join( ( Dalnezo.Mapforce.IMFNode )var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename, var22_filter_elements_nodename, var24_filter_elements_nodename, var23_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 14:
@@ -153,7 +153,7 @@ namespace Mapping
                                 var30_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F66", var27_first ) );
                                 var31_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F67", var27_first ) );
                                 var32_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F93", var27_first ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopN1", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq13_join( var27_first, var32_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var25_filter_elements_nodename.Current, var26_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopN1", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq13_join( var27_first, var32_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename, var29_filter_elements_nodename, var28_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var25_filter_elements_nodename.Current, var26_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 17:
@@ -185,7 +185,7 @@ namespace Mapping
                                 var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F107", ( Dalnezo.Mapforce.IMFNode )var33_filter_elements_nodename.Current ) );
                                 // The fifteen ITD field sequences are matched to seq20_join by
                                 // position, not by the order they were filtered in.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ITD", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq20_join( var41_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var37_filter_elements_nodename, var46_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var35_filter_elements_nodename, var44_filter_elements_nodename, var34_filter_elements_nodename, var43_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ITD", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq20_join( var41_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var47_filter_elements_nodename, var37_filter_elements_nodename, var46_filter_elements_nodename, var36_filter_elements_nodename, var45_filter_elements_nodename, var35_filter_elements_nodename, var44_filter_elements_nodename, var34_filter_elements_nodename, var43_filter_elements_nodename, var39_filter_elements_nodename, var48_filter_elements_nodename, var42_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 20:
@@ -206,7 +206,7 @@ namespace Mapping
                                 var53_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1251", ( Dalnezo.Mapforce.IMFNode )var49_filter_elements_nodename.Current ) );
                                 var54_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F623", ( Dalnezo.Mapforce.IMFNode )var49_filter_elements_nodename.Current ) );
                                 var55_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1250", ( Dalnezo.Mapforce.IMFNode )var49_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "DTM", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq21_join( ( Dalnezo.Mapforce.IMFNode )var49_filter_elements_nodename.Current, var50_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "DTM", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq21_join( ( Dalnezo.Mapforce.IMFNode )var49_filter_elements_nodename.Current, var50_filter_elements_nodename, var52_filter_elements_nodename, var54_filter_elements_nodename, var51_filter_elements_nodename, var55_filter_elements_nodename, var53_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 23:
@@ -217,7 +217,7 @@ namespace Mapping
                                 var49_filter_elements_nodename = null;
                                 if ( Dalnezo.Functions.Core.Exists( closure.var56_filter_elements_nodename ) )
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "FOB", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq22_join( closure.var56_filter_elements_nodename ) );
+                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "FOB", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq22_join( closure.var56_filter_elements_nodename ) );
                                     pos += 1;
                                     return true;
                                 }
@@ -239,7 +239,7 @@ namespace Mapping
                                 var62_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F751", ( Dalnezo.Mapforce.IMFNode )var57_filter_elements_nodename.Current ) );
                                 var63_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F750", ( Dalnezo.Mapforce.IMFNode )var57_filter_elements_nodename.Current ) );
                                 var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F752", ( Dalnezo.Mapforce.IMFNode )var57_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PID", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq23_join( ( Dalnezo.Mapforce.IMFNode )var57_filter_elements_nodename.Current, var63_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PID", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq23_join( ( Dalnezo.Mapforce.IMFNode )var57_filter_elements_nodename.Current, var63_filter_elements_nodename, var60_filter_elements_nodename, var62_filter_elements_nodename, var61_filter_elements_nodename, var64_filter_elements_nodename, var58_filter_elements_nodename, var59_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 29:
@@ -267,7 +267,7 @@ namespace Mapping
                                 // The MEA join does not receive the source node itself, only the
                                 // cached field sequences. This includes C001, which is passed as a
                                 // whole composite sequence.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq24_join( var69_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var68_filter_elements_nodename, var73_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var66_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "MEA", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq24_join( var69_filter_elements_nodename, var72_filter_elements_nodename, var70_filter_elements_nodename, var75_filter_elements_nodename, var74_filter_elements_nodename, var68_filter_elements_nodename, var73_filter_elements_nodename, var71_filter_elements_nodename, var67_filter_elements_nodename, var66_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 32:
@@ -291,7 +291,7 @@ namespace Mapping
                                 var83_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "C002", ( Dalnezo.Mapforce.IMFNode )var76_filter_elements_nodename.Current ) );
                                 // PWK passes the C002 composite as one sequence alongside the
                                 // simple fields.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PWK", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq26_join( ( Dalnezo.Mapforce.IMFNode )var76_filter_elements_nodename.Current, var77_filter_elements_nodename, var79_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var83_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PWK", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq26_join( ( Dalnezo.Mapforce.IMFNode )var76_filter_elements_nodename.Current, var77_filter_elements_nodename, var79_filter_elements_nodename, var80_filter_elements_nodename, var82_filter_elements_nodename, var78_filter_elements_nodename, var81_filter_elements_nodename, var83_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 35:
@@ -312,7 +312,7 @@ namespace Mapping
                                 var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F352", ( Dalnezo.Mapforce.IMFNode )var84_filter_elements_nodename.Current ) );
                                 var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F754", ( Dalnezo.Mapforce.IMFNode )var84_filter_elements_nodename.Current ) );
                                 var90_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F400", ( Dalnezo.Mapforce.IMFNode )var84_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PKG", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq28_join( var85_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var90_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "PKG", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq28_join( var85_filter_elements_nodename, var87_filter_elements_nodename, var86_filter_elements_nodename, var89_filter_elements_nodename, var88_filter_elements_nodename, var90_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 38:
@@ -323,7 +323,7 @@ namespace Mapping
                                 // processing moves on to AT.
                                 if ( Dalnezo.Functions.Core.Exists( closure.var91_filter_elements_nodename ) )
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "L7", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq29_join( closure.var91_filter_elements_nodename ) );
+                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "L7", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq29_join( closure.var91_filter_elements_nodename ) );
                                     pos += 1;
                                     return true;
                                 }
@@ -347,7 +347,7 @@ namespace Mapping
                                 var99_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1281", ( Dalnezo.Mapforce.IMFNode )var92_filter_elements_nodename.Current ) );
                                 var100_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1288", ( Dalnezo.Mapforce.IMFNode )var92_filter_elements_nodename.Current ) );
                                 var101_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1284", ( Dalnezo.Mapforce.IMFNode )var92_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AT", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq30_join( var99_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var101_filter_elements_nodename, var98_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename, var100_filter_elements_nodename, var95_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "AT", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq30_join( var99_filter_elements_nodename, var97_filter_elements_nodename, var94_filter_elements_nodename, var101_filter_elements_nodename, var98_filter_elements_nodename, var96_filter_elements_nodename, var93_filter_elements_nodename, var100_filter_elements_nodename, var95_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 44:
@@ -364,7 +364,7 @@ namespace Mapping
                                 }
                                 // BAL passes the whole source element to seq31_seq_, so no fields
                                 // are pre-filtered here.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "BAL", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq31_seq_( ( Dalnezo.Mapforce.IMFNode )var102_filter_elements_nodename.Current ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "BAL", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq31_seq_( ( Dalnezo.Mapforce.IMFNode )var102_filter_elements_nodename.Current ) );
                                 pos += 1;
                                 return true;
                             case 47:
@@ -384,7 +384,7 @@ namespace Mapping
                                 // the rest of its children.
                                 var104_first = ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "LM", ( Dalnezo.Mapforce.IMFNode )var103_filter_elements_nodename.Current ) );
                                 var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F822", var104_first ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopLM", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq32_join( var104_first, var105_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var103_filter_elements_nodename.Current ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopLM", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq32_join( var104_first, var105_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var103_filter_elements_nodename.Current ) );
                                 pos += 1;
                                 return true;
                             case 50:
@@ -395,7 +395,7 @@ namespace Mapping
                                 // closure's N9 source, not once per source loop.
                                 if ( Dalnezo.Functions.Core.Exists( closure.var106_filter_elements_nodename ) )
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopN9", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq35_join( closure.var106_filter_elements_nodename ) );
+                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopN9", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq35_join( closure.var106_filter_elements_nodename ) );
                                     pos += 1;
                                     return true;
                                 }
@@ -417,10 +417,10 @@ namespace Mapping
                                 var109_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "CUR", ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current ) );
                                 // The F355 and F212 qnames are created again for every line item
                                 // and passed to the join as output names.
-                                var110_create_qname = Dalnezo.Functions.Core.CreateQName( "F355", "http://www.kofax.com/2014/edixml" );
+                                var110_create_qname = Dalnezo.Functions.Core.CreateQName( "F355", "http://www.galtarix.com/2014/edixml" );
                                 var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "CRC", ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current ) );
                                 var112_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "PO4", ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current ) );
-                                var113_create_qname = Dalnezo.Functions.Core.CreateQName( "F212", "http://www.kofax.com/2014/edixml" );
+                                var113_create_qname = Dalnezo.Functions.Core.CreateQName( "F212", "http://www.galtarix.com/2014/edixml" );
                                 // Only the first IT1 of each LoopIT1 supplies the product-ID
                                 // fields. F234_nn and F235_nn pairs run from 01 to 10.
                                 var114_first = ( Dalnezo.Mapforce.IMFNode )Dalnezo.Functions.Core.First( Dalnezo.Functions.Core.FilterElements( "IT1", ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current ) );
@@ -449,7 +449,7 @@ namespace Mapping
                                 // Thirty arguments are matched to seq38_join by position.
                                 // Reordering any of them sends the values to the wrong output
                                 // fields.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopIT1", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq38_join( var119_filter_elements_nodename, var114_first, var110_create_qname, var113_create_qname, var125_filter_elements_nodename, var116_filter_elements_nodename, var124_filter_elements_nodename, var134_filter_elements_nodename, var127_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var131_filter_elements_nodename, var128_filter_elements_nodename, var117_filter_elements_nodename, var121_filter_elements_nodename, var132_filter_elements_nodename, var126_filter_elements_nodename, var115_filter_elements_nodename, var120_filter_elements_nodename, var133_filter_elements_nodename, var130_filter_elements_nodename, var136_filter_elements_nodename, var123_filter_elements_nodename, var135_filter_elements_nodename, var129_filter_elements_nodename, var111_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current, var109_filter_elements_nodename, var112_filter_elements_nodename, var108_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopIT1", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq38_join( var119_filter_elements_nodename, var114_first, var110_create_qname, var113_create_qname, var125_filter_elements_nodename, var116_filter_elements_nodename, var124_filter_elements_nodename, var134_filter_elements_nodename, var127_filter_elements_nodename, var118_filter_elements_nodename, var122_filter_elements_nodename, var131_filter_elements_nodename, var128_filter_elements_nodename, var117_filter_elements_nodename, var121_filter_elements_nodename, var132_filter_elements_nodename, var126_filter_elements_nodename, var115_filter_elements_nodename, var120_filter_elements_nodename, var133_filter_elements_nodename, var130_filter_elements_nodename, var136_filter_elements_nodename, var123_filter_elements_nodename, var135_filter_elements_nodename, var129_filter_elements_nodename, var111_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var107_filter_elements_nodename.Current, var109_filter_elements_nodename, var112_filter_elements_nodename, var108_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 56:
@@ -458,7 +458,7 @@ namespace Mapping
                                 state = 58;
                                 Dalnezo.Mapforce.MFEnumerator.Dispose( var107_filter_elements_nodename );
                                 var107_filter_elements_nodename = null;
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TDS", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq83_join( closure.var137_first, closure.var138_filter_elements_nodename, closure.var139_filter_elements_nodename, closure.var140_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TDS", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq83_join( closure.var137_first, closure.var138_filter_elements_nodename, closure.var139_filter_elements_nodename, closure.var140_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 58:
@@ -479,7 +479,7 @@ namespace Mapping
                                 var147_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F954", ( Dalnezo.Mapforce.IMFNode )var141_filter_elements_nodename.Current ) );
                                 var148_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F325", ( Dalnezo.Mapforce.IMFNode )var141_filter_elements_nodename.Current ) );
                                 var149_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F441", ( Dalnezo.Mapforce.IMFNode )var141_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TXI", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq84_join( ( Dalnezo.Mapforce.IMFNode )var141_filter_elements_nodename.Current, var142_filter_elements_nodename, var147_filter_elements_nodename, var146_filter_elements_nodename, var144_filter_elements_nodename, var149_filter_elements_nodename, var143_filter_elements_nodename, var145_filter_elements_nodename, var148_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "TXI", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq84_join( ( Dalnezo.Mapforce.IMFNode )var141_filter_elements_nodename.Current, var142_filter_elements_nodename, var147_filter_elements_nodename, var146_filter_elements_nodename, var144_filter_elements_nodename, var149_filter_elements_nodename, var143_filter_elements_nodename, var145_filter_elements_nodename, var148_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 60:
@@ -490,7 +490,7 @@ namespace Mapping
                                 // processing goes straight to LoopSAC.
                                 if ( Dalnezo.Functions.Core.Exists( closure.var150_filter_elements_nodename ) )
                                 {
-                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CAD", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq85_join( closure.var150_filter_elements_nodename ) );
+                                    current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CAD", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq85_join( closure.var150_filter_elements_nodename ) );
                                     pos += 1;
                                     return true;
                                 }
@@ -520,7 +520,7 @@ namespace Mapping
                                 var162_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F352", var152_first ) );
                                 var163_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F127", var152_first ) );
                                 var164_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F1300", var152_first ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopSAC", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq86_join( var152_first, var164_filter_elements_nodename, var154_filter_elements_nodename, var161_filter_elements_nodename, var156_filter_elements_nodename, var153_filter_elements_nodename, var160_filter_elements_nodename, var158_filter_elements_nodename, var159_filter_elements_nodename, var157_filter_elements_nodename, var163_filter_elements_nodename, var155_filter_elements_nodename, var162_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var151_filter_elements_nodename.Current ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "LoopSAC", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq86_join( var152_first, var164_filter_elements_nodename, var154_filter_elements_nodename, var161_filter_elements_nodename, var156_filter_elements_nodename, var153_filter_elements_nodename, var160_filter_elements_nodename, var158_filter_elements_nodename, var159_filter_elements_nodename, var157_filter_elements_nodename, var163_filter_elements_nodename, var155_filter_elements_nodename, var162_filter_elements_nodename, ( Dalnezo.Mapforce.IMFNode )var151_filter_elements_nodename.Current ) );
                                 pos += 1;
                                 return true;
                             case 66:
@@ -543,7 +543,7 @@ namespace Mapping
                                 var169_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F382", ( Dalnezo.Mapforce.IMFNode )var165_filter_elements_nodename.Current ) );
                                 var170_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F355_3", ( Dalnezo.Mapforce.IMFNode )var165_filter_elements_nodename.Current ) );
                                 var171_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache( Dalnezo.Functions.Core.FilterElements( "F183", ( Dalnezo.Mapforce.IMFNode )var165_filter_elements_nodename.Current ) );
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ISS", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq89_join( var169_filter_elements_nodename, var166_filter_elements_nodename, var167_filter_elements_nodename, var168_filter_elements_nodename, var171_filter_elements_nodename, var170_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "ISS", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq89_join( var169_filter_elements_nodename, var166_filter_elements_nodename, var167_filter_elements_nodename, var168_filter_elements_nodename, var171_filter_elements_nodename, var170_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 69:
@@ -552,14 +552,14 @@ namespace Mapping
                                 var165_filter_elements_nodename = null;
                                 // CTT is always written after the ISS elements, using totals
                                 // values taken from the closure.
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CTT", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq90_join( closure.var172_first, closure.var173_filter_elements_nodename, closure.var174_filter_elements_nodename, closure.var175_filter_elements_nodename, closure.var176_filter_elements_nodename, closure.var177_filter_elements_nodename, closure.var178_filter_elements_nodename ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "CTT", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq90_join( closure.var172_first, closure.var173_filter_elements_nodename, closure.var174_filter_elements_nodename, closure.var175_filter_elements_nodename, closure.var176_filter_elements_nodename, closure.var177_filter_elements_nodename, closure.var178_filter_elements_nodename ) );
                                 pos += 1;
                                 return true;
                             case 71:
                                 // Setting the state to 0 before yielding SE makes SE the final
                                 // element. The next call leaves the loop and returns false.
                                 state = 0;
-                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "SE", "http://www.kofax.com/2014/edixml" ), new MappingMapTo810.seq91_seq_( closure.var179_first, closure.var2_create_qname ) );
+                                current = Dalnezo.Functions.Core.CreateElement( Dalnezo.Functions.Core.CreateQName( "SE", "http://www.galtarix.com/2014/edixml" ), new MappingMapTo810.seq91_seq_( closure.var179_first, closure.var2_create_qname ) );
                                 pos += 1;
                                 return true;
                         }

@@ -10,7 +10,6 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Tools;
 
 namespace Mapping
 {
@@ -154,14 +153,14 @@ namespace Mapping
 							{
 								state = 4;
 								if (!Core.Exists(closure.var1_filter_elements_nodename)) { state = 4; goto case 4; }
-								current = Core.CreateElement(Core.CreateQName("F350", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F350", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
 							case 4:
 							{
 								state = 5;
-								current = Core.CreateElement(Core.CreateQName("F358", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F358", closure.var2_first)))))));
+								current = Core.CreateElement(Core.CreateQName("F358", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F358", closure.var2_first)))))));
 								pos++;
 								return true;
 							}
@@ -183,7 +182,7 @@ namespace Mapping
 							{
 								state = 10;
 								if (!Core.Exists(closure.var5_filter_elements_nodename)) { state = 10; goto case 10; }
-								current = Core.CreateElement(Core.CreateQName("F639", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F639", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -191,7 +190,7 @@ namespace Mapping
 							{
 								state = 13;
 								if (!Core.Exists(closure.var6_filter_elements_nodename)) { state = 13; goto case 13; }
-								current = Core.CreateElement(Core.CreateQName("F235_01", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_01", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -199,7 +198,7 @@ namespace Mapping
 							{
 								state = 16;
 								if (!Core.Exists(closure.var7_filter_elements_nodename)) { state = 16; goto case 16; }
-								current = Core.CreateElement(Core.CreateQName("F234_01", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_01", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -207,7 +206,7 @@ namespace Mapping
 							{
 								state = 19;
 								if (!Core.Exists(closure.var8_filter_elements_nodename)) { state = 19; goto case 19; }
-								current = Core.CreateElement(Core.CreateQName("F235_02", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_02", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var8_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -215,7 +214,7 @@ namespace Mapping
 							{
 								state = 22;
 								if (!Core.Exists(closure.var9_filter_elements_nodename)) { state = 22; goto case 22; }
-								current = Core.CreateElement(Core.CreateQName("F234_02", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_02", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var9_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -223,7 +222,7 @@ namespace Mapping
 							{
 								state = 25;
 								if (!Core.Exists(closure.var10_filter_elements_nodename)) { state = 25; goto case 25; }
-								current = Core.CreateElement(Core.CreateQName("F235_03", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_03", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var10_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -231,7 +230,7 @@ namespace Mapping
 							{
 								state = 28;
 								if (!Core.Exists(closure.var11_filter_elements_nodename)) { state = 28; goto case 28; }
-								current = Core.CreateElement(Core.CreateQName("F234_03", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_03", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var11_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -239,7 +238,7 @@ namespace Mapping
 							{
 								state = 31;
 								if (!Core.Exists(closure.var12_filter_elements_nodename)) { state = 31; goto case 31; }
-								current = Core.CreateElement(Core.CreateQName("F235_04", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_04", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var12_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -247,7 +246,7 @@ namespace Mapping
 							{
 								state = 34;
 								if (!Core.Exists(closure.var13_filter_elements_nodename)) { state = 34; goto case 34; }
-								current = Core.CreateElement(Core.CreateQName("F234_04", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_04", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var13_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -255,7 +254,7 @@ namespace Mapping
 							{
 								state = 37;
 								if (!Core.Exists(closure.var14_filter_elements_nodename)) { state = 37; goto case 37; }
-								current = Core.CreateElement(Core.CreateQName("F235_05", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_05", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var14_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -263,7 +262,7 @@ namespace Mapping
 							{
 								state = 40;
 								if (!Core.Exists(closure.var15_filter_elements_nodename)) { state = 40; goto case 40; }
-								current = Core.CreateElement(Core.CreateQName("F234_05", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_05", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var15_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -271,7 +270,7 @@ namespace Mapping
 							{
 								state = 43;
 								if (!Core.Exists(closure.var16_filter_elements_nodename)) { state = 43; goto case 43; }
-								current = Core.CreateElement(Core.CreateQName("F235_06", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_06", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var16_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -279,7 +278,7 @@ namespace Mapping
 							{
 								state = 46;
 								if (!Core.Exists(closure.var17_filter_elements_nodename)) { state = 46; goto case 46; }
-								current = Core.CreateElement(Core.CreateQName("F234_06", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_06", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var17_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -287,7 +286,7 @@ namespace Mapping
 							{
 								state = 49;
 								if (!Core.Exists(closure.var18_filter_elements_nodename)) { state = 49; goto case 49; }
-								current = Core.CreateElement(Core.CreateQName("F235_07", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_07", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var18_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -295,7 +294,7 @@ namespace Mapping
 							{
 								state = 52;
 								if (!Core.Exists(closure.var19_filter_elements_nodename)) { state = 52; goto case 52; }
-								current = Core.CreateElement(Core.CreateQName("F234_07", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_07", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var19_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -303,7 +302,7 @@ namespace Mapping
 							{
 								state = 55;
 								if (!Core.Exists(closure.var20_filter_elements_nodename)) { state = 55; goto case 55; }
-								current = Core.CreateElement(Core.CreateQName("F235_08", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_08", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var20_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -311,7 +310,7 @@ namespace Mapping
 							{
 								state = 58;
 								if (!Core.Exists(closure.var21_filter_elements_nodename)) { state = 58; goto case 58; }
-								current = Core.CreateElement(Core.CreateQName("F234_08", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_08", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var21_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -319,7 +318,7 @@ namespace Mapping
 							{
 								state = 61;
 								if (!Core.Exists(closure.var22_filter_elements_nodename)) { state = 61; goto case 61; }
-								current = Core.CreateElement(Core.CreateQName("F235_09", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_09", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var22_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -327,7 +326,7 @@ namespace Mapping
 							{
 								state = 64;
 								if (!Core.Exists(closure.var23_filter_elements_nodename)) { state = 64; goto case 64; }
-								current = Core.CreateElement(Core.CreateQName("F234_09", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_09", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var23_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -335,7 +334,7 @@ namespace Mapping
 							{
 								state = 67;
 								if (!Core.Exists(closure.var24_filter_elements_nodename)) { state = 67; goto case 67; }
-								current = Core.CreateElement(Core.CreateQName("F235_10", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F235_10", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var24_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -343,7 +342,7 @@ namespace Mapping
 							{
 								state = 0;
 								if (!Core.Exists(closure.var25_filter_elements_nodename)) { state = 0; return false; }
-								current = Core.CreateElement(Core.CreateQName("F234_10", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F234_10", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var25_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -399,14 +398,14 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F1136", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1136", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1136", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1136", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F1073", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
+								current = Core.CreateElement(Core.CreateQName("F1073", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F1073", (IMFNode)Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -420,7 +419,7 @@ namespace Mapping
 							{
 								state = 4;
 								if (!var2_filter_elements_nodename.MoveNext()) { state = 5; goto case 5; }
-								current = Core.CreateElement(Core.CreateQName("F1321", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+								current = Core.CreateElement(Core.CreateQName("F1321", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 								pos++;
 								return true;
 							}
@@ -488,14 +487,14 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F673", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F673", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F673", closure.var1_current)))));
 								pos++;
 								return true;
 							}
 							case 2:
 							{
 								state = 3;
-								current = Core.CreateElement(Core.CreateQName("F380", @"http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var1_current)))))));
+								current = Core.CreateElement(Core.CreateQName("F380", @"http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.DecimalToString(CoreTypes.ParseDecimal(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F380", closure.var1_current)))))));
 								pos++;
 								return true;
 							}

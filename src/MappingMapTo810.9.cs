@@ -17,7 +17,6 @@ namespace Mapping
 	
 	using Dalnezo.Types;
 	
-	using Dalnezo.Xml.Dom;
 	
 	
     using Core = Dalnezo.Functions.Core;
