@@ -72,8 +72,8 @@ namespace Mapping
 							// conversion step decides the result; this element is still always
 							// emitted first.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"LX", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"F554", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+								"LX", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
+								"F554", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
 								"F554", (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LX", closure.var1_current)))))))))));
 							// pos counts the elements yielded so far and is returned through
 							// Position. Every branch that yields must increment it exactly once.
@@ -108,7 +108,7 @@ namespace Mapping
 							var4_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(
 								"F352", (Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"REF", @"http://www.kofax.com/2014/edixml"), new seq18_join(
+								"REF", @"http://www.galtarix.com/2014/edixml"), new seq18_join(
 								(Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current, var3_filter_elements_nodename, 
 								var4_filter_elements_nodename));
 							pos++;
@@ -157,7 +157,7 @@ namespace Mapping
 							// var3, which is not the order in which the caches were built.
 							// Reordering either list silently swaps output fields.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"LoopN1", @"http://www.kofax.com/2014/edixml"), new seq19_join(
+								"LoopN1", @"http://www.galtarix.com/2014/edixml"), new seq19_join(
 								var8_first, var12_filter_elements_nodename, var11_filter_elements_nodename, var10_filter_elements_nodename, 
 								var13_filter_elements_nodename, var9_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var5_filter_elements_nodename.Current, var6_filter_elements_nodename, var7_filter_elements_nodename, closure.var14_create_qname));
 							pos++;
@@ -186,7 +186,7 @@ namespace Mapping
 							var17_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(
 								"F822", var16_first));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"LoopLM", @"http://www.kofax.com/2014/edixml"), new seq27_join(
+								"LoopLM", @"http://www.galtarix.com/2014/edixml"), new seq27_join(
 								var16_first, var17_filter_elements_nodename, 
 								(Dalnezo.Mapforce.IMFNode)var15_filter_elements_nodename.Current));
 							pos++;
@@ -213,8 +213,8 @@ namespace Mapping
 							// The F235_01 and F234_01 names are built once for each LIN and passed
 							// to seq30_join as QNames rather than node sequences, so that element
 							// is created under a fixed name and not copied from the source.
-							var20_create_qname = Dalnezo.Functions.Core.CreateQName("F235_01", @"http://www.kofax.com/2014/edixml");
-							var21_create_qname = Dalnezo.Functions.Core.CreateQName("F234_01", @"http://www.kofax.com/2014/edixml");
+							var20_create_qname = Dalnezo.Functions.Core.CreateQName("F235_01", @"http://www.galtarix.com/2014/edixml");
+							var21_create_qname = Dalnezo.Functions.Core.CreateQName("F234_01", @"http://www.galtarix.com/2014/edixml");
 							// Only the first LIN inside each LoopLIN is read. Every F234_xx and
 							// F235_xx cache below filters that single element.
 							var22_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
@@ -283,7 +283,7 @@ namespace Mapping
 							// var number matched to its parameter position, or qualifier and
 							// identifier values end up in the wrong slots.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"LoopLIN", @"http://www.kofax.com/2014/edixml"), new seq30_join(
+								"LoopLIN", @"http://www.galtarix.com/2014/edixml"), new seq30_join(
 								var27_filter_elements_nodename, var20_create_qname, var22_first, 
 								var21_create_qname, var28_filter_elements_nodename, var33_filter_elements_nodename, var48_filter_elements_nodename, var25_filter_elements_nodename, var40_filter_elements_nodename, var32_filter_elements_nodename, var47_filter_elements_nodename, var24_filter_elements_nodename, var39_filter_elements_nodename, var31_filter_elements_nodename, var46_filter_elements_nodename, var23_filter_elements_nodename, var38_filter_elements_nodename, var30_filter_elements_nodename, var45_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var29_filter_elements_nodename, var44_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var35_filter_elements_nodename, var49_filter_elements_nodename, var26_filter_elements_nodename, var43_filter_elements_nodename, var34_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current, var19_filter_elements_nodename, closure.var14_create_qname));
 							pos++;
@@ -438,7 +438,7 @@ namespace Mapping
 							// the element is still created, and its content is whatever
 							// NodeToString gives for the first item of an empty result.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"F128", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
+								"F128", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(
 								"F128", closure.var1_current)))));
 							pos++;
 							return true;
@@ -454,7 +454,7 @@ namespace Mapping
 								goto case 5;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"F127", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								"F127", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -469,7 +469,7 @@ namespace Mapping
 								return false;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"F352", @"http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
+								"F352", @"http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))));
 							pos++;
 							return true;
 						}
@@ -570,7 +570,7 @@ namespace Mapping
 							// receives the first N1, or the empty-sequence result, together with
 							// the F93, F66, F67, F706 and F98_2 caches in the order given.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"N1", @"http://www.kofax.com/2014/edixml"), new seq20_join(
+								"N1", @"http://www.galtarix.com/2014/edixml"), new seq20_join(
 								closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++;
 							return true;
@@ -590,7 +590,7 @@ namespace Mapping
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"N2", @"http://www.kofax.com/2014/edixml"), new seq21_map(
+								"N2", @"http://www.galtarix.com/2014/edixml"), new seq21_map(
 								(Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 							pos++;
 							return true;
@@ -612,7 +612,7 @@ namespace Mapping
 								continue;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"N3", @"http://www.kofax.com/2014/edixml"), new seq22_map(
+								"N3", @"http://www.galtarix.com/2014/edixml"), new seq22_map(
 								(Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 							pos++;
 							return true;
@@ -631,7 +631,7 @@ namespace Mapping
 								goto case 11;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"N4", @"http://www.kofax.com/2014/edixml"), new seq23_join(
+								"N4", @"http://www.galtarix.com/2014/edixml"), new seq23_join(
 								closure.var10_filter_elements_nodename));
 							pos++;
 							return true;
@@ -665,7 +665,7 @@ namespace Mapping
 							var16_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements(
 								"F365_2", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"PER", @"http://www.kofax.com/2014/edixml"), new seq24_join(
+								"PER", @"http://www.galtarix.com/2014/edixml"), new seq24_join(
 								(Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
 							pos++;
 							return true;
@@ -684,7 +684,7 @@ namespace Mapping
 								goto case 17;
 							}
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"DTM", @"http://www.kofax.com/2014/edixml"), new seq25_join(
+								"DTM", @"http://www.galtarix.com/2014/edixml"), new seq25_join(
 								closure.var17_filter_elements_nodename, closure.var18_create_qname));
 							pos++;
 							return true;
@@ -711,7 +711,7 @@ namespace Mapping
 							// same F127 and F352 pattern, but seq26_join decides the output fields
 							// itself.
 							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName(
-								"REF", @"http://www.kofax.com/2014/edixml"), new seq26_join(
+								"REF", @"http://www.galtarix.com/2014/edixml"), new seq26_join(
 								(Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var20_filter_elements_nodename, var21_filter_elements_nodename));
 							pos++;
 							return true;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using Dalnezo.Types;
-using MFProcessing = Dalnezo.Processing;
 using CoreFunctions = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 using StandardXmlns = Dalnezo.Xml;

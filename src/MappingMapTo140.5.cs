@@ -3,8 +3,6 @@ namespace Mapping
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;
-using Dalnezo.Xml.XPath;
-using Dalnezo.Xml.Schema;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
@@ -38,7 +36,7 @@ public partial class MappingMapTo140 : TraceProvider
 							// The first element is always emitted, even when the source has no
 							// F374 child. In that case Core.First yields nothing, and the text
 							// that NodeToString produces for it is what gets written.
-							current = Core.CreateElement (Core.CreateQName(@"F374", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F374", closure.var1_current)))));
+							current = Core.CreateElement (Core.CreateQName(@"F374", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F374", closure.var1_current)))));
 							pos++; return true;
 						case 2:
 							state=5;
@@ -55,13 +53,13 @@ public partial class MappingMapTo140 : TraceProvider
 								goto case 8;
 							// Like the date above, the time is parsed and reformatted, so the
 							// output uses the canonical time form and unparseable text fails here.
-							current = Core.CreateElement (Core.CreateQName(@"F337", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.TimeToString (CoreTypes.ParseTime (CoreTypes.NodeToString((IMFNode)Core.First (closure.var4_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F337", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.TimeToString (CoreTypes.ParseTime (CoreTypes.NodeToString((IMFNode)Core.First (closure.var4_filter_elements_nodename))))));
 							pos++; return true;
 						case 8:
 							state=11;
 							if (!Core.Exists (closure.var5_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement (Core.CreateQName(@"F623", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F623", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var5_filter_elements_nodename))));
 							pos++; return true;
 						case 11:
 							state=14;
@@ -69,13 +67,13 @@ public partial class MappingMapTo140 : TraceProvider
 								goto case 14;
 							// The amount is round-tripped through a decimal, which normalises its
 							// textual form. Non-numeric text fails at ParseDecimal.
-							current = Core.CreateElement (Core.CreateQName(@"F624", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString (CoreTypes.ParseDecimal (CoreTypes.NodeToString((IMFNode)Core.First (closure.var6_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F624", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.DecimalToString (CoreTypes.ParseDecimal (CoreTypes.NodeToString((IMFNode)Core.First (closure.var6_filter_elements_nodename))))));
 							pos++; return true;
 						case 14:
 							state=17;
 							if (!Core.Exists (closure.var7_filter_elements_nodename))
 								goto case 17;
-							current = Core.CreateElement (Core.CreateQName(@"F1250", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var7_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F1250", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var7_filter_elements_nodename))));
 							pos++; return true;
 						case 17:
 							// State 0 is set before the last optional check, so once the last
@@ -84,7 +82,7 @@ public partial class MappingMapTo140 : TraceProvider
 							state=0;
 							if (!Core.Exists (closure.var8_filter_elements_nodename))
 								goto default;
-							current = Core.CreateElement (Core.CreateQName(@"F1251", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var8_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F1251", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var8_filter_elements_nodename))));
 							pos++; return true;
 						default:
 							state=0;
@@ -159,19 +157,19 @@ public partial class MappingMapTo140 : TraceProvider
 					{
 						case 1:
 							state=2;
-							current = Core.CreateElement (Core.CreateQName(@"F128", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F128", closure.var1_current)))));
+							current = Core.CreateElement (Core.CreateQName(@"F128", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F128", closure.var1_current)))));
 							pos++; return true;
 						case 2:
 							state=5;
 							if (!Core.Exists (closure.var2_filter_elements_nodename))
 								goto case 5;
-							current = Core.CreateElement (Core.CreateQName(@"F127", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F127", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var2_filter_elements_nodename))));
 							pos++; return true;
 						case 5:
 							state=0;
 							if (!Core.Exists (closure.var3_filter_elements_nodename))
 								goto default;
-							current = Core.CreateElement (Core.CreateQName(@"F352", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F352", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var3_filter_elements_nodename))));
 							pos++; return true;
 						default:
 							state=0;
@@ -260,7 +258,7 @@ public partial class MappingMapTo140 : TraceProvider
 							state=2;
 							// N1 is always emitted. Its children come from the node and sequences
 							// captured when this join was built, not from var7_current.
-							current = Core.CreateElement (Core.CreateQName(@"N1", @"http://www.kofax.com/2014/edixml"),new seq37_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+							current = Core.CreateElement (Core.CreateQName(@"N1", @"http://www.galtarix.com/2014/edixml"),new seq37_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 							pos++; return true;
 						case 2:
 							state=3;
@@ -279,7 +277,7 @@ public partial class MappingMapTo140 : TraceProvider
 							}
 							// Each matched N2 becomes its own output N2, and seq38_map copies all
 							// of its F93 children.
-							current = Core.CreateElement (Core.CreateQName(@"N2", @"http://www.kofax.com/2014/edixml"),new seq38_map((IMFNode)var8_filter_elements_nodename.Current));
+							current = Core.CreateElement (Core.CreateQName(@"N2", @"http://www.galtarix.com/2014/edixml"),new seq38_map((IMFNode)var8_filter_elements_nodename.Current));
 							pos++; return true;
 						case 4:
 							state=6;
@@ -297,7 +295,7 @@ public partial class MappingMapTo140 : TraceProvider
 								state=7;
 								goto case 7;
 							}
-							current = Core.CreateElement (Core.CreateQName(@"N3", @"http://www.kofax.com/2014/edixml"),new seq39_map((IMFNode)var9_filter_elements_nodename.Current));
+							current = Core.CreateElement (Core.CreateQName(@"N3", @"http://www.galtarix.com/2014/edixml"),new seq39_map((IMFNode)var9_filter_elements_nodename.Current));
 							pos++; return true;
 						case 7:
 							// The N3 enumerator is released here before the single optional N4 is
@@ -309,7 +307,7 @@ public partial class MappingMapTo140 : TraceProvider
 								goto case 11;
 							// N4 is produced from only the first node of
 							// var10_filter_elements_nodename. Any further N4 sources are ignored.
-							current = Core.CreateElement (Core.CreateQName(@"N4", @"http://www.kofax.com/2014/edixml"),new seq40_join(closure.var10_filter_elements_nodename));
+							current = Core.CreateElement (Core.CreateQName(@"N4", @"http://www.galtarix.com/2014/edixml"),new seq40_join(closure.var10_filter_elements_nodename));
 							pos++; return true;
 						case 11:
 							state=12;
@@ -334,7 +332,7 @@ public partial class MappingMapTo140 : TraceProvider
 							// The argument order differs from the order of the fields above.
 							// F364_1 and F365_2 are passed before F364_2, so seq41_join's var4,
 							// var5 and var6 receive F364_1, F365_2 and F364_2 in that order.
-							current = Core.CreateElement (Core.CreateQName(@"PER", @"http://www.kofax.com/2014/edixml"),new seq41_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
+							current = Core.CreateElement (Core.CreateQName(@"PER", @"http://www.galtarix.com/2014/edixml"),new seq41_join((IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename, var14_filter_elements_nodename));
 							pos++; return true;
 						case 13:
 							state=0;
@@ -428,37 +426,37 @@ public partial class MappingMapTo140 : TraceProvider
 							state=2;
 							// If var1_first has no F98_1 child, the element is still created, with
 							// the text that an empty first item yields.
-							current = Core.CreateElement (Core.CreateQName(@"F98_1", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F98_1", closure.var1_first)))));
+							current = Core.CreateElement (Core.CreateQName(@"F98_1", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F98_1", closure.var1_first)))));
 							pos++; return true;
 						case 2:
 							state=5;
 							if (!Core.Exists (closure.var2_filter_elements_nodename))
 								goto case 5;
-							current = Core.CreateElement (Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var2_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var2_filter_elements_nodename))));
 							pos++; return true;
 						case 5:
 							state=8;
 							if (!Core.Exists (closure.var3_filter_elements_nodename))
 								goto case 8;
-							current = Core.CreateElement (Core.CreateQName(@"F66", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var3_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F66", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var3_filter_elements_nodename))));
 							pos++; return true;
 						case 8:
 							state=11;
 							if (!Core.Exists (closure.var4_filter_elements_nodename))
 								goto case 11;
-							current = Core.CreateElement (Core.CreateQName(@"F67", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var4_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F67", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var4_filter_elements_nodename))));
 							pos++; return true;
 						case 11:
 							state=14;
 							if (!Core.Exists (closure.var5_filter_elements_nodename))
 								goto case 14;
-							current = Core.CreateElement (Core.CreateQName(@"F706", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var5_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F706", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var5_filter_elements_nodename))));
 							pos++; return true;
 						case 14:
 							state=0;
 							if (!Core.Exists (closure.var6_filter_elements_nodename))
 								goto default;
-							current = Core.CreateElement (Core.CreateQName(@"F98_2", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var6_filter_elements_nodename))));
+							current = Core.CreateElement (Core.CreateQName(@"F98_2", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (closure.var6_filter_elements_nodename))));
 							pos++; return true;
 						default:
 							state=0;
@@ -535,7 +533,7 @@ public partial class MappingMapTo140 : TraceProvider
 								state=3;
 								goto case 3;
 							}
-							current = Core.CreateElement (Core.CreateQName(@"F93", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement (Core.CreateQName(@"F93", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++; return true;
 						case 3:
 							state=0;
@@ -617,7 +615,7 @@ public partial class MappingMapTo140 : TraceProvider
 								state=3;
 								goto case 3;
 							}
-							current = Core.CreateElement (Core.CreateQName(@"F166", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
+							current = Core.CreateElement (Core.CreateQName(@"F166", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)var2_filter_elements_nodename.Current)));
 							pos++; return true;
 						case 3:
 							state=0;
@@ -695,37 +693,37 @@ public partial class MappingMapTo140 : TraceProvider
 							// therefore filtered twice.
 							if (!Core.Exists (Core.FilterElements (@"F19", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto case 4;
-							current = Core.CreateElement (Core.CreateQName(@"F19", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F19", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F19", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F19", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 4:
 							state=7;
 							if (!Core.Exists (Core.FilterElements (@"F156", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto case 7;
-							current = Core.CreateElement (Core.CreateQName(@"F156", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F156", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F156", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F156", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 7:
 							state=10;
 							if (!Core.Exists (Core.FilterElements (@"F116", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto case 10;
-							current = Core.CreateElement (Core.CreateQName(@"F116", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F116", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F116", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F116", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 10:
 							state=13;
 							if (!Core.Exists (Core.FilterElements (@"F26", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto case 13;
-							current = Core.CreateElement (Core.CreateQName(@"F26", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F26", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F26", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F26", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 13:
 							state=16;
 							if (!Core.Exists (Core.FilterElements (@"F309", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto case 16;
-							current = Core.CreateElement (Core.CreateQName(@"F309", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F309", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F309", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F309", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						case 16:
 							state=0;
 							if (!Core.Exists (Core.FilterElements (@"F310", (IMFNode)Core.First (closure.var1_filter_elements_nodename)))) 
 								goto default;
-							current = Core.CreateElement (Core.CreateQName(@"F310", @"http://www.kofax.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F310", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
+							current = Core.CreateElement (Core.CreateQName(@"F310", @"http://www.galtarix.com/2014/edixml"),Core.Box(CoreTypes.NodeToString((IMFNode)Core.First (Core.FilterElements (@"F310", (IMFNode)Core.First (closure.var1_filter_elements_nodename))))));
 							pos++; return true;
 						default:
 							state=0;

@@ -181,7 +181,7 @@ namespace Mapping
 								// inputs alone, before any per-segment loop runs. Moving it would
 								// change the child order of the line element, which follows the
 								// fixed sequence SLN, PID, QTY, DTM, REF, LoopN1, LoopPSC.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"), new seq52_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"), new seq52_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_create_qname, closure.var10_filter_elements_nodename, closure.var11_create_qname, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename, closure.var24_filter_elements_nodename, closure.var25_filter_elements_nodename, closure.var26_filter_elements_nodename, closure.var27_filter_elements_nodename, closure.var28_filter_elements_nodename, closure.var29_filter_elements_nodename));
 								// Position counts elements yielded so far. For example, with one
 								// PID, no QTY and two DTM segments it reads 1 after SLN, 2 after
 								// PID and 4 after the second DTM.
@@ -213,7 +213,7 @@ namespace Mapping
 								// The child fields are reassigned for every segment, but the join
 								// takes the references it is handed now. Later iterations
 								// therefore do not change elements already yielded.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq53_join(pidNode, pidF750, pidF559, pidF751, pidF352, pidF752, pidF822, pidF1073));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq53_join(pidNode, pidF750, pidF559, pidF751, pidF352, pidF752, pidF822, pidF1073));
 								pos++;
 								return true;
 							case 4:
@@ -231,7 +231,7 @@ namespace Mapping
 								if (!Dalnezo.Functions.Core.Exists(closure.var39_filter_elements_nodename)) {
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq54_join(closure.var39_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq54_join(closure.var39_filter_elements_nodename, closure.var3_create_qname, closure.var4_create_qname));
 								pos++;
 								return true;
 							case 8:
@@ -255,7 +255,7 @@ namespace Mapping
 								dtmF624 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F624", dtmNode));
 								// The DTM join also receives a shared QName from the closure,
 								// alongside the fields of this segment.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq55_join(dtmNode, dtmF373, closure.var47_create_qname, dtmF337, dtmF623, dtmF624, dtmF1250, dtmF1251));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq55_join(dtmNode, dtmF373, closure.var47_create_qname, dtmF337, dtmF623, dtmF624, dtmF1250, dtmF1251));
 								pos++;
 								return true;
 							case 10:
@@ -274,7 +274,7 @@ namespace Mapping
 								Dalnezo.Mapforce.IMFNode refNode = (Dalnezo.Mapforce.IMFNode)refEnumerator.Current;
 								refF127 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", refNode));
 								refF352 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", refNode));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq56_join(refNode, refF127, refF352));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq56_join(refNode, refF127, refF352));
 								pos++;
 								return true;
 							case 13:
@@ -298,7 +298,7 @@ namespace Mapping
 								n1F66 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", n1First));
 								n1F93 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", n1First));
 								n1F706 = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", n1First));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq57_join(n1First, n1F93, n1F66, n1F67, n1F706, n1F98_2, loopN1Node, loopN1N4));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq57_join(n1First, n1F93, n1F66, n1F67, n1F706, n1F98_2, loopN1Node, loopN1N4));
 								pos++;
 								return true;
 							case 16:
@@ -348,7 +348,7 @@ namespace Mapping
 								// The argument order must match the seq63_join constructor
 								// parameter by parameter, because many arguments share a type and
 								// a swap would still compile.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPSC", "http://www.kofax.com/2014/edixml"), new seq63_join(pscFirst, pscF127, pscF98, pscF367, pscF355_1, pscF609, pscF374, pscF373_1, pscF373_2, pscF355_2, pscF741, pscF740, pscF739, pscF306, pscF954, pscF559, pscF822, pscF1231, pscF560, pscF352, pscF212, pscF835, pscF1079, loopPscNode, closure.var3_create_qname, loopPscCur, loopPscIta, closure.var4_create_qname, loopPscTxi, loopPscItd, closure.var47_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPSC", "http://www.galtarix.com/2014/edixml"), new seq63_join(pscFirst, pscF127, pscF98, pscF367, pscF355_1, pscF609, pscF374, pscF373_1, pscF373_2, pscF355_2, pscF741, pscF740, pscF739, pscF306, pscF954, pscF559, pscF822, pscF1231, pscF560, pscF352, pscF212, pscF835, pscF1079, loopPscNode, closure.var3_create_qname, loopPscCur, loopPscIta, closure.var4_create_qname, loopPscTxi, loopPscItd, closure.var47_create_qname));
 								pos++;
 								return true;
 							case 19:

@@ -60,7 +60,7 @@ namespace Mapping
 								// F128 is emitted with no Exists check, unlike the later fields,
 								// so it always appears first even when the source has no F128
 								// child.
-								current = Core.CreateElement(Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
+								current = Core.CreateElement(Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F128", closure.var1_current)))));
 								pos++;
 								return true;
 							case 2:
@@ -68,7 +68,7 @@ namespace Mapping
 								// Optional field: when the cached sequence is empty the state has
 								// already moved on, so the break skips straight to the F352 step.
 								if (!Core.Exists(closure.var2_filter_elements_nodename)) break;
-								current = Core.CreateElement(Core.CreateQName("F127", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F127", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							case 5:
@@ -76,7 +76,7 @@ namespace Mapping
 								// This is the last step, so an empty source ends the sequence here
 								// directly instead of breaking back into the loop.
 								if (!Core.Exists(closure.var3_filter_elements_nodename)) return false;
-								current = Core.CreateElement(Core.CreateQName("F352", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
+								current = Core.CreateElement(Core.CreateQName("F352", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.var3_filter_elements_nodename))));
 								pos++;
 								return true;
 						}
@@ -169,7 +169,7 @@ namespace Mapping
 								state = 2;
 								// N1 is always emitted, even without a source N1; its content is
 								// built lazily by seq58_join when the element is written.
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq58_join(closure.n1Node, closure.n1F93Elements, closure.n1F66Elements, closure.n1F67Elements, closure.n1F706Elements, closure.n1F98_2Elements));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq58_join(closure.n1Node, closure.n1F93Elements, closure.n1F66Elements, closure.n1F67Elements, closure.n1F706Elements, closure.n1F98_2Elements));
 								pos++;
 								return true;
 							case 2:
@@ -184,7 +184,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq59_map((IMFNode)n2Enumerator.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq59_map((IMFNode)n2Enumerator.Current));
 								pos++;
 								return true;
 							case 4:
@@ -202,7 +202,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq60_map((IMFNode)n3Enumerator.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq60_map((IMFNode)n3Enumerator.Current));
 								pos++;
 								return true;
 							case 7:
@@ -212,7 +212,7 @@ namespace Mapping
 								// Only one N4 element is written even when the source holds
 								// several, since seq61_join reads only the first N4.
 								if (!Core.Exists(closure.n4Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq61_join(closure.n4Elements));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq61_join(closure.n4Elements));
 								pos++;
 								return true;
 							case 11:
@@ -237,7 +237,7 @@ namespace Mapping
 								// The arguments are passed in the order F364_1, F365_2, F364_2 to
 								// match the constructor's parameter order, which differs from the
 								// order the fields were cached in above.
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join((IMFNode)perEnumerator.Current, perF93Elements, perF365_1Elements, perF364_1Elements, perF365_2Elements, perF364_2Elements));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), (System.Collections.IEnumerable)new seq62_join((IMFNode)perEnumerator.Current, perF93Elements, perF365_1Elements, perF364_1Elements, perF365_2Elements, perF364_2Elements));
 								pos++;
 								return true;
 							case 13:
@@ -328,31 +328,31 @@ namespace Mapping
 								state = 2;
 								// F98_1 is read from the node rather than passed in as a cache,
 								// since it is read only once and has no Exists test.
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.firstNode)))));
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F98_1", closure.firstNode)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Core.Exists(closure.f93Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f93Elements))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f93Elements))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(closure.f66Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f66Elements))));
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f66Elements))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.f67Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f67Elements))));
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f67Elements))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Core.Exists(closure.f706Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f706Elements))));
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f706Elements))));
 								pos++;
 								return true;
 							case 14:
@@ -360,7 +360,7 @@ namespace Mapping
 								// This is the final step, so an absent F98_2 ends the sequence
 								// instead of breaking back into the loop.
 								if (!Core.Exists(closure.f98_2Elements)) return false;
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f98_2Elements))));
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f98_2Elements))));
 								pos++;
 								return true;
 						}
@@ -433,7 +433,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)f93Enumerator.Current)));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)f93Enumerator.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -513,7 +513,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)f166Enumerator.Current)));
 								pos++;
 								return true;
 							case 3:
@@ -587,37 +587,37 @@ namespace Mapping
 								// Each field is filtered twice, once for the Exists test and once
 								// for the read, since the N4 child sequences are not cached.
 								if (!Core.Exists(Core.FilterElements("F19", (IMFNode)Core.First(closure.n4Elements)))) break;
-								current = Core.CreateElement(Core.CreateQName("F19", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F19", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F19", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 							case 4:
 								state = 7;
 								if (!Core.Exists(Core.FilterElements("F156", (IMFNode)Core.First(closure.n4Elements)))) break;
-								current = Core.CreateElement(Core.CreateQName("F156", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F156", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F156", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 							case 7:
 								state = 10;
 								if (!Core.Exists(Core.FilterElements("F116", (IMFNode)Core.First(closure.n4Elements)))) break;
-								current = Core.CreateElement(Core.CreateQName("F116", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F116", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F116", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 							case 10:
 								state = 13;
 								if (!Core.Exists(Core.FilterElements("F26", (IMFNode)Core.First(closure.n4Elements)))) break;
-								current = Core.CreateElement(Core.CreateQName("F26", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F26", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F26", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 							case 13:
 								state = 16;
 								if (!Core.Exists(Core.FilterElements("F309", (IMFNode)Core.First(closure.n4Elements)))) break;
-								current = Core.CreateElement(Core.CreateQName("F309", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F309", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F309", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 							case 16:
 								state = 0;
 								if (!Core.Exists(Core.FilterElements("F310", (IMFNode)Core.First(closure.n4Elements)))) return false;
-								current = Core.CreateElement(Core.CreateQName("F310", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.n4Elements))))));
+								current = Core.CreateElement(Core.CreateQName("F310", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F310", (IMFNode)Core.First(closure.n4Elements))))));
 								pos++;
 								return true;
 						}
@@ -693,37 +693,37 @@ namespace Mapping
 								state = 2;
 								// F366 has no Exists check, so the element is written even when
 								// the source PER lacks it.
-								current = Core.CreateElement(Core.CreateQName("F366", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.currentNode)))));
+								current = Core.CreateElement(Core.CreateQName("F366", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(Core.FilterElements("F366", closure.currentNode)))));
 								pos++;
 								return true;
 							case 2:
 								state = 5;
 								if (!Core.Exists(closure.f93Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f93Elements))));
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f93Elements))));
 								pos++;
 								return true;
 							case 5:
 								state = 8;
 								if (!Core.Exists(closure.f365_1Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365_1Elements))));
+								current = Core.CreateElement(Core.CreateQName("F365_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365_1Elements))));
 								pos++;
 								return true;
 							case 8:
 								state = 11;
 								if (!Core.Exists(closure.f364_1Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364_1Elements))));
+								current = Core.CreateElement(Core.CreateQName("F364_1", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364_1Elements))));
 								pos++;
 								return true;
 							case 11:
 								state = 14;
 								if (!Core.Exists(closure.f365_2Elements)) break;
-								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365_2Elements))));
+								current = Core.CreateElement(Core.CreateQName("F365_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f365_2Elements))));
 								pos++;
 								return true;
 							case 14:
 								state = 0;
 								if (!Core.Exists(closure.f364_2Elements)) return false;
-								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.kofax.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364_2Elements))));
+								current = Core.CreateElement(Core.CreateQName("F364_2", "http://www.galtarix.com/2014/edixml"), Core.Box(CoreTypes.NodeToString((IMFNode)Core.First(closure.f364_2Elements))));
 								pos++;
 								return true;
 						}

@@ -6,7 +6,6 @@ namespace Mapping
 	using System.Net.Mime;
 
 	using Dalnezo.Types;
-	using Dalnezo.RaptorXmlServer.Functions;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapTo140 : Dalnezo.TraceProvider    {
@@ -158,7 +157,7 @@ namespace Mapping
 									// The caller's var2 to var23 land in its fields named var3 to
 									// var24, so the numbers in the names do not line up across the
 									// two classes.
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PSC", "http://www.kofax.com/2014/edixml"), new seq64_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PSC", "http://www.galtarix.com/2014/edixml"), new seq64_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename, closure.var10_filter_elements_nodename, closure.var11_filter_elements_nodename, closure.var12_filter_elements_nodename, closure.var13_filter_elements_nodename, closure.var14_filter_elements_nodename, closure.var15_filter_elements_nodename, closure.var16_filter_elements_nodename, closure.var17_filter_elements_nodename, closure.var18_filter_elements_nodename, closure.var19_filter_elements_nodename, closure.var20_filter_elements_nodename, closure.var21_filter_elements_nodename, closure.var22_filter_elements_nodename, closure.var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -228,7 +227,7 @@ namespace Mapping
 							// The seq65_join arguments are positional and not in var number order:
 							// var28 and var29 come before var27. Reordering them changes which
 							// source field feeds which output field.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.kofax.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, closure.var32_create_qname, var31_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SSS", "http://www.galtarix.com/2014/edixml"), new seq65_join((Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current, var26_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var27_filter_elements_nodename, var30_filter_elements_nodename, closure.var32_create_qname, var31_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -248,7 +247,7 @@ namespace Mapping
 						{
 							// One AMT is emitted per source AMT, and its content is built only
 							// from that node.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.kofax.com/2014/edixml"), new seq66_seq_((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("AMT", "http://www.galtarix.com/2014/edixml"), new seq66_seq_((Dalnezo.Mapforce.IMFNode)var33_filter_elements_nodename.Current));
 							pos++;
 							return true;
 						}
@@ -265,7 +264,7 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var34_filter_elements_nodename)) {
 							this.state = 11;
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq67_join(closure.var34_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq67_join(closure.var34_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -277,7 +276,7 @@ namespace Mapping
 						} else {
 							// The ITA builder gets both QNames: var36_create_qname and the
 							// var32_create_qname it shares with SSS.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq68_join(closure.var35_filter_elements_nodename, closure.var36_create_qname, closure.var32_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq68_join(closure.var35_filter_elements_nodename, closure.var36_create_qname, closure.var32_create_qname));
 							pos++;
 							return true;
 						}
@@ -287,7 +286,7 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var37_filter_elements_nodename)) {
 							this.state = 17;
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.kofax.com/2014/edixml"), new seq69_join(closure.var37_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TXI", "http://www.galtarix.com/2014/edixml"), new seq69_join(closure.var37_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -297,7 +296,7 @@ namespace Mapping
 						if (!Dalnezo.Functions.Core.Exists(closure.var38_filter_elements_nodename)) {
 							this.state = 20;
 						} else {
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq70_join(closure.var38_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq70_join(closure.var38_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -321,7 +320,7 @@ namespace Mapping
 							var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 							var43_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
 							var44_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current));
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, closure.var45_create_qname, var42_filter_elements_nodename, var43_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq71_join((Dalnezo.Mapforce.IMFNode)var39_filter_elements_nodename.Current, var40_filter_elements_nodename, var41_filter_elements_nodename, var44_filter_elements_nodename, closure.var45_create_qname, var42_filter_elements_nodename, var43_filter_elements_nodename));
 							pos++;
 							return true;
 						}
