@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.InstanceExtraction;
 using AFn = Dalnezo.Functions;
 
 namespace Mapping

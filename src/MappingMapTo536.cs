@@ -8,18 +8,12 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Dalnezo.Schema;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.TextParser;
 using Dalnezo.Xml;
-using XPath=Dalnezo.Xml.XPath;
-using XQuery=Dalnezo.Xml.XQuery;
-using XSLT=Dalnezo.Xml.XSLT;
-using Dalnezo.Web;
 using Functions=Dalnezo.Functions;
 using BuiltInFunctions=Dalnezo.Functions.Core;
-using BuiltInOps=Dalnezo.Functions.BuiltinOps;
 
 namespace Mapping {
     #region Mapping

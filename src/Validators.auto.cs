@@ -30,7 +30,7 @@ namespace Mapping {
 							// values passed in here.
 							case 1:
 								state = 2;
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml"), new seq21_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new seq21_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 							case 2:
@@ -45,7 +45,7 @@ namespace Mapping {
 									state = 5;
 									goto case 5;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq22_join(closure.var4_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq22_join(closure.var4_filter_elements_nodename));
 								pos++;
 								return true;
 							case 5:
@@ -59,7 +59,7 @@ namespace Mapping {
 									state = 8;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CS", "http://www.kofax.com/2014/edixml"), new seq23_join(closure.var5_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CS", "http://www.galtarix.com/2014/edixml"), new seq23_join(closure.var5_filter_elements_nodename));
 								pos++;
 								return true;
 							case 8:
@@ -82,7 +82,7 @@ namespace Mapping {
 								// is rebuilt for each node so that each output element reads its
 								// own node's values.
 								var8_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.kofax.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("QTY", "http://www.galtarix.com/2014/edixml"), new seq24_join((Dalnezo.Mapforce.IMFNode)var7_filter_elements_nodename.Current, var8_filter_elements_nodename));
 								pos++;
 								return true;
 							case 10:
@@ -101,7 +101,7 @@ namespace Mapping {
 									state = 14;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RCD", "http://www.kofax.com/2014/edixml"), new seq25_join(closure.var9_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("RCD", "http://www.galtarix.com/2014/edixml"), new seq25_join(closure.var9_filter_elements_nodename));
 								pos++;
 								return true;
 							case 14:
@@ -127,7 +127,7 @@ namespace Mapping {
 								var15_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 								// closure.var16_create_qname is shared with the G62 and LDT steps,
 								// so all three receive the same value.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.kofax.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, closure.var16_create_qname, var15_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("N9", "http://www.galtarix.com/2014/edixml"), new seq26_join((Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var14_filter_elements_nodename, closure.var16_create_qname, var15_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							case 16:
@@ -145,7 +145,7 @@ namespace Mapping {
 									state = 19;
 									goto case 19;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CON", "http://www.kofax.com/2014/edixml"), new seq27_seq_((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CON", "http://www.galtarix.com/2014/edixml"), new seq27_seq_((Dalnezo.Mapforce.IMFNode)var17_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 19:
@@ -171,7 +171,7 @@ namespace Mapping {
 								var24_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var18_filter_elements_nodename.Current));
 								// The argument order does not follow the order in which the caches
 								// were built. It must match the seq28_join constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.kofax.com/2014/edixml"), new seq28_join(var22_filter_elements_nodename, var21_filter_elements_nodename, closure.var16_create_qname, var19_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G62", "http://www.galtarix.com/2014/edixml"), new seq28_join(var22_filter_elements_nodename, var21_filter_elements_nodename, closure.var16_create_qname, var19_filter_elements_nodename, var24_filter_elements_nodename, var20_filter_elements_nodename, var23_filter_elements_nodename));
 								pos++;
 								return true;
 							case 22:
@@ -200,7 +200,7 @@ namespace Mapping {
 								var34_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F648", (Dalnezo.Mapforce.IMFNode)var25_filter_elements_nodename.Current));
 								// The argument order here differs from the build order above and
 								// must match the seq29_join constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq29_join(var29_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new seq29_join(var29_filter_elements_nodename, var30_filter_elements_nodename, var28_filter_elements_nodename, var33_filter_elements_nodename, var27_filter_elements_nodename, var34_filter_elements_nodename, var32_filter_elements_nodename, var26_filter_elements_nodename, var31_filter_elements_nodename));
 								pos++;
 								return true;
 							case 25:
@@ -221,7 +221,7 @@ namespace Mapping {
 								// When an input G69 has no F369 child, First yields no node, so
 								// what the F369 text becomes depends on how NodeToString handles
 								// that case.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G69", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current)))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("G69", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F369", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F369", (Dalnezo.Mapforce.IMFNode)var35_filter_elements_nodename.Current)))))));
 								pos++;
 								return true;
 							case 28:
@@ -250,7 +250,7 @@ namespace Mapping {
 								var46_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1270_2", (Dalnezo.Mapforce.IMFNode)var36_filter_elements_nodename.Current));
 								// The argument order must match the seq30_join constructor, not
 								// the order in which the caches were built above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.kofax.com/2014/edixml"), new seq30_join(var41_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DD", "http://www.galtarix.com/2014/edixml"), new seq30_join(var41_filter_elements_nodename, var40_filter_elements_nodename, var38_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var46_filter_elements_nodename, var44_filter_elements_nodename, var39_filter_elements_nodename, var37_filter_elements_nodename, var42_filter_elements_nodename));
 								pos++;
 								return true;
 							case 31:
@@ -269,7 +269,7 @@ namespace Mapping {
 									goto case 34;
 								}
 								var48_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.kofax.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, closure.var16_create_qname));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LDT", "http://www.galtarix.com/2014/edixml"), new seq31_join((Dalnezo.Mapforce.IMFNode)var47_filter_elements_nodename.Current, var48_filter_elements_nodename, closure.var16_create_qname));
 								pos++;
 								return true;
 							case 34:
@@ -298,7 +298,7 @@ namespace Mapping {
 								var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F936", (Dalnezo.Mapforce.IMFNode)var49_filter_elements_nodename.Current));
 								// The argument order must match the seq32_join constructor.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq32_join(var57_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var58_filter_elements_nodename, var56_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var51_filter_elements_nodename, var54_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq32_join(var57_filter_elements_nodename, var53_filter_elements_nodename, var50_filter_elements_nodename, var58_filter_elements_nodename, var56_filter_elements_nodename, var52_filter_elements_nodename, var55_filter_elements_nodename, var59_filter_elements_nodename, var51_filter_elements_nodename, var54_filter_elements_nodename));
 								pos++;
 								return true;
 							case 37:
@@ -321,7 +321,7 @@ namespace Mapping {
 								var64_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F753", (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current));
 								var65_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current));
 								var66_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F349", (Dalnezo.Mapforce.IMFNode)var60_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq34_join(var66_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq34_join(var66_filter_elements_nodename, var64_filter_elements_nodename, var61_filter_elements_nodename, var62_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename));
 								pos++;
 								return true;
 							case 40:
@@ -337,7 +337,7 @@ namespace Mapping {
 									state = 44;
 									break;
 								}
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var67_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var67_filter_elements_nodename));
 								pos++;
 								return true;
 							case 44:
@@ -354,7 +354,7 @@ namespace Mapping {
 									goto case 46;
 								}
 								var69_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F934", (Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.kofax.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current, var69_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MSG", "http://www.galtarix.com/2014/edixml"), new seq37_join((Dalnezo.Mapforce.IMFNode)var68_filter_elements_nodename.Current, var69_filter_elements_nodename));
 								pos++;
 								return true;
 							case 46:
@@ -377,7 +377,7 @@ namespace Mapping {
 								// that value.
 								var71_first = (Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								var72_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var71_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq38_join(var71_first, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq38_join(var71_first, var72_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var70_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							case 49:
@@ -404,7 +404,7 @@ namespace Mapping {
 								var78_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var75_first));
 								var79_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var75_first));
 								var80_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var75_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq41_join(var75_first, var80_filter_elements_nodename, var77_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current, var74_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq41_join(var75_first, var80_filter_elements_nodename, var77_filter_elements_nodename, var79_filter_elements_nodename, var78_filter_elements_nodename, var76_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var73_filter_elements_nodename.Current, var74_filter_elements_nodename));
 								pos++;
 								return true;
 							case 52:
