@@ -4,8 +4,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;
-using Dalnezo.XmlDom;
-using Dalnezo.Xsd;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 
@@ -38,7 +36,7 @@ namespace Mapping
 								// Only the first node of the closure's filtered sequence is read,
 								// and only its first child of each name; any further matches are
 								// ignored.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F479", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F479", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}//case 1
@@ -46,7 +44,7 @@ namespace Mapping
 							case 2:
 							{
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F142", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F142", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}//case 2
@@ -54,7 +52,7 @@ namespace Mapping
 							case 3:
 							{
 								state = 4;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F124", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F124", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}//case 3
@@ -65,7 +63,7 @@ namespace Mapping
 								// The date is parsed and written back out rather than copied as
 								// text, so the output takes the canonical date form of the target
 								// schema.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F373", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F373", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}//case 4
@@ -76,7 +74,7 @@ namespace Mapping
 								// Parsed and rewritten as a time for the same reason, so the
 								// output carries the canonical time form rather than the source's
 								// own text.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F337", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.TimeToString(Dalnezo.CoreTypes.ParseTime(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}//case 5
@@ -87,7 +85,7 @@ namespace Mapping
 								// Round-tripped through a decimal value so the written number
 								// follows the decimal text format, not the source's spelling of
 								// it.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F28", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.DecimalToString(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F28", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))))));
 								pos++;
 								return true;
 							}//case 6
@@ -95,7 +93,7 @@ namespace Mapping
 							case 7:
 							{
 								state = 8;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F455", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F455", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}//case 7
@@ -105,7 +103,7 @@ namespace Mapping
 								// State 0 ends the loop, so the next MoveNext falls through and
 								// returns false.
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F480", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F480", (Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}//case 8
@@ -239,7 +237,7 @@ namespace Mapping
 								// The ST element reuses the QName held in var2, which the SE
 								// element also receives, so both carry the same control-number
 								// element name.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							}//case 1
@@ -249,7 +247,7 @@ namespace Mapping
 								state = 3;
 								// The BSN children get the date and time QNames held in var4 and
 								// var5; the same two names go to every DTM and LoopHL below.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("BSN", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("BSN", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_create_qname, closure.var5_create_qname, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename));
 								pos++;
 								return true;
 							}//case 2
@@ -279,7 +277,7 @@ namespace Mapping
 									// NTE sequence reads one captured result instead of running
 									// the filter again each time it is walked.
 									var11_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F363", (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("NTE", "http://www.kofax.com/2014/edixml"), new seq9_join(var11_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("NTE", "http://www.galtarix.com/2014/edixml"), new seq9_join(var11_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var10_filter_elements_nodename.Current));
 									pos++;
 									return true;
 								}
@@ -315,7 +313,7 @@ namespace Mapping
 									var16_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F1251", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 									var17_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F623", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
 									var18_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F337", (Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current));
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq10_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var4_create_qname, var18_filter_elements_nodename, closure.var5_create_qname, var17_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq10_join((Dalnezo.Mapforce.IMFNode)var12_filter_elements_nodename.Current, var13_filter_elements_nodename, closure.var4_create_qname, var18_filter_elements_nodename, closure.var5_create_qname, var17_filter_elements_nodename, var14_filter_elements_nodename, var15_filter_elements_nodename, var16_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -357,7 +355,7 @@ namespace Mapping
 									var31_filter_elements_nodename = new Functions.Core.SequenceCache(Functions.Core.FilterElements("F736", var29_first));
 									// The loop node itself is passed too, so the nested sequence
 									// can reach children that were not pre-filtered here.
-									current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopHL", "http://www.kofax.com/2014/edixml"), new seq11_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var20_filter_elements_nodename, var27_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var26_filter_elements_nodename, var24_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, var25_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename));
+									current = Functions.Core.CreateElement(Functions.Core.CreateQName("LoopHL", "http://www.galtarix.com/2014/edixml"), new seq11_join(var29_first, var30_filter_elements_nodename, var31_filter_elements_nodename, var20_filter_elements_nodename, var27_filter_elements_nodename, (Dalnezo.Mapforce.IMFNode)var19_filter_elements_nodename.Current, var26_filter_elements_nodename, var24_filter_elements_nodename, closure.var4_create_qname, closure.var5_create_qname, var25_filter_elements_nodename, var22_filter_elements_nodename, var21_filter_elements_nodename, var28_filter_elements_nodename, var23_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -375,7 +373,7 @@ namespace Mapping
 									state = 15;
 									goto case 15;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CTT", "http://www.kofax.com/2014/edixml"), new seq53_join(closure.var32_filter_elements_nodename));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("CTT", "http://www.galtarix.com/2014/edixml"), new seq53_join(closure.var32_filter_elements_nodename));
 								pos++;
 								return true;
 							}//case 11
@@ -385,7 +383,7 @@ namespace Mapping
 								state = 0;
 								// SE is always produced and always last, whether or not any notes,
 								// dates, loops or totals were present.
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq54_seq_(closure.var33_first, closure.var2_create_qname));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq54_seq_(closure.var33_first, closure.var2_create_qname));
 								pos++;
 								return true;
 							}//case 15
@@ -471,7 +469,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F143", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F143", closure.var1_first)))));
 								pos++;
 								return true;
 							}//case 1
@@ -563,7 +561,7 @@ namespace Mapping
 							case 1:
 							{
 								state = 2;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F353", closure.var1_first)))));
 								pos++;
 								return true;
 							}//case 1
@@ -571,7 +569,7 @@ namespace Mapping
 							case 2:
 							{
 								state = 3;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F396", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F396", closure.var1_first)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F396", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F396", closure.var1_first)))));
 								pos++;
 								return true;
 							}//case 2
@@ -607,7 +605,7 @@ namespace Mapping
 									state = 8;
 									goto case 8;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1005", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F1005", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var4_filter_elements_nodename))));
 								pos++;
 								return true;
 							}//case 5
@@ -620,7 +618,7 @@ namespace Mapping
 									state = 11;
 									goto case 11;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F640", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F640", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}//case 8
@@ -635,7 +633,7 @@ namespace Mapping
 									state = 0;
 									return false;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F641", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F641", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}//case 11
@@ -718,7 +716,7 @@ namespace Mapping
 									state = 4;
 									goto case 4;
 								}
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F363", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F363", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(closure.var1_filter_elements_nodename))));
 								pos++;
 								return true;
 							}//case 1
@@ -726,7 +724,7 @@ namespace Mapping
 							case 4:
 							{
 								state = 0;
-								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.kofax.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current)))));
+								current = Functions.Core.CreateElement(Functions.Core.CreateQName("F3", "http://www.galtarix.com/2014/edixml"), Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Functions.Core.First(Functions.Core.FilterElements("F3", closure.var2_current)))));
 								pos++;
 								return true;
 							}//case 4

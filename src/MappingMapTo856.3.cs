@@ -37,7 +37,7 @@ namespace Mapping
 								// closure.var1_first may be null if the source level had no HL
 								// child; seq12_join receives it as it stands, without a check
 								// here.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("HL", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -50,7 +50,7 @@ namespace Mapping
 								// cached sequence is empty no LIN element is written.
 								if (Dalnezo.Functions.Core.Exists(closure.var4_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.kofax.com/2014/edixml"), new seq13_join(closure.var4_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LIN", "http://www.galtarix.com/2014/edixml"), new seq13_join(closure.var4_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -60,7 +60,7 @@ namespace Mapping
 								state = 8;
 								if (Dalnezo.Functions.Core.Exists(closure.var5_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SN1", "http://www.kofax.com/2014/edixml"), new seq14_join(closure.var5_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SN1", "http://www.galtarix.com/2014/edixml"), new seq14_join(closure.var5_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -114,7 +114,7 @@ namespace Mapping
 								// The field caches are passed in the order seq15_join expects, not
 								// in the order they were filtered above; reordering these
 								// arguments would move values into the wrong child elements.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.kofax.com/2014/edixml"), new seq15_join((IMFNode)var7_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var10_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var9_filter_elements_nodename, var23_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var8_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SLN", "http://www.galtarix.com/2014/edixml"), new seq15_join((IMFNode)var7_filter_elements_nodename.Current, var11_filter_elements_nodename, var12_filter_elements_nodename, var16_filter_elements_nodename, var21_filter_elements_nodename, var10_filter_elements_nodename, var24_filter_elements_nodename, var15_filter_elements_nodename, var20_filter_elements_nodename, var9_filter_elements_nodename, var23_filter_elements_nodename, var14_filter_elements_nodename, var19_filter_elements_nodename, var8_filter_elements_nodename, var22_filter_elements_nodename, var13_filter_elements_nodename, var18_filter_elements_nodename, var25_filter_elements_nodename, var26_filter_elements_nodename, var17_filter_elements_nodename, var27_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var31_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -127,7 +127,7 @@ namespace Mapping
 								var7_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var32_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", "http://www.kofax.com/2014/edixml"), new seq16_join(closure.var32_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PRF", "http://www.galtarix.com/2014/edixml"), new seq16_join(closure.var32_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -137,7 +137,7 @@ namespace Mapping
 								state = 17;
 								if (Dalnezo.Functions.Core.Exists(closure.var33_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.kofax.com/2014/edixml"), new seq17_join(closure.var33_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PO4", "http://www.galtarix.com/2014/edixml"), new seq17_join(closure.var33_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -172,7 +172,7 @@ namespace Mapping
 								var39_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var34_filter_elements_nodename.Current));
 								var40_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F1073", (IMFNode)var34_filter_elements_nodename.Current));
 								var41_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F751", (IMFNode)var34_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.kofax.com/2014/edixml"), new seq18_join((IMFNode)var34_filter_elements_nodename.Current, var38_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PID", "http://www.galtarix.com/2014/edixml"), new seq18_join((IMFNode)var34_filter_elements_nodename.Current, var38_filter_elements_nodename, var37_filter_elements_nodename, var41_filter_elements_nodename, var39_filter_elements_nodename, var35_filter_elements_nodename, var36_filter_elements_nodename, var40_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -204,7 +204,7 @@ namespace Mapping
 								// C001 is a composite child and is cached whole; seq19_join takes
 								// it as a node sequence like any simple field.
 								var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C001", (IMFNode)var42_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.kofax.com/2014/edixml"), new seq19_join(var50_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MEA", "http://www.galtarix.com/2014/edixml"), new seq19_join(var50_filter_elements_nodename, var45_filter_elements_nodename, var43_filter_elements_nodename, var52_filter_elements_nodename, var49_filter_elements_nodename, var47_filter_elements_nodename, var48_filter_elements_nodename, var44_filter_elements_nodename, var46_filter_elements_nodename, var51_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -228,7 +228,7 @@ namespace Mapping
 								var58_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("C002", (IMFNode)var53_filter_elements_nodename.Current));
 								var59_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98", (IMFNode)var53_filter_elements_nodename.Current));
 								var60_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F66", (IMFNode)var53_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.kofax.com/2014/edixml"), new seq21_join((IMFNode)var53_filter_elements_nodename.Current, var55_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PWK", "http://www.galtarix.com/2014/edixml"), new seq21_join((IMFNode)var53_filter_elements_nodename.Current, var55_filter_elements_nodename, var56_filter_elements_nodename, var59_filter_elements_nodename, var60_filter_elements_nodename, var54_filter_elements_nodename, var57_filter_elements_nodename, var58_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -254,7 +254,7 @@ namespace Mapping
 								// PKG, TD1, TD4 and MEA give their joins only the field caches,
 								// while PWK, TD3, REF, PER, MAN, DTM, SDQ and ITA also receive the
 								// current source node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.kofax.com/2014/edixml"), new seq23_join(var66_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PKG", "http://www.galtarix.com/2014/edixml"), new seq23_join(var66_filter_elements_nodename, var65_filter_elements_nodename, var63_filter_elements_nodename, var67_filter_elements_nodename, var62_filter_elements_nodename, var64_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -279,7 +279,7 @@ namespace Mapping
 								var74_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", (IMFNode)var68_filter_elements_nodename.Current));
 								var75_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F187", (IMFNode)var68_filter_elements_nodename.Current));
 								var76_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F22", (IMFNode)var68_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.kofax.com/2014/edixml"), new seq24_join(var74_filter_elements_nodename, var73_filter_elements_nodename, var70_filter_elements_nodename, var76_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD1", "http://www.galtarix.com/2014/edixml"), new seq24_join(var74_filter_elements_nodename, var73_filter_elements_nodename, var70_filter_elements_nodename, var76_filter_elements_nodename, var72_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var71_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -308,7 +308,7 @@ namespace Mapping
 								var87_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F387", (IMFNode)var77_filter_elements_nodename.Current));
 								var88_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F732", (IMFNode)var77_filter_elements_nodename.Current));
 								var89_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F368", (IMFNode)var77_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.kofax.com/2014/edixml"), new seq25_join(var79_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var84_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename, var86_filter_elements_nodename, var88_filter_elements_nodename, var81_filter_elements_nodename, var85_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD5", "http://www.galtarix.com/2014/edixml"), new seq25_join(var79_filter_elements_nodename, var80_filter_elements_nodename, var78_filter_elements_nodename, var84_filter_elements_nodename, var87_filter_elements_nodename, var89_filter_elements_nodename, var82_filter_elements_nodename, var83_filter_elements_nodename, var86_filter_elements_nodename, var88_filter_elements_nodename, var81_filter_elements_nodename, var85_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -333,7 +333,7 @@ namespace Mapping
 								var96_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F407", (IMFNode)var90_filter_elements_nodename.Current));
 								var97_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F102", (IMFNode)var90_filter_elements_nodename.Current));
 								var98_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F355", (IMFNode)var90_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.kofax.com/2014/edixml"), new seq26_join((IMFNode)var90_filter_elements_nodename.Current, var92_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, var94_filter_elements_nodename, var98_filter_elements_nodename, var97_filter_elements_nodename, var96_filter_elements_nodename, var95_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD3", "http://www.galtarix.com/2014/edixml"), new seq26_join((IMFNode)var90_filter_elements_nodename.Current, var92_filter_elements_nodename, var93_filter_elements_nodename, var91_filter_elements_nodename, var94_filter_elements_nodename, var98_filter_elements_nodename, var97_filter_elements_nodename, var96_filter_elements_nodename, var95_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -354,7 +354,7 @@ namespace Mapping
 								var101_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F209", (IMFNode)var99_filter_elements_nodename.Current));
 								var102_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F152", (IMFNode)var99_filter_elements_nodename.Current));
 								var103_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var99_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.kofax.com/2014/edixml"), new seq27_join(var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("TD4", "http://www.galtarix.com/2014/edixml"), new seq27_join(var102_filter_elements_nodename, var100_filter_elements_nodename, var101_filter_elements_nodename, var103_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -373,7 +373,7 @@ namespace Mapping
 								}
 								var105_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F352", (IMFNode)var104_filter_elements_nodename.Current));
 								var106_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F127", (IMFNode)var104_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new seq28_join((IMFNode)var104_filter_elements_nodename.Current, var106_filter_elements_nodename, var105_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new seq28_join((IMFNode)var104_filter_elements_nodename.Current, var106_filter_elements_nodename, var105_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -395,7 +395,7 @@ namespace Mapping
 								var110_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F365_2", (IMFNode)var107_filter_elements_nodename.Current));
 								var111_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_1", (IMFNode)var107_filter_elements_nodename.Current));
 								var112_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F364_2", (IMFNode)var107_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new seq29_join((IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename, var109_filter_elements_nodename, var111_filter_elements_nodename, var110_filter_elements_nodename, var112_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new seq29_join((IMFNode)var107_filter_elements_nodename.Current, var108_filter_elements_nodename, var109_filter_elements_nodename, var111_filter_elements_nodename, var110_filter_elements_nodename, var112_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -423,7 +423,7 @@ namespace Mapping
 								var117_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F103", var114_first));
 								// The loop node is passed next to its first CLD so seq30_join can
 								// reach other children of the loop as well as the CLD fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCLD", "http://www.kofax.com/2014/edixml"), new seq30_join(var114_first, var117_filter_elements_nodename, var116_filter_elements_nodename, var115_filter_elements_nodename, (IMFNode)var113_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopCLD", "http://www.galtarix.com/2014/edixml"), new seq30_join(var114_first, var117_filter_elements_nodename, var116_filter_elements_nodename, var115_filter_elements_nodename, (IMFNode)var113_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
@@ -441,7 +441,7 @@ namespace Mapping
 									break;
 								}
 								var119_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F88_2", (IMFNode)var118_filter_elements_nodename.Current));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.kofax.com/2014/edixml"), new seq33_join((IMFNode)var118_filter_elements_nodename.Current, var119_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("MAN", "http://www.galtarix.com/2014/edixml"), new seq33_join((IMFNode)var118_filter_elements_nodename.Current, var119_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -468,7 +468,7 @@ namespace Mapping
 								// closure.var127_create_qname and closure.var128_create_qname,
 								// built once in the closure and shared by every DTM element
 								// instead of being recreated for each node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.kofax.com/2014/edixml"), new seq34_join((IMFNode)var120_filter_elements_nodename.Current, var121_filter_elements_nodename, closure.var127_create_qname, var126_filter_elements_nodename, closure.var128_create_qname, var125_filter_elements_nodename, var122_filter_elements_nodename, var123_filter_elements_nodename, var124_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("DTM", "http://www.galtarix.com/2014/edixml"), new seq34_join((IMFNode)var120_filter_elements_nodename.Current, var121_filter_elements_nodename, closure.var127_create_qname, var126_filter_elements_nodename, closure.var128_create_qname, var125_filter_elements_nodename, var122_filter_elements_nodename, var123_filter_elements_nodename, var124_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -481,7 +481,7 @@ namespace Mapping
 								// 63 and does not affect this check.
 								if (Dalnezo.Functions.Core.Exists(closure.var129_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq35_join(closure.var129_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq35_join(closure.var129_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -491,7 +491,7 @@ namespace Mapping
 								state = 62;
 								if (Dalnezo.Functions.Core.Exists(closure.var130_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAL", "http://www.kofax.com/2014/edixml"), new seq36_join(closure.var130_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("PAL", "http://www.galtarix.com/2014/edixml"), new seq36_join(closure.var130_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -522,7 +522,7 @@ namespace Mapping
 								var137_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F98_2", var134_first));
 								var138_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var134_first));
 								var139_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var134_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq37_join(var134_first, var138_filter_elements_nodename, var135_filter_elements_nodename, var139_filter_elements_nodename, var136_filter_elements_nodename, var137_filter_elements_nodename, (IMFNode)var131_filter_elements_nodename.Current, var133_filter_elements_nodename, var132_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq37_join(var134_first, var138_filter_elements_nodename, var135_filter_elements_nodename, var139_filter_elements_nodename, var136_filter_elements_nodename, var137_filter_elements_nodename, (IMFNode)var131_filter_elements_nodename.Current, var133_filter_elements_nodename, var132_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -563,7 +563,7 @@ namespace Mapping
 								// are passed pairwise in ascending suffix order, from 02 up to 10,
 								// after F66 and before F310, so each identifier stays next to its
 								// quantity in the output.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.kofax.com/2014/edixml"), new seq45_join((IMFNode)var140_filter_elements_nodename.Current, var149_filter_elements_nodename, var145_filter_elements_nodename, var160_filter_elements_nodename, var155_filter_elements_nodename, var144_filter_elements_nodename, var150_filter_elements_nodename, var154_filter_elements_nodename, var159_filter_elements_nodename, var148_filter_elements_nodename, var143_filter_elements_nodename, var158_filter_elements_nodename, var153_filter_elements_nodename, var142_filter_elements_nodename, var147_filter_elements_nodename, var152_filter_elements_nodename, var157_filter_elements_nodename, var146_filter_elements_nodename, var141_filter_elements_nodename, var156_filter_elements_nodename, var151_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SDQ", "http://www.galtarix.com/2014/edixml"), new seq45_join((IMFNode)var140_filter_elements_nodename.Current, var149_filter_elements_nodename, var145_filter_elements_nodename, var160_filter_elements_nodename, var155_filter_elements_nodename, var144_filter_elements_nodename, var150_filter_elements_nodename, var154_filter_elements_nodename, var159_filter_elements_nodename, var148_filter_elements_nodename, var143_filter_elements_nodename, var158_filter_elements_nodename, var153_filter_elements_nodename, var142_filter_elements_nodename, var147_filter_elements_nodename, var152_filter_elements_nodename, var157_filter_elements_nodename, var146_filter_elements_nodename, var141_filter_elements_nodename, var156_filter_elements_nodename, var151_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -573,7 +573,7 @@ namespace Mapping
 								var140_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var161_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ETD", "http://www.kofax.com/2014/edixml"), new seq46_join(closure.var161_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ETD", "http://www.galtarix.com/2014/edixml"), new seq46_join(closure.var161_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -583,7 +583,7 @@ namespace Mapping
 								state = 74;
 								if (Dalnezo.Functions.Core.Exists(closure.var162_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.kofax.com/2014/edixml"), new seq47_join(closure.var162_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CUR", "http://www.galtarix.com/2014/edixml"), new seq47_join(closure.var162_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -617,7 +617,7 @@ namespace Mapping
 								// The ITA field caches are passed in an order unlike their
 								// filtering order, and seq48_join depends on that position for
 								// each argument.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.kofax.com/2014/edixml"), new seq48_join((IMFNode)var163_filter_elements_nodename.Current, var177_filter_elements_nodename, var168_filter_elements_nodename, var170_filter_elements_nodename, var176_filter_elements_nodename, var167_filter_elements_nodename, var175_filter_elements_nodename, var166_filter_elements_nodename, var173_filter_elements_nodename, var169_filter_elements_nodename, var165_filter_elements_nodename, var164_filter_elements_nodename, var172_filter_elements_nodename, var174_filter_elements_nodename, var171_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITA", "http://www.galtarix.com/2014/edixml"), new seq48_join((IMFNode)var163_filter_elements_nodename.Current, var177_filter_elements_nodename, var168_filter_elements_nodename, var170_filter_elements_nodename, var176_filter_elements_nodename, var167_filter_elements_nodename, var175_filter_elements_nodename, var166_filter_elements_nodename, var173_filter_elements_nodename, var169_filter_elements_nodename, var165_filter_elements_nodename, var164_filter_elements_nodename, var172_filter_elements_nodename, var174_filter_elements_nodename, var171_filter_elements_nodename));
 								pos++;
 								return true;
 
@@ -627,7 +627,7 @@ namespace Mapping
 								var163_filter_elements_nodename = null;
 								if (Dalnezo.Functions.Core.Exists(closure.var178_filter_elements_nodename))
 								{
-									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.kofax.com/2014/edixml"), new seq49_join(closure.var178_filter_elements_nodename));
+									current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("GF", "http://www.galtarix.com/2014/edixml"), new seq49_join(closure.var178_filter_elements_nodename));
 									pos++;
 									return true;
 								}
@@ -648,7 +648,7 @@ namespace Mapping
 								// LoopCLD and LoopN1; extra LM children are ignored.
 								var180_first = (IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("LM", (IMFNode)var179_filter_elements_nodename.Current));
 								var181_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F822", var180_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.kofax.com/2014/edixml"), new seq50_join(var180_first, var181_filter_elements_nodename, (IMFNode)var179_filter_elements_nodename.Current));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopLM", "http://www.galtarix.com/2014/edixml"), new seq50_join(var180_first, var181_filter_elements_nodename, (IMFNode)var179_filter_elements_nodename.Current));
 								pos++;
 								return true;
 
