@@ -31,14 +31,14 @@ namespace Mapping
 							// case emits one element and sets the state for the next call, so
 							// reordering the cases or their state numbers reorders the output
 							// document.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.kofax.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ST", "http://www.galtarix.com/2014/edixml"), new seq7_seq_(closure.var1_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
 						case 2:
 						{
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCO", "http://www.kofax.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("BCO", "http://www.galtarix.com/2014/edixml"), new seq8_join(closure.var3_first, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename, closure.var7_filter_elements_nodename, closure.var8_filter_elements_nodename, closure.var9_filter_elements_nodename));
 							pos++;
 							return true;
 						}
@@ -86,7 +86,7 @@ namespace Mapping
 								// filters are built, and seq9_join stores them as var1 to var15 in
 								// that order. Swapping two arguments moves a field's value under a
 								// different output element.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.kofax.com/2014/edixml"), new seq9_join(var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var23_filter_elements_nodename, var13_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var17_filter_elements_nodename, var26_filter_elements_nodename, var20_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("ITD", "http://www.galtarix.com/2014/edixml"), new seq9_join(var19_filter_elements_nodename, var18_filter_elements_nodename, var16_filter_elements_nodename, var25_filter_elements_nodename, var15_filter_elements_nodename, var24_filter_elements_nodename, var14_filter_elements_nodename, var23_filter_elements_nodename, var13_filter_elements_nodename, var22_filter_elements_nodename, var12_filter_elements_nodename, var21_filter_elements_nodename, var17_filter_elements_nodename, var26_filter_elements_nodename, var20_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -120,7 +120,7 @@ namespace Mapping
 								// The CTB node itself is passed along with its cached fields, so
 								// the joined element can read further children directly from the
 								// source node.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.kofax.com/2014/edixml"), new seq10_join((IMFNode)var27_filter_elements_nodename.Current, var31_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTB", "http://www.galtarix.com/2014/edixml"), new seq10_join((IMFNode)var27_filter_elements_nodename.Current, var31_filter_elements_nodename, var28_filter_elements_nodename, var29_filter_elements_nodename, var30_filter_elements_nodename, var32_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -154,7 +154,7 @@ namespace Mapping
 								var42_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F380", (IMFNode)var33_filter_elements_nodename.Current));
 								// As with ITD, the argument order must match the field order of
 								// seq11_join, not the order the filters are built above.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.kofax.com/2014/edixml"), new seq11_join(var39_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("CTP", "http://www.galtarix.com/2014/edixml"), new seq11_join(var39_filter_elements_nodename, var38_filter_elements_nodename, var36_filter_elements_nodename, var42_filter_elements_nodename, var41_filter_elements_nodename, var37_filter_elements_nodename, var35_filter_elements_nodename, var40_filter_elements_nodename, var34_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -175,7 +175,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new seq12_join(closure.var43_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new seq12_join(closure.var43_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -207,7 +207,7 @@ namespace Mapping
 								var50_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F67", var47_first));
 								var51_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F706", var47_first));
 								var52_filter_elements_nodename = new Dalnezo.Functions.Core.SequenceCache(Dalnezo.Functions.Core.FilterElements("F93", var47_first));
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.kofax.com/2014/edixml"), new seq13_join(var47_first, var52_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (IMFNode)var44_filter_elements_nodename.Current, var46_filter_elements_nodename, var45_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopN1", "http://www.galtarix.com/2014/edixml"), new seq13_join(var47_first, var52_filter_elements_nodename, var49_filter_elements_nodename, var50_filter_elements_nodename, var51_filter_elements_nodename, var48_filter_elements_nodename, (IMFNode)var44_filter_elements_nodename.Current, var46_filter_elements_nodename, var45_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -264,7 +264,7 @@ namespace Mapping
 								// The argument order must match seq21_join's positional fields.
 								// The LoopPO1 node and its ITD and CTB children come last, so
 								// nested terms and tax segments are copied per line item.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.kofax.com/2014/edixml"), new seq21_join(var63_filter_elements_nodename, var80_filter_elements_nodename, var65_filter_elements_nodename, var57_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var62_filter_elements_nodename, var81_filter_elements_nodename, var74_filter_elements_nodename, var68_filter_elements_nodename, var61_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var67_filter_elements_nodename, var60_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var58_filter_elements_nodename, var76_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("LoopPO1", "http://www.galtarix.com/2014/edixml"), new seq21_join(var63_filter_elements_nodename, var80_filter_elements_nodename, var65_filter_elements_nodename, var57_filter_elements_nodename, var75_filter_elements_nodename, var69_filter_elements_nodename, var62_filter_elements_nodename, var81_filter_elements_nodename, var74_filter_elements_nodename, var68_filter_elements_nodename, var61_filter_elements_nodename, var79_filter_elements_nodename, var73_filter_elements_nodename, var67_filter_elements_nodename, var60_filter_elements_nodename, var78_filter_elements_nodename, var72_filter_elements_nodename, var64_filter_elements_nodename, var59_filter_elements_nodename, var77_filter_elements_nodename, var71_filter_elements_nodename, var66_filter_elements_nodename, var58_filter_elements_nodename, var76_filter_elements_nodename, var70_filter_elements_nodename, (IMFNode)var53_filter_elements_nodename.Current, var54_filter_elements_nodename, var55_filter_elements_nodename));
 								pos++;
 								return true;
 							}
@@ -281,7 +281,7 @@ namespace Mapping
 							// SE reuses the same qualified name as the second child of ST, so the
 							// control value under ST and under SE is written under one element
 							// name.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.kofax.com/2014/edixml"), new seq45_seq_(closure.var82_first, closure.var2_create_qname));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("SE", "http://www.galtarix.com/2014/edixml"), new seq45_seq_(closure.var82_first, closure.var2_create_qname));
 							pos++;
 							return true;
 						}
@@ -375,7 +375,7 @@ namespace Mapping
 							state = 2;
 							// The value is copied as text from the first F143 child of the source,
 							// with no reformatting.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F143", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F143", closure.var1_first)))));
 							pos++;
 							return true;
 						}
@@ -466,14 +466,14 @@ namespace Mapping
 						case 1:
 						{
 							state = 2;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F353", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F353", closure.var1_first)))));
 							pos++;
 							return true;
 						}
 						case 2:
 						{
 							state = 3;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F586", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F586", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F586", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F586", closure.var1_first)))));
 							pos++;
 							return true;
 						}
@@ -483,14 +483,14 @@ namespace Mapping
 							// The date is parsed and written back as a date string, so the output
 							// holds a normalised date rather than the raw source text. The source
 							// text must therefore parse as a date.
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F652", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F652", closure.var1_first)))))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F652", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F652", closure.var1_first)))))));
 							pos++;
 							return true;
 						}
 						case 4:
 						{
 							state = 5;
-							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_first)))));
+							current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements("F127_1", closure.var1_first)))));
 							pos++;
 							return true;
 						}
@@ -509,7 +509,7 @@ namespace Mapping
 							{
 								// Only the first value is copied, even if the source holds
 								// several.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F846", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F846", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var2_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -526,7 +526,7 @@ namespace Mapping
 							{
 								// This optional date gets the same parse and reformat as F652, but
 								// only when present.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_1", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var3_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -543,7 +543,7 @@ namespace Mapping
 							{
 								// Same pattern as F373_1 for the second date. Absence skips it
 								// without affecting later fields.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F373_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.DateToString(Dalnezo.CoreTypes.ParseDate(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var4_filter_elements_nodename))))));
 								pos++;
 								return true;
 							}
@@ -560,7 +560,7 @@ namespace Mapping
 							{
 								// Optional text fields from here on are copied unchanged from the
 								// first value found.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F587", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F587", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var5_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -575,7 +575,7 @@ namespace Mapping
 							}
 							else
 							{
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F128", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var6_filter_elements_nodename))));
 								pos++;
 								return true;
 							}
@@ -595,7 +595,7 @@ namespace Mapping
 							{
 								// When present, F127_2 is the final element of BCO. The next call
 								// ends the sequence because the state is already 0.
-								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.kofax.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
+								current = Dalnezo.Functions.Core.CreateElement(Dalnezo.Functions.Core.CreateQName("F127_2", "http://www.galtarix.com/2014/edixml"), Dalnezo.Functions.Core.Box(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)Dalnezo.Functions.Core.First(closure.var7_filter_elements_nodename))));
 								pos++;
 								return true;
 							}

@@ -7,8 +7,6 @@ using Dalnezo.Types;
 using System.Linq;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
-using Lib = Dalnezo.Functions.Lib;
-using Dalnezo.Xslt;
 using Dalnezo.Xml;
 
 namespace Mapping
@@ -28,7 +26,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F146", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F146", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F146", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -43,7 +41,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F309_1", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -58,7 +56,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F352_1", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352_1", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -73,7 +71,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F334", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F334", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F334", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -88,7 +86,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F335", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F335", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F335", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -103,7 +101,7 @@ namespace Mapping
 									state = 17;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F309_2", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F309_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -118,7 +116,7 @@ namespace Mapping
 									state = 20;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F352_2", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352_2", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -133,7 +131,7 @@ namespace Mapping
 									state = 23;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F54", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F54", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F54", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -148,7 +146,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F352_3", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F352_3", (Dalnezo.Mapforce.IMFNode)Core.First(closure.var1_filter_elements_nodename)))
 								))
@@ -242,7 +240,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("N1", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq14_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N1", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq14_join(closure.var1_first, closure.var2_filter_elements_nodename, closure.var3_filter_elements_nodename, closure.var4_filter_elements_nodename, closure.var5_filter_elements_nodename, closure.var6_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -257,7 +255,7 @@ namespace Mapping
 									state = 4;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N2", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq15_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N2", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq15_map((Dalnezo.Mapforce.IMFNode)var8_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -274,7 +272,7 @@ namespace Mapping
 									state = 7;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N3", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq16_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
+								current = Core.CreateElement(Core.CreateQName("N3", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq16_map((Dalnezo.Mapforce.IMFNode)var9_filter_elements_nodename.Current));
 								pos++;
 								return true;
 							
@@ -287,7 +285,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("N4", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq17_join(closure.var10_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("N4", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq17_join(closure.var10_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -304,7 +302,7 @@ namespace Mapping
 								}
 								var12_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F127", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
 								var13_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F352", (Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("REF", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq18_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("REF", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq18_join((Dalnezo.Mapforce.IMFNode)var11_filter_elements_nodename.Current, var12_filter_elements_nodename, var13_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -326,7 +324,7 @@ namespace Mapping
 								var17_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_1", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								var18_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F364_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
 								var19_filter_elements_nodename = new Core.SequenceCache(Core.FilterElements("F365_2", (Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current));
-								current = Core.CreateElement(Core.CreateQName("PER", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq19_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("PER", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq19_join((Dalnezo.Mapforce.IMFNode)var14_filter_elements_nodename.Current, var15_filter_elements_nodename, var16_filter_elements_nodename, var17_filter_elements_nodename, var19_filter_elements_nodename, var18_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -339,7 +337,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.kofax.com/2014/edixml"), new MappingMapTo836.seq20_join(closure.var20_filter_elements_nodename));
+								current = Core.CreateElement(Core.CreateQName("FOB", "http://www.galtarix.com/2014/edixml"), new MappingMapTo836.seq20_join(closure.var20_filter_elements_nodename));
 								pos++;
 								return true;
 							
@@ -418,7 +416,7 @@ namespace Mapping
 						{
 							case 1:
 								state = 2;
-								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F98_1", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(Core.FilterElements("F98_1", closure.var1_first))
 								))
@@ -433,7 +431,7 @@ namespace Mapping
 									state = 5;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(closure.var2_filter_elements_nodename)
 								))
@@ -448,7 +446,7 @@ namespace Mapping
 									state = 8;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F66", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F66", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(closure.var3_filter_elements_nodename)
 								))
@@ -463,7 +461,7 @@ namespace Mapping
 									state = 11;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F67", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F67", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(closure.var4_filter_elements_nodename)
 								))
@@ -478,7 +476,7 @@ namespace Mapping
 									state = 14;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F706", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F706", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(closure.var5_filter_elements_nodename)
 								))
@@ -493,7 +491,7 @@ namespace Mapping
 									state = 0;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F98_2", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								(Dalnezo.Mapforce.IMFNode)Core.First(closure.var6_filter_elements_nodename)
 								))
@@ -569,7 +567,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F93", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F93", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
 								))
@@ -653,7 +651,7 @@ namespace Mapping
 									state = 3;
 									break;
 								}
-								current = Core.CreateElement(Core.CreateQName("F166", "http://www.kofax.com/2014/edixml"), 
+								current = Core.CreateElement(Core.CreateQName("F166", "http://www.galtarix.com/2014/edixml"), 
 								Core.Box(Dalnezo.CoreTypes.NodeToString(
 								((Dalnezo.Mapforce.IMFNode)var2_filter_elements_nodename.Current)
 								))

@@ -7,7 +7,6 @@ using System.Security.AccessControl;
 using System.Security.Permissions;
 using System.Security.Principal;
 using System.Web;
-using System.Web.UI.WebControls;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Mapforce;
